@@ -1,0 +1,126 @@
+using Solrozo.TORVIDEX.Prodis;
+using Solrozo.TEControl.Styles.Common;
+using Applicazione.Common;
+using Applicazione.DAL;
+using Applicazione.Global.Core;
+using Applicazione.Language;
+using Applicazione.Resources;
+using Applicazione.SPD;
+using Applicazione.SPD.Common;
+using System.Collections.Generic;
+using System.IO;
+
+namespace Applicazione.Biz
+{
+    /// <summary>
+    /// Holds the SPD, style and consultation archives read from and written to files in one folder.
+    /// </summary>
+    public class ArchivioManager
+    {
+        public enum ArchiviWizard
+        {
+            UTENTE_PROGRAMMA,
+            PROGRAMMA,
+            UTENTE
+        }
+
+        public enum ArchivioOrigine
+        {
+            PROGRAMMA,
+            UTENTE,
+            DOCUMENTO
+        }
+
+        private string tempFolderPath;
+        private bool isArchivioProgramma;
+        private List<SPDArchivio> listaSPD;
+        private List<StyleGroup> listaStili;
+        private List<ProdisData> listaConsultazioni;
+
+        public ArchivioManager()
+        {
+            this.tempFolderPath = string.Empty;
+            this.isArchivioProgramma = false;
+            this.listaSPD = new List<SPDArchivio>();
+            this.listaStili = new List<StyleGroup>();
+            this.listaConsultazioni = new List<ProdisData>();
+        }
+
+        private string FilePathProdis
+        {
+            get { return Path.Combine(tempFolderPath, FileArchivio.FileArchivioProdis); }
+        }
+
+        private string FilePathSPD
+        {
+            get { return Path.Combine(tempFolderPath, FileArchivio.FileSPD); }
+        }
+
+        private string FileStili
+        {
+            get { return Path.Combine(tempFolderPath, FileArchivio.FileStili); }
+        }
+
+        public List<ProdisData> ListaConsultazioni
+        {
+            get { return listaConsultazioni; }
+            set { listaConsultazioni = value; }
+        }
+
+        public List<SPDArchivio> ListaSPD
+        {
+            get { return listaSPD; }
+            set { listaSPD = value; }
+        }
+
+        public List<StyleGroup> ListaStili
+        {
+            get { return listaStili; }
+            set { listaStili = value; }
+        }
+
+        /// <summary>
+        /// Styles and consultations are loaded only for non-program archives; for a program archive
+        /// they keep whatever they held before.
+        /// </summary>
+        internal void Load(string tempFolderPath, bool isArchivioProgramma)
+        {
+            this.tempFolderPath = tempFolderPath;
+            this.isArchivioProgramma = isArchivioProgramma;
+            listaSPD.Clear();
+
+            SPDStream spdStream = new SPDStream();
+            // The returned list replaces the old one, so previously obtained references to
+            // ListaSPD become stale.
+            listaSPD = spdStream.Load(FilePathSPD);
+
+            if (!isArchivioProgramma)
+            {
+                StylesStream stileStream = new StylesStream();
+                listaStili = stileStream.Load(FileStili);
+
+                ProdisStream spdProdrStream = new ProdisStream();
+                listaConsultazioni = spdProdrStream.Load(FilePathProdis);
+            }
+        }
+
+        /// <summary>
+        /// Program archives are written only in the internal version. When written, all three files
+        /// are saved, including styles and consultations that Load skipped for program archives.
+        /// </summary>
+        internal void Save()
+        {
+            if (ApplicationInfo.IsInternalVersion || !isArchivioProgramma)
+            {
+                SPDStream spdStream = new SPDStream();
+                spdStream.Save(FilePathSPD, listaSPD);
+
+                StylesStream stileStream = new StylesStream();
+                stileStream.Save(FileStili, listaStili);
+
+                ProdisStream spdProdrStream = new ProdisStream();
+                spdProdrStream.Save(FilePathProdis, listaConsultazioni);
+            }
+        }
+    }
+}

@@ -1,0 +1,461 @@
+using Applicazione.Common;
+using Applicazione.Utility;
+using System.Xml;
+
+namespace Applicazione.SPD.Common.V6
+{
+   public class DatiCorrenteFulmine
+   {
+      #region V6_VARS
+      private Tipologia tipoLPL;        // protetto da LPS e non protetto.
+      private bool livelloProtezioneDaLPS;      // se true, allora scelta automatica, se false, tipoLPL è sempre valido.
+      private ClassiLPS classeLPS;
+      private ClassiLPS classeLPSStruttura;
+      private bool classeLPSDaStruttura;
+      private int numLineeInterrate;
+      private int numLineeAeree;
+      private int n1;
+      private int n2;
+      private double lunghInterrati;
+      private double resistivitaTerreno;
+      #endregion
+
+      #region V6_PROPS
+      /// <summary>
+      /// Restituisce l'effettivo TipoLPL da usare.
+      /// </summary>
+      public Tipologia TipoLPLEffettivo
+      {
+         // When livelloProtezioneDaLPS is true the stored tipoLPL is ignored and the level comes
+         // from the effective LPS class, so this getter can return a value other than the one just
+         // set.
+         get
+         {
+            if (!livelloProtezioneDaLPS)
+               return tipoLPL;
+            else
+               return GetTipoLPLDaLPS();
+         }
+         // The setter always writes tipoLPL even when the getter derives the level, so the value
+         // only takes effect once livelloProtezioneDaLPS is false.
+         set
+         {
+            tipoLPL = value;
+         }
+      }
+
+      public bool LivelloProtezioneDaLPS
+      {
+         get { return livelloProtezioneDaLPS; }
+         set { livelloProtezioneDaLPS = value; }
+      }
+
+      public bool ClasseLPSDaStruttura
+      {
+         get
+         {
+            return classeLPSDaStruttura;
+         }
+
+         set
+         {
+            classeLPSDaStruttura = value;
+         }
+      }
+      /// <summary>
+      /// Reads the class taken from the structure when classeLPSDaStruttura is true; the setter
+      /// writes only classeLPS, so setting it while that flag is on has no visible effect.
+      /// </summary>
+      public ClassiLPS ClasseLPSEffettiva
+      {
+         get
+         {
+            if (!classeLPSDaStruttura)
+               return classeLPS;
+            else
+               return classeLPSStruttura;
+         }
+         set
+         {
+            classeLPS = value;
+         }
+      }
+
+      public int NumLineeInterrate
+      {
+         get { return numLineeInterrate; }
+         set { numLineeInterrate = value; }
+      }
+
+      public int NumLineeAeree
+      {
+         get { return numLineeAeree; }
+         set { numLineeAeree = value; }
+      }
+
+      public int N1
+      {
+         get { return n1; }
+         set { n1 = value; }
+      }
+
+      public int N2
+      {
+         get { return n2; }
+         set { n2 = value; }
+      }
+
+      public double LunghInterrati
+      {
+         get { return lunghInterrati; }
+         set { lunghInterrati = value; }
+      }
+
+      public double ResistivitaTerreno
+      {
+         get { return resistivitaTerreno; }
+         set { resistivitaTerreno = value; }
+      }
+
+      /// <summary>
+      /// Keeps the structure class apart from classeLPS, so switching classeLPSDaStruttura back and
+      /// forth does not lose either choice.
+      /// </summary>
+      public void SetClasseLPSStruttura(Tipologia tipoLPS)
+      {
+         classeLPSStruttura = SPDUtil.GetClasseLPS(tipoLPS);
+      }
+
+      public double GetCorrenteDiFulmineMax()
+      {
+         // Codes 2 and 3 share one current; any other code, including the unprotected level, falls
+         // to the autonomous-structure value.
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulminePreferenzialeLPLI;
+            case 1: return BizCostants.CorrenteDiFulminePreferenzialeLPLII;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulminePreferenzialeLPLIII_IV;
+            default:
+               return BizCostants.CorrenteDiFulminePreferenzialeStrutturaAutonoma;
+         }
+      }
+
+      public string CorrenteDiFulmineMaxTxt
+      {
+         get
+         {
+            // An absent LPS class shows an empty string rather than a current, though
+            // GetCorrenteDiFulmineMax still returns a value.
+            if (ClasseLPSEffettiva != ClassiLPS.Assente)
+               return GetCorrenteDiFulmineMax().ToString("N0");
+            else
+               return string.Empty;
+         }
+      }
+
+      public double GetKeInterrati()
+      {
+         // The band is chosen by both soil resistivity and buried length; Find returns null when
+         // no band holds both values, and the next line then throws.
+         ImpedenzaDiTerra zt =
+            Biz.FulminiTipologie.ImpedenzeDiTerra.Find(impedenzaDiTerra =>
+               impedenzaDiTerra.ResistivitaTerrenoMin <= resistivitaTerreno && 
+               resistivitaTerreno <= impedenzaDiTerra.ResistivitaTerrenoMax &&
+               impedenzaDiTerra.LungMin <= lunghInterrati && lunghInterrati <= impedenzaDiTerra.LungMax);
+
+         double zeti = zt.GetZ(ClasseLPSEffettiva);
+         double z1 = zt.Z1;
+         double z = z1;
+         int nt = n1 + NumLineeInterrate;
+         int na = n2 + NumLineeAeree;
+         // With z equal to z1 the ratio na * z1 / z is always 1, so every line counts once: Ke =
+         // zeti / (z1 + zeti * (nt + na)). Example: zeti 10, z1 20, nt 2, na 1 gives 10 / (20 +
+         // 30) = 0.2.
+         return zeti / (z1 + zeti * (nt + na * z1 / z));
+      }
+
+      public double GetKeAerei()
+      {
+         // Uses the same band search as GetKeInterrati, so a resistivity or length outside every
+         // band throws here as well.
+         ImpedenzaDiTerra zt =
+            Biz.FulminiTipologie.ImpedenzeDiTerra.Find(impedenzaDiTerra =>
+               impedenzaDiTerra.ResistivitaTerrenoMin <= resistivitaTerreno &&
+               resistivitaTerreno <= impedenzaDiTerra.ResistivitaTerrenoMax &&
+               impedenzaDiTerra.LungMin <= lunghInterrati && lunghInterrati <= impedenzaDiTerra.LungMax);
+
+         double zeti = zt.GetZ(ClasseLPSEffettiva);
+         double z1 = zt.Z1;
+         double z = z1;
+         // Unlike GetKeInterrati, this share uses only N1 and N2 and leaves out NumLineeInterrate
+         // and NumLineeAeree; with z equal to z1 it reduces to zeti / (z1 + zeti * (N1 + N2)).
+         return zeti / (z + zeti * (N2 + N1 * z / z1));
+      }
+
+      /// <summary>
+      /// Expected current on the buried lines: the peak for the effective level scaled by their
+      /// sharing factor.
+      /// </summary>
+      public double GetIf()
+      {
+         return GetCorrenteDiFulmineMax() * GetKeInterrati();
+      }
+
+      /// <summary>
+      /// Per-line currents follow the same pattern as the peak: codes 2 and 3 share a value and
+      /// every other code uses the LPS entry.
+      /// </summary>
+      public double GetIS1LineaEnergia()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergiaEx;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineeEnergia;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineeEnergia;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineeEnergia;
+         }
+      }
+
+      public double GetIS2LineaEnergia()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergia2;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaED;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaED;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaEnergiaED;
+         }
+      }
+
+      public double GetIS3LineaEnergia()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergiaCollegata;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaCollegata;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaCollegata;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaEnergiaCollegata;
+         }
+      }
+
+      public double GetIS4LineaEnergia()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergiaCollegataInterr;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaCollegataInterr;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaCollegataInterr;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaEnergiaCollegataInterr;
+         }
+      }
+
+      /// <summary>
+      /// Shielded variants scale the unshielded current by the same reduction factor for all four
+      /// cases.
+      /// </summary>
+      public double GetIS1LineaEnergiaSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS1LineaEnergia();
+      }
+      public double GetIS2LineaEnergiaSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS2LineaEnergia();
+      }
+      public double GetIS3LineaEnergiaSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS3LineaEnergia();
+      }
+      public double GetIS4LineaEnergiaSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS4LineaEnergia();
+      }
+
+      public double GetIS1LineaTlc()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlcEx;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineeTlc;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineeTlc;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineeTlc;
+         }
+      }
+
+      public double GetIS2LineaTlc()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlc2;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaTlcED;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaTlcED;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaTlcED;
+         }
+      }
+
+      public double GetIS3LineaTlc()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlcCollegata;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaTlcCollegata;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaTlcCollegata;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaTlcCollegata;
+         }
+      }
+
+      public double GetIS4LineaTlc()
+      {
+         switch (TipoLPLEffettivo.Codice)
+         {
+            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlcCollegataInterr;
+            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaTlcCollegataInterr;
+            case 2:
+            case 3:
+               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaTlcCollegataInterr;
+            default:
+               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaTlcCollegataInterr;
+         }
+      }
+
+      /// <summary>
+      /// Same shielding factor as the power lines, applied to the telecom currents.
+      /// </summary>
+      public double GetIS1LineaTlcSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS1LineaTlc();
+      }
+      public double GetIS2LineaTlcSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS2LineaTlc();
+      }
+      public double GetIS3LineaTlcSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS3LineaTlc();
+      }
+      public double GetIS4LineaTlcSchermata()
+      {
+         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS4LineaTlc();
+      }
+
+      /// <summary>
+      /// Restituisce il TipoLPL desumendolo dal LPS.
+      /// </summary>
+      /// <returns></returns>
+      private Tipologia GetTipoLPLDaLPS()
+      {
+         // Any class not listed, including Assente, maps to the unprotected level; Find returns
+         // null if that code is missing from TipiLPL.
+         switch (ClasseLPSEffettiva)
+         {
+            case ClassiLPS.ClasseI:
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_I);
+            case ClassiLPS.ClasseII:
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_II);
+            case ClassiLPS.ClasseIII:
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_III);
+            case ClassiLPS.ClasseIV:
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_IV);
+            default:
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_NONPROTETTO);
+         }
+      }
+      #endregion
+
+      #region V6_METHODS
+      public DatiCorrenteFulmine()
+      {
+         // Starts from the unprotected level, so TipoLPLEffettivo has a value before any Load or
+         // Copy.
+         tipoLPL = Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_NONPROTETTO);
+
+         livelloProtezioneDaLPS = Global.DEFAULT_LIVELLO_PROTEZIONE_DA_LPS != 0;
+         classeLPS = ClassiLPS.Assente;
+         classeLPSStruttura = ClassiLPS.Assente;
+         classeLPSDaStruttura = Global.DEFAULT_CLASSELPS_DAL_LPS != 0;
+         numLineeInterrate = Global.DEFAULT_NUM_LINEEINTERR;
+         numLineeAeree = Global.DEFAULT_NUM_LINEEAEREE;
+         n1 = Global.DEFAULT_N1;
+         n2 = Global.DEFAULT_N2;
+         lunghInterrati = Global.DEFAULT_LUNGHEZZA_INTERRATI;
+         resistivitaTerreno = Global.DEFAULT_RESISTIVITA_TERRENO;
+      }
+
+      /// <summary>
+      /// Copies every field, tipoLPL included, by reference to the same Tipologia object.
+      /// </summary>
+      public void Copy(DatiCorrenteFulmine datiCorrenteFulmine)
+      {
+         this.livelloProtezioneDaLPS = datiCorrenteFulmine.livelloProtezioneDaLPS;
+         this.tipoLPL = datiCorrenteFulmine.tipoLPL;
+         this.classeLPS = datiCorrenteFulmine.classeLPS;
+         this.classeLPSStruttura = datiCorrenteFulmine.classeLPSStruttura;
+         this.classeLPSDaStruttura = datiCorrenteFulmine.classeLPSDaStruttura;
+         this.numLineeInterrate = datiCorrenteFulmine.numLineeInterrate;
+         this.numLineeAeree = datiCorrenteFulmine.numLineeAeree;
+         this.n1 = datiCorrenteFulmine.n1;
+         this.n2 = datiCorrenteFulmine.n2;
+         this.lunghInterrati = datiCorrenteFulmine.lunghInterrati;
+         this.resistivitaTerreno = datiCorrenteFulmine.resistivitaTerreno;
+      }
+
+      public void Save(XmlNode xmlNode)
+      {
+         // Writes the stored fields, not the effective ones, so reloading keeps both the manual
+         // choices and the flags that select between them.
+         XmlUtility.AddNode(xmlNode, "_20190611_livelloProtezioneDaLPS", livelloProtezioneDaLPS);
+         XmlUtility.AddNode(xmlNode, "_20190611_tipoLPL", tipoLPL.Codice);
+         XmlUtility.AddNode(xmlNode, "_20190611_classeLPS", (int)classeLPS);
+         XmlUtility.AddNode(xmlNode, "_20190611_classeLPSStruttura", (int)classeLPSStruttura);
+         XmlUtility.AddNode(xmlNode, "_20190611_classeLPSDaStruttura", classeLPSDaStruttura);
+         XmlUtility.AddNode(xmlNode, "_20190611_numLineeInterrate", numLineeInterrate);
+         XmlUtility.AddNode(xmlNode, "_20190611_numLineeAeree", numLineeAeree);
+         XmlUtility.AddNode(xmlNode, "_20190611_n1", n1);
+         XmlUtility.AddNode(xmlNode, "_20190611_n2", n2);
+         XmlUtility.AddNode(xmlNode, "_20190611_lunghInterrati", lunghInterrati);
+         XmlUtility.AddNode(xmlNode, "_20190611_resistivitaTerreno", resistivitaTerreno);
+      }
+
+      public void Load(XmlNode xmlNode)
+      {
+         livelloProtezioneDaLPS = XmlUtility.GetBool(xmlNode, "_20190611_livelloProtezioneDaLPS");
+         // The XML code is read again for every list item; an unknown code leaves tipoLPL null and
+         // TipoLPLEffettivo then returns null when livelloProtezioneDaLPS is false.
+         tipoLPL = Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == XmlUtility.GetInt(xmlNode, "_20190611_tipoLPL"));
+         // The stored integer is cast without a range check, so an unknown number becomes an
+         // unnamed ClassiLPS value that GetTipoLPLDaLPS treats as unprotected.
+         classeLPS = (ClassiLPS)XmlUtility.GetInt(xmlNode, "_20190611_classeLPS");
+         classeLPSStruttura = (ClassiLPS)XmlUtility.GetInt(xmlNode, "_20190611_classeLPSStruttura");
+         classeLPSDaStruttura = XmlUtility.GetBool(xmlNode, "_20190611_classeLPSDaStruttura");
+         numLineeInterrate = XmlUtility.GetInt(xmlNode, "_20190611_numLineeInterrate");
+         numLineeAeree = XmlUtility.GetInt(xmlNode, "_20190611_numLineeAeree");
+         n1 = XmlUtility.GetInt(xmlNode, "_20190611_n1");
+         n2 = XmlUtility.GetInt(xmlNode, "_20190611_n2");
+         lunghInterrati = XmlUtility.GetDouble(xmlNode, "_20190611_lunghInterrati");
+         resistivitaTerreno = XmlUtility.GetDouble(xmlNode, "_20190611_resistivitaTerreno");
+      }
+      #endregion
+   }
+}

@@ -1,0 +1,17 @@
+namespace Applicazione.UserControls
+{
+    /// <summary>
+    /// Mutable pair; caption and value are stored as given, with no validation.
+    /// </summary>
+    public class PerditeButtonsLink
+    {
+        public string Caption { get; set; }
+        public double Value { get; set; }
+
+        public PerditeButtonsLink(string caption, double value)
+        {
+            Caption = caption;
+            Value = value;
+        }
+    }
+}

@@ -1,0 +1,540 @@
+namespace Applicazione.UserControls.V6
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    using Applicazione.Common.V6;
+
+    using DevExpress.XtraGrid.Views.Base;
+
+    using Applicazione.Event;
+    using Applicazione.Interface;
+    using Applicazione.Utility;
+    using Applicazione.Resources;
+
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Grid;
+    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+    using DevExpress.Utils;
+    using Applicazione.View.DocumentManager;
+
+    /// <summary>
+    /// Dettaglio delle linee FULMINI
+    /// </summary>
+    public class CtrlLinee : CtrlBaseDocHeader, ITreeViewModified
+    {
+        #region Fields
+
+        /// <summary>
+        /// The n_ object selected.
+        /// </summary>
+        private ObjectSelectedHandler n_ObjectSelected;
+
+        /// <summary>
+        /// Struttura del documento.
+        /// </summary>
+        private Struttura struttura;
+
+        #endregion
+
+        #region Components
+
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraGrid.GridControl gridCtrlLinee;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewLinee;
+        private DevExpress.XtraGrid.Columns.GridColumn cgNumeroZona;
+        private DevExpress.XtraGrid.Columns.GridColumn gcDescrizione;
+        private DevExpress.XtraGrid.Columns.GridColumn gcTipoLinea;
+        private DevExpress.XtraGrid.Columns.GridColumn gcProtezioni;
+        private DevExpress.XtraGrid.Columns.GridColumn gcMisure;
+        private DevExpress.XtraGrid.Columns.GridColumn gcSPD;
+        private Solrozo.ControlStyles.Editors.PanelControlEx pnlLinee;
+        private DevExpress.XtraGrid.Columns.GridColumn gcNumTratti;
+        private DevExpress.XtraGrid.Columns.GridColumn gcTrasformatorePresente;
+        private DevExpress.XtraGrid.Columns.GridColumn gcStrutturaAdiacentePresente;
+        private DevExpress.XtraGrid.Columns.GridColumn gcLunghezzaTotale;
+        private DevExpress.XtraGrid.Columns.GridColumn gcSchermaturaPresente;
+
+        #endregion
+
+        #region Constructors and Destructors
+
+                /// <summary>
+                /// Inizializza una nuova istanza della classe <see cref="CtrlLinee"/>.
+                /// </summary>
+                public CtrlLinee()
+        {
+            this.InitializeComponent();
+            this.helpFile = HelpFiles.CtrlLinee;
+        }
+
+        #endregion
+
+        #region Public Events
+
+                /// <summary>
+                /// Oggetto selezionato
+                /// </summary>
+                public event ObjectSelectedHandler ObjectSelected
+                {
+                    add
+            {
+                ObjectSelectedHandler comparand;
+                ObjectSelectedHandler originalValue = this.n_ObjectSelected;
+                do
+                {
+                    comparand = originalValue;
+                    ObjectSelectedHandler value2 = (ObjectSelectedHandler)Delegate.Combine(comparand, value);
+                    // Swap in the combined list only if no other thread changed the field since it
+                    // was read; otherwise retry with the newer value, so concurrent subscriptions
+                    // are never lost.
+                    originalValue = System.Threading.Interlocked.CompareExchange<ObjectSelectedHandler>(
+                        ref this.n_ObjectSelected, value2, comparand);
+                }
+                while ((object)originalValue != (object)comparand);
+            }
+
+                    remove
+            {
+                ObjectSelectedHandler comparand;
+                ObjectSelectedHandler originalValue = this.n_ObjectSelected;
+                do
+                {
+                    comparand = originalValue;
+                    // Same compare-and-swap retry as add; removing a handler that is not
+                    // subscribed leaves the list unchanged.
+                    ObjectSelectedHandler value2 = (ObjectSelectedHandler)Delegate.Remove(comparand, value);
+                    originalValue = System.Threading.Interlocked.CompareExchange<ObjectSelectedHandler>(
+                        ref this.n_ObjectSelected, value2, comparand);
+                }
+                while ((object)originalValue != (object)comparand);
+            }
+        }
+
+        #endregion
+
+        #region Methods
+
+                /// <summary>
+                /// Execute the event n_ object selected
+                /// </summary>
+                /// <param name="e">The Applicazione.Event.ObjectSelectedEventArgs instance containing the event data.</param>
+                private void OnObjectSelected(ObjectSelectedEventArgs e)
+        {
+            // Copy to a local first so an unsubscribe between the null check and the call cannot
+            // leave a null delegate to invoke.
+            ObjectSelectedHandler objectSelected = this.n_ObjectSelected;
+            if (objectSelected != null)
+            {
+                // Handlers get null as sender; the chosen line is carried only in the event args.
+                objectSelected(null, e);
+            }
+        }
+
+                /// <summary>
+                /// Imposta i dati nel controllo
+                /// </summary>
+                /// <param name="obj">
+                /// Documento da caricare nel controllo.
+                /// </param>
+                public override void SetData(object obj)
+        {
+            // Only a list of lines triggers a load; any other argument is ignored and the grid
+            // keeps its current content.
+            if (obj is List<Linea>)
+            {
+                // The rows come from the document's structure, not from the list passed in, so the
+                // grid is bound to the structure's own line collection.
+                this.struttura = ((Documento)this.baseDocument).DatiV6.Struttura;
+
+                this.LoadData();
+            }
+        }
+
+                /// <summary>
+                /// Carica i dati nel controllo
+                /// </summary>
+                public override void LoadData()
+        {
+            // Clearing the source first forces the grid to rebind even when the same collection
+            // instance is assigned again, so added or removed lines show up.
+            this.gridCtrlLinee.DataSource = null;
+            this.gridCtrlLinee.DataSource = this.struttura.Linee;
+        }
+
+                /// <summary>
+                /// Dettaglio dei dati selezionato
+                /// </summary>
+                /// <param name="sender">
+                /// Oggetto chimante dell'evento.
+                /// </param>
+                /// <param name="e">
+                /// Parametri dell'evento.
+                /// </param>
+                private void gridViewLinee_DoubleClick(object sender, EventArgs e)
+        {
+            GridView view = sender as GridView;
+            // The mouse position is in screen coordinates; the hit test needs them relative to the
+            // grid control.
+            Point pt = view.GridControl.PointToClient(Control.MousePosition);
+            GridHitInfo info = view.CalcHitInfo(pt);
+            // Only double-clicks on a row raise the selection; clicks on headers or empty space
+            // below the rows are ignored.
+            if (info.InRow || info.InRowCell)
+            {
+                // The focused row is reported; if it is not a Linea, the args carry null.
+                this.OnObjectSelected(new ObjectSelectedEventArgs(this.gridViewLinee.GetFocusedRow() as Linea));
+            }
+        }
+
+                /// <summary>
+                /// Rilascia le risorse utilizzate dal componente.
+                /// </summary>
+                /// <param name="disposing">
+                /// Se risorse gestite devono essere eliminate, <see langword="true"/>; in caso contrario <see langword="false"/>.
+                /// </param>
+                protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Metodo necessario per il supporto della finestra di progettazione. Non modificare
+        /// il contenuto del metodo con l'editor di codice.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlLinee));
+            this.gridCtrlLinee = new DevExpress.XtraGrid.GridControl();
+            this.gridViewLinee = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.cgNumeroZona = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcTipoLinea = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcProtezioni = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcMisure = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcSPD = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcNumTratti = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcLunghezzaTotale = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcTrasformatorePresente = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcStrutturaAdiacentePresente = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcSchermaturaPresente = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pnlLinee = new Solrozo.ControlStyles.Editors.PanelControlEx(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
+            this.pnlMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlCenter2)).BeginInit();
+            this.pnlCenter2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditTotale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelTotale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrlLinee)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewLinee)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlLinee)).BeginInit();
+            this.pnlLinee.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.Appearance.BackColor = System.Drawing.Color.White;
+            this.pnlMain.Appearance.Options.UseBackColor = true;
+            resources.ApplyResources(this.pnlMain, "pnlMain");
+            // 
+            // ctrlHeader
+            // 
+            this.ctrlHeader.Appearance.BackColor = System.Drawing.Color.White;
+            this.ctrlHeader.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("ctrlHeader.Appearance.Font")));
+            this.ctrlHeader.Appearance.Options.UseBackColor = true;
+            this.ctrlHeader.Appearance.Options.UseFont = true;
+            this.ctrlHeader.Titolo = "Linee";
+            // 
+            // pnlCenter2
+            // 
+            resources.ApplyResources(this.pnlCenter2, "pnlCenter2");
+            this.pnlCenter2.Appearance.Options.UseBackColor = true;
+            this.pnlCenter2.Controls.Add(this.pnlLinee);
+            // 
+            // styleEditStandard
+            // 
+            this.styleEditStandard.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.styleEditStandard.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
+            this.styleEditStandard.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleEditStandard.AppearanceDisabled.Options.UseForeColor = true;
+            this.styleEditStandard.AppearanceReadOnly.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
+            this.styleEditStandard.AppearanceReadOnly.Options.UseBackColor = true;
+            // 
+            // styleEditTotale
+            // 
+            this.styleEditTotale.Appearance.BackColor = System.Drawing.Color.White;
+            this.styleEditTotale.Appearance.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.Appearance.FontStyleDelta")));
+            this.styleEditTotale.Appearance.ForeColor = System.Drawing.Color.Maroon;
+            this.styleEditTotale.Appearance.Options.UseBackColor = true;
+            this.styleEditTotale.Appearance.Options.UseFont = true;
+            this.styleEditTotale.Appearance.Options.UseForeColor = true;
+            this.styleEditTotale.AppearanceDisabled.BackColor = System.Drawing.Color.Silver;
+            this.styleEditTotale.AppearanceDisabled.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceDisabled.FontStyleDelta")));
+            this.styleEditTotale.AppearanceDisabled.ForeColor = System.Drawing.Color.Gray;
+            this.styleEditTotale.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleEditTotale.AppearanceDisabled.Options.UseFont = true;
+            this.styleEditTotale.AppearanceDisabled.Options.UseForeColor = true;
+            this.styleEditTotale.AppearanceDropDown.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceDropDown.FontStyleDelta")));
+            this.styleEditTotale.AppearanceDropDown.Options.UseFont = true;
+            this.styleEditTotale.AppearanceDropDownHeader.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceDropDownHeader.FontStyleDelta")));
+            this.styleEditTotale.AppearanceDropDownHeader.Options.UseFont = true;
+            this.styleEditTotale.AppearanceFocused.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceFocused.FontStyleDelta")));
+            this.styleEditTotale.AppearanceFocused.Options.UseFont = true;
+            this.styleEditTotale.AppearanceReadOnly.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceReadOnly.FontStyleDelta")));
+            this.styleEditTotale.AppearanceReadOnly.Options.UseFont = true;
+            // 
+            // styleLabelStandard
+            // 
+            this.styleLabelStandard.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(192)))));
+            this.styleLabelStandard.Appearance.Options.UseForeColor = true;
+            // 
+            // styleLabelTotale
+            // 
+            this.styleLabelTotale.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(192)))));
+            this.styleLabelTotale.Appearance.Options.UseFont = true;
+            this.styleLabelTotale.Appearance.Options.UseForeColor = true;
+            // 
+            // styleLabelWarning
+            // 
+            this.styleLabelWarning.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.styleLabelWarning.Appearance.Options.UseFont = true;
+            this.styleLabelWarning.Appearance.Options.UseForeColor = true;
+            // 
+            // styleCheckEditStandard
+            // 
+            this.styleCheckEditStandard.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(192)))));
+            this.styleCheckEditStandard.Appearance.Options.UseForeColor = true;
+            // 
+            // gridCtrlLinee
+            // 
+            resources.ApplyResources(this.gridCtrlLinee, "gridCtrlLinee");
+            this.gridCtrlLinee.EmbeddedNavigator.Margin = ((System.Windows.Forms.Padding)(resources.GetObject("gridCtrlLinee.EmbeddedNavigator.Margin")));
+            this.gridCtrlLinee.MainView = this.gridViewLinee;
+            this.gridCtrlLinee.Name = "gridCtrlLinee";
+            this.gridCtrlLinee.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewLinee});
+            // 
+            // gridViewLinee
+            // 
+            this.gridViewLinee.Appearance.ColumnFilterButton.Options.UseFont = true;
+            this.gridViewLinee.Appearance.ColumnFilterButtonActive.Options.UseFont = true;
+            this.gridViewLinee.Appearance.CustomizationFormHint.Options.UseFont = true;
+            this.gridViewLinee.Appearance.DetailTip.Options.UseFont = true;
+            this.gridViewLinee.Appearance.Empty.Options.UseFont = true;
+            this.gridViewLinee.Appearance.EvenRow.Options.UseFont = true;
+            this.gridViewLinee.Appearance.FilterCloseButton.Options.UseFont = true;
+            this.gridViewLinee.Appearance.FilterPanel.Options.UseFont = true;
+            this.gridViewLinee.Appearance.FixedLine.Options.UseFont = true;
+            this.gridViewLinee.Appearance.FocusedCell.Options.UseFont = true;
+            this.gridViewLinee.Appearance.FocusedRow.Options.UseFont = true;
+            this.gridViewLinee.Appearance.FooterPanel.Options.UseFont = true;
+            this.gridViewLinee.Appearance.GroupButton.Options.UseFont = true;
+            this.gridViewLinee.Appearance.GroupFooter.Options.UseFont = true;
+            this.gridViewLinee.Appearance.GroupPanel.Options.UseFont = true;
+            this.gridViewLinee.Appearance.GroupRow.Options.UseFont = true;
+            this.gridViewLinee.Appearance.HeaderPanel.Options.UseFont = true;
+            this.gridViewLinee.Appearance.HideSelectionRow.Options.UseFont = true;
+            this.gridViewLinee.Appearance.HorzLine.Options.UseFont = true;
+            this.gridViewLinee.Appearance.OddRow.Options.UseFont = true;
+            this.gridViewLinee.Appearance.Preview.Options.UseFont = true;
+            this.gridViewLinee.Appearance.Row.Options.UseFont = true;
+            this.gridViewLinee.Appearance.RowSeparator.Options.UseFont = true;
+            this.gridViewLinee.Appearance.SelectedRow.Options.UseFont = true;
+            this.gridViewLinee.Appearance.TopNewRow.Options.UseFont = true;
+            this.gridViewLinee.Appearance.VertLine.Options.UseFont = true;
+            this.gridViewLinee.Appearance.ViewCaption.Options.UseFont = true;
+            this.gridViewLinee.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.cgNumeroZona,
+            this.gcDescrizione,
+            this.gcTipoLinea,
+            this.gcProtezioni,
+            this.gcMisure,
+            this.gcSPD,
+            this.gcNumTratti,
+            this.gcLunghezzaTotale,
+            this.gcTrasformatorePresente,
+            this.gcStrutturaAdiacentePresente,
+            this.gcSchermaturaPresente});
+            this.gridViewLinee.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.gridViewLinee.GridControl = this.gridCtrlLinee;
+            this.gridViewLinee.Name = "gridViewLinee";
+            this.gridViewLinee.OptionsCustomization.AllowColumnMoving = false;
+            this.gridViewLinee.OptionsCustomization.AllowFilter = false;
+            this.gridViewLinee.OptionsCustomization.AllowGroup = false;
+            this.gridViewLinee.OptionsCustomization.AllowSort = false;
+            this.gridViewLinee.OptionsDetail.EnableMasterViewMode = false;
+            this.gridViewLinee.OptionsMenu.EnableColumnMenu = false;
+            this.gridViewLinee.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridViewLinee.OptionsSelection.EnableAppearanceFocusedRow = false;
+            this.gridViewLinee.OptionsView.ShowGroupPanel = false;
+            this.gridViewLinee.OptionsView.ShowIndicator = false;
+            this.gridViewLinee.DoubleClick += new System.EventHandler(this.gridViewLinee_DoubleClick);
+            // 
+            // cgNumeroZona
+            // 
+            this.cgNumeroZona.AppearanceCell.Options.UseTextOptions = true;
+            this.cgNumeroZona.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.cgNumeroZona.AppearanceHeader.Options.UseTextOptions = true;
+            this.cgNumeroZona.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.cgNumeroZona, "cgNumeroZona");
+            this.cgNumeroZona.FieldName = "NumeroZona";
+            this.cgNumeroZona.MaxWidth = 50;
+            this.cgNumeroZona.MinWidth = 100;
+            this.cgNumeroZona.Name = "cgNumeroZona";
+            this.cgNumeroZona.OptionsColumn.AllowEdit = false;
+            this.cgNumeroZona.OptionsColumn.AllowFocus = false;
+            this.cgNumeroZona.OptionsColumn.FixedWidth = true;
+            // 
+            // gcDescrizione
+            // 
+            this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
+            this.gcDescrizione.FieldName = "Descrizione";
+            this.gcDescrizione.Name = "gcDescrizione";
+            this.gcDescrizione.OptionsColumn.AllowEdit = false;
+            this.gcDescrizione.OptionsColumn.AllowFocus = false;
+            // 
+            // gcTipoLinea
+            // 
+            this.gcTipoLinea.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcTipoLinea.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcTipoLinea, "gcTipoLinea");
+            this.gcTipoLinea.FieldName = "TipoLinea";
+            this.gcTipoLinea.Name = "gcTipoLinea";
+            this.gcTipoLinea.OptionsColumn.AllowEdit = false;
+            this.gcTipoLinea.OptionsColumn.AllowFocus = false;
+            // 
+            // gcProtezioni
+            // 
+            this.gcProtezioni.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcProtezioni.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcProtezioni, "gcProtezioni");
+            this.gcProtezioni.FieldName = "ProtectiveSystem";
+            this.gcProtezioni.Name = "gcProtezioni";
+            this.gcProtezioni.OptionsColumn.AllowEdit = false;
+            this.gcProtezioni.OptionsColumn.AllowFocus = false;
+            // 
+            // gcMisure
+            // 
+            this.gcMisure.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcMisure.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcMisure, "gcMisure");
+            this.gcMisure.FieldName = "Measure";
+            this.gcMisure.Name = "gcMisure";
+            this.gcMisure.OptionsColumn.AllowEdit = false;
+            this.gcMisure.OptionsColumn.AllowFocus = false;
+            // 
+            // gcSPD
+            // 
+            this.gcSPD.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcSPD.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcSPD, "gcSPD");
+            this.gcSPD.FieldName = "SPD";
+            this.gcSPD.Name = "gcSPD";
+            this.gcSPD.OptionsColumn.AllowEdit = false;
+            this.gcSPD.OptionsColumn.AllowFocus = false;
+            // 
+            // gcNumTratti
+            // 
+            this.gcNumTratti.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcNumTratti.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcNumTratti, "gcNumTratti");
+            this.gcNumTratti.FieldName = "NumeroTratti";
+            this.gcNumTratti.Name = "gcNumTratti";
+            this.gcNumTratti.OptionsColumn.AllowEdit = false;
+            this.gcNumTratti.OptionsColumn.AllowFocus = false;
+            // 
+            // gcLunghezzaTotale
+            // 
+            this.gcLunghezzaTotale.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcLunghezzaTotale.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcLunghezzaTotale, "gcLunghezzaTotale");
+            this.gcLunghezzaTotale.FieldName = "LenghtTotal";
+            this.gcLunghezzaTotale.Name = "gcLunghezzaTotale";
+            this.gcLunghezzaTotale.OptionsColumn.AllowEdit = false;
+            this.gcLunghezzaTotale.OptionsColumn.AllowFocus = false;
+            // 
+            // gcTrasformatorePresente
+            // 
+            this.gcTrasformatorePresente.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcTrasformatorePresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcTrasformatorePresente, "gcTrasformatorePresente");
+            this.gcTrasformatorePresente.FieldName = "TranformerPresent";
+            this.gcTrasformatorePresente.Name = "gcTrasformatorePresente";
+            this.gcTrasformatorePresente.OptionsColumn.AllowEdit = false;
+            this.gcTrasformatorePresente.OptionsColumn.AllowFocus = false;
+            // 
+            // gcStrutturaAdiacentePresente
+            // 
+            this.gcStrutturaAdiacentePresente.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcStrutturaAdiacentePresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcStrutturaAdiacentePresente, "gcStrutturaAdiacentePresente");
+            this.gcStrutturaAdiacentePresente.FieldName = "NearStructure";
+            this.gcStrutturaAdiacentePresente.Name = "gcStrutturaAdiacentePresente";
+            this.gcStrutturaAdiacentePresente.OptionsColumn.AllowEdit = false;
+            this.gcStrutturaAdiacentePresente.OptionsColumn.AllowFocus = false;
+            // 
+            // gcSchermaturaPresente
+            // 
+            this.gcSchermaturaPresente.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcSchermaturaPresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcSchermaturaPresente, "gcSchermaturaPresente");
+            this.gcSchermaturaPresente.FieldName = "Shielding";
+            this.gcSchermaturaPresente.Name = "gcSchermaturaPresente";
+            this.gcSchermaturaPresente.OptionsColumn.AllowEdit = false;
+            this.gcSchermaturaPresente.OptionsColumn.AllowFocus = false;
+            // 
+            // pnlLinee
+            // 
+            resources.ApplyResources(this.pnlLinee, "pnlLinee");
+            this.pnlLinee.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HideBorder;
+            this.pnlLinee.Controls.Add(this.gridCtrlLinee);
+            this.pnlLinee.Name = "pnlLinee";
+            this.pnlLinee.PanelLineStyleController = null;
+            this.pnlLinee.TitleStyleController = null;
+            this.pnlLinee.UseDefaultStyle = false;
+            // 
+            // CtrlLinee
+            // 
+            this.Appearance.BackColor = System.Drawing.Color.White;
+            this.Appearance.Options.UseBackColor = true;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "CtrlLinee";
+            ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).EndInit();
+            this.pnlMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlCenter2)).EndInit();
+            this.pnlCenter2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditTotale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelTotale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrlLinee)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewLinee)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlLinee)).EndInit();
+            this.pnlLinee.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion Component Designer generated code
+
+        #endregion
+    }
+}

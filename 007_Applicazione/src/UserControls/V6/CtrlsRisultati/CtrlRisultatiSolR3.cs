@@ -1,0 +1,810 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.Linq;
+using Solrozo.Base.Events;
+using Solrozo.Base.UI;
+using Solrozo.ControlStyles.Editors;
+using Applicazione.Biz.V6;
+using Applicazione.Biz.V6.MiglioriaFactory;
+using Applicazione.Common.V6;
+using Applicazione.Common.V6.Soluzioni;
+using Applicazione.Global;
+using Applicazione.Language;
+using Applicazione.Resources;
+using Applicazione.Sintonizzazione;
+using DevExpress.XtraGrid.Columns;
+using Documento = Applicazione.Biz.Documento;
+
+namespace Applicazione.UserControls.V6.CtrlsRisultati
+{
+    public class CtrlRisultatiSolR3 : CtrlBaseDocHeader
+    {
+        private Soluzione soluzione;
+        private Soluzione soluzioneClone;
+        private ComponentiRischio componenteSelezionata = ComponentiRischio.Nessuno;
+        private Zona zonaSelezionata;
+
+        public CtrlRisultatiSolR3()
+        {
+            InitializeComponent();
+            helpFile = HelpFiles.CtrlRisultatiSol;
+            ctrlGridMigliorie.RefreshMigliorie += ctrlGridMigliorie_RefreshMigliorie;
+        }
+
+        public override void SetData(object obj)
+        {
+            // Any other object type is ignored and the previous data stays loaded.
+            RisultatiSolR3 ar = obj as RisultatiSolR3;
+            if (ar != null)
+            {
+                soluzione = ar.Soluzione;
+                // Edits go to this clone, so the grids show uncommitted values. Commit copies it
+                // back into the solution and Rollback restores it from the solution.
+                soluzioneClone = new Soluzione(soluzione.StrutturaOrigine);
+                soluzioneClone.Copy(soluzione);
+                soluzioneClone.UpdateStruttura(((Documento)baseDocument).DatiV6.Struttura);
+                LoadData();
+            }
+        }
+
+        public override void LoadData()
+        {
+            RefreshMigliorie();
+            // Scrolls near the bottom of the list, for example 5 rows gives top row 3. Math.Max
+            // keeps the index at 0 when there are fewer than 2 rows.
+            gridViewRisultati.TopRowIndex = Math.Max(0, gridViewRisultati.RowCount - 2);
+            gridViewRisultati.FocusedRowHandle = gridViewRisultati.GetRowHandle(Struttura.R3.Count - 1);
+        }
+
+        public override void Commit()
+        {
+            // The clone is copied into the original solution before the base commit runs.
+            soluzione.Copy(soluzioneClone);
+            base.Commit();
+        }
+
+        public override void Rollback()
+        {
+            base.Rollback();
+            // The clone is reset from the unchanged solution, and then the grids are rebuilt from
+            // it.
+            soluzioneClone.Copy(soluzione);
+            LoadData();
+        }
+
+        private Struttura Struttura
+        {
+            get
+            {
+                return soluzioneClone.Struttura;
+            }
+        }
+
+        private void RefreshMigliorie()
+        {
+            soluzioneClone.UpdateStruttura(((Documento)baseDocument).DatiV6.Struttura);
+
+            List<Risultati> listRisultati = new List<Risultati>();
+            listRisultati.AddRange(Struttura.R3);
+            // The last entry of R3 is the total row. It is shown in its own grid, so the zone grid
+            // gets a copy without it. An empty R3 throws here.
+            listRisultati.RemoveAt(listRisultati.Count - 1);
+
+            // Clearing the source first makes the grid rebind even when the same list instance is
+            // assigned again, as happens with R3 for the export grid.
+            gridCtrlRisultati.DataSource = null;
+            gridCtrlRisultati.DataSource = listRisultati;
+            gridControlExport.DataSource = null;
+            // The export grid gets the full R3, total row included.
+            gridControlExport.DataSource = Struttura.R3;
+
+            List<Risultati> listRisultatiTotale = new List<Risultati>();
+            listRisultatiTotale.Add(Struttura.R3[Struttura.R3.Count - 1]);
+            gridCtrlTotale.DataSource = listRisultatiTotale;
+
+            ctrlGridMigliorie.SetDataSource(soluzioneClone.Migliorie, Struttura.R3.LastOrDefault());
+            // Every refresh marks the document as modified.
+            OnModifiedData(new ModifiedDataEventArgs(true));
+        }
+
+        private void btnSalva_Click(object sender, EventArgs e)
+        {
+            Biz.ExportManager.ExportGrid(gridViewExport, ApplicationData.DirDefault, ResMigliorie.RischiR3);
+        }
+
+        private void btnStampa_Click(object sender, EventArgs e)
+        {
+            // Printing temporarily binds the full R3 so the total row is printed. Afterwards the
+            // zone-only list is rebound.
+            gridCtrlRisultati.DataSource = null;
+            gridCtrlRisultati.DataSource = Struttura.R3;
+            Biz.ExportManager.PrintGrid(gridViewRisultati);
+            List<Risultati> listRisultati = new List<Risultati>();
+            listRisultati.AddRange(Struttura.R3);
+            listRisultati.RemoveAt(listRisultati.Count - 1);
+            gridCtrlRisultati.DataSource = null;
+            gridCtrlRisultati.DataSource = listRisultati;
+        }
+
+        private void gridViewRisultati_DoubleClick(object sender, EventArgs e)
+        {
+            // Works on the component and zone saved by the last cell click and focus change. The
+            // grids refresh only when the factory reports a change to the solution.
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, componenteSelezionata, zonaSelezionata, null) == EnumClickOn.Soluzione)
+            {
+                RefreshMigliorie();
+            }
+        }
+
+        private void gridViewRisultati_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
+        {
+            // Only the RB and RV columns select a component. Any other column resets it to
+            // Nessuno.
+            if (e.Column == gcRB)
+            {
+                componenteSelezionata = ComponentiRischio.Rischio;
+            }
+            else if (e.Column == gcRV)
+            {
+                componenteSelezionata = ComponentiRischio.Vulnerabilità;
+            }
+            else
+                componenteSelezionata = ComponentiRischio.Nessuno;
+        }
+
+        void ctrlGridMigliorie_RefreshMigliorie(object sender, EventArgs e)
+        {
+            RefreshMigliorie();
+        }
+
+        private void gridViewRisultati_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            Risultati focusedR1 = gridViewRisultati.GetFocusedRow() as Risultati;
+            // When no row has focus, the zone selection is cleared in the improvements grid as
+            // well.
+            if (focusedR1 != null)
+            {
+                zonaSelezionata = focusedR1.Zona;
+                ctrlGridMigliorie.SelezionaZona(zonaSelezionata, soluzioneClone);
+            }
+            else
+            {
+                zonaSelezionata = null;
+                ctrlGridMigliorie.SelezionaZona(null, soluzioneClone);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Componenti generate da DevExpress
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlRisultatiSolR3));
+            this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
+            this.panelControlEx1 = new Solrozo.ControlStyles.Editors.PanelControlEx(this.components);
+            this.gridCtrlTotale = new DevExpress.XtraGrid.GridControl();
+            this.gridViewTotale = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemRichTextEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblAvviso = new DevExpress.XtraEditors.LabelControl();
+            this.styleLabelNotice = new Solrozo.ControlStyles.StyleLabelNotice();
+            this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
+            this.ctrlGridMigliorie = new Applicazione.UserControls.V6.CtrlsRisultati.CtrlGridMigliorieGrafico();
+            this.gridCtrlRisultati = new DevExpress.XtraGrid.GridControl();
+            this.gridViewRisultati = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcRB = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemRichTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit();
+            this.gcRV = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcTotale = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridControlExport = new DevExpress.XtraGrid.GridControl();
+            this.gridViewExport = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemRichTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit();
+            this.pnlMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlCenter2)).BeginInit();
+            this.pnlCenter2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditTotale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelTotale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlCenter)).BeginInit();
+            this.pnlCenter.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlEx1)).BeginInit();
+            this.panelControlEx1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrlTotale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewTotale)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelNotice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrlRisultati)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewRisultati)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlExport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewExport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.Appearance.BackColor = System.Drawing.Color.White;
+            this.pnlMain.Appearance.Options.UseBackColor = true;
+            resources.ApplyResources(this.pnlMain, "pnlMain");
+            // 
+            // ctrlHeader
+            // 
+            this.ctrlHeader.Appearance.BackColor = System.Drawing.Color.White;
+            this.ctrlHeader.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("ctrlHeader.Appearance.Font")));
+            this.ctrlHeader.Appearance.Options.UseBackColor = true;
+            this.ctrlHeader.Appearance.Options.UseFont = true;
+            this.ctrlHeader.Titolo = "Rischi R3";
+            // 
+            // pnlCenter2
+            // 
+            resources.ApplyResources(this.pnlCenter2, "pnlCenter2");
+            this.pnlCenter2.Controls.Add(this.pnlCenter);
+            // 
+            // styleEditStandard
+            // 
+            this.styleEditStandard.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.styleEditStandard.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.styleEditStandard.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleEditStandard.AppearanceDisabled.Options.UseForeColor = true;
+            this.styleEditStandard.AppearanceReadOnly.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.styleEditStandard.AppearanceReadOnly.Options.UseBackColor = true;
+            // 
+            // styleEditTotale
+            // 
+            this.styleEditTotale.Appearance.BackColor = System.Drawing.Color.White;
+            this.styleEditTotale.Appearance.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.Appearance.FontStyleDelta")));
+            this.styleEditTotale.Appearance.ForeColor = System.Drawing.Color.Maroon;
+            this.styleEditTotale.Appearance.Options.UseBackColor = true;
+            this.styleEditTotale.Appearance.Options.UseFont = true;
+            this.styleEditTotale.Appearance.Options.UseForeColor = true;
+            this.styleEditTotale.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            this.styleEditTotale.AppearanceDisabled.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceDisabled.FontStyleDelta")));
+            this.styleEditTotale.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.styleEditTotale.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleEditTotale.AppearanceDisabled.Options.UseFont = true;
+            this.styleEditTotale.AppearanceDisabled.Options.UseForeColor = true;
+            this.styleEditTotale.AppearanceDropDown.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceDropDown.FontStyleDelta")));
+            this.styleEditTotale.AppearanceDropDown.Options.UseFont = true;
+            this.styleEditTotale.AppearanceDropDownHeader.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceDropDownHeader.FontStyleDelta")));
+            this.styleEditTotale.AppearanceDropDownHeader.Options.UseFont = true;
+            this.styleEditTotale.AppearanceFocused.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceFocused.FontStyleDelta")));
+            this.styleEditTotale.AppearanceFocused.Options.UseFont = true;
+            this.styleEditTotale.AppearanceReadOnly.FontStyleDelta = ((System.Drawing.FontStyle)(resources.GetObject("styleEditTotale.AppearanceReadOnly.FontStyleDelta")));
+            this.styleEditTotale.AppearanceReadOnly.Options.UseFont = true;
+            // 
+            // styleLabelStandard
+            // 
+            this.styleLabelStandard.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.styleLabelStandard.Appearance.Options.UseForeColor = true;
+            // 
+            // styleLabelTotale
+            // 
+            this.styleLabelTotale.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.styleLabelTotale.Appearance.Options.UseFont = true;
+            this.styleLabelTotale.Appearance.Options.UseForeColor = true;
+            // 
+            // styleLabelWarning
+            // 
+            this.styleLabelWarning.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(38)))), ((int)(((byte)(0)))));
+            this.styleLabelWarning.Appearance.Options.UseFont = true;
+            this.styleLabelWarning.Appearance.Options.UseForeColor = true;
+            // 
+            // styleCheckEditStandard
+            // 
+            this.styleCheckEditStandard.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.styleCheckEditStandard.Appearance.Options.UseForeColor = true;
+            // 
+            // pnlCenter
+            // 
+            resources.ApplyResources(this.pnlCenter, "pnlCenter");
+            this.pnlCenter.Appearance.BackColor = System.Drawing.Color.White;
+            this.pnlCenter.Appearance.Options.UseBackColor = true;
+            this.pnlCenter.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnlCenter.Controls.Add(this.panelControlEx1);
+            this.pnlCenter.Name = "pnlCenter";
+            // 
+            // panelControlEx1
+            // 
+            resources.ApplyResources(this.panelControlEx1, "panelControlEx1");
+            this.panelControlEx1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.panelControlEx1.Controls.Add(this.gridCtrlTotale);
+            this.panelControlEx1.Controls.Add(this.lblAvviso);
+            this.panelControlEx1.Controls.Add(this.btnStampa);
+            this.panelControlEx1.Controls.Add(this.btnSalva);
+            this.panelControlEx1.Controls.Add(this.ctrlGridMigliorie);
+            this.panelControlEx1.Controls.Add(this.gridCtrlRisultati);
+            this.panelControlEx1.Controls.Add(this.gridControlExport);
+            this.panelControlEx1.Name = "panelControlEx1";
+            this.panelControlEx1.PanelLineStyleController = null;
+            this.panelControlEx1.TitleStyleController = null;
+            this.panelControlEx1.UseDefaultStyle = false;
+            // 
+            // gridCtrlTotale
+            // 
+            resources.ApplyResources(this.gridCtrlTotale, "gridCtrlTotale");
+            this.gridCtrlTotale.EmbeddedNavigator.Margin = ((System.Windows.Forms.Padding)(resources.GetObject("gridCtrlTotale.EmbeddedNavigator.Margin")));
+            this.gridCtrlTotale.MainView = this.gridViewTotale;
+            this.gridCtrlTotale.Name = "gridCtrlTotale";
+            this.gridCtrlTotale.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemRichTextEdit3});
+            this.gridCtrlTotale.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewTotale});
+            // 
+            // gridViewTotale
+            // 
+            this.gridViewTotale.Appearance.ColumnFilterButton.Options.UseFont = true;
+            this.gridViewTotale.Appearance.ColumnFilterButtonActive.Options.UseFont = true;
+            this.gridViewTotale.Appearance.CustomizationFormHint.Options.UseFont = true;
+            this.gridViewTotale.Appearance.DetailTip.Options.UseFont = true;
+            this.gridViewTotale.Appearance.Empty.Options.UseFont = true;
+            this.gridViewTotale.Appearance.EvenRow.Options.UseFont = true;
+            this.gridViewTotale.Appearance.FilterCloseButton.Options.UseFont = true;
+            this.gridViewTotale.Appearance.FilterPanel.Options.UseFont = true;
+            this.gridViewTotale.Appearance.FixedLine.Options.UseFont = true;
+            this.gridViewTotale.Appearance.FocusedCell.Options.UseFont = true;
+            this.gridViewTotale.Appearance.FocusedRow.Options.UseFont = true;
+            this.gridViewTotale.Appearance.FooterPanel.Options.UseFont = true;
+            this.gridViewTotale.Appearance.GroupButton.Options.UseFont = true;
+            this.gridViewTotale.Appearance.GroupFooter.Options.UseFont = true;
+            this.gridViewTotale.Appearance.GroupPanel.Options.UseFont = true;
+            this.gridViewTotale.Appearance.GroupRow.Options.UseFont = true;
+            this.gridViewTotale.Appearance.HeaderPanel.Options.UseFont = true;
+            this.gridViewTotale.Appearance.HideSelectionRow.Options.UseFont = true;
+            this.gridViewTotale.Appearance.HorzLine.Options.UseFont = true;
+            this.gridViewTotale.Appearance.OddRow.Options.UseFont = true;
+            this.gridViewTotale.Appearance.Preview.Options.UseFont = true;
+            this.gridViewTotale.Appearance.Row.Options.UseFont = true;
+            this.gridViewTotale.Appearance.RowSeparator.Options.UseFont = true;
+            this.gridViewTotale.Appearance.SelectedRow.Options.UseFont = true;
+            this.gridViewTotale.Appearance.TopNewRow.Options.UseFont = true;
+            this.gridViewTotale.Appearance.VertLine.Options.UseFont = true;
+            this.gridViewTotale.Appearance.ViewCaption.Options.UseFont = true;
+            this.gridViewTotale.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn5,
+            this.gridColumn6,
+            this.gridColumn7,
+            this.gridColumn8});
+            this.gridViewTotale.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.None;
+            this.gridViewTotale.GridControl = this.gridCtrlTotale;
+            this.gridViewTotale.Name = "gridViewTotale";
+            this.gridViewTotale.OptionsCustomization.AllowFilter = false;
+            this.gridViewTotale.OptionsCustomization.AllowGroup = false;
+            this.gridViewTotale.OptionsCustomization.AllowSort = false;
+            this.gridViewTotale.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridViewTotale.OptionsSelection.EnableAppearanceFocusedRow = false;
+            this.gridViewTotale.OptionsView.AllowHtmlDrawHeaders = true;
+            this.gridViewTotale.OptionsView.ShowColumnHeaders = false;
+            this.gridViewTotale.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridViewTotale.OptionsView.ShowGroupPanel = false;
+            this.gridViewTotale.OptionsView.ShowIndicator = false;
+            // 
+            // gridColumn5
+            // 
+            this.gridColumn5.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn5.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn5, "gridColumn5");
+            this.gridColumn5.FieldName = "ZonaName";
+            this.gridColumn5.Name = "gridColumn5";
+            this.gridColumn5.OptionsColumn.AllowEdit = false;
+            this.gridColumn5.OptionsColumn.AllowMove = false;
+            this.gridColumn5.OptionsColumn.FixedWidth = true;
+            // 
+            // gridColumn6
+            // 
+            this.gridColumn6.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn6.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gridColumn6.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn6, "gridColumn6");
+            this.gridColumn6.ColumnEdit = this.repositoryItemRichTextEdit3;
+            this.gridColumn6.FieldName = "RB.ToHTML";
+            this.gridColumn6.Name = "gridColumn6";
+            this.gridColumn6.OptionsColumn.AllowEdit = false;
+            this.gridColumn6.OptionsColumn.AllowMove = false;
+            this.gridColumn6.OptionsColumn.FixedWidth = true;
+            // 
+            // repositoryItemRichTextEdit3
+            // 
+            this.repositoryItemRichTextEdit3.Name = "repositoryItemRichTextEdit3";
+            this.repositoryItemRichTextEdit3.ShowCaretInReadOnly = false;
+            // 
+            // gridColumn7
+            // 
+            this.gridColumn7.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn7.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gridColumn7.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn7, "gridColumn7");
+            this.gridColumn7.ColumnEdit = this.repositoryItemRichTextEdit3;
+            this.gridColumn7.FieldName = "RV.ToHTML";
+            this.gridColumn7.Name = "gridColumn7";
+            this.gridColumn7.OptionsColumn.AllowEdit = false;
+            this.gridColumn7.OptionsColumn.AllowMove = false;
+            this.gridColumn7.OptionsColumn.FixedWidth = true;
+            // 
+            // gridColumn8
+            // 
+            this.gridColumn8.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn8.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gridColumn8.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn8, "gridColumn8");
+            this.gridColumn8.ColumnEdit = this.repositoryItemRichTextEdit3;
+            this.gridColumn8.DisplayFormat.FormatString = "{0:# ##0} \u20ac";
+            this.gridColumn8.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.gridColumn8.FieldName = "Totale";
+            this.gridColumn8.Name = "gridColumn8";
+            this.gridColumn8.OptionsColumn.AllowEdit = false;
+            this.gridColumn8.OptionsColumn.AllowMove = false;
+            // 
+            // lblAvviso
+            // 
+            this.lblAvviso.AllowHtmlString = true;
+            this.lblAvviso.Appearance.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblAvviso.Appearance.Options.UseImageAlign = true;
+            resources.ApplyResources(this.lblAvviso, "lblAvviso");
+            this.lblAvviso.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.lblAvviso.Name = "lblAvviso";
+            this.lblAvviso.StyleController = this.styleLabelNotice;
+            // 
+            // styleLabelNotice
+            // 
+            this.styleLabelNotice.Appearance.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.styleLabelNotice.Appearance.Options.UseFont = true;
+            this.styleLabelNotice.Appearance.Options.UseForeColor = true;
+            // 
+            // btnStampa
+            // 
+            resources.ApplyResources(this.btnStampa, "btnStampa");
+            this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
+            this.btnStampa.Appearance.Options.UseFont = true;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.btnStampa.Name = "btnStampa";
+            this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);
+            // 
+            // btnSalva
+            // 
+            resources.ApplyResources(this.btnSalva, "btnSalva");
+            this.btnSalva.ImageOptions.Image = global::Applicazione.Resources.ResMainMenu.Salva;
+            this.btnSalva.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.btnSalva.Name = "btnSalva";
+            this.btnSalva.StyleController = this.styleEditStandard;
+            this.btnSalva.Click += new System.EventHandler(this.btnSalva_Click);
+            // 
+            // ctrlGridMigliorie
+            // 
+            resources.ApplyResources(this.ctrlGridMigliorie, "ctrlGridMigliorie");
+            this.ctrlGridMigliorie.Appearance.BackColor = System.Drawing.Color.White;
+            this.ctrlGridMigliorie.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("ctrlGridMigliorie.Appearance.Font")));
+            this.ctrlGridMigliorie.Appearance.Options.UseBackColor = true;
+            this.ctrlGridMigliorie.Appearance.Options.UseFont = true;
+            this.ctrlGridMigliorie.CostoReadOnly = false;
+            this.ctrlGridMigliorie.Name = "ctrlGridMigliorie";
+            this.ctrlGridMigliorie.ShowButtonRemove = false;
+            // 
+            // gridCtrlRisultati
+            // 
+            resources.ApplyResources(this.gridCtrlRisultati, "gridCtrlRisultati");
+            this.gridCtrlRisultati.EmbeddedNavigator.Margin = ((System.Windows.Forms.Padding)(resources.GetObject("gridCtrlRisultati.EmbeddedNavigator.Margin")));
+            this.gridCtrlRisultati.MainView = this.gridViewRisultati;
+            this.gridCtrlRisultati.Name = "gridCtrlRisultati";
+            this.gridCtrlRisultati.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemRichTextEdit1});
+            this.gridCtrlRisultati.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewRisultati});
+            // 
+            // gridViewRisultati
+            // 
+            this.gridViewRisultati.Appearance.ColumnFilterButton.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.ColumnFilterButtonActive.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.CustomizationFormHint.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.DetailTip.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.Empty.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.EvenRow.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.FilterCloseButton.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.FilterPanel.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.FixedLine.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.FocusedCell.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.FocusedRow.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.FooterPanel.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.GroupButton.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.GroupFooter.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.GroupPanel.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.GroupRow.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.HeaderPanel.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.HideSelectionRow.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.HorzLine.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.OddRow.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.Preview.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.Row.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.RowSeparator.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.SelectedRow.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.TopNewRow.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.VertLine.Options.UseFont = true;
+            this.gridViewRisultati.Appearance.ViewCaption.Options.UseFont = true;
+            this.gridViewRisultati.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gcDescrizione,
+            this.gcRB,
+            this.gcRV,
+            this.gcTotale});
+            this.gridViewRisultati.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.None;
+            this.gridViewRisultati.GridControl = this.gridCtrlRisultati;
+            this.gridViewRisultati.Name = "gridViewRisultati";
+            this.gridViewRisultati.OptionsCustomization.AllowFilter = false;
+            this.gridViewRisultati.OptionsCustomization.AllowGroup = false;
+            this.gridViewRisultati.OptionsCustomization.AllowSort = false;
+            this.gridViewRisultati.OptionsView.AllowHtmlDrawHeaders = true;
+            this.gridViewRisultati.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridViewRisultati.OptionsView.ShowGroupPanel = false;
+            this.gridViewRisultati.OptionsView.ShowIndicator = false;
+            this.gridViewRisultati.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridViewRisultati_RowCellClick);
+            this.gridViewRisultati.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewRisultati_FocusedRowChanged);
+            this.gridViewRisultati.DoubleClick += new System.EventHandler(this.gridViewRisultati_DoubleClick);
+            // 
+            // gcDescrizione
+            // 
+            this.gcDescrizione.AppearanceCell.Options.UseTextOptions = true;
+            this.gcDescrizione.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
+            this.gcDescrizione.FieldName = "ZonaName";
+            this.gcDescrizione.Name = "gcDescrizione";
+            this.gcDescrizione.OptionsColumn.AllowEdit = false;
+            this.gcDescrizione.OptionsColumn.AllowMove = false;
+            this.gcDescrizione.OptionsColumn.FixedWidth = true;
+            // 
+            // gcRB
+            // 
+            this.gcRB.AppearanceCell.Options.UseTextOptions = true;
+            this.gcRB.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gcRB.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcRB, "gcRB");
+            this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
+            this.gcRB.FieldName = "RB.ToHTML";
+            this.gcRB.Name = "gcRB";
+            this.gcRB.OptionsColumn.AllowEdit = false;
+            this.gcRB.OptionsColumn.AllowMove = false;
+            this.gcRB.OptionsColumn.FixedWidth = true;
+            // 
+            // repositoryItemRichTextEdit1
+            // 
+            this.repositoryItemRichTextEdit1.Name = "repositoryItemRichTextEdit1";
+            this.repositoryItemRichTextEdit1.ShowCaretInReadOnly = false;
+            // 
+            // gcRV
+            // 
+            this.gcRV.AppearanceCell.Options.UseTextOptions = true;
+            this.gcRV.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gcRV.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcRV, "gcRV");
+            this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
+            this.gcRV.FieldName = "RV.ToHTML";
+            this.gcRV.Name = "gcRV";
+            this.gcRV.OptionsColumn.AllowEdit = false;
+            this.gcRV.OptionsColumn.AllowMove = false;
+            this.gcRV.OptionsColumn.FixedWidth = true;
+            // 
+            // gcTotale
+            // 
+            this.gcTotale.AppearanceCell.Options.UseTextOptions = true;
+            this.gcTotale.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gcTotale.AppearanceHeader.Options.UseTextOptions = true;
+            this.gcTotale.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gcTotale, "gcTotale");
+            this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
+            this.gcTotale.DisplayFormat.FormatString = "{0:# ##0} \u20ac";
+            this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.gcTotale.FieldName = "Totale";
+            this.gcTotale.Name = "gcTotale";
+            this.gcTotale.OptionsColumn.AllowEdit = false;
+            this.gcTotale.OptionsColumn.AllowMove = false;
+            // 
+            // gridControlExport
+            // 
+            resources.ApplyResources(this.gridControlExport, "gridControlExport");
+            this.gridControlExport.EmbeddedNavigator.Margin = ((System.Windows.Forms.Padding)(resources.GetObject("gridControlExport.EmbeddedNavigator.Margin")));
+            this.gridControlExport.MainView = this.gridViewExport;
+            this.gridControlExport.Name = "gridControlExport";
+            this.gridControlExport.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemRichTextEdit2});
+            this.gridControlExport.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewExport});
+            // 
+            // gridViewExport
+            // 
+            this.gridViewExport.Appearance.ColumnFilterButton.Options.UseFont = true;
+            this.gridViewExport.Appearance.ColumnFilterButtonActive.Options.UseFont = true;
+            this.gridViewExport.Appearance.CustomizationFormHint.Options.UseFont = true;
+            this.gridViewExport.Appearance.DetailTip.Options.UseFont = true;
+            this.gridViewExport.Appearance.Empty.Options.UseFont = true;
+            this.gridViewExport.Appearance.EvenRow.Options.UseFont = true;
+            this.gridViewExport.Appearance.FilterCloseButton.Options.UseFont = true;
+            this.gridViewExport.Appearance.FilterPanel.Options.UseFont = true;
+            this.gridViewExport.Appearance.FixedLine.Options.UseFont = true;
+            this.gridViewExport.Appearance.FocusedCell.Options.UseFont = true;
+            this.gridViewExport.Appearance.FocusedRow.Options.UseFont = true;
+            this.gridViewExport.Appearance.FooterPanel.Options.UseFont = true;
+            this.gridViewExport.Appearance.GroupButton.Options.UseFont = true;
+            this.gridViewExport.Appearance.GroupFooter.Options.UseFont = true;
+            this.gridViewExport.Appearance.GroupPanel.Options.UseFont = true;
+            this.gridViewExport.Appearance.GroupRow.Options.UseFont = true;
+            this.gridViewExport.Appearance.HeaderPanel.Options.UseFont = true;
+            this.gridViewExport.Appearance.HideSelectionRow.Options.UseFont = true;
+            this.gridViewExport.Appearance.HorzLine.Options.UseFont = true;
+            this.gridViewExport.Appearance.OddRow.Options.UseFont = true;
+            this.gridViewExport.Appearance.Preview.Options.UseFont = true;
+            this.gridViewExport.Appearance.Row.Options.UseFont = true;
+            this.gridViewExport.Appearance.RowSeparator.Options.UseFont = true;
+            this.gridViewExport.Appearance.SelectedRow.Options.UseFont = true;
+            this.gridViewExport.Appearance.TopNewRow.Options.UseFont = true;
+            this.gridViewExport.Appearance.VertLine.Options.UseFont = true;
+            this.gridViewExport.Appearance.ViewCaption.Options.UseFont = true;
+            this.gridViewExport.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn1,
+            this.gridColumn2,
+            this.gridColumn3,
+            this.gridColumn4});
+            this.gridViewExport.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.None;
+            this.gridViewExport.GridControl = this.gridControlExport;
+            this.gridViewExport.Name = "gridViewExport";
+            this.gridViewExport.OptionsCustomization.AllowFilter = false;
+            this.gridViewExport.OptionsCustomization.AllowGroup = false;
+            this.gridViewExport.OptionsCustomization.AllowSort = false;
+            this.gridViewExport.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gridViewExport.OptionsView.AllowHtmlDrawHeaders = true;
+            this.gridViewExport.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridViewExport.OptionsView.ShowGroupPanel = false;
+            this.gridViewExport.OptionsView.ShowIndicator = false;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn1, "gridColumn1");
+            this.gridColumn1.FieldName = "ZonaName";
+            this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.OptionsColumn.AllowEdit = false;
+            this.gridColumn1.OptionsColumn.AllowMove = false;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn2.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn2, "gridColumn2");
+            this.gridColumn2.FieldName = "RB";
+            this.gridColumn2.Name = "gridColumn2";
+            this.gridColumn2.OptionsColumn.AllowEdit = false;
+            this.gridColumn2.OptionsColumn.AllowMove = false;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn3.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn3, "gridColumn3");
+            this.gridColumn3.FieldName = "RV";
+            this.gridColumn3.Name = "gridColumn3";
+            this.gridColumn3.OptionsColumn.AllowEdit = false;
+            this.gridColumn3.OptionsColumn.AllowMove = false;
+            // 
+            // gridColumn4
+            // 
+            this.gridColumn4.AppearanceCell.Options.UseTextOptions = true;
+            this.gridColumn4.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            resources.ApplyResources(this.gridColumn4, "gridColumn4");
+            this.gridColumn4.FieldName = "Totale";
+            this.gridColumn4.Name = "gridColumn4";
+            this.gridColumn4.OptionsColumn.AllowEdit = false;
+            this.gridColumn4.OptionsColumn.AllowMove = false;
+            // 
+            // repositoryItemRichTextEdit2
+            // 
+            this.repositoryItemRichTextEdit2.Name = "repositoryItemRichTextEdit2";
+            this.repositoryItemRichTextEdit2.ShowCaretInReadOnly = false;
+            // 
+            // CtrlRisultatiSolR3
+            // 
+            this.Appearance.BackColor = System.Drawing.Color.White;
+            this.Appearance.Options.UseBackColor = true;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "CtrlRisultatiSolR3";
+            this.pnlMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlCenter2)).EndInit();
+            this.pnlCenter2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditTotale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelTotale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlCenter)).EndInit();
+            this.pnlCenter.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelControlEx1)).EndInit();
+            this.panelControlEx1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrlTotale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewTotale)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelNotice)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrlRisultati)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewRisultati)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlExport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewExport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRichTextEdit2)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        #region Controlli
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraEditors.PanelControl pnlCenter;
+        private PanelControlEx panelControlEx1;
+        private DevExpress.XtraEditors.LabelControl lblAvviso;
+        private DevExpress.XtraEditors.SimpleButton btnStampa;
+        private DevExpress.XtraEditors.SimpleButton btnSalva;
+        private Applicazione.UserControls.V6.CtrlsRisultati.CtrlGridMigliorieGrafico ctrlGridMigliorie;
+        private DevExpress.XtraGrid.GridControl gridCtrlRisultati;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewRisultati;
+        private DevExpress.XtraGrid.Columns.GridColumn gcDescrizione;
+        private DevExpress.XtraGrid.Columns.GridColumn gcRB;
+        private DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit repositoryItemRichTextEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn gcRV;
+        private DevExpress.XtraGrid.Columns.GridColumn gcTotale;
+        private DevExpress.XtraGrid.GridControl gridControlExport;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewExport;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit repositoryItemRichTextEdit2;
+        private DevExpress.XtraGrid.GridControl gridCtrlTotale;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewTotale;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit repositoryItemRichTextEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private StyleLabelNotice styleLabelNotice;
+        #endregion
+    }
+}
