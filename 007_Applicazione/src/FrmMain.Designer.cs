@@ -7,7 +7,6 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Nodes;
 using ApplicationPathProvider;
 using VectorDraw.Professional.vdFigures;

@@ -2,8 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using System;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Forms;
 using Solrozo.Stampa;
 using DevExpress.XtraEditors;
 using Solrozo.TEControl.Tabelle;

@@ -10,7 +10,6 @@ using DevExpress.XtraRichEdit;
 using tern;
 using DevExpress.XtraPrinting;
 using Solrozo.TEControl.Dialog;
-using DevExpress.XtraRichEdit.Export.Rtf;
 using Solrozo.Stampa.Core.Abstraction.Lib.Service;
 using Solrozo.Stampa;
 

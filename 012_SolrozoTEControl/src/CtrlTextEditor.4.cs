@@ -20,8 +20,6 @@ using System.Security.Policy;
 using Solrozo.ControlStyles;
 using Solrozo.Stampa.TextStampa;
 using System.Runtime.CompilerServices;
-using DevExpress.XtraRichEdit.Layout;
-using DevExpress.XtraRichEdit.Export.Rtf;
 using DevExpress.XtraEditors.Controls;
 #pragma warning disable 1591
 

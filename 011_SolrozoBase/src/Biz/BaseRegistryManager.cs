@@ -123,14 +123,14 @@ namespace Solrozo.Base.Biz
                 // up the whole move for this key name.
                 for (int i = 0; i < subKeyVersionsNum.Length; i++)
                 {
-                    decimal versionNum = decimal.Parse(subKeyVersionsNum[i], Solrozo.Base.Helpers.XmlHelper.XmlCulture);
+                    decimal versionNum = decimal.Parse(subKeyVersionsNum[i], System.Globalization.CultureInfo.InvariantCulture);
                     if (applicationMaxVersionNum > versionNum)
                         continue;
 
                     // The running version is never chosen as the source, so a lower version wins
                     // even when higher ones exist. For example, with subkeys 1.50, 2.00 and 2.10
                     // and running version 2.00, the source is 2.10.
-                    if (versionNum != baseApplicationInfo.ApplicationBaseVersionNum)
+                    if (versionNum != (decimal)baseApplicationInfo.ApplicationBaseVersionNum)
                         applicationMaxVersionNum = versionNum;
                 }
 
@@ -333,7 +333,7 @@ namespace Solrozo.Base.Biz
                     for (int i = 0; i < recentFileStringSplit.Length; i += 1)
                     {
                         // Saving joins entries with "; ", so every entry after the first starts
-                        // with a space. That space is kept in field 0 of the entry.
+                        // with a space. That space is kept in field 0 and trimmed by RecentFile.
                         string[] values = recentFileStringSplit[i].Split(',');
                         try
                         {

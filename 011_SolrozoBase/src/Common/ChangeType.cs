@@ -10,6 +10,7 @@ namespace Solrozo.Base.Common
         Replaced,
         Cleared,
         MovedBack,
-        MovedForward
+        MovedForward,
+        Inserted
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Solrozo.Base.Interfaces;
 using Solrozo.Base.Events;
-using Solrozo.Base.Exceptions;
 using Solrozo.Base.Helpers;
 
 namespace Solrozo.Base.Common

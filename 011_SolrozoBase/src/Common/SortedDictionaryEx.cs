@@ -12,7 +12,7 @@ namespace Solrozo.Base.Common
 	public class SortedDictionaryEx<TKey, T> : SortedDictionary<TKey, T> where T : OggettoBase
 	{
 		/// <summary>
-		/// Used as the key in Clearing notifications, where no single key applies.
+		/// Used as the key in Cleared notifications, where no single key applies.
 		/// </summary>
 		public readonly TKey NULL_KEY = default(TKey);
 		public readonly T NULL_VALUE = default(T);
@@ -65,7 +65,7 @@ namespace Solrozo.Base.Common
 
 			foreach(TKey key in list.Keys)
 			{
-				// Existing keys go through the indexer, so they are reported as Replacing instead
+				// Existing keys go through the indexer, so they are reported as Replaced instead
 				// of making Add throw.
 				if(this.ContainsKey(key))
 					this[key] = list[key];
@@ -76,11 +76,11 @@ namespace Solrozo.Base.Common
 
 		public new void Add(TKey key, T item)
 		{
-			ChangeType changeType = ChangeType.Adding;
+			ChangeType changeType = ChangeType.Added;
 			// Add is called with an existing key only from outside AddRange; base.Add then throws
 			// ArgumentException before any event is raised.
 			if(this.ContainsKey(key))
-				changeType = ChangeType.Replacing;
+				changeType = ChangeType.Replaced;
 
 			base.Add(key, item);
 			if(this.changed != null)
@@ -104,7 +104,7 @@ namespace Solrozo.Base.Common
 
 					if(this.changed != null)
 					{
-						this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Removing, key, item, NULL_VALUE));
+						this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Removed, key, item, NULL_VALUE));
 					}
 					if(this.generalChanged != null)
 					{
@@ -127,7 +127,7 @@ namespace Solrozo.Base.Common
 
 				if(this.changed != null)
 				{
-					this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Removing, key, item, NULL_VALUE));
+					this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Removed, key, item, NULL_VALUE));
 				}
 				if(this.generalChanged != null)
 				{
@@ -152,14 +152,14 @@ namespace Solrozo.Base.Common
 					base[key] = value;
 
 					if(this.changed != null)
-						this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Replacing, key, value, oldValue));
+						this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Replaced, key, value, oldValue));
 				}
 				else
 				{
 					base[key] = value;
 
 					if(this.changed != null)
-						this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Adding, key, value, NULL_VALUE));
+						this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Added, key, value, NULL_VALUE));
 				}
 			}
 		}
@@ -172,7 +172,7 @@ namespace Solrozo.Base.Common
 			base.Clear();
 			if(this.changed != null)
 			{
-				this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Clearing, NULL_KEY, NULL_VALUE, NULL_VALUE));
+				this.changed(this, new SortedDictionaryExItemChangedEventArgs<TKey, T>(ChangeType.Cleared, NULL_KEY, NULL_VALUE, NULL_VALUE));
 			}
 			if(this.generalChanged != null)
 			{

@@ -48,8 +48,8 @@ namespace Solrozo.Base.FileSystem
 
                     // Each helper opens its own Solution on the container file and closes it
                     // before returning; nothing is kept open between calls.
-                    Solution objSol = new Solution(filePathSolf, EnumSolLogModes.solLogGlobal);
-                    objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                    Solution objSol = new Solution(filePathSolf, '/');
+                    objSol.Open(Solution.EnumSolutionOperations.Load);
 
                     // Only an exception from the SolFS calls turns the result to false; the
                     // boolean this call returns does not affect it.
@@ -80,8 +80,8 @@ namespace Solrozo.Base.FileSystem
                 // delete existing file
                 File.Delete(filePathDestination);
 
-                Solution objSol = new Solution(filePathSolf, EnumSolLogModes.solLogGlobal);
-                bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                Solution objSol = new Solution(filePathSolf, '/');
+                bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.Load);
 
                 bool bExportResult = objSol.ExportFile(filePathSource, filePathDestination);
 
@@ -127,8 +127,8 @@ namespace Solrozo.Base.FileSystem
                     if ((File.GetAttributes(filePathSource) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
                         File.SetAttributes(filePathSource, FileAttributes.Normal);
 
-                    Solution objSol = new Solution(filePathSource, EnumSolLogModes.solLogGlobal);
-                    bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                    Solution objSol = new Solution(filePathSource, '/');
+                    bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.Load);
 
                     bool bExportResult = objSol.Export(folderPathDest);
 
@@ -149,7 +149,7 @@ namespace Solrozo.Base.FileSystem
         /// </summary>
         public static bool Compatta(string folderPathSource, string filePathDest)
         {
-            bool result = false;
+            bool result = true;
 
             // A missing source folder returns before the existing container file is deleted.
             if (!Directory.Exists(folderPathSource)) return false;
@@ -160,10 +160,10 @@ namespace Solrozo.Base.FileSystem
                 // delete existing file
                 File.Delete(filePathDest);
 
-                Solution objSol = new Solution(filePathDest, EnumSolLogModes.solLogGlobal);
-                bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                Solution objSol = new Solution(filePathDest, '/');
+                bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.Load);
 
-                bool bFromDiskResult = objSol.FromDisk(folderPathSource, true);
+                bool bFromDiskResult = objSol.FromDisk(folderPathSource, false);
 
                 objSol.Close();
             }
@@ -179,8 +179,8 @@ namespace Solrozo.Base.FileSystem
         {
             try
             {
-                Solution objSol = new Solution(solutionFileName, EnumSolLogModes.solLogGlobal);
-                bool result = objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                Solution objSol = new Solution(solutionFileName, '/');
+                bool result = objSol.Open(Solution.EnumSolutionOperations.Load);
 
                 // An empty first argument is passed as it stands alongside the entry name.
                 result = objSol.DeleteFile(String.Empty, fileToBeRemoved);
@@ -196,8 +196,8 @@ namespace Solrozo.Base.FileSystem
         {
             try
             {
-                Solution objSol = new Solution(solutionFileName, EnumSolLogModes.solLogGlobal);
-                objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                Solution objSol = new Solution(solutionFileName, '/');
+                objSol.Open(Solution.EnumSolutionOperations.Load);
 
                 bool result = objSol.AddFile(fileToBeAdded, fileNameInSolution, String.Empty, false, false, true, true, string.Empty);
 
@@ -212,8 +212,8 @@ namespace Solrozo.Base.FileSystem
         {
             try
             {
-                Solution objSol = new Solution(solutionFileName, EnumSolLogModes.solLogGlobal);
-                bool result = objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                Solution objSol = new Solution(solutionFileName, '/');
+                bool result = objSol.Open(Solution.EnumSolutionOperations.Load);
 
                 // The check makes the call idempotent: an existing folder is left as it is.
                 if (!objSol.FolderExists(pathFolder))
@@ -237,8 +237,8 @@ namespace Solrozo.Base.FileSystem
             bool result = false;
             try
             {
-                Solution objSol = new Solution(solutionFileName, EnumSolLogModes.solLogGlobal);
-                bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                Solution objSol = new Solution(solutionFileName, '/');
+                bool bOpenResult = objSol.Open(Solution.EnumSolutionOperations.Load);
 
                 result = objSol.FileExists(fileNameInSolution);
 
@@ -259,8 +259,8 @@ namespace Solrozo.Base.FileSystem
         {
             try
             {
-                Solution objSol = new Solution(solutionFileName, EnumSolLogModes.solLogGlobal);
-                bool result = objSol.Open(Solution.EnumSolutionOperations.dataAreaOp);
+                Solution objSol = new Solution(solutionFileName, '/');
+                bool result = objSol.Open(Solution.EnumSolutionOperations.Load);
 
                 objSol.ExportFile(fileToStream, stream);
 

@@ -208,7 +208,7 @@ namespace Solrozo.Base.FileSystem
                         // The new stream is created with AES256 encryption, using the given
                         // password and access and share flags. The same encryption arguments are
                         // used by ReplaceFile and both ExportFile overloads.
-                        using (SolFS.SolFSStream destination = new SolFS.SolFSStream(this.storage, storageParentPath + newName, true, readEnabled, writeEnabled, shareDenyRead, shareDenyWrite, password, Solrozo.Base.FileSystem.SolFS.SolFSEncryption.AES256, 4))
+                        using (SolFS.SolFSStream destination = new SolFS.SolFSStream(this.storage, storageParentPath + newName, true, readEnabled, writeEnabled, shareDenyRead, shareDenyWrite, password, SolFS.SolFSEncryption.AES256, 4))
                         {
                             byte[] buffer = new byte[4096];
                             long toRead = 0;
@@ -411,7 +411,7 @@ namespace Solrozo.Base.FileSystem
                         // while copying leaves the file removed. The new file gets fixed flags and
                         // no password, not those of the file it replaces.
                         this.storage.DeleteFile(parentPath + fileName);
-                        using (SolFS.SolFSStream destination = new SolFS.SolFSStream(this.storage, parentPath + fileName, true, false, false, false, false, string.Empty, Solrozo.Base.FileSystem.SolFS.SolFSEncryption.AES256, 4))
+                        using (SolFS.SolFSStream destination = new SolFS.SolFSStream(this.storage, parentPath + fileName, true, false, false, false, false, string.Empty, SolFS.SolFSEncryption.AES256, 4))
                         {
                             result = false;
                             byte[] buffer = new byte[4096];
@@ -456,7 +456,7 @@ namespace Solrozo.Base.FileSystem
                     // copying.
                     using (System.IO.FileStream destination = new System.IO.FileStream(destinationOnDiskFilename, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite))
                     {
-                        using (SolFS.SolFSStream source = new SolFS.SolFSStream(this.storage, storageFileName, false, true, false, false, false, string.Empty, Solrozo.Base.FileSystem.SolFS.SolFSEncryption.AES256, 4))
+                        using (SolFS.SolFSStream source = new SolFS.SolFSStream(this.storage, storageFileName, false, true, false, false, false, string.Empty, SolFS.SolFSEncryption.AES256, 4))
                         {
                             result = false;
                             byte[] buffer = new byte[4096];
@@ -522,7 +522,7 @@ namespace Solrozo.Base.FileSystem
             {
                 try
                 {
-                    using (SolFS.SolFSStream source = new SolFS.SolFSStream(this.storage, storageFileName, false, true, false, false, false, string.Empty, Solrozo.Base.FileSystem.SolFS.SolFSEncryption.AES256, 4))
+                    using (SolFS.SolFSStream source = new SolFS.SolFSStream(this.storage, storageFileName, false, true, false, false, false, string.Empty, SolFS.SolFSEncryption.AES256, 4))
                     {
                         result = false;
                         byte[] buffer = new byte[4096];

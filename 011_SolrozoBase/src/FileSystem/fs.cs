@@ -2,8 +2,6 @@
 using System;
 using System.Globalization;
 using SolFS;
-using Solrozo.Base.Collections;
-using Solrozo.Base.Diagnostics;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Solrozo.Base.FileSystem
