@@ -1,6 +1,5 @@
 using Applicazione;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Navigation;
 using System;
 using System.ComponentModel;
 using System.IO;

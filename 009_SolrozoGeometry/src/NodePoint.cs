@@ -399,17 +399,17 @@ namespace Solrozo.Geometry
                     {
                         p1 = polyline.Vertexes[i];
                         p2 = polyline.Vertexes[(i + 1) % n];
-                        // restituisce 2, 1 o 0
+                        // restituisce 1, 0.5 o 0
                         double di = segment.IntersectWith(p1, p2);
                         // se il segmento interseca
-                        if (di > 1)
+                        if (di == 1)
                         {
                             // conto l'intersezione
                             ++method;
                         }
                         else
                             // se passa per un vertice
-                            if (di == 1)
+                            if (di == 0.5)
                             {
                                 isVertex = true;
                                 // A hit through a vertex would make the parity ambiguous. Each

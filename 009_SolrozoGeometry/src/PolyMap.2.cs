@@ -66,7 +66,8 @@ namespace Solrozo.Geometry
         /// Walks the joined rings from every node not yet part of an outline, turning right-most
         /// (intersection, difference) or left-most (union) at each crossing. A walk that comes
         /// back to its start is kept when the middle of each of its edges lies where accept wants
-        /// it (see Where).
+        /// it (see Where). Polylines that only touch at one point are walked as separate rings,
+        /// and a ring that turns into the other one there is not closed, so it is left out.
         /// </summary>
         private List<Polyline> GetAreas(bool rightMost, Func<int, int, bool> accept)
         {
@@ -101,6 +102,8 @@ namespace Solrozo.Geometry
                     areas.Add(polyline);
                 }
             }
+            // Largest first, so an outer outline comes before the holes inside it.
+            areas.Sort((a, b) => Math.Abs(b.GetArea()).CompareTo(Math.Abs(a.GetArea())));
             return areas;
         }
 

@@ -9,7 +9,6 @@ using Solrozo.TEControl.Language;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using tern31;
 
 namespace Solrozo.TEControl;
 

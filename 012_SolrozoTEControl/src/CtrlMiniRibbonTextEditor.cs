@@ -4,17 +4,10 @@ using System;
 using DevExpress.XtraEditors.Repository;
 using Solrozo.Stampa;
 using DevExpress.XtraEditors;
-using Solrozo.TEControl.Tabelle;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraBars.Commands;
-using Solrozo.TEControl.cTelefono;
 using System.Windows.Forms;
 using Solrozo.ControlStyles;
-using DevExpress.Internal;
-using Solrozo.TEControl.gestioneVariabili;
-using Solrozo.TEControl.Managers;
-using Solrozo.TEControl.varManager;
 
 namespace Solrozo.TEControl
 {

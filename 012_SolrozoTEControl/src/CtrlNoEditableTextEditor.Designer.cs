@@ -1,4 +1,4 @@
-using Solrozo.TEControl.Controls.RibbonControlCode;
+using Solrozo.Base.UI.Editors.RibbonControlCode;
 namespace Solrozo.TEControl
 {
     partial class CtrlNoEditableTextEditor

@@ -1,16 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Solrozo.TE;
-using Solrozo.TEControl.Dialogs;
-using Solrozo.TERichText;
-using Solrozo.TEControl.Funzioni;
 using DevExpress.XtraBars;
 using DevExpress.XtraRichEdit;
-using tern;
 using DevExpress.XtraPrinting;
-using Solrozo.TEControl.Dialog;
-using Solrozo.Stampa.Core.Abstraction.Lib.Service;
 using Solrozo.Stampa;
 
 namespace Solrozo.TEControl

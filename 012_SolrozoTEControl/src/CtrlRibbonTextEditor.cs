@@ -1,6 +1,5 @@
 using Solrozo.ControlStyles;
 using Solrozo.Stampa;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;

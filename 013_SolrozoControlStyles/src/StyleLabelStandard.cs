@@ -18,6 +18,16 @@ namespace Solrozo.ControlStyles
         }
 
         /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="container">Contenedor de componentes</param>
+        public StyleLabelStandard(System.ComponentModel.IContainer container)
+            : base(container)
+        {
+            this.Initialise();
+        }
+
+        /// <summary>
         /// Metodo de incializacion del estilo.
         /// </summary>
         protected override void Initialise()

@@ -339,6 +339,22 @@ namespace Solrozo.Base.UI.CtrlsHome
       }
     }
 
+    /// <summary>
+    /// The recent folders grid is as tall as its rows (two text lines each: name and path), but no
+    /// taller than the Computer panel leaves free under the caption and above the browse entry;
+    /// the folders panel then wraps caption, grid and browse entry.
+    /// </summary>
+    private void SetHeightCartelleRecenti()
+    {
+      int rowCount = applicationDataBase == null ? 0 : applicationDataBase.RecentFoldersManager.RecentFolders.Count;
+      int captionHeight = rowCount > 0 ? lblCartelleRecenti.Height : 0;
+      int rowHeight = 2 * Font.Height + 8;
+      int available = pnlComputer.Height - pnlSfoglia.Height - captionHeight;
+
+      pnlGrigliaCartelle.Height = Math.Max(0, Math.Min(rowCount * rowHeight, available));
+      pnlCartelleRecenti.Height = pnlSfoglia.Height + captionHeight + (rowCount > 0 ? pnlGrigliaCartelle.Height : 0);
+    }
+
     private void SetDataGridDocumentiRecenti()
     {
       List<RecentFile> recentFiles = applicationDataBase.RecentFilesManager.RecentFiles;

@@ -110,7 +110,7 @@ namespace Solrozo.Base.UI.Documents
             {
                 Solution solution = new Solution(filePath, '\0');
 
-                bool sOpenOk = solution.Open(Solution.EnumSolutionOperations.Read);
+                bool sOpenOk = solution.Open(Solution.EnumSolutionOperations.Load);
 
                 bool esportaZippate = solution.ExportFile("FV", tmpFile);
 
@@ -245,12 +245,12 @@ namespace Solrozo.Base.UI.Documents
         #region Static Toolbox
 
         /// <summary>
-        /// Italian editions accept ITA and Unknown documents; international editions accept only
+        /// Italian editions accept IT and IT_INT documents; international editions accept only
         /// INT; any other edition accepts nothing.
         /// </summary>
         protected static bool IsVersioneSupportata(BaseDocument.CountryVersions documentoCountryVersion, BaseApplicationInfo applicationInfo)
         {
-            if ((applicationInfo.IsItalianVersion) && ((documentoCountryVersion == BaseDocument.CountryVersions.ITA) || (documentoCountryVersion == BaseDocument.CountryVersions.Unknown)))
+            if ((applicationInfo.IsItalianVersion) && ((documentoCountryVersion == BaseDocument.CountryVersions.IT) || (documentoCountryVersion == BaseDocument.CountryVersions.IT_INT)))
             {
                 return true;
             }

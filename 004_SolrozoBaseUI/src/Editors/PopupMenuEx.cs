@@ -3,7 +3,6 @@ using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Helpers;
-using DevExpress.XtraBars.Internal;
 using DevExpress.XtraBars.Painters;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Styles;

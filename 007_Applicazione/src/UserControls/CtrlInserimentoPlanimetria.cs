@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraNavBar;
 using Solrozo.Base;
 using Solrozo.Base.UI;
 using Solrozo.Base.Utils;

@@ -90,6 +90,10 @@ namespace Solrozo.Base.Common
 			set { siglaNazioneDefault = value; }
 		}
 
+		public const string VALUTA_EURO_SIMBOLO = "€";
+		public const string VALUTA_PESO_SIMBOLO = "$";
+		public const string VALUTA_LIRA_SIMBOLO = "₺";
+
 		private string valutaDefault = "EUR";
 		public string ValutaDefault
 		{

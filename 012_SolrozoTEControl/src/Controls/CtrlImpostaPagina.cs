@@ -7,12 +7,6 @@ namespace Solrozo.TEControl.Controls {
 
     using DevExpress.XtraBars;
 
-    using Tern.Core;
-    using Tern.Core.Information;
-    using Tern.Core.TercasForm;
-    using Tern.Core.Print;
-    using Tern31.Data;
-    using Tern31.Client.Components;
 
     using Solrozo.Stampa;
 

@@ -1,7 +1,6 @@
 namespace Solrozo.TEControl.Events
 {
     using System;
-    using Solrozo.TEControl.Settings;
 
     /// <summary>
     /// Cancel starts false; a handler sets it to true to ask that the action be stopped.

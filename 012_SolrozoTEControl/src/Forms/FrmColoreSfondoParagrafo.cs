@@ -4,10 +4,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using Solrozo.TEControl.Language;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraBars.Ribbon;
 using System.Drawing;
-using Solrozo.TEControl.Settings;
 
 namespace Solrozo.TEControl.Forms
 {

@@ -12,8 +12,7 @@ namespace DevExpress.LookAndFeel
         /// <summary>The application-wide settings that DefaultLookAndFeel edits.</summary>
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel(null);
 
-        public UserLookAndFeel(object ownerControl) { OwnerControl = ownerControl; }
-        public object OwnerControl { get; }
+        public UserLookAndFeel(object ownerControl) { }
 
         LookAndFeelStyle style = LookAndFeelStyle.Skin; string skinName = "DevExpress Style";
         bool useDefaultLookAndFeel = true, useWindowsXPTheme;
@@ -24,9 +23,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get { return skinName; } set { skinName = value; OnChanged(); } }
         public bool UseDefaultLookAndFeel { get { return useDefaultLookAndFeel; } set { useDefaultLookAndFeel = value; OnChanged(); } }
         public bool UseWindowsXPTheme { get { return useWindowsXPTheme; } set { useWindowsXPTheme = value; OnChanged(); } }
-
-        /// <summary>The settings in force: the default ones while UseDefaultLookAndFeel is set.</summary>
-        public UserLookAndFeel ActiveLookAndFeel => useDefaultLookAndFeel && this != Default ? Default : this;
 
         void OnChanged() { StyleChanged?.Invoke(this, EventArgs.Empty); }
     }

@@ -9,3 +9,8 @@ namespace DevExpress.Utils
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
     public enum ToolTipAnchor { Default, Cursor, Object }
 }
+
+namespace DevExpress.Utils
+{
+    public enum FormatType { None, Numeric, DateTime, Custom }
+}

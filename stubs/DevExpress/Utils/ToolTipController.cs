@@ -34,7 +34,7 @@ namespace DevExpress.Utils
                 title = superTip.GetTitle();
                 text = superTip.GetText();
             }
-            else if (AllowHtmlText) text = StripHtml(text);
+            else if (AllowHtmlText || DefaultToolTipController.AllowsHtml(control)) text = StripHtml(text);
             toolTip.ToolTipTitle = title ?? "";
             toolTip.SetToolTip(control, string.IsNullOrEmpty(text) ? title : text);
         }
@@ -55,7 +55,7 @@ namespace DevExpress.Utils
 
     public class DefaultToolTipController : Component
     {
-        readonly Dictionary<Control, DefaultBoolean> allowHtml = new Dictionary<Control, DefaultBoolean>();
+        static readonly Dictionary<Control, DefaultBoolean> allowHtml = new Dictionary<Control, DefaultBoolean>();
 
         public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer container) { container?.Add(this); }
@@ -63,6 +63,6 @@ namespace DevExpress.Utils
         public ToolTipController DefaultController => ToolTipController.DefaultController;
 
         public void SetAllowHtmlText(Control control, DefaultBoolean value) { allowHtml[control] = value; }
-        public DefaultBoolean GetAllowHtmlText(Control control) { DefaultBoolean v; return allowHtml.TryGetValue(control, out v) ? v : DefaultBoolean.Default; }
+        internal static bool AllowsHtml(Control control) { DefaultBoolean v; return allowHtml.TryGetValue(control, out v) && v == DefaultBoolean.True; }
     }
 }

@@ -177,9 +177,10 @@ namespace DevExpress.XtraCharts
                         float yy = y(c.Value.Value);
                         using (Pen pen = new Pen(c.Color, c.LineStyle.Thickness) { DashStyle = c.LineStyle.DashStyle == DashStyle.Dash ? System.Drawing.Drawing2D.DashStyle.Dash : System.Drawing.Drawing2D.DashStyle.Solid })
                             g.DrawLine(pen, plot.Left, yy, plot.Right, yy);
+                        using (Font font = c.Title.DXFont ?? (Font)Font.Clone())
                         using (SolidBrush text = new SolidBrush(c.Title.TextColor))
                         using (StringFormat far = new StringFormat { Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Far })
-                            g.DrawString(c.Name, Font, text, new RectangleF(plot.Left, plot.Top - fh, plot.Width, yy - plot.Top + fh - c.LineStyle.Thickness), far);
+                            g.DrawString(c.Name, font, text, new RectangleF(plot.Left, plot.Top - fh, plot.Width, yy - plot.Top + fh - c.LineStyle.Thickness), far);
                     }
                 }
             }

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress XtraEditors base controls (BaseControl, BaseStyleControl, StyleController),
+// Stand-in for the DevExpress XtraEditors bases (BaseControl, BaseStyleControl, IStyleController, StyleController),
 // built on System.Windows.Forms.
 using System;
 using System.ComponentModel;
@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
             if (string.IsNullOrEmpty(text) && superTip == null) return;
             controller = controller ?? ToolTipController.DefaultController;
             controller.SetToolTip(c, text, superTip);
-            foreach (Control child in c.Controls) if (!(child is BaseControl)) controller.SetToolTip(child, text, superTip);
+            foreach (Control child in c.Controls) controller.SetToolTip(child, text, superTip);
         }
 
         public static void Apply(Control c, IStyleController style, AppearanceObject own)
@@ -77,62 +77,20 @@ namespace DevExpress.XtraEditors
             if (a == null || !a.Options.UseTextOptions) return HorizontalAlignment.Left;
             return a.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center : a.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
         }
-
-        public static System.Windows.Forms.BorderStyle Border(BorderStyles b, System.Windows.Forms.BorderStyle def)
-        {
-            switch (b)
-            {
-                case BorderStyles.NoBorder: return System.Windows.Forms.BorderStyle.None;
-                case BorderStyles.Simple: case BorderStyles.Flat: case BorderStyles.HotFlat: case BorderStyles.Office2003: return System.Windows.Forms.BorderStyle.FixedSingle;
-                case BorderStyles.Style3D: return System.Windows.Forms.BorderStyle.Fixed3D;
-                default: return def;
-            }
-        }
     }
 
-    /// <summary>Base of the editors: tooltips, look and feel and a style controller.</summary>
-    [ToolboxItem(false)]
-    public class BaseControl : Control, ISupportInitialize
+    /// <summary>What the editors, labels and buttons share: a style controller and a tool tip controller.
+    /// An interface here (named as the code casts to it), so that LabelControl can stay a Label and
+    /// SimpleButton a Button.</summary>
+    public interface BaseControl
     {
-        IStyleController styleController;
-
-        public BaseControl()
-        {
-            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-            LookAndFeel = new UserLookAndFeel(this);
-        }
-
-        ToolTipController toolTipController; string toolTip; SuperToolTip superTip;
-        public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; UpdateToolTip(); } }
-        public string ToolTip { get { return toolTip; } set { toolTip = value; UpdateToolTip(); } }
-        public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; UpdateToolTip(); } }
-        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
-        public UserLookAndFeel LookAndFeel { get; }
-        void UpdateToolTip() { EditorsHelper.SetToolTip(this, toolTipController, toolTip, superTip); }
-
-        public virtual IStyleController StyleController
-        {
-            get { return styleController; }
-            set { styleController = value; OnStyleChanged(); }
-        }
-
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { OnStyleChanged(); }
-
-        /// <summary>Brings the WinForms properties in line with the appearance settings.</summary>
-        protected virtual void OnStyleChanged() { }
-
-        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); OnStyleChanged(); }
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnStyleChanged(); }
+        IStyleController StyleController { get; set; }
+        ToolTipController ToolTipController { get; set; }
     }
 
-    /// <summary>A control with its own appearance and border.</summary>
-    public class BaseStyleControl : BaseControl
+    /// <summary>A control with its own appearance.</summary>
+    public interface BaseStyleControl : BaseControl
     {
-        BorderStyles borderStyle;
-        public BaseStyleControl() { Appearance.Changed += (s, e) => OnStyleChanged(); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; OnStyleChanged(); } }
-        protected override void OnStyleChanged() { EditorsHelper.Apply(this, StyleController, Appearance); Invalidate(); }
+        AppearanceObject Appearance { get; }
     }
 }

@@ -1,57 +1,70 @@
-// Stand-in for the DevExpress BaseEdit (the base of every editor that holds an EditValue), built on WinForms.
+// Stand-in for the DevExpress BaseEdit (the base of every editor that holds an EditValue), built on a WinForms Control.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>An editor: holds its EditValue, shows it, raises EditValueChanging/EditValueChanged.</summary>
-    public class BaseEdit : BaseControl
+    /// <summary>An editor: holds its EditValue, shows it and raises EditValueChanged.</summary>
+    public class BaseEdit : Control, BaseControl, ISupportInitialize
     {
         readonly RepositoryItem properties;
         object editValue;
+        IStyleController styleController;
+        ToolTipController toolTipController; string toolTip; SuperToolTip superTip;
 
         public BaseEdit() : this(null) { }
 
         internal BaseEdit(RepositoryItem item)
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            LookAndFeel = new UserLookAndFeel(this);
             properties = item ?? CreateRepositoryItem();
-            if (properties.OwnerEdit == null) properties.OwnerEdit = this;
             properties.PropertiesChanged += PropertiesChangedHandler;
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
+
+        public UserLookAndFeel LookAndFeel { get; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+        public ToolTipController ToolTipController { get { return toolTipController; } set { toolTipController = value; UpdateToolTip(); } }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; UpdateToolTip(); } }
+        public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; UpdateToolTip(); } }
+        void UpdateToolTip() { EditorsHelper.SetToolTip(this, toolTipController, toolTip, superTip); }
+        public IStyleController StyleController { get { return styleController; } set { styleController = value; OnStyleChanged(); } }
+
+        bool applying;
+        /// <summary>Colors and font set on the editor go to Properties.Appearance, which the editor shows.</summary>
+        public override Color BackColor { get { return base.BackColor; } set { if (applying || properties == null) base.BackColor = value; else { properties.Appearance.BackColor = value; properties.Appearance.Options.UseBackColor = true; } } }
+        public override Color ForeColor { get { return base.ForeColor; } set { if (applying || properties == null) base.ForeColor = value; else { properties.Appearance.ForeColor = value; properties.Appearance.Options.UseForeColor = true; } } }
+        public override Font Font { get { return base.Font; } set { if (applying || properties == null) base.Font = value; else { properties.Appearance.Font = value; properties.Appearance.Options.UseFont = true; } } }
+
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { OnStyleChanged(); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); OnStyleChanged(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnStyleChanged(); }
         void PropertiesChangedHandler(object sender, EventArgs e) { if (!IsDisposed) OnPropertiesChanged(); }
 
         public RepositoryItem Properties { get { return properties; } }
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public bool IsModified { get; set; }
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 
         public virtual object EditValue { get { return editValue; } set { SetEditValue(value); } }
 
-        /// <summary>Stores a new value unless a handler of EditValueChanging cancels it; true when stored.</summary>
+        /// <summary>Stores a new value and tells of it; true when stored.</summary>
         protected bool SetEditValue(object value)
         {
             if (Equals(editValue, value)) return true;
-            var e = new ChangingEventArgs(editValue, value);
-            OnEditValueChanging(e);
-            if (e.Cancel) { UpdateDisplay(); return false; }
-            editValue = e.NewValue;
+            editValue = value;
             IsModified = true;
             OnEditValueChanged();
             return true;
-        }
-
-        protected virtual void OnEditValueChanging(ChangingEventArgs e)
-        {
-            properties.RaiseEditValueChanging(this, e);
-            EditValueChanging?.Invoke(this, e);
         }
 
         protected virtual void OnEditValueChanged()
@@ -62,7 +75,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The text shown for the current value.</summary>
-        public virtual string DisplayText { get { return properties.GetDisplayText(editValue); } }
+        protected virtual string DisplayText { get { return properties.GetDisplayText(editValue); } }
         public override string Text { get { return DisplayText; } set { EditValue = value; } }
 
         /// <summary>Shows the current value again (after a value or settings change).</summary>
@@ -71,7 +84,15 @@ namespace DevExpress.XtraEditors
         protected virtual void OnPropertiesChanged() { OnStyleChanged(); UpdateDisplay(); }
 
         /// <summary>Colors and font from the style controller and the editor's appearances, by state.</summary>
-        protected override void OnStyleChanged()
+        protected virtual void OnStyleChanged()
+        {
+            if (properties == null || applying) return;
+            applying = true;
+            try { ApplyAppearances(); } finally { applying = false; }
+            Invalidate();
+        }
+
+        void ApplyAppearances()
         {
             var sc = StyleController;
             if (EditorBackColor.IsEmpty) ResetBackColor(); else BackColor = EditorBackColor;
@@ -81,8 +102,7 @@ namespace DevExpress.XtraEditors
             if (!Enabled) { EditorsHelper.Apply(this, sc?.AppearanceDisabled); EditorsHelper.Apply(this, properties.AppearanceDisabled); }
             else if (properties.ReadOnly) { EditorsHelper.Apply(this, sc?.AppearanceReadOnly); EditorsHelper.Apply(this, properties.AppearanceReadOnly); }
             else if (ContainsFocus) { EditorsHelper.Apply(this, sc?.AppearanceFocused); EditorsHelper.Apply(this, properties.AppearanceFocused); }
-            foreach (Control c in Controls)
-                if (!(c is BaseControl)) { c.BackColor = BackColor; c.ForeColor = ForeColor; c.Font = Font; }
+            foreach (Control c in Controls) { c.BackColor = BackColor; c.ForeColor = ForeColor; c.Font = Font; }
             Invalidate();
         }
 
@@ -138,7 +158,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { properties.PropertiesChanged -= PropertiesChangedHandler; if (properties.OwnerEdit == this) properties.OwnerEdit = null; }
+            if (disposing) properties.PropertiesChanged -= PropertiesChangedHandler;
             base.Dispose(disposing);
         }
 

@@ -155,11 +155,11 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            ShowBrowser();
+            OpenLinkTarget();
         }
 
         /// <summary>Raises OpenLink, then opens the (possibly changed) link unless a handler did.</summary>
-        public void ShowBrowser()
+        void OpenLinkTarget()
         {
             if (EditValue == null) return;
             var e = new OpenLinkEventArgs(EditValue);

@@ -1,5 +1,5 @@
-// Stand-in for the DevExpress CheckEdit, built on WinForms: a painted check box (or radio button) with
-// its caption; Checked, CheckState and EditValue stay in step.
+// Stand-in for the DevExpress CheckEdit, PictureEdit, ProgressBarControl and MarqueeProgressBarControl, built
+// on WinForms: a painted check box (or radio button) with its caption, a painted image, a hosted ProgressBar.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -30,11 +30,11 @@ namespace DevExpress.XtraEditors
             get
             {
                 object v = EditValue;
-                if (Equals(v, Properties.ValueChecked) || (v is bool && (bool)v)) return CheckState.Checked;
-                if (Equals(v, Properties.ValueUnchecked) || v is bool || v == null) return CheckState.Unchecked;
-                return CheckState.Indeterminate;
+                if (v is bool) return (bool)v ? CheckState.Checked : CheckState.Unchecked;
+                bool b;
+                return v != null && bool.TryParse(v.ToString(), out b) ? (b ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
             }
-            set { EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Unchecked ? Properties.ValueUnchecked : null; }
+            set { EditValue = value == CheckState.Checked ? true : value == CheckState.Unchecked ? (object)false : null; }
         }
 
         public bool Checked { get { return CheckState == CheckState.Checked; } set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; } }
@@ -55,7 +55,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Clicking checks it; a radio button in a group is not unchecked by a click.</summary>
-        public void Toggle()
+        void Toggle()
         {
             if (Properties.ReadOnly || !Enabled) return;
             if (Properties.RadioGroupIndex >= 0 && Checked) return;
@@ -170,9 +170,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public void PerformStep() { Position = Math.Min(Properties.Maximum, Position + Properties.Step); }
-        public void Increment(int value) { Position = Math.Min(Properties.Maximum, Position + value); }
-
         protected override void UpdateDisplay()
         {
             if (bar == null) return;
@@ -195,7 +192,6 @@ namespace DevExpress.XtraEditors
         internal MarqueeProgressBarControl(RepositoryItem item) : base(item)
         {
             bar.Style = ProgressBarStyle.Marquee;
-            bar.MarqueeAnimationSpeed = Properties.MarqueeAnimationSpeed;
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMarqueeProgressBar(); }
         public new RepositoryItemMarqueeProgressBar Properties { get { return (RepositoryItemMarqueeProgressBar)base.Properties; } }

@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
     public class PopupBaseEdit : ButtonEdit
     {
         ToolStripDropDown dropDown;
+        readonly EditorButton defaultButton = new EditorButton(ButtonPredefines.Combo);
 
         public PopupBaseEdit() : this(null) { }
         internal PopupBaseEdit(RepositoryItem item) : base(item)
@@ -25,8 +26,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
-        public event CancelEventHandler QueryPopUp;
-        public event EventHandler CloseUp;
         public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
 
         /// <summary>The control shown in the drop-down, or null where there is none.</summary>
@@ -38,7 +37,6 @@ namespace DevExpress.XtraEditors
             if (IsPopupOpen || !Enabled || Properties.ReadOnly) return;
             var q = new CancelEventArgs();
             Properties.RaiseQueryPopUp(this, q);
-            QueryPopUp?.Invoke(this, q);
             if (q.Cancel) return;
             var c = CreatePopupControl();
             if (c == null) return;
@@ -50,10 +48,9 @@ namespace DevExpress.XtraEditors
             dd.Closed += (s, e) =>
             {
                 OnPopupClosed(c);
-                Properties.RaiseCloseUp(this, EventArgs.Empty);
-                CloseUp?.Invoke(this, EventArgs.Empty);
                 if (dropDown == dd) dropDown = null;
                 BeginInvokeDispose(dd);
+                if (Visible && textBox.Visible && textBox.CanFocus) textBox.Focus();
             };
             dd.Show(this, new Point(0, Height));
             c.Focus();
@@ -65,6 +62,15 @@ namespace DevExpress.XtraEditors
         }
 
         public void ClosePopup() { if (dropDown != null) dropDown.Close(); }
+
+        /// <summary>Focus going to the drop-down does not count as leaving the editor.</summary>
+        protected override void OnLeave(EventArgs e) { if (!IsPopupOpen) base.OnLeave(e); }
+
+        /// <summary>Without buttons of its own the editor shows a drop-down button.</summary>
+        protected override System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EditorButton, Rectangle>> GetButtonRects()
+        {
+            return Properties.Buttons.Count > 0 ? base.GetButtonRects() : LayoutButtons(new[] { defaultButton }, 0);
+        }
 
         public override void PerformButtonPressed(EditorButton button)
         {
@@ -93,6 +99,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
         public event EventHandler SelectedIndexChanged;
+        /// <summary>Raised for each item of the drop-down list before it is drawn.</summary>
+        public event ListBoxDrawItemEventHandler DrawItem;
 
         protected virtual int IndexOfValue(object value) { return value == null ? -1 : Properties.Items.IndexOf(value); }
         protected virtual object ValueOfItem(object item) { return item; }
@@ -106,7 +114,6 @@ namespace DevExpress.XtraEditors
         public object SelectedItem
         {
             get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i] : null; }
-            set { EditValue = value == null ? null : ValueOfItem(value); }
         }
 
         protected override void OnEditValueChanged()
@@ -118,7 +125,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            if (Properties.Items != null) CheckIndexChanged();
+            if (Properties.Items != null) lastIndex = SelectedIndex;
         }
 
         void CheckIndexChanged()
@@ -149,6 +156,19 @@ namespace DevExpress.XtraEditors
         protected virtual void FillList(ListBox list)
         {
             foreach (var i in Properties.Items) list.Items.Add(i);
+            if (DrawItem == null) return;
+            list.DrawMode = DrawMode.OwnerDrawFixed;
+            list.ItemHeight = Math.Max(list.ItemHeight, Font.Height + 4);
+            list.DrawItem += (s, e) =>
+            {
+                if (e.Index < 0) return;
+                var a = new DevExpress.Utils.AppearanceObject { Font = e.Font, ForeColor = e.ForeColor, BackColor = e.BackColor };
+                var args = new ListBoxDrawItemEventArgs(e.Graphics, a, e.Bounds, list.Items[e.Index], e.Index, e.State);
+                DrawItem(this, args);
+                if (args.Handled) return;
+                e.DrawBackground();
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(args.Item), a.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            };
         }
 
         protected override void OnTextTyped(string text)
@@ -176,7 +196,7 @@ namespace DevExpress.XtraEditors
         internal ImageComboBoxEdit(RepositoryItem item) : base(item) { }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
         public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
-        public new ImageComboBoxItem SelectedItem { get { return (ImageComboBoxItem)base.SelectedItem; } set { base.SelectedItem = value; } }
+        public new ImageComboBoxItem SelectedItem { get { return (ImageComboBoxItem)base.SelectedItem; } }
 
         protected override int IndexOfValue(object value)
         {
@@ -187,17 +207,41 @@ namespace DevExpress.XtraEditors
 
         protected override object ValueOfItem(object item) { return item is ImageComboBoxItem ? ((ImageComboBoxItem)item).Value : item; }
 
+        protected override void OnDoubleClick(EventArgs e)
+        {
+            base.OnDoubleClick(e);
+            if (Properties.CycleOnDblClick && !Properties.ReadOnly && Properties.Items.Count > 0) SelectedIndex = (SelectedIndex + 1) % Properties.Items.Count;
+        }
+
         protected override void OnTextTyped(string text)
         {
             foreach (ImageComboBoxItem i in Properties.Items)
                 if (string.Equals(i.Description, text, StringComparison.CurrentCultureIgnoreCase)) { SetEditValue(i.Value); return; }
         }
 
+        Image SelectedImage { get { var i = SelectedItem; return i == null ? null : ItemImage(i); } }
+
+        /// <summary>The chosen item's image is shown left of its description.</summary>
+        protected override Rectangle TextBounds
+        {
+            get { var r = base.TextBounds; if (SelectedImage != null) { r.X += 18; r.Width -= 18; } return r; }
+        }
+
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); LayoutTextBox(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var img = SelectedImage;
+            if (img == null) return;
+            var r = base.TextBounds;
+            e.Graphics.DrawImage(img, r.Left + 2, r.Top + (r.Height - 16) / 2, 16, 16);
+        }
+
         Image ItemImage(ImageComboBoxItem item)
         {
             if (item.Image != null) return item.Image;
-            var list = Properties.SmallImages as ImageList;
-            return list != null && item.ImageIndex >= 0 && item.ImageIndex < list.Images.Count ? list.Images[item.ImageIndex] : null;
+            return new DevExpress.Utils.ImageOptions { Images = Properties.SmallImages, ImageIndex = item.ImageIndex }.GetImage();
         }
 
         protected override void FillList(ListBox list)

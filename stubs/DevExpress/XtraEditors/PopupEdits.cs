@@ -21,8 +21,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
         protected override bool IsTextEditable { get { return false; } }
 
-        public object GetSelectedDataRow() { return Properties.GetDataSourceRowByKeyValue(EditValue); }
-
         protected override Control CreatePopupControl()
         {
             var p = Properties;
@@ -204,7 +202,6 @@ namespace DevExpress.XtraEditors
             if (q.Cancel) return;
             using (var dlg = new ColorDialog { Color = Color, FullOpen = true })
                 if (dlg.ShowDialog(FindForm()) == DialogResult.OK) Color = dlg.Color;
-            Properties.RaiseCloseUp(this, EventArgs.Empty);
         }
     }
 

@@ -35,11 +35,7 @@ namespace DevExpress.XtraEditors
         protected virtual bool IsMultiline { get { return false; } }
 
         public override string Text { get { return textBox.Text; } set { textBox.Text = value ?? ""; } }
-        public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
-        public int SelectionLength { get { return textBox.SelectionLength; } set { textBox.SelectionLength = value; } }
-        public string SelectedText { get { return textBox.SelectedText; } set { textBox.SelectedText = value; } }
         public void SelectAll() { textBox.SelectAll(); }
-        public void DeselectAll() { textBox.DeselectAll(); }
 
         void TextBoxTextChanged(object sender, EventArgs e)
         {

@@ -1,6 +1,8 @@
 // Stand-in for the DevExpress GridControl, built on WinForms: a control hosting a DataGridView in which
 // its main view shows and edits the DataSource.
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -60,9 +62,27 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0 && --initCount == 0) mainView?.LayoutChanged(); }
 
-        class GridDataView : DataGridView
+    }
+
+    /// <summary>The DataGridView of the grid controls; it keeps its current cell when its window is made
+    /// or its binding context changes, where the WinForms grid would move it on its own.</summary>
+    internal class GridDataView : DataGridView
+    {
+        public GridDataView() { DoubleBuffered = true; }
+
+        /// <summary>Set while the current cell moves on its own.</summary>
+        public bool Restoring { get; private set; }
+
+        protected override void OnHandleCreated(EventArgs e) { KeepCell(() => base.OnHandleCreated(e)); }
+        protected override void OnBindingContextChanged(EventArgs e) { KeepCell(() => base.OnBindingContextChanged(e)); }
+
+        void KeepCell(Action action)
         {
-            public GridDataView() { DoubleBuffered = true; }
+            Point cell = CurrentCellAddress;
+            Restoring = true;
+            try { action(); } finally { Restoring = false; }
+            if (cell.Y >= 0 && cell.Y < RowCount && cell.X >= 0 && cell.X < ColumnCount) CurrentCell = this[cell.X, cell.Y];
+            else if (cell.Y < 0 && CurrentCell != null) CurrentCell = null;
         }
     }
 

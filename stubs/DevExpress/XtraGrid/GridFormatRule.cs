@@ -24,31 +24,19 @@ namespace DevExpress.XtraGrid
             if (Rule == null) return false;
             object row = view.GetRow(rowHandle);
             object value = Column != null ? view.GetValue(row, Column.FieldName) : null;
-            switch (Rule.Condition)
+            if (Rule.Condition != FormatCondition.Expression) return Rule.IsFit(value);
+            // "[Field] op value": the only form of expression the rules use.
+            Match m = expression.Match(string.IsNullOrEmpty(Rule.Expression) ? Convert.ToString(Rule.Value1) ?? "" : Rule.Expression);
+            if (!m.Success) return false;
+            int c = Compare(view.GetValue(row, m.Groups[1].Value), m.Groups[3].Value);
+            switch (m.Groups[2].Value)
             {
-                case FormatCondition.Equal: return Compare(value, Rule.Value1) == 0;
-                case FormatCondition.NotEqual: return Compare(value, Rule.Value1) != 0;
-                case FormatCondition.Less: return Compare(value, Rule.Value1) < 0;
-                case FormatCondition.Greater: return Compare(value, Rule.Value1) > 0;
-                case FormatCondition.LessOrEqual: return Compare(value, Rule.Value1) <= 0;
-                case FormatCondition.GreaterOrEqual: return Compare(value, Rule.Value1) >= 0;
-                case FormatCondition.Between: return Compare(value, Rule.Value1) >= 0 && Compare(value, Rule.Value2) <= 0;
-                case FormatCondition.NotBetween: return Compare(value, Rule.Value1) < 0 || Compare(value, Rule.Value2) > 0;
-                case FormatCondition.Expression:
-                    // "[Field] op value": the only form of expression the rules use.
-                    Match m = expression.Match(Convert.ToString(Rule.Value1) ?? "");
-                    if (!m.Success) return false;
-                    int c = Compare(view.GetValue(row, m.Groups[1].Value), m.Groups[3].Value);
-                    switch (m.Groups[2].Value)
-                    {
-                        case "<": return c < 0;
-                        case ">": return c > 0;
-                        case "<=": return c <= 0;
-                        case ">=": return c >= 0;
-                        case "<>": case "!=": return c != 0;
-                        default: return c == 0;
-                    }
-                default: return false;
+                case "<": return c < 0;
+                case ">": return c > 0;
+                case "<=": return c <= 0;
+                case ">=": return c >= 0;
+                case "<>": case "!=": return c != 0;
+                default: return c == 0;
             }
         }
 

@@ -12,16 +12,16 @@ namespace DevExpress.XtraGrid
         {
             SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
         }
-        public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
+        public SummaryItemType SummaryType { get; }
+        public string FieldName { get; }
+        public string DisplayFormat { get; }
     }
 
     public class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
             : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
+        public GridColumn ShowInGroupColumnFooter { get; }
     }
 
     public class GridGroupSummaryItemCollection : List<GridSummaryItem>

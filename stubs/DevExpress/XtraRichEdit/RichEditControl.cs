@@ -17,11 +17,11 @@ namespace DevExpress.XtraRichEdit
 {
     public enum RichEditViewType { Simple, Draft, PrintLayout }
     public enum DocumentLayoutUnit { Document, Pixel }
-    public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+    public enum DocumentCapability { Default, Disabled, Hidden }
     public enum RichEditBaseValueSource { Auto, Control, Override }
-    public enum RichEditRulerVisibility { Auto, Visible, Hidden }
-    public enum RichEditScrollbarVisibility { Auto, Visible, Hidden }
-    public enum RichEditRangePermissionVisibility { Auto, Visible, Hidden }
+    public enum RichEditRulerVisibility { Auto, Hidden }
+    public enum RichEditScrollbarVisibility { Auto, Hidden }
+    public enum RichEditRangePermissionVisibility { Auto, Hidden }
     public enum DocumentFormat { PlainText, Rtf, Html }
 
     public class RichEditControl : RichTextBox
@@ -34,6 +34,8 @@ namespace DevExpress.XtraRichEdit
         {
             Document = new Document(this);
             Views = new RichEditViewRepository(this);
+            // Kept white when read-only, as the document page is.
+            BackColor = SystemColors.Window;
         }
 
         public Document Document { get; }
@@ -85,17 +87,18 @@ namespace DevExpress.XtraRichEdit
         {
             StringBuilder rtf = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0 ").Append(fontName).Append(@";}}\uc1\f0\fs").Append((int)Math.Round(fontSize * 2)).Append(' ');
             html = Regex.Replace(html, @"<(script|style|head)\b.*?</\1\s*>|<!--.*?-->", string.Empty, RegexOptions.Singleline | RegexOptions.IgnoreCase);
-            bool pendingPar = false;
+            bool pendingPar = false, written = false;
             foreach (Match m in Regex.Matches(html, @"<(/?)([a-zA-Z0-9]+)[^>]*>|[^<]+"))
             {
                 if (!m.Groups[2].Success)
                 {
                     string text = WebUtility.HtmlDecode(Regex.Replace(m.Value, @"\s+", " "));
-                    if (text.Trim().Length == 0 && pendingPar)
+                    if (text.Trim().Length == 0 && (pendingPar || !written))
                         continue;
-                    if (pendingPar)
+                    if (pendingPar && written)
                         rtf.Append(@"\par ");
                     pendingPar = false;
+                    written = true;
                     foreach (char c in text)
                         rtf.Append(c == '\\' || c == '{' || c == '}' ? "\\" + c : c > 127 ? @"\u" + (short)c + "?" : c.ToString());
                     continue;

@@ -1,11 +1,42 @@
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.Drawing;
 using DevExpress.XtraBars.Ribbon.Helpers;
 using DevExpress.XtraBars.Ribbon.ViewInfo;
 
 namespace Solrozo.Base.UI.Editors.RibbonControlCode
 {
+  /// <summary>
+  /// Ribbon whose group captions can be hidden with ShowGroupCaption, also in the popup of the
+  /// minimized ribbon.
+  /// </summary>
+  public class RibbonControlEx : RibbonControl
+  {
+    private bool showGroupCaption = true;
+
+    public bool ShowGroupCaption
+    {
+      get
+      {
+        return this.showGroupCaption;
+      }
+      set
+      {
+        this.showGroupCaption = value;
+        this.Refresh();
+      }
+    }
+
+    protected override RibbonViewInfo CreateViewInfo()
+    {
+      return (RibbonViewInfo) new RibbonViewInfoEx((RibbonControl) this);
+    }
+
+    protected override MinimizedRibbonPopupForm CreateMinimizedRibbonPopupForm()
+    {
+      return (MinimizedRibbonPopupForm) new CustomMinimizedRibbonPopupForm((RibbonControl) this);
+    }
+  }
+
   /// <summary>
   /// Popup for the minimized ribbon whose ribbon builds groups through RibbonPanelViewInfoEx, so
   /// the group caption setting also applies in the popup.

@@ -1,7 +1,6 @@
 using Solrozo.Base;
 using Solrozo.ControlStyles;
 using Applicazione.Helpers;
-using DevExpress.Printing;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

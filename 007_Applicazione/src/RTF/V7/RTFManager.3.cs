@@ -8,7 +8,6 @@ using Applicazione.Helpers;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Stampe;
-using DevExpress.Utils.Grid.Helpers;
 using PRODIS;
 using System.Collections.Generic;
 using System.Drawing;

@@ -21,7 +21,6 @@ using Solrozo.Stampa.Collector;
 using Solrozo.TEControl.RTF;
 using Solrozo.TEControl.Grafiche;
 
-using DevExpress.Data.Linq.Helpers;
 using Solrozo.TEControl;
 using Applicazione.Language;
 

@@ -11,7 +11,6 @@ using Applicazione.SPD.Common.V7;
 using Applicazione.SPD.V7;
 using Applicazione.SPD.V7.SchemaDisposizione;
 using Applicazione.SPD.V7.Stampa;
-using DevExpress.Data.Helpers;
 using Prodis;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,10 +1,8 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Design;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Text;
 
 namespace Applicazione.UserControls.V6

@@ -26,7 +26,6 @@ using Applicazione.UserControls.V4.Struttura;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
 using Impiantus_FULMINI.Biz;
 using Applicazione.Language;

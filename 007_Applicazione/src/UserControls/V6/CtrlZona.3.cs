@@ -14,7 +14,6 @@ using SkinCEI.Control;
 using PanelSelezioneZona = Applicazione.UserControls.Zona.PanelSelezioneZona;
 using Applicazione.Common;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 
 namespace Applicazione.UserControls.V6
 {

@@ -14,7 +14,6 @@ using Applicazione.Forms;
 using Applicazione.Forms.Gestione;
 using Applicazione.Ctrl.PDF.Calcoli;
 using Applicazione.Ctrl.PDF.Helper;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;

@@ -14,7 +14,6 @@ using Applicazione.Windows.Forms.V6;
 using DevExpress.XtraBars;
 using Applicazione.Global.Core;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace Applicazione.UserControls.V6
 {

@@ -5,7 +5,6 @@ using Solrozo.Stampa;
 using Applicazione.Common.V7;
 using Applicazione.Language;
 using Applicazione.Resources;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Applicazione.Classi.Data;
 namespace Applicazione.UserControls.V7
 {

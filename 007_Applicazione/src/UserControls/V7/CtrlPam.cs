@@ -20,7 +20,6 @@ namespace Applicazione.UserControls.V7
     using System.Windows.Forms;
     using System.ComponentModel;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
 
     /// <summary>
     /// Panel listing a zone's protective measures as checkable rows, with the zone's resulting

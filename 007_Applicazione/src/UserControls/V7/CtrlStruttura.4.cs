@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Solrozo.Base;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraBars;
 using DevExpress.Data;
 using System.Net.Http;

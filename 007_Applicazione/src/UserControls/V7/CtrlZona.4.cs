@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Base;
 using System.IO;
 using Solrozo.TEControl;
 using Solrozo.Base.UI.Viste;

@@ -13,7 +13,6 @@ namespace Applicazione.UserControls.V7
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using CtrlBaseDocHeader = Solrozo.Base.UI.CtrlBaseDocHeader;
     using Solrozo.Base.Interfaces;
     using Solrozo;

@@ -10,7 +10,6 @@ using Applicazione.Language;
 using Applicazione.Resources;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 

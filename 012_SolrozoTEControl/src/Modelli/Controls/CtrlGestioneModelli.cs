@@ -1,10 +1,8 @@
 using Solrozo.TEControl.Modelli.Forms;
 using Solrozo.TEControl.Modelli.Language;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;

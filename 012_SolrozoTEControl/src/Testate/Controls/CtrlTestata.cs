@@ -10,7 +10,6 @@ using Solrozo.Stampa;
 using Solrozo.Stampa.Testate;
 using Solrozo.TEControl.Events;
 using SubSystems.TE;
-using SubSystems.TE.Document;
 
 namespace Solrozo.TEControl.Testate.Controls
 {

@@ -11,9 +11,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class EditorButtonImageOptions
+    public class EditorButtonImageOptions : ImageOptions
     {
-        public Image Image { get; set; }
         public bool EnableTransparency { get; set; }
     }
 
@@ -55,7 +54,7 @@ namespace DevExpress.XtraEditors.Controls
         public object Tag { get; set; }
         public KeyShortcut Shortcut { get; set; }
         public EditorButtonImageOptions ImageOptions { get; private set; } = new EditorButtonImageOptions();
-        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; Changed(); } }
+        public Image Image { get { return ImageOptions.GetImage(); } set { ImageOptions.Image = value; Changed(); } }
         public int Index { get { return Collection == null ? -1 : Collection.IndexOf(this); } }
 
         void Changed() { Collection?.RaiseChanged(); }
@@ -93,10 +92,7 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton this[int index] { get { return (EditorButton)List[index]; } }
         public int Add(EditorButton button) { return List.Add(button); }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) List.Add(b); }
-        public void Insert(int index, EditorButton button) { List.Insert(index, button); }
-        public void Remove(EditorButton button) { List.Remove(button); }
         public int IndexOf(EditorButton button) { return List.IndexOf(button); }
-        public bool Contains(EditorButton button) { return List.Contains(button); }
         internal void RaiseChanged() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnInsertComplete(int index, object value) { ((EditorButton)value).Collection = this; RaiseChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((EditorButton)value).Collection = null; RaiseChanged(); }
@@ -109,14 +105,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton Button { get; }
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
-
-    public class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
     public class OpenLinkEventArgs : EventArgs
     {
@@ -140,13 +128,8 @@ namespace DevExpress.XtraEditors.Controls
         public object this[int index] { get { return List[index]; } set { List[index] = value; } }
         public int Add(object item) { return List.Add(item); }
         public void AddRange(object[] items) { foreach (var i in items) List.Add(i); }
-        public void AddRange(ICollection items) { foreach (var i in items) List.Add(i); }
         public void Insert(int index, object item) { List.Insert(index, item); }
-        public void Remove(object item) { List.Remove(item); }
         public int IndexOf(object item) { return List.IndexOf(item); }
-        public bool Contains(object item) { return List.Contains(item); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         protected override void OnInsertComplete(int index, object value) { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnRemoveComplete(int index, object value) { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnSetComplete(int index, object oldValue, object newValue) { CollectionChanged?.Invoke(this, EventArgs.Empty); }
@@ -156,8 +139,6 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>An item with a description shown, a value kept and an image.</summary>
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem() : this(null, null, -1) { }
-        public ImageComboBoxItem(object value) : this(value == null ? null : value.ToString(), value, -1) { }
         public ImageComboBoxItem(string description, object value) : this(description, value, -1) { }
         public ImageComboBoxItem(object description, object value) : this(description == null ? null : description.ToString(), value, -1) { }
         public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
@@ -172,7 +153,6 @@ namespace DevExpress.XtraEditors.Controls
     public class ImageComboBoxItemCollection : ComboBoxItemCollection
     {
         public new ImageComboBoxItem this[int index] { get { return (ImageComboBoxItem)List[index]; } set { List[index] = value; } }
-        public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
         public void AddRange(ImageComboBoxItem[] items) { foreach (var i in items) List.Add(i); }
         public ImageComboBoxItem GetItem(object value)
         {
@@ -203,10 +183,10 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of the lookup editor's drop-down list.</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
-        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+        public LookUpColumnInfo(string fieldName, string caption, int width)
+        {
+            FieldName = fieldName; Caption = caption; Width = width;
+        }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
             HorzAlignment alignment, ColumnSortOrder sortOrder, DefaultBoolean allowSort) : this(fieldName, caption, width)
         {
@@ -226,7 +206,6 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfoCollection : CollectionBase
     {
         public LookUpColumnInfo this[int index] { get { return (LookUpColumnInfo)List[index]; } }
-        public LookUpColumnInfo this[string fieldName] { get { foreach (LookUpColumnInfo c in List) if (c.FieldName == fieldName) return c; return null; } }
         public int Add(LookUpColumnInfo column) { return List.Add(column); }
         public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) List.Add(c); }
     }

@@ -1,7 +1,6 @@
-// Stand-in for the DevExpress editor mask settings (MaskProperties, MaskSettings, mask manager types),
+// Stand-in for the DevExpress editor mask settings (MaskProperties, mask manager types),
 // built for WinForms: numeric masks act as display formats, regular-expression masks check the text.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
 
@@ -19,23 +18,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get { return editMask; } set { editMask = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public MaskType MaskType { get { return maskType; } set { maskType = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public bool UseMaskAsDisplayFormat { get { return useMaskAsDisplayFormat; } set { useMaskAsDisplayFormat = value; Changed?.Invoke(this, EventArgs.Empty); } }
-    }
-
-    /// <summary>Named mask settings ("mask", "MaskManagerType" …) as the designer writes them.</summary>
-    public class MaskSettings
-    {
-        readonly Dictionary<string, object> values = new Dictionary<string, object>();
-        internal event EventHandler Changed;
-
-        public void Set(string name, object value)
-        {
-            values[name] = value;
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
-
-        public object Get(string name) { object v; return values.TryGetValue(name, out v) ? v : null; }
-        public string Mask { get { return Get("mask") as string; } }
-        public bool IsRegEx { get { var t = Get("MaskManagerType") as Type; return t != null && t.Name.StartsWith("RegEx"); } }
     }
 
     internal static class MaskHelper

@@ -26,7 +26,6 @@ namespace DevExpress.XtraEditors.Repository
         internal event EventHandler PropertiesChanged;
         protected void OnPropertiesChanged() { PropertiesChanged?.Invoke(this, EventArgs.Empty); }
 
-        public BaseEdit OwnerEdit { get; internal set; }
         public string Name { get; set; }
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -45,9 +44,7 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         internal void RaiseEditValueChanged(object sender, EventArgs e) { EditValueChanged?.Invoke(sender, e); }
-        internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
 
         public virtual void BeginInit() { }
         public virtual void EndInit() { OnPropertiesChanged(); }
@@ -63,7 +60,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>A new stand-alone editor that uses these settings (for in-place editing in grids).</summary>
-        public virtual BaseEdit CreateEditor() { return new TextEdit(this); }
+        public virtual BaseEdit CreateEditor() { return new TextEdit { ReadOnly = true }; }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -71,11 +68,12 @@ namespace DevExpress.XtraEditors.Repository
         int maxLength; bool useSystemPasswordChar; char passwordChar;
         public RepositoryItemTextEdit() { Mask.Changed += (s, e) => OnPropertiesChanged(); MaskSettings.Changed += (s, e) => OnPropertiesChanged(); }
         public MaskProperties Mask { get; } = new MaskProperties();
-        public MaskSettings MaskSettings { get; } = new MaskSettings();
+        public DevExpress.Data.Mask.Internal.MaskSettings<MaskType> MaskSettings { get; } = new DevExpress.Data.Mask.Internal.MaskSettings<MaskType>();
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
         public bool UseSystemPasswordChar { get { return useSystemPasswordChar; } set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
         public string NullValuePrompt { get; set; }
+        public override BaseEdit CreateEditor() { return new TextEdit(this); }
 
         /// <summary>The numeric format the mask stands for ("n2", "f0" …), or null.</summary>
         internal string FormatMask
@@ -139,9 +137,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowPopupCloseButton { get; set; } = true;
         public int PopupWidth { get; set; }
         public event CancelEventHandler QueryPopUp;
-        public event EventHandler CloseUp;
         internal void RaiseQueryPopUp(object sender, CancelEventArgs e) { QueryPopUp?.Invoke(sender, e); }
-        internal void RaiseCloseUp(object sender, EventArgs e) { CloseUp?.Invoke(sender, e); }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -165,6 +161,8 @@ namespace DevExpress.XtraEditors.Repository
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
+        /// <summary>Whether a double click in the editor moves on to the next item.</summary>
+        public bool CycleOnDblClick { get; set; } = true;
 
         public override string GetDisplayText(object editValue)
         {
@@ -205,7 +203,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The row whose value member equals <paramref name="value"/>.</summary>
-        public object GetDataSourceRowByKeyValue(object value)
+        internal object GetDataSourceRowByKeyValue(object value)
         {
             var rows = Rows;
             if (rows != null) foreach (var r in rows) if (Equals(Field(r, valueMember), value)) return r;
@@ -285,8 +283,8 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get { return glyphAlignment; } set { glyphAlignment = value; OnPropertiesChanged(); } }
         public int RadioGroupIndex { get; set; } = -1;
         public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
+        public Image PictureChecked { get { return ImageOptions.ImageChecked; } set { ImageOptions.ImageChecked = value; } }
+        public Image PictureUnchecked { get { return ImageOptions.ImageUnchecked; } set { ImageOptions.ImageUnchecked = value; } }
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object sender, EventArgs e) { CheckedChanged?.Invoke(sender, e); }
         public override string GetDisplayText(object editValue) { return caption ?? ""; }
@@ -320,13 +318,11 @@ namespace DevExpress.XtraEditors.Repository
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public override BaseEdit CreateEditor() { return new ProgressBarControl(this); }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar
     {
-        public int MarqueeAnimationSpeed { get; set; } = 100;
         public override BaseEdit CreateEditor() { return new MarqueeProgressBarControl(this); }
     }
 

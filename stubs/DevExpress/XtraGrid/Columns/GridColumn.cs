@@ -14,6 +14,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         string fieldName = "", caption = "", toolTip = "";
         int visibleIndex = -1, width = 75, minWidth = 20, maxWidth;
+        bool indexSet;
         RepositoryItem columnEdit;
 
         public GridColumn()
@@ -40,23 +41,31 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; }
         public OptionsColumnFilter OptionsFilter { get; }
 
-        /// <summary>Position among the shown columns; -1 hides the column.</summary>
-        public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value < 0 ? -1 : value; Changed(); } }
+        /// <summary>Position among the shown columns; -1 hides the column. A column whose position is
+        /// never set (the forms set it from their resources) shows after the placed ones, in the order
+        /// of the view's Columns.</summary>
+        public int VisibleIndex { get { return indexSet ? visibleIndex : -1; } set { visibleIndex = value < 0 ? -1 : value; indexSet = true; Changed(); } }
 
         public bool Visible
         {
-            get { return visibleIndex >= 0; }
+            get { return !indexSet || visibleIndex >= 0; }
             set
             {
-                if (value == Visible) return;
+                if (indexSet && value == Visible) return;
                 int next = 0;
-                if (value && View != null) foreach (GridColumn c in View.Columns) next = Math.Max(next, c.visibleIndex + 1);
+                if (value && View != null) foreach (GridColumn c in View.Columns) if (c.indexSet) next = Math.Max(next, c.visibleIndex + 1);
                 VisibleIndex = value ? next : -1;
             }
         }
 
+        /// <summary>The key the shown columns are ordered by.</summary>
+        internal int SortIndex => indexSet ? visibleIndex : 100000 + (View?.Columns.IndexOf(this) ?? 0);
+
+        /// <summary>The type of the column's field in the bound data.</summary>
+        public Type ColumnType => View?.FieldTypeOf(FieldName) ?? typeof(object);
+
         /// <summary>The caption shown in the header: the field name when no caption is set.</summary>
-        public string GetCaption() { return caption.Length > 0 ? caption : fieldName; }
+        internal string GetCaption() { return caption.Length > 0 ? caption : fieldName; }
 
         internal void Changed() { View?.OnColumnChanged(this); }
     }
@@ -104,7 +113,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
         public GridColumn Column { get; }
-        public ColumnSortOrder SortOrder { get; set; }
+        public ColumnSortOrder SortOrder { get; }
     }
 
     public class GridColumnSortInfoCollection : List<GridColumnSortInfo>

@@ -28,7 +28,6 @@ namespace DevExpress.XtraTreeList.Columns
         private readonly List<TreeListColumn> list = new List<TreeListColumn>();
 
         public int Count => list.Count;
-        public TreeListColumn this[int index] => list[index];
         internal TreeListColumn Find(string fieldName) => list.Find(c => c.FieldName == fieldName);
         public IEnumerator GetEnumerator() => list.GetEnumerator();
 

@@ -10,7 +10,6 @@ using Applicazione.Language.UserControls;
 using Applicazione.Resources;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Repository;

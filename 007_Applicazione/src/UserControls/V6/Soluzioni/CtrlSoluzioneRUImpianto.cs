@@ -9,7 +9,6 @@ namespace Applicazione.UserControls.V6.Soluzioni
     using Applicazione.Common.V6;
     using Applicazione.Forms;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;

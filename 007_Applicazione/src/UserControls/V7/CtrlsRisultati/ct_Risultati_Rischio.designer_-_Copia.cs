@@ -17,8 +17,6 @@ using DateTime = System.DateTime;
 using Applicazione.Common.V7;
 using Applicazione.Common.V7.Commands;
 using Crea_tabella = Solrozo.Common.V7.ELETTRICO.CONTROLLO.RISCHIO.Crea_tabella;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraGrid.Editors;
 
 namespace Applicazione.UserControls.V7.CtrlsRisultati
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Solrozo.Base.UI.UserControls;
 using Solrozo.ControlStyles.Editors;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

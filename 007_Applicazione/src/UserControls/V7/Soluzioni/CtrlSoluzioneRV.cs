@@ -8,7 +8,6 @@ using Solrozo.Base.Events;
 using Solrozo.Base.UI.UserControls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using System;
 using System.Collections.Generic;
 using System.Linq;

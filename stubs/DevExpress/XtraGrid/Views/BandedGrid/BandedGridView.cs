@@ -17,12 +17,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridColumn : GridColumn
     {
         /// <summary>The band the column sits in.</summary>
-        public GridBand OwnerBand { get; internal set; }
-    }
-
-    public class GridBandImageOptions
-    {
-        public Image Image { get; set; }
+        internal GridBand OwnerBand { get; set; }
     }
 
     public class GridBand
@@ -38,14 +33,12 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
 
         internal BandedGridView View { get; set; }
-        public GridBand ParentBand { get; internal set; }
-        public string Name { get; set; }
+        internal GridBand ParentBand { get; set; }
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value; Changed(); } }
         public bool Visible { get { return visible; } set { visible = value; Changed(); } }
-        public int Width { get; set; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public GridBandImageOptions ImageOptions { get; } = new GridBandImageOptions();
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
         public GridBandColumnCollection Columns { get; }
         public GridBandCollection Children { get; }
 
@@ -116,26 +109,35 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         static void AddColumns(GridBand band, List<GridColumn> result)
         {
             if (band.Children.Count > 0) foreach (GridBand b in band.ShownChildren) AddColumns(b, result);
-            result.AddRange(band.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex));
+            result.AddRange(band.Columns.Where(c => c.Visible).OrderBy(c => c.SortIndex));
         }
 
         int BandHeight => (grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font).Height + 8;
         int BandLevels => ShownBands.Any() ? ShownBands.Max(b => b.Depth) : 0;
 
-        protected override void ApplyViewOptions()
-        {
-            base.ApplyViewOptions();
-            grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            grid.ColumnHeadersHeight = BandHeight * (BandLevels + 1) + (OptionsView.AllowHtmlDrawHeaders ? BandHeight / 2 : 0);
-            grid.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomCenter;
-        }
+        protected override int HeaderHeight() { return BandHeight * BandLevels + base.HeaderHeight(); }
 
         /// <summary>Draws the band captions over the upper part of the column headers.</summary>
         protected override void OnGridPaint(PaintEventArgs e)
         {
             if (!grid.ColumnHeadersVisible || grid.ColumnCount == 0) return;
-            int levels = BandLevels;
+            int levels = BandLevels, top = BandHeight * levels;
             foreach (GridBand b in ShownBands) PaintBand(e.Graphics, b, 0, levels);
+            // The column captions go in the strip under the bands.
+            for (int i = 0; i < grid.ColumnCount; i++)
+            {
+                Rectangle r = grid.GetColumnDisplayRectangle(i, false);
+                if (r.Width <= 0) continue;
+                var rect = new Rectangle(r.X, top, r.Width - 1, grid.ColumnHeadersHeight - top - 1);
+                GridColumn c = ShownColumn(i);
+                DataGridViewCellStyle st = grid.Columns[i].HeaderCell.InheritedStyle;
+                using (var brush = new SolidBrush(st.BackColor.IsEmpty ? SystemColors.Control : st.BackColor)) e.Graphics.FillRectangle(brush, rect);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, rect);
+                TextFormatFlags align = c.AppearanceHeader.TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right
+                    : c.AppearanceHeader.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+                TextRenderer.DrawText(e.Graphics, HeaderText(c), st.Font ?? grid.Font, Rectangle.Inflate(rect, -2, 0), st.ForeColor.IsEmpty ? SystemColors.ControlText : st.ForeColor,
+                    align | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            }
         }
 
         void PaintBand(Graphics g, GridBand band, int level, int levels)
@@ -145,7 +147,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             Rectangle r = Rectangle.Empty;
             for (int i = 0; i < grid.ColumnCount; i++)
             {
-                if (!(grid.Columns[i].Tag is object tag) || !cols.Any(c => IsGridColumn(i, c))) continue;
+                if (!cols.Contains(ShownColumn(i))) continue;
                 Rectangle cr = grid.GetColumnDisplayRectangle(i, false);
                 if (cr.Width > 0) r = r.IsEmpty ? cr : Rectangle.Union(r, cr);
             }
@@ -174,8 +176,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             }
             foreach (GridBand child in band.ShownChildren) PaintBand(g, child, level + 1, levels);
         }
-
-        bool IsGridColumn(int index, GridColumn column) { return ShownColumn(index) == column; }
     }
 }
 

@@ -85,6 +85,9 @@ namespace DevExpress.XtraGrid.Views.Base
         protected void RaiseFocusedRowChanged(FocusedRowChangedEventArgs e) { FocusedRowChanged?.Invoke(this, e); }
         protected void RaiseCellValueChanged(CellValueChangedEventArgs e) { CellValueChanged?.Invoke(this, e); }
 
+        /// <summary>The type of a field of the bound data.</summary>
+        internal virtual Type FieldTypeOf(string field) { return typeof(object); }
+
         /// <summary>Called when a column's settings, or the set of columns, change.</summary>
         internal protected virtual void OnColumnChanged(GridColumn column) { if (!IsInitializing) LayoutChanged(); }
     }

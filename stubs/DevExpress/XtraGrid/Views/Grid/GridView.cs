@@ -134,8 +134,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         List<GridColumn> shown = new List<GridColumn>(), grouped = new List<GridColumn>();
         readonly Dictionary<Type, PropertyDescriptorCollection> props = new Dictionary<Type, PropertyDescriptorCollection>();
         protected DataGridView grid;
+        InplaceEditorHost inplace;
         int focused = Invalid, groupCount;
-        bool building, expandAll;
+        bool building, expandAll, populating, inGridEvent, rebuildPending;
 
         public GridView()
         {
@@ -199,6 +200,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Writes the value in the editor to the row at once.</summary>
         public bool PostEditor()
         {
+            inplace?.Post();
             return grid == null || !grid.IsCurrentCellInEditMode || grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
@@ -281,6 +283,33 @@ namespace DevExpress.XtraGrid.Views.Grid
             return TypeDescriptor.GetConverter(t).ConvertFrom(null, CultureInfo.CurrentCulture, value);
         }
 
+        /// <summary>A view with no columns makes one for each field of its data when first bound.</summary>
+        void PopulateColumns()
+        {
+            populating = true;
+            try
+            {
+                int i = 0;
+                foreach (PropertyDescriptor pd in ListBindingHelper.GetListItemProperties(list))
+                    if (pd.IsBrowsable) Columns.AddRange(new[] { new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, VisibleIndex = i++ } });
+            }
+            finally { populating = false; }
+        }
+
+        internal override Type FieldTypeOf(string field)
+        {
+            PropertyDescriptorCollection pdc = ListBindingHelper.GetListItemProperties(list);
+            Type t = typeof(object);
+            foreach (string part in field.Split('.'))
+            {
+                PropertyDescriptor pd = pdc.Find(part, false);
+                if (pd == null) return typeof(object);
+                t = pd.PropertyType;
+                pdc = TypeDescriptor.GetProperties(t);
+            }
+            return t;
+        }
+
         internal object CellValue(int rowHandle, GridColumn column) { return GetValue(GetRow(rowHandle), column.FieldName); }
 
         /// <summary>Orders values as the grid sorts them: empty first, then by their own comparison.</summary>
@@ -353,38 +382,27 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal string HeaderText(GridColumn c) { return OptionsView.AllowHtmlDrawHeaders ? StripHtml(c.GetCaption()) : c.GetCaption(); }
 
         static readonly Dictionary<string, string> rtfText = new Dictionary<string, string>();
-        static RichTextBox rtfBox;
-
-        static string RtfToText(string rtf)
-        {
-            if (rtf == null || !rtf.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal)) return rtf ?? "";
-            if (rtfText.TryGetValue(rtf, out string text)) return text;
-            if (rtfText.Count > 500) rtfText.Clear();
-            if (rtfBox == null) rtfBox = new RichTextBox();
-            try { rtfBox.Rtf = rtf; text = rtfBox.Text.TrimEnd(); } catch (ArgumentException) { text = rtf; }
-            return rtfText[rtf] = text;
-        }
-
-        internal static string Format(FormatInfo format, object v)
-        {
-            string f = format?.FormatString;
-            if (string.IsNullOrEmpty(f) || format.FormatType == FormatType.None) return Convert.ToString(v, CultureInfo.CurrentCulture);
-            if (f.Contains("{0")) return string.Format(CultureInfo.CurrentCulture, f, v);
-            return v is IFormattable fv ? fv.ToString(f, CultureInfo.CurrentCulture) : Convert.ToString(v, CultureInfo.CurrentCulture);
-        }
 
         /// <summary>The text a cell shows for a value, as its column and its editor format it.</summary>
         internal string DisplayText(GridColumn col, object v)
         {
             if (v == null || v == DBNull.Value) return "";
             RepositoryItem ed = col.ColumnEdit;
-            if (ed is RepositoryItemRichTextEdit) return RtfToText(v as string);
-            if (ed is RepositoryItemImageComboBox ic)
-                foreach (ImageComboBoxItem item in ic.Items) if (Equals(item.Value, v)) return item.Description;
-            if (v is Color c) return c.IsNamedColor ? c.Name : c.R + "; " + c.G + "; " + c.B;
-            string text = Format(string.IsNullOrEmpty(col.DisplayFormat.FormatString) ? ed?.DisplayFormat : col.DisplayFormat, v);
-            if (ed is RepositoryItemHypertextLabel || ed?.AllowHtmlDraw == DefaultBoolean.True) text = StripHtml(text);
-            return text;
+            string text;
+            if (!string.IsNullOrEmpty(col.DisplayFormat.FormatString) && col.DisplayFormat.FormatType != FormatType.None) text = col.DisplayFormat.GetDisplayText(v);
+            else if (ed is RepositoryItemRichTextEdit && v is string rtf)
+            {
+                // Reading RTF is slow and cells are drawn often: the texts are kept.
+                if (!rtfText.TryGetValue(rtf, out text))
+                {
+                    if (rtfText.Count > 500) rtfText.Clear();
+                    rtfText[rtf] = text = ed.GetDisplayText(v).TrimEnd();
+                }
+            }
+            else if (ed != null) text = ed.GetDisplayText(v);
+            else if (v is Color c) text = c.IsNamedColor ? c.Name : c.R + "; " + c.G + "; " + c.B;
+            else text = Convert.ToString(v, CultureInfo.CurrentCulture);
+            return ed?.AllowHtmlDraw == DefaultBoolean.True ? StripHtml(text) : text;
         }
 
         string GroupText(GroupRow g)
@@ -428,6 +446,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid != control.Grid)
             {
                 grid = control.Grid;
+                inplace = new InplaceEditorHost(control, grid);
+                grid.CellBeginEdit += OnCellBeginEdit;
                 grid.AllowUserToAddRows = grid.AllowUserToDeleteRows = grid.AllowUserToResizeRows = false;
                 grid.MultiSelect = false;
                 grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -437,7 +457,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.CellParsing += OnCellParsing;
                 grid.CellValueChanged += OnCellValueChanged;
                 grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-                grid.CurrentCellChanged += (s, e) => { if (!building) UpdateFocus(); };
+                grid.CurrentCellChanged += (s, e) => { if (!building && !(grid is GridDataView g && g.Restoring)) InGridEvent(UpdateFocus); };
                 grid.CellMouseClick += OnCellMouseClick;
                 grid.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !grid[e.ColumnIndex, e.RowIndex].ReadOnly && !(grid[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)) grid.BeginEdit(true); };
                 grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
@@ -459,12 +479,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Rebuild(int? wantHandle)
         {
             if (IsInitializing || grid == null || GridControl?.MainView != this) return;
+            if (inGridEvent && grid.IsHandleCreated)
+            {
+                // Asked from a handler of the grid's own cell events: the grid can't be refilled there.
+                if (!rebuildPending) { rebuildPending = true; grid.BeginInvoke(new Action(() => { rebuildPending = false; Rebuild(wantHandle); })); }
+                return;
+            }
+            inplace.Close(true, false);
             object source = GridControl.DataSource;
             bool newSource = !ReferenceEquals(source, boundSource);
             if (newSource) { expanded.Clear(); boundSource = source; }
             string focusKey = focused < 0 && -focused - 1 < groups.Count ? groups[-focused - 1].Key : null;
             int keep = Math.Max(0, rows.IndexOf(focused));
             list = ToList(source);
+            if (Columns.Count == 0 && source != null) PopulateColumns();
             grouped = SortInfo.Take(groupCount).Where(s => s.Column != null).Select(s => s.Column).ToList();
             shown = GetShownColumns();
             BuildOrder();
@@ -477,6 +505,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Rows.Clear();
                 ApplyViewOptions();
                 if (!SameColumns()) BuildColumns();
+                grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                grid.ColumnHeadersHeight = HeaderHeight();
                 if (grid.ColumnCount > 0 && rows.Count > 0)
                 {
                     grid.RowCount = rows.Count;
@@ -493,9 +523,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void RefreshData() { LayoutChanged(); }
 
+        protected GridColumn ShownColumn(int index) { return index >= 0 && index < shown.Count ? shown[index] : null; }
+
         protected virtual List<GridColumn> GetShownColumns()
         {
-            return Columns.Where(c => c.Visible && !grouped.Contains(c)).OrderBy(c => c.VisibleIndex).ToList();
+            return Columns.Where(c => c.Visible && !grouped.Contains(c)).OrderBy(c => c.SortIndex).ToList();
         }
 
         bool SameColumns()
@@ -511,6 +543,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal protected override void OnColumnChanged(GridColumn column)
         {
+            if (populating) return;
             columnVersion++;
             base.OnColumnChanged(column);
         }
@@ -552,10 +585,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>Height of the column headers: room for the captions' lines.</summary>
+        protected virtual int HeaderHeight()
+        {
+            int lines = Math.Max(1, shown.Select(c => HeaderText(c).Split('\n').Length).DefaultIfEmpty(1).Max());
+            return lines * (grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font).Height + 8;
+        }
+
         protected virtual void ApplyViewOptions()
         {
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
             grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            grid.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
             grid.ReadOnly = !OptionsBehavior.Editable;
             grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
@@ -707,8 +748,49 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn col = shown[e.ColumnIndex];
             object v = grid[e.ColumnIndex, e.RowIndex].Value;
             SetValue(GetRow(h), col.FieldName, v);
-            RaiseCellValueChanged(new CellValueChangedEventArgs(h, col, v));
+            InGridEvent(() =>
+            {
+                if (col.ColumnEdit is RepositoryItemCheckEdit check)
+                {
+                    BaseEdit editor = inplace.Editor(check);
+                    check.RaiseEditValueChanged(editor, EventArgs.Empty);
+                    check.RaiseCheckedChanged(editor, EventArgs.Empty);
+                }
+                RaiseCellValueChanged(new CellValueChangedEventArgs(h, col, v));
+            });
             if (e.RowIndex < grid.RowCount && rows.Count > e.RowIndex && rows[e.RowIndex] == h) ReadRow(e.RowIndex, e.ColumnIndex);
+        }
+
+        void InGridEvent(Action action)
+        {
+            bool was = inGridEvent;
+            inGridEvent = true;
+            try { action(); } finally { inGridEvent = was; }
+        }
+
+        /// <summary>Opens the column's own editor over the cell instead of the grid's text box.</summary>
+        void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (e.RowIndex >= rows.Count || rows[e.RowIndex] < 0) { e.Cancel = true; return; }
+            GridColumn col = ShownColumn(e.ColumnIndex);
+            if (col == null || !InplaceEditorHost.Hosts(col.ColumnEdit)) return;
+            e.Cancel = true;
+            int h = rows[e.RowIndex];
+            object item = GetRow(h);
+            inplace.Show(col.ColumnEdit, e.RowIndex, e.ColumnIndex, GetValue(item, col.FieldName), v => PostValue(item, h, col, v));
+        }
+
+        /// <summary>Writes an edited value to its row and tells of the change, when it is a change.</summary>
+        void PostValue(object item, int h, GridColumn col, object v)
+        {
+            object nv;
+            try { nv = ConvertTo(v, FieldType(item, col.FieldName)); }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is NotSupportedException) { return; }
+            if (Equals(GetValue(item, col.FieldName), nv)) return;
+            SetValue(item, col.FieldName, nv);
+            RaiseCellValueChanged(new CellValueChangedEventArgs(h, col, nv));
+            int r = GetRow(h) == item ? rows.IndexOf(h) : -1;
+            if (r >= 0 && r < grid.RowCount) ReadRow(r, -1);
         }
 
         void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -794,7 +876,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 t.Rows.Add(shown.Select(c =>
                 {
                     object v = CellValue(h, c);
-                    return values && (v is IConvertible && !(v is string) && !(v is bool) && !(v is DateTime) && !(v is Enum)) && c.ColumnEdit == null ? v : DisplayText(c, v);
+                    if (v is bool) return v.ToString();
+                    return values && (v is IConvertible && !(v is string) && !(v is DateTime) && !(v is Enum)) && c.ColumnEdit == null ? v : DisplayText(c, v);
                 }).ToArray());
             }
             return t;
