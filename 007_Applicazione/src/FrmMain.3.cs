@@ -7,19 +7,13 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
-using Solrozo.C;
 using Solrozo.TORVIDEX;
-using Solrozo.C.Controlli;
 using Solrozo.Stampa;
 
 using VectorDraw.Geometry;
 using VectorDraw.Actions;
 using VectorDraw.Render;
-using VectorDraw.Professional.Actions;
-using VectorDraw.Professional.CDC;
 using VectorDraw.Professional.Control;
-using VectorDraw.Professional.ActionCollection;
-using VectorDraw.Professional.Actions.StandardMenu.StandardMenu;
 using VectorDraw.Professional.vdCollections;
 
 namespace Applicazione

@@ -7,21 +7,11 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using ApplicationPathProvider;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdCollections;
-using Applicazione.Models;
-using Applicazione.Controllers;
-using AutodeskFileDialog;
-using AutodeskProgressBar;
-using Solrozo.Stampa.Base;
 using ICSharpCode.SharpZipLib.Zip;
-using Applicazione.Models.SPD;
-using Solrozo.Base.SPD.Models;
-using Solrozo.Base.SPD.Controllers;
 using VectorDraw.Actions;
 using System.Threading;
-using Applicazione.UserControls.Views;
 
 namespace Applicazione
 {

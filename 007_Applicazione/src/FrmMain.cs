@@ -1,14 +1,10 @@
 using Solrozo.Base;
 using Solrozo.Base.UI;
 using Solrozo.Base.UI.Utility;
-using Solrozo.TORVIDEX.Models;
 using Solrozo.Stampa;
-using Solrozo.Stampa.Stampanti;
-using Solrozo.TEControl.Helpers;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Global;
-using Applicazione.Global.Core;
 using Applicazione.Language;
 using Applicazione.UserControls.CtrlsHome;
 using Applicazione.Utility;
@@ -23,6 +19,8 @@ using System.Windows.Forms;
 
 namespace Applicazione
 {
+	using static Applicazione.Global.Core;
+
 	public partial class FrmMain : DevExpress.XtraBars.Ribbon.RibbonForm
 	{
 		#region Variabili di stato locali

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Utility;
 using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdFigures;

@@ -10,11 +10,9 @@ using System.Threading;
 using System.IO;
 using Applicazione.Utility;
 using System.Diagnostics;
-using Applicazione.Manager;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using System.Windows;
-using Documento.File;
 
 namespace Applicazione
 {

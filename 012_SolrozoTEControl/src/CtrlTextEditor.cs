@@ -12,7 +12,6 @@ namespace Solrozo.TEControl
         /// Designer-generated fields, created in InitializeComponent. Items are reached through
         /// these fields, so renaming one here also needs the matching change where it is created.
         /// </summary>
-        private IContainer components;
         private BarManager barManager;
         private BarDockControl barDockControlTop;
         private BarDockControl barDockControlBottom;

@@ -26,7 +26,7 @@ namespace CefSharp
 		}
 	}
 
-	/// <summary>Outcome of a script evaluation: the stand-in runs no script, so Success is false.</summary>
+	/// <summary>Outcome of a script evaluation: Success is false for a script the stand-in did not run.</summary>
 	public class JavascriptResponse
 	{
 		public bool Success { get; set; }

@@ -1,5 +1,5 @@
 using Solrozo.TORVIDEX.Licenses;
-using Solrozo.TORVIDEX.Utility;
+using Solrozo.Base.UI.Utility;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
@@ -17,14 +17,14 @@ namespace Solrozo.TORVIDEX.Forms
             switch (this.licenseWeb.Software)
             {
                 case LicenseWeb.TipoSoftware.Dico:
-                    this.lblTitolo.Image = (System.Drawing.Image)ResTORVIDEX.LogoDico;
+                    this.lblTitolo.Image = (System.Drawing.Image)ResCEI.LogoDico;
                     break;
                 case LicenseWeb.TipoSoftware.ProgEx:
-                    this.lblTitolo.Image = (System.Drawing.Image)ResTORVIDEX.LogoProgEx;
+                    this.lblTitolo.Image = (System.Drawing.Image)ResCEI.LogoProgEx;
                     break;
                 // Any other software type gets the same logo the designer sets.
                 default:
-                    this.lblTitolo.Image = (System.Drawing.Image)ResTORVIDEX.LogoFlash;
+                    this.lblTitolo.Image = (System.Drawing.Image)ResCEI.LogoFlash;
                     break;
             }
         }
@@ -42,7 +42,7 @@ namespace Solrozo.TORVIDEX.Forms
             // and the app cannot be exited midway; every failed result re-enables them.
             this.btnAttiva.Enabled = this.btnChiudi.Enabled = false;
 
-            TORVIDEXLicense license = await this.licenseWeb.ActivateLicenseFromTORVIDEX(this.licenseWeb.DispositivoID, this.licenseWeb.DispositivoNome, this.txtUser.Text, this.txtPassword.Text);
+            CEILicense license = await this.licenseWeb.ActivateLicenseFromTORVIDEX(this.licenseWeb.DispositivoID, this.licenseWeb.DispositivoNome, this.txtUser.Text, this.txtPassword.Text);
             if (license != null)
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -252,7 +252,7 @@ namespace Solrozo.TORVIDEX.Forms
             // lblTitolo
             // 
             this.lblTitolo.ForeColor = System.Drawing.Color.Blue;
-            this.lblTitolo.Image = ((System.Drawing.Image)(ResTORVIDEX.LogoFlash));
+            this.lblTitolo.Image = ((System.Drawing.Image)(ResCEI.LogoFlash));
             resources.ApplyResources(this.lblTitolo, "lblTitolo");
             this.lblTitolo.Name = "lblTitolo";
             // 

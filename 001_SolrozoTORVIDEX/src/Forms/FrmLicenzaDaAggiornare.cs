@@ -1,5 +1,5 @@
 using Solrozo.TORVIDEX.Licenses;
-using Solrozo.TORVIDEX.Utility;
+using Solrozo.Base.UI.Utility;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -21,11 +21,11 @@ namespace Solrozo.TORVIDEX.Forms
             this.licenseWeb = licenseWeb;
 
             // Any other status leaves the label with its designer text.
-            if (this.licenseWeb.Status == LicenseWeb.CR_ERR_LICENSE_UPDATE_REQUIRED)
+            if (this.licenseWeb.Status == LicenseWeb.LICENZA_DA_AGGIORNARE)
                 lblLicenza.Text = String.Format(Solrozo.TORVIDEX.Properties.Resources.LICENZA_NECESSARIO_AGGIORNAMENTO_VERIFICA_INTERNET_DA_MOLTO, licenseWeb.ElapsedDaysUltimaVerifica) +
                                   Solrozo.TORVIDEX.Properties.Resources.LICENZA_NECESSARIO_AGGIORNAMENTO_VERIFICA_INTERNET;
             else
-            if (this.licenseWeb.Status == LicenseWeb.CR_ERR_LICENSE_VALIDITY_INSIDE_TIME_FOR_UPDATE)
+            if (this.licenseWeb.Status == LicenseWeb.LICENZA_DA_AGGIORNARE_AVVISO)
                 lblLicenza.Text = String.Format(Solrozo.TORVIDEX.Properties.Resources.LICENZA_NECESSARIO_AGGIORNAMENTO_VERIFICA_INTERNET_DA_MOLTO, licenseWeb.ElapsedDaysUltimaVerifica) +
                                   string.Format(Solrozo.TORVIDEX.Properties.Resources.LICENZA_VERIFICA_INTERNET_INTERVALLO_CONSENTITO_SCADENZA, licenseWeb.DaysBeforeStop) +
                                   Solrozo.TORVIDEX.Properties.Resources.LICENZA_VERIFICA_INTERNET_INTERVALLO_CONSENTITO_SCADENZA;
@@ -34,13 +34,13 @@ namespace Solrozo.TORVIDEX.Forms
             switch (this.licenseWeb.Software)
             {
                 case LicenseWeb.TipoSoftware.Flash:
-                    lblTitolo.Image = Solrozo.TORVIDEX.Properties.ResCEI.LogoFlash;
+                    lblTitolo.Image = ResCEI.LogoFlash;
                     break;
                 case LicenseWeb.TipoSoftware.Dico:
-                    lblTitolo.Image = Solrozo.TORVIDEX.Properties.ResCEI.LogoDico;
+                    lblTitolo.Image = ResCEI.LogoDico;
                     break;
                 case LicenseWeb.TipoSoftware.ProgEx:
-                    lblTitolo.Image = Solrozo.TORVIDEX.Properties.ResCEI.LogoProgEx;
+                    lblTitolo.Image = ResCEI.LogoProgEx;
                     break;
             }
         }
@@ -179,7 +179,7 @@ namespace Solrozo.TORVIDEX.Forms
             // 
             resources.ApplyResources(this.lblTitolo, "lblTitolo");
             this.lblTitolo.ForeColor = System.Drawing.Color.Blue;
-            this.lblTitolo.Image = Solrozo.TORVIDEX.Properties.ResCEI.LogoFlash;
+            this.lblTitolo.Image = ResCEI.LogoFlash;
             this.lblTitolo.Name = "lblTitolo";
             // 
             // pnlBottom

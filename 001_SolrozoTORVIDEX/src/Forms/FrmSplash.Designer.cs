@@ -99,7 +99,7 @@ namespace Solrozo.TORVIDEX.Forms
             // 
             resources.ApplyResources(this.lblTitolo, "lblTitolo");
             this.lblTitolo.ForeColor = System.Drawing.Color.Blue;
-            this.lblTitolo.Image = ResTORVIDEX.LogoFlash;
+            this.lblTitolo.Image = ResCEI.LogoFlash;
             this.lblTitolo.Name = "lblTitolo";
             // 
             // lblLicenziatoA

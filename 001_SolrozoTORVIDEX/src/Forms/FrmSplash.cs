@@ -22,13 +22,13 @@ namespace Solrozo.TORVIDEX.Forms
                 case LicenseWeb.TipoSoftware.Flash:
                 // Any unlisted edition shows the Flash logo, which is also the designer default.
                 default:
-                    lblTitolo.Image = ResTORVIDEX.LogoFlash;
+                    lblTitolo.Image = ResCEI.LogoFlash;
                     break;
                 case LicenseWeb.TipoSoftware.Dico:
-                    lblTitolo.Image = ResTORVIDEX.LogoDico;
+                    lblTitolo.Image = ResCEI.LogoDico;
                     break;
                 case LicenseWeb.TipoSoftware.ProgEx:
-                    lblTitolo.Image = ResTORVIDEX.LogoProgEx;
+                    lblTitolo.Image = ResCEI.LogoProgEx;
                     break;
             }
         }

@@ -11,7 +11,7 @@ using System.Web;
 using System.Windows.Forms;
 using Solrozo.TORVIDEX.Forms;
 using Solrozo.TORVIDEX.Language;
-using Solrozo.TORVIDEX.Utility;
+using Solrozo.Base.UI.Utility;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -28,8 +28,8 @@ namespace Solrozo.TORVIDEX.Licenses
         public static int LICENZA_DA_AGGIORNARE_AVVISO = 40;
         public static int LICENZA_DA_AGGIORNARE = 50;
 
-        private static readonly string URL = "https://activation.example/";
-        private static readonly string URL_TORVIDEX = "https://auth.service.example/";
+        private static string URL => Environment.GetEnvironmentVariable("SOLROZO_LICENSE_URL") ?? "https://activation.example/";
+        private static string URL_TORVIDEX => Environment.GetEnvironmentVariable("SOLROZO_LICENSE_URL") ?? "https://auth.service.example/";
         private static readonly string KEY_NAME_DATI = "Drsj1WqASdsQyHks0CY";
         private static readonly string KEY_NAME_ID_LICENZA = "Ds9Qsa819SARuSi5ros0";
 
@@ -336,9 +336,6 @@ namespace Solrozo.TORVIDEX.Licenses
                                 else
                                 {
                                     license = JsonConvert.DeserializeObject<LicenseAPI>(responseString);
-
-                                    // Correggo la scadenza
-                                    license.ScadenzaCorretta = license.Scadenza.AddDays(0);
                                 }
                             }
                             else
@@ -390,9 +387,9 @@ namespace Solrozo.TORVIDEX.Licenses
         /// </summary>
         /// <param name="hostID">L'host ID letto dalla licenza caricata sul programma host</param>
         /// <param name="hostName">Il nome del programma host (ProgrammaCollegato)</param>
-        internal async Task<TORVIDEXLicense> ActivateLicenseFromTORVIDEX(string hostID, string hostName, string userName, string password)
+        internal async Task<CEILicense> ActivateLicenseFromTORVIDEX(string hostID, string hostName, string userName, string password)
         {
-            var license = null as TORVIDEXLicense;
+            var license = null as CEILicense;
 
             string token = await GetTokenTORVIDEX();
 
@@ -419,7 +416,7 @@ namespace Solrozo.TORVIDEX.Licenses
                     var result = await client.GetAsync(hostUrl.Uri);
                     if (result.IsSuccessStatusCode)
                     {
-                        license = await result.Content.ReadAsAsync<TORVIDEXLicense>();
+                        license = await result.Content.ReadAsAsync<CEILicense>();
 
                         license.ExpiryDate = license.ExpiryDate.AddHours(-license.ExpiryDate.Hour);
                         license.ExpiryDate = license.ExpiryDate.AddMinutes(-license.ExpiryDate.Minute);
@@ -599,7 +596,7 @@ namespace Solrozo.TORVIDEX.Licenses
 
         private static string GetCodiceIdentificativo()
         {
-            return GenerateKey(new DeviceIdBuilder().AddSystemUUID().ToString());
+            return GenerateKey(new DeviceIdBuilder().AddMacAddress(false, true).ToString());
         }
 
         /// <summary>

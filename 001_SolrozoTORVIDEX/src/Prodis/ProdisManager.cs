@@ -1,5 +1,6 @@
 using Solrozo.TORVIDEX.Language;
 using Solrozo.TORVIDEX.Utility;
+using Solrozo.Base.UI.Utility;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

@@ -1,6 +1,5 @@
 using VectorDraw.Professional.Control;
 using VectorDraw.Actions;
-using VectorDraw.Professional.ActionCollection;
 
 namespace Applicazione.Actions
 {

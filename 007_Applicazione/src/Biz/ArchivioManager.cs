@@ -2,7 +2,7 @@ using Solrozo.TORVIDEX.Prodis;
 using Solrozo.TEControl.Styles.Common;
 using Applicazione.Common;
 using Applicazione.DAL;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Language;
 using Applicazione.Resources;
 using Applicazione.SPD;

@@ -1,3 +1,4 @@
+using Applicazione.Global;
 namespace Applicazione.Biz
 {
     using System;
@@ -6,10 +7,9 @@ namespace Applicazione.Biz
     using Solrozo.Base.UI.Utility;
     using Applicazione.Common;
     using Applicazione.DAL;
-    using Applicazione.FileSystem;
+    using Solrozo.Base.FileSystem;
     using Applicazione.Forms;
-    using Applicazione.Global;
-    using Applicazione.Global.Core;
+    using static Applicazione.Global.Core;
     using Applicazione.Language;
     using Applicazione.Language.Biz;
     using Applicazione.Resources;

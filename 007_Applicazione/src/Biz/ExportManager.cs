@@ -7,12 +7,13 @@ using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraCharts;
 using Applicazione.Language;
 using Applicazione.Global;
-using Applicazione.Global.BaseCore;
 using System.Drawing.Imaging;
 using Solrozo.Base.UI.Utility;
 
 namespace Applicazione.Biz
 {
+    using static Applicazione.Global.BaseCore;
+
     /// <summary>
     /// Gestisce l'esportazione degli oggetti dei vari Grid e TreeList
     /// </summary>

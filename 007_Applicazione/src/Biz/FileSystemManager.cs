@@ -1,9 +1,9 @@
+using Applicazione.Global;
 namespace Applicazione.Biz
 {
     using System.IO;
-    using Applicazione.FileSystem;
-    using Applicazione.Global;
-    using Applicazione.Global.Core;
+    using Solrozo.Base.FileSystem;
+    using static Applicazione.Global.Core;
 
     /// <summary>
     /// Gestione dei file di sistema

@@ -4,7 +4,7 @@ using System.Xml;
 using Solrozo.TEControl.Styles.Common;
 using Applicazione.Common;
 using Applicazione.Common.V7.Soluzioni;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Global.Functions;
 using Applicazione.SPD.Common;
 using Applicazione.Win.Global;

@@ -12,6 +12,11 @@ namespace Applicazione.Common
 	public class Contatti : OggettoBase
     {
         /// <summary>
+        /// Name of the node holding the contacts of the legal person.
+        /// </summary>
+        public const string NodeContattiGiuridico = "ContattiGiuridico";
+
+        /// <summary>
         /// Numero telefonico 
         /// </summary>
         private string numeroTelefono = string.Empty;

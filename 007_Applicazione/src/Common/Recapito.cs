@@ -10,6 +10,11 @@ namespace Applicazione.Common
     /// </summary>
     public class Recapito : OggettoBase
     {
+        /// <summary>
+        /// Name of the node holding the address of the legal person.
+        /// </summary>
+        public const System.String NodeRecapitoGiuridico = "RecapitoGiuridico";
+
         private System.String indirizzo = String.Empty;
         private System.String comune = String.Empty;
         private System.String codiceComune = String.Empty;

@@ -8,7 +8,6 @@ using Applicazione.Language;
 using System.Xml;
 using System.Drawing;
 using Applicazione.DrawStates;
-using static Solrozo.TORVIDEX.Documenti.Base;
 
 namespace Applicazione.Common
 {

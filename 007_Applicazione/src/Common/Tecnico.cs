@@ -6,8 +6,6 @@ using Applicazione.Utility;
 using System.IO;
 using System.IO.Compression;
 using Solrozo.Base;
-using Solrozo.TORVIDEX.Documenti;
-using Solrozo.TORVIDEX.Web;
 using Solrozo.TORVIDEX;
 using Applicazione.Language;
 using System.Drawing;

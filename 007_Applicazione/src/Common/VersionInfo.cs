@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
-using Solrozo.TORVIDEX.Documenti;
 using Applicazione.Common;
 using Solrozo.Base;
 using Solrozo.Base.Common;

@@ -1,7 +1,6 @@
 namespace Applicazione.Common
 {
 	using Solrozo.Base.Common;
-	using Solrozo.ControlStyles.Utility;
 	using System.Xml;
 	using Solrozo.TORVIDEX.LanguageManager;
 	using Applicazione.Utility;

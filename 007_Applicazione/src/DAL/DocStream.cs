@@ -1,5 +1,4 @@
 using Applicazione.Global;
-using Applicazione.Global.Core;
 using Applicazione.Language;
 using Applicazione.Resources;
 using System;
@@ -8,6 +7,8 @@ using System.Xml;
 
 namespace Applicazione.DAL
 {
+	using static Applicazione.Global.Core;
+
 	public class DocStream
 	{
 		public DocStream() { }

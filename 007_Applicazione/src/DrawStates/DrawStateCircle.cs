@@ -9,13 +9,10 @@ using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.Control;
 using VectorDraw.Render;
 using VectorDraw.Professional.CommandActions;
-using VectorDraw.Professional.vdDimensions;
-using VectorDraw.Professional.ToolClasses;
 using Applicazione.Language;
 using VectorDraw.Geometry;
 using Applicazione.Interface;
 
-using Applicazione.GestioneLogError;
 using Applicazione.Common;
 using VectorDraw.Professional.Constants;
 using Applicazione.Utility;

@@ -9,8 +9,6 @@ using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.Control;
 using VectorDraw.Render;
 using VectorDraw.Professional.CommandActions;
-using VectorDraw.Professional.vdDimensions;
-using VectorDraw.Professional.ToolClasses;
 using Applicazione.Language;
 using VectorDraw.Geometry;
 using Applicazione.Interface;

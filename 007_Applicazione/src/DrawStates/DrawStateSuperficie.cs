@@ -1,9 +1,7 @@
 using Applicazione.Actions;
-using Applicazione.Config;
 using Applicazione.DAL;
 using Applicazione.Global;
 using Applicazione.Interface;
-using Applicazione.Model.Geometry;
 using Applicazione.Utility;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdFigures;

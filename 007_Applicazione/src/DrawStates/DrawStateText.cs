@@ -2,7 +2,6 @@ using System.Drawing.Design;
 using Applicazione.Actions;
 using Applicazione.Global;
 using Applicazione.Interface;
-using Applicazione.Model.Geometry;
 using Applicazione.Resources;
 using Applicazione.Utility;
 using VectorDraw.Geometry;
@@ -10,7 +9,6 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using Applicazione.Language;
-using Applicazione.Drawing;
 
 namespace Applicazione.DrawStates
 {

@@ -1,7 +1,6 @@
 using Solrozo.Base;
-using Solrozo.Base.UI.Framework.Module;
 using Solrozo.ControlStyles;
-using Core;
+using static Applicazione.Global.Core;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;

@@ -2,7 +2,6 @@ using Solrozo.Base;
 using Solrozo.Geometry;
 using System.Collections.Generic;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.Constants.OwnerDrawTabs;
 using VectorDraw.Professional.vdFigures;
 
 namespace Applicazione.Geometria

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using Core;
+using static Applicazione.Global.Core;
 
 namespace Applicazione.Global
 {

@@ -73,7 +73,7 @@ namespace Applicazione.Helpers
         /// Joins two sides into the text "left = right", for example FRML("R", "10") gives "R =
         /// 10".
         /// </summary>
-        public static string FRML(string parteSx, string parteDx)
+        public static string FRML(this string parteSx, string parteDx)
         {
             return string.Format("{0} = {1}", parteSx, parteDx);
         }

@@ -459,5 +459,23 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("TWS", resourceCulture);
             }
         }
+    
+        internal static string Gruppo {
+            get {
+                return ResourceManager.GetString("Gruppo", resourceCulture);
+            }
+        }
+        
+        internal static string LivelloImpianto {
+            get {
+                return ResourceManager.GetString("LivelloImpianto", resourceCulture);
+            }
+        }
+        
+        internal static string Zona {
+            get {
+                return ResourceManager.GetString("Zona", resourceCulture);
+            }
+        }
     }
 }

@@ -1813,5 +1813,82 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("SommaTrattiNLPW", resourceCulture);
             }
         }
+    
+        internal static string U0 {
+            get {
+                return ResourceManager.GetString("U0", resourceCulture);
+            }
+        }
+    
+        /// <summary>
+        ///   Formati delle sigle composte (liste di sigle e valori), nello stesso file di risorse.
+        /// </summary>
+        internal static class SigleListe {            
+            internal static string SiglaFsP3Format {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaFsP3Format", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaFsP3Format_Right {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaFsP3Format_Right", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaFsPFormat {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaFsPFormat", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaFsPFormat_Right {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaFsPFormat_Right", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaLinTratFormat {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaLinTratFormat", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaNGFormat {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaNGFormat", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaNSGFormat {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaNSGFormat", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaPUFormula {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaPUFormula", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaPVFormula {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaPVFormula", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaPWFormula {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaPWFormula", resourceCulture);
+                }
+            }
+            
+            internal static string SiglaPZFormula {
+                get {
+                    return ResourceManager.GetString("SigleListe_SiglaPZFormula", resourceCulture);
+                }
+            }
+        }
     }
 }

@@ -47,6 +47,13 @@ namespace Applicazione.Language {
             }
         }
         
+        /// <summary>
+        ///   Indici delle voci Sì/No delle tendine che le elencano nell'ordine No, Sì.
+        /// </summary>
+        internal const int no = 0;
+        
+        internal const int si = 1;
+        
         internal static string ADFormula {
             get {
                 return ResourceManager.GetString("ADFormula", resourceCulture);
@@ -1484,6 +1491,420 @@ namespace Applicazione.Language {
         internal static string ZonaSigla {
             get {
                 return ResourceManager.GetString("ZonaSigla", resourceCulture);
+            }
+        }
+    
+        internal static string ADMinPrimoStrutturaFraction {
+            get {
+                return ResourceManager.GetString("ADMinPrimoStrutturaFraction", resourceCulture);
+            }
+        }
+        
+        internal static string ADPrimoStrutturaFraction {
+            get {
+                return ResourceManager.GetString("ADPrimoStrutturaFraction", resourceCulture);
+            }
+        }
+        
+        internal static string ADStrutturaFraction {
+            get {
+                return ResourceManager.GetString("ADStrutturaFraction", resourceCulture);
+            }
+        }
+        
+        internal static string ADStrutturaFraction_alto {
+            get {
+                return ResourceManager.GetString("ADStrutturaFraction_alto", resourceCulture);
+            }
+        }
+        
+        internal static string ADStrutturaFraction_basso {
+            get {
+                return ResourceManager.GetString("ADStrutturaFraction_basso", resourceCulture);
+            }
+        }
+        
+        internal static string AMFormula {
+            get {
+                return ResourceManager.GetString("AMFormula", resourceCulture);
+            }
+        }
+        
+        internal static string AlphaPIStrutturaFraction {
+            get {
+                return ResourceManager.GetString("AlphaPIStrutturaFraction", resourceCulture);
+            }
+        }
+        
+        internal static string BCFormulaArt43 {
+            get {
+                return ResourceManager.GetString("BCFormulaArt43", resourceCulture);
+            }
+        }
+        
+        internal static string BCFormulaArt44 {
+            get {
+                return ResourceManager.GetString("BCFormulaArt44", resourceCulture);
+            }
+        }
+        
+        internal static string BCFormulaArt45 {
+            get {
+                return ResourceManager.GetString("BCFormulaArt45", resourceCulture);
+            }
+        }
+        
+        internal static string DanniMateriali {
+            get {
+                return ResourceManager.GetString("DanniMateriali", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI005 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI005", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI007 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI007", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI007GuastoImpianti {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI007GuastoImpianti", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI008 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI008", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI008GuastoImpianti {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI008GuastoImpianti", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI008GuastoImpianti1 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI008GuastoImpianti1", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI008GuastoImpianti2 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI008GuastoImpianti2", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI009 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI009", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI011 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI011", resourceCulture);
+            }
+        }
+        
+        internal static string DatiSezioneVI015 {
+            get {
+                return ResourceManager.GetString("DatiSezioneVI015", resourceCulture);
+            }
+        }
+        
+        internal static string DecPU {
+            get {
+                return ResourceManager.GetString("DecPU", resourceCulture);
+            }
+        }
+        
+        internal static string DecPUIMP {
+            get {
+                return ResourceManager.GetString("DecPUIMP", resourceCulture);
+            }
+        }
+        
+        internal static string DecRURV {
+            get {
+                return ResourceManager.GetString("DecRURV", resourceCulture);
+            }
+        }
+        
+        internal static string DecSENDDiretto {
+            get {
+                return ResourceManager.GetString("DecSENDDiretto", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL1_LA {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL1_LA", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL1_LB {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL1_LB", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL1_LBE_LVE {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL1_LBE_LVE", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL1_LBT {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL1_LBT", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL1_LTV {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL1_LTV", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL1_LU {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL1_LU", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL1_LV {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL1_LV", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL2_LB {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL2_LB", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL2_LV {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL2_LV", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL3_LB {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL3_LB", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL3_LV {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL3_LV", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL4_LA {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL4_LA", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL4_LB {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL4_LB", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL4_LBT {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL4_LBT", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL4_LTV {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL4_LTV", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL4_LU {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL4_LU", resourceCulture);
+            }
+        }
+        
+        internal static string DettagliFormulaL4_LV {
+            get {
+                return ResourceManager.GetString("DettagliFormulaL4_LV", resourceCulture);
+            }
+        }
+        
+        internal static string FormatoNumerico1 {
+            get {
+                return ResourceManager.GetString("FormatoNumerico1", resourceCulture);
+            }
+        }
+        
+        internal static string LBEFormula {
+            get {
+                return ResourceManager.GetString("LBEFormula", resourceCulture);
+            }
+        }
+        
+        internal static string MaxTratti2 {
+            get {
+                return ResourceManager.GetString("MaxTratti2", resourceCulture);
+            }
+        }
+        
+        internal static string MetriFormat {
+            get {
+                return ResourceManager.GetString("MetriFormat", resourceCulture);
+            }
+        }
+        
+        internal static string MqFormat {
+            get {
+                return ResourceManager.GetString("MqFormat", resourceCulture);
+            }
+        }
+        
+        internal static string NDFormula {
+            get {
+                return ResourceManager.GetString("NDFormula", resourceCulture);
+            }
+        }
+        
+        internal static string NMFormula {
+            get {
+                return ResourceManager.GetString("NMFormula", resourceCulture);
+            }
+        }
+        
+        internal static string PAFormula {
+            get {
+                return ResourceManager.GetString("PAFormula", resourceCulture);
+            }
+        }
+        
+        internal static string PerditaImpianti {
+            get {
+                return ResourceManager.GetString("PerditaImpianti", resourceCulture);
+            }
+        }
+        
+        internal static string PerditeImpiantiDanniMateriali {
+            get {
+                return ResourceManager.GetString("PerditeImpiantiDanniMateriali", resourceCulture);
+            }
+        }
+        
+        internal static string Posizione_CD {
+            get {
+                return ResourceManager.GetString("Posizione_CD", resourceCulture);
+            }
+        }
+        
+        internal static string RaffreddamentoErrore {
+            get {
+                return ResourceManager.GetString("RaffreddamentoErrore", resourceCulture);
+            }
+        }
+        
+        internal static string RaffreddamentoFormula {
+            get {
+                return ResourceManager.GetString("RaffreddamentoFormula", resourceCulture);
+            }
+        }
+        
+        internal static string Strutture {
+            get {
+                return ResourceManager.GetString("Strutture", resourceCulture);
+            }
+        }
+        
+        internal static string Strutture1 {
+            get {
+                return ResourceManager.GetString("Strutture1", resourceCulture);
+            }
+        }
+        
+        internal static string Strutture1GuastoImpianti {
+            get {
+                return ResourceManager.GetString("Strutture1GuastoImpianti", resourceCulture);
+            }
+        }
+        
+        internal static string Strutture1GuastoImpianti1 {
+            get {
+                return ResourceManager.GetString("Strutture1GuastoImpianti1", resourceCulture);
+            }
+        }
+        
+        internal static string Strutture1GuastoImpianti2 {
+            get {
+                return ResourceManager.GetString("Strutture1GuastoImpianti2", resourceCulture);
+            }
+        }
+        
+        internal static string StruttureGuastoImpianti1 {
+            get {
+                return ResourceManager.GetString("StruttureGuastoImpianti1", resourceCulture);
+            }
+        }
+        
+        internal static string StruttureGuastoImpianti2 {
+            get {
+                return ResourceManager.GetString("StruttureGuastoImpianti2", resourceCulture);
+            }
+        }
+        
+        internal static string StruttureGuastoImpianti3 {
+            get {
+                return ResourceManager.GetString("StruttureGuastoImpianti3", resourceCulture);
+            }
+        }
+        
+        internal static string StruttureGuastoImpianti4 {
+            get {
+                return ResourceManager.GetString("StruttureGuastoImpianti4", resourceCulture);
+            }
+        }
+        
+        internal static string StruttureGuastoImpianti5 {
+            get {
+                return ResourceManager.GetString("StruttureGuastoImpianti5", resourceCulture);
+            }
+        }
+        
+        internal static string UbicazioneFormat {
+            get {
+                return ResourceManager.GetString("UbicazioneFormat", resourceCulture);
+            }
+        }
+        
+        internal static string UnitaMisuraMetri {
+            get {
+                return ResourceManager.GetString("UnitaMisuraMetri", resourceCulture);
+            }
+        }
+        
+        internal static string UnitaMisuraOhmMetri {
+            get {
+                return ResourceManager.GetString("UnitaMisuraOhmMetri", resourceCulture);
+            }
+        }
+        
+        internal static string doubleLineMarker {
+            get {
+                return ResourceManager.GetString("doubleLineMarker", resourceCulture);
             }
         }
     }

@@ -176,5 +176,11 @@ namespace Applicazione.Language
         {
             get { return ResourceManager.GetString("ZoomWindows", resourceCulture); }
         }
+    
+        internal static string LayerAreaPavimentoNominale {
+            get {
+                return ResourceManager.GetString("LayerAreaPavimentoNominale", resourceCulture);
+            }
+        }
     }
 }

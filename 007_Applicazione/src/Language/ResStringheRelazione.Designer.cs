@@ -1585,5 +1585,29 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("Zone", resourceCulture);
             }
         }
+    
+        public static string EmptyParagraph {
+            get {
+                return ResourceManager.GetString("EmptyParagraph", resourceCulture);
+            }
+        }
+        
+        public static string KS1Schermatura {
+            get {
+                return ResourceManager.GetString("KS1Schermatura", resourceCulture);
+            }
+        }
+        
+        public static string TitoloTabellaPerdite {
+            get {
+                return ResourceManager.GetString("TitoloTabellaPerdite", resourceCulture);
+            }
+        }
+        
+        public static string VisualizzaDati {
+            get {
+                return ResourceManager.GetString("VisualizzaDati", resourceCulture);
+            }
+        }
     }
 }

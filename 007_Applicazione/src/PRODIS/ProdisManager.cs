@@ -3,7 +3,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
 using Solrozo.TORVIDEX.Prodis;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.PRODIS.Forms;
 using Applicazione.PRODIS.UserControls;
 using Applicazione.Forms;

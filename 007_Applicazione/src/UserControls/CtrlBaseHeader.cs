@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Solrozo.ControlStyles;
 using Solrozo.Base.UI.Biz;
-using Solrozo.Base.Data;
 using Applicazione.Interface;
 using Solrozo.Base.Events;
 using DevExpress.XtraEditors;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Applicazione.Common;
 
 using Solrozo.Base.UI.Utility;
-using Applicazione.GestioneDB;
 using Applicazione.Language;
 using Applicazione.Interface;
 

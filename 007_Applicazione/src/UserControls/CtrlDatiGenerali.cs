@@ -8,11 +8,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraBars;
 
 using Solrozo.Base;
-using Solrozo.Base.DbHelper;
 using Solrozo.Base.UI;
-using Solrozo.Base.UI.Managers;
-using Solrozo.ControlStyles.Controls;
-using Solrozo.ControlStyles.Formatters;
 
 namespace Applicazione.UserControls
 {

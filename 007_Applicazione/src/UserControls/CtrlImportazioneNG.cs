@@ -6,8 +6,6 @@ using DevExpress.Utils;
 using System.Diagnostics;
 using Solrozo.ControlStyles;
 using System.Drawing;
-using Solrozo.Base.DataAccess;
-using Solrozo.Base.VettoreDati.ObjectAttribute;
 using Solrozo.ControlStyles.Editors;
 using Applicazione.Language.UserControls;
 

@@ -8,14 +8,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Solrozo.Base;
 using Solrozo.Base.UI;
-using Solrozo.Base.Utils;
 using Solrozo.Base.UI.UserControls;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Render;
 using VectorDraw.Geometry;
 using Solrozo.Geometry;
 using VectorDraw.Professional;
-using Solrozo.Base.Data;
 using DevExpress.Data;
 
 

@@ -1,3 +1,4 @@
+using Applicazione.Global;
 namespace Applicazione.UserControls
 {
     using System;
@@ -28,8 +29,7 @@ namespace Applicazione.UserControls
     using Applicazione.Biz;
     using Applicazione.Interface;
     using Applicazione.Language;
-    using Applicazione.Global;
-    using Applicazione.Global.Core;
+    using static Applicazione.Global.Core;
     using Applicazione.Forms;
 
     public class CtrlStampa : CtrlBaseDocHeader

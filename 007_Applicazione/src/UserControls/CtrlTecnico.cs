@@ -1,18 +1,14 @@
-using Solrozo.FiltroRicerca;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Solrozo.TabellaGenericaService;
-using Solrozo.Base.UI.Forms.Ricerche;
 using Applicazione.Common;
 using Applicazione.Biz;
 using Applicazione.Resources;
 using Solrozo.Base.UI.Utility;
 using Solrozo.Base.Events;
 using Applicazione.Language;
-using Applicazione.Utilita;
 
 namespace Applicazione.UserControls
 {

@@ -183,7 +183,7 @@ namespace Solrozo.TEControl.Modelli
                 {
                     BaseNode baseNode = GetBaseNode(node);
 
-                    Solrozo.Stampa.Modelli.Common.DocumentoStampa doc = new Solrozo.Stampa.Modelli.Common.DocumentoStampa(Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.FILE, baseNode.Path);
+                    Solrozo.Stampa.Modelli.Common.DocumentoStampa doc = new Solrozo.Stampa.Modelli.Common.DocumentoStampa(Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.Programma, baseNode.Path);
 
                     filePathNew = Path.Combine(Path.GetDirectoryName(filePathOld), newFileName + "_" + doc.ID.ToString() + Language.Stringhe.RTFExtension);
                 }
@@ -544,7 +544,7 @@ namespace Solrozo.TEControl.Modelli
             {
                 string filePath = files[i];
 
-                if (new Solrozo.Stampa.Modelli.Common.DocumentoStampa(Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.FILE, filePath).Name == fileName)
+                if (new Solrozo.Stampa.Modelli.Common.DocumentoStampa(Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.Programma, filePath).Name == fileName)
                 {
                     return true;
                 }
@@ -586,7 +586,7 @@ namespace Solrozo.TEControl.Modelli
                 {
                     // Reads the source document's name as the starting point for the copy's name,
                     // choosing the origin by whether the node is editable.
-                    newFileName = new Solrozo.Stampa.Modelli.Common.DocumentoStampa((baseNode.IsEditable ? Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.TABELLA : Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.FILE), baseNode.Path).Name;
+                    newFileName = new Solrozo.Stampa.Modelli.Common.DocumentoStampa((baseNode.IsEditable ? Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.Utente : Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.Programma), baseNode.Path).Name;
 
                     int siblingNo2 = 1;
                     while (FileNameUsed(newFileName, parentDir))
@@ -842,7 +842,7 @@ namespace Solrozo.TEControl.Modelli
                     // comes from the document itself.
                     if (TipoGestione == TipiGestione.DOCUMENTI)
                     {
-                        Solrozo.Stampa.Modelli.Common.DocumentoStampa doc = new Solrozo.Stampa.Modelli.Common.DocumentoStampa((fileEditable ? Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.TABELLA : Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.FILE), file);
+                        Solrozo.Stampa.Modelli.Common.DocumentoStampa doc = new Solrozo.Stampa.Modelli.Common.DocumentoStampa((fileEditable ? Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.Utente : Solrozo.Stampa.Modelli.Common.DocumentoStampa.OriginiDocumento.Programma), file);
                         DevExpress.XtraTreeList.Nodes.TreeListNode newChildNode = AppendNode(parentNode, doc.Descrizione, doc.FilePath, false, fileEditable);
                     }
                     else
@@ -863,7 +863,8 @@ namespace Solrozo.TEControl.Modelli
         {
             MODELLI,
             TESTATE,
-            DOCUMENTI
+            DOCUMENTI,
+            None
         }
 
 

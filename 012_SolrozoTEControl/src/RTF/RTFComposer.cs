@@ -120,13 +120,13 @@ namespace Solrozo.TEControl.RTF
         /// </summary>
         /// <param name="image"></param>
         /// <returns>comandi di stampa relativi all'immagine </returns>
-        public static string InserisciImmagine(Image image, Size maxSizeTwips = default, HorizontalAlignment alignment = HorizontalAlignment.Left)
+        public static string InserisciImmagine(Image image, Size maxSizeTwips = default, HorizontalAlignment alignment = HorizontalAlignment.LEFT)
         {
             // Always encodes as PNG, matching the \pngblip keyword written by ImmagineToString.
             return ImmagineToString(image, ImageFormat.Png, maxSizeTwips, alignment);
         }
 
-        private static string ImmagineToString(Image image, ImageFormat imageFormat, Size maxSizeTwips = default, HorizontalAlignment alignment = HorizontalAlignment.Left)
+        private static string ImmagineToString(Image image, ImageFormat imageFormat, Size maxSizeTwips = default, HorizontalAlignment alignment = HorizontalAlignment.LEFT)
         {
             // If the scaled size is empty, the result stays an empty string and nothing is
             // inserted into the RTF.
@@ -182,12 +182,12 @@ namespace Solrozo.TEControl.RTF
                         // keyword nor \par.
                         string sAlign = string.Empty;
                         string closeAlign = string.Empty;
-                        if (alignment == HorizontalAlignment.Left)
+                        if (alignment == HorizontalAlignment.LEFT)
                         {
                             sAlign = @"\ql";
                             closeAlign = @"\par";
                         }
-                        else if (alignment == HorizontalAlignment.Center)
+                        else if (alignment == HorizontalAlignment.CENTER)
                         {
                             sAlign = @"\qc";
                             closeAlign = @"\par";
@@ -204,7 +204,7 @@ namespace Solrozo.TEControl.RTF
             }
             return result;
         }
-        public static string InserisciImmagine(Image image, int perc, HorizontalAlignment alignment = HorizontalAlignment.Left)
+        public static string InserisciImmagine(Image image, int perc, HorizontalAlignment alignment = HorizontalAlignment.LEFT)
         {
             // The percentage applies to the editable page area. Example: 50 on an area of
             // 9000x13000 twips gives a 4500x6500 limit. The integer division truncates.
@@ -224,7 +224,7 @@ namespace Solrozo.TEControl.RTF
             return rtfFixManager.UnisciTestata(textRTFDocumento, textRTFTestata);
         }
 
-        public static string InserisciImmagine(string filePath, int perc, HorizontalAlignment alignment = HorizontalAlignment.Left)
+        public static string InserisciImmagine(string filePath, int perc, HorizontalAlignment alignment = HorizontalAlignment.LEFT)
         {
             string result = string.Empty;
             // The image is disposed once the RTF string is built. The string holds its own copy of
@@ -237,7 +237,7 @@ namespace Solrozo.TEControl.RTF
             return result;
         }
 
-        public static string InserisciImmagine(string filePath, Size maxSizeTwips = default, HorizontalAlignment alignment = HorizontalAlignment.Left)
+        public static string InserisciImmagine(string filePath, Size maxSizeTwips = default, HorizontalAlignment alignment = HorizontalAlignment.LEFT)
         {
             string result = string.Empty;
             using (Image image = Image.FromFile(filePath))

@@ -314,7 +314,7 @@ namespace Solrozo.TEControl.RTF
         protected virtual void ShowMessage(string message)
         {
             System.Windows.Forms.DialogResult dr = System.Windows.Forms.MessageBox.Show(null,
-           message, Messages.Informazione,
+           message, Language.Messages.Informazione,
                System.Windows.Forms.MessageBoxButtons.OK,
                System.Windows.Forms.MessageBoxIcon.Information);
         }
@@ -326,7 +326,7 @@ namespace Solrozo.TEControl.RTF
         protected virtual void ShowError(string message)
         {
             System.Windows.Forms.DialogResult dr = System.Windows.Forms.MessageBox.Show(null,
-           message, Messages.Errore,
+           message, Language.Messages.Errore,
                System.Windows.Forms.MessageBoxButtons.OK,
                System.Windows.Forms.MessageBoxIcon.Error);
         }
@@ -361,7 +361,7 @@ namespace Solrozo.TEControl.RTF
         /// <param name="filePath">Path del file che contiene l'immagine</param>
         /// <param name="perc">Percentuale di grandezza dell'immagine</param>
         /// <param name="alignment">Allineamento dell'immagine</param>
-        public string InserisciImmagine(string filePath, int perc, Stampa.HorizontalAlignment alignment = Stampa.HorizontalAlignment.Left)
+        public string InserisciImmagine(string filePath, int perc, Stampa.HorizontalAlignment alignment = Stampa.HorizontalAlignment.LEFT)
         {
             string result = string.Empty;
             if (File.Exists(filePath))
@@ -391,7 +391,7 @@ namespace Solrozo.TEControl.RTF
         /// <param name="maxSizeTwips">Size massima dell'immagine. Se la size è uguale
         /// a <b>new Size(0, 0)</b> viene considarato un default di 8 cm x 18 cm</param>
         /// <param name="alignment">Allineamento dell'immagine</param>
-        public string InserisciImmagine(string filePath, System.Drawing.Size maxSizeTwips = new System.Drawing.Size(), Stampa.HorizontalAlignment alignment = Stampa.HorizontalAlignment.Left)
+        public string InserisciImmagine(string filePath, System.Drawing.Size maxSizeTwips = new System.Drawing.Size(), Stampa.HorizontalAlignment alignment = Stampa.HorizontalAlignment.LEFT)
         {
             string result = string.Empty;
             if (File.Exists(filePath))
@@ -422,7 +422,7 @@ namespace Solrozo.TEControl.RTF
         /// <param name="alignment">Allineamento dell'immagine</param>
         public string InserisciImmagine(System.Drawing.Image image,
             int perc, Stampa.HorizontalAlignment alignment
-            = Stampa.HorizontalAlignment.Left)
+            = Stampa.HorizontalAlignment.LEFT)
         {
 
             string result = string.Empty;
@@ -453,7 +453,7 @@ namespace Solrozo.TEControl.RTF
         /// a <b>new Size(0, 0)</b> viene considarato un default di 8 cm x 18 cm</param>
         /// <param name="alignment">Allineamento dell'immagine</param>
         public string InserisciImmagine(System.Drawing.Image image, System.Drawing.Size maxSizeTwips = new System.Drawing.Size(),
-            Stampa.HorizontalAlignment alignment = Stampa.HorizontalAlignment.Left)
+            Stampa.HorizontalAlignment alignment = Stampa.HorizontalAlignment.LEFT)
         {
             string result = string.Empty;
             if (FixImmaginiEsterne)

@@ -101,13 +101,23 @@ namespace DevExpress.XtraBars
             return r.Tool;
         }
 
-        /// <summary>Forgets a ToolStrip item that is no longer shown, with the items below it.</summary>
-        internal static void Release(ToolStripItem tool)
+        /// <summary>Forgets a ToolStrip item that is no longer shown, with the items below it, and disposes
+        /// it once the current event is over (it may be the item being clicked).</summary>
+        internal static void Release(ToolStripItem tool, bool disposeNow)
+        {
+            Forget(tool);
+            if (!(tool.Tag is ToolRef)) return;
+            var owner = tool.Owner;
+            if (!disposeNow && owner != null && owner.IsHandleCreated && !owner.IsDisposed) owner.BeginInvoke((Action)tool.Dispose);
+            else tool.Dispose();
+        }
+
+        static void Forget(ToolStripItem tool)
         {
             var r = tool.Tag as ToolRef;
             if (r != null) r.Item.tools.Remove(r);
             var dd = tool as ToolStripDropDownItem;
-            if (dd != null && dd.HasDropDownItems) foreach (ToolStripItem c in dd.DropDownItems) Release(c);
+            if (dd != null && dd.HasDropDownItems) foreach (ToolStripItem c in dd.DropDownItems) Forget(c);
         }
 
         internal virtual ToolStripItem CreateToolCore(ToolRef r)
@@ -172,9 +182,9 @@ namespace DevExpress.XtraBars
             AddLinks(target, links, host);
         }
 
-        internal static void Clear(ToolStripItemCollection target)
+        internal static void Clear(ToolStripItemCollection target, bool disposeNow = false)
         {
-            foreach (ToolStripItem old in target.Cast<ToolStripItem>().ToArray()) Release(old);
+            foreach (ToolStripItem old in target.Cast<ToolStripItem>().ToArray()) Release(old, disposeNow);
             target.Clear();
         }
 

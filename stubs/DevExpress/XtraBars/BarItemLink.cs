@@ -19,18 +19,18 @@ namespace DevExpress.XtraBars
         protected internal BarItemLink(BarItem item, BarItemLinkCollection owner) { Item = item; Links = owner; }
 
         public BarItem Item { get; }
-        public BarItemLinkCollection Links { get; }
-        public bool BeginGroup { get { return beginGroup; } set { beginGroup = value; Links?.OnChanged(); } }
-        public bool Visible { get { return visible; } set { visible = value; Links?.OnChanged(); } }
+        internal BarItemLinkCollection Links { get; }
+        internal bool BeginGroup { get { return beginGroup; } set { beginGroup = value; Links?.OnChanged(); } }
+        internal bool Visible { get { return visible; } set { visible = value; Links?.OnChanged(); } }
         internal BarLinkUserDefines UserDefine { get; set; }
         internal string UserCaption { get; set; }
         internal BarItemPaintStyle UserPaintStyle { get; set; }
         internal int UserWidth { get; set; }
 
-        /// <summary>The caption shown: the link's own caption when it has one, else the item's.</summary>
+        /// <summary>The caption shown: the link's own caption (empty hides it) when the link defines one, else the item's.</summary>
         public string DisplayCaption
         {
-            get { return (UserDefine & BarLinkUserDefines.Caption) != 0 && !string.IsNullOrEmpty(UserCaption) ? UserCaption : Item.Caption; }
+            get { return (UserDefine & BarLinkUserDefines.Caption) != 0 ? UserCaption ?? "" : Item.Caption; }
         }
 
         /// <summary>The link's rectangle in the coordinates of the bar or menu that shows it.</summary>
@@ -57,9 +57,6 @@ namespace DevExpress.XtraBars
 
         /// <summary>Raised after links are added, removed or changed, so the owner shows them again.</summary>
         internal event EventHandler Changed;
-
-        public int Count { get { return list.Count; } }
-        public BarItemLink this[int index] { get { return list[index]; } }
 
         public BarItemLink Add(BarItem item) { return Add(item, false); }
 
@@ -88,17 +85,10 @@ namespace DevExpress.XtraBars
             finally { EndUpdate(); }
         }
 
-        public void Remove(BarItemLink link)
+        internal void Remove(BarItemLink link)
         {
             if (link == null || !list.Remove(link)) return;
             link.Item.links.Remove(link);
-            OnChanged();
-        }
-
-        public void Clear()
-        {
-            foreach (var l in list) l.Item.links.Remove(l);
-            list.Clear();
             OnChanged();
         }
 

@@ -21,7 +21,6 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler DownChanged;
 
         public BarButtonStyle ButtonStyle { get { return buttonStyle; } set { buttonStyle = value; Changed(); } }
-        public int GroupIndex { get; set; }
         public PopupMenu DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
 
@@ -32,17 +31,9 @@ namespace DevExpress.XtraBars
             {
                 if (down == value) return;
                 down = value;
-                if (down && GroupIndex != 0)
-                    foreach (var o in GroupMates().OfType<BarButtonItem>()) if (o != this && o.GroupIndex == GroupIndex) o.Down = false;
                 Changed();
                 DownChanged?.Invoke(this, new ItemClickEventArgs(this, null));
             }
-        }
-
-        /// <summary>The items of the same manager, or of the same bars and menus when there is none.</summary>
-        internal IEnumerable<BarItem> GroupMates()
-        {
-            return Manager != null ? (IEnumerable<BarItem>)Manager.Items : links.Where(l => l.Links != null).SelectMany(l => l.Links).Select(l => l.Item).ToArray();
         }
 
         bool IsCheck { get { return buttonStyle == BarButtonStyle.Check; } }
@@ -78,11 +69,7 @@ namespace DevExpress.XtraBars
 
         internal override void OnLinkClick(BarItemLink link)
         {
-            if (IsCheck)
-            {
-                if (GroupIndex == 0) Down = !Down;
-                else if (!Down) Down = true;
-            }
+            if (IsCheck) Down = !Down;
             RaiseItemClick(link);
         }
     }
@@ -105,6 +92,7 @@ namespace DevExpress.XtraBars
                 isChecked = value;
                 if (value && GroupIndex != 0)
                 {
+                    // The other items of the group (same manager, or else same bars and menus) are released.
                     var mates = Manager != null ? (IEnumerable<BarItem>)Manager.Items : links.Where(l => l.Links != null).SelectMany(l => l.Links).Select(l => l.Item).ToArray();
                     foreach (var o in mates.OfType<BarCheckItem>()) if (o != this && o.GroupIndex == GroupIndex) o.Checked = false;
                 }

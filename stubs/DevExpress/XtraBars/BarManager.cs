@@ -232,7 +232,7 @@ namespace DevExpress.XtraBars
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && strip != null) strip.Dispose();
+            if (disposing && strip != null) { BarItem.Clear(strip.Items, true); strip.Dispose(); }
             base.Dispose(disposing);
         }
     }

@@ -65,7 +65,7 @@ namespace DevExpress.XtraBars
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) menu.Dispose();
+            if (disposing) { BarItem.Clear(menu.Items, true); menu.Dispose(); }
             base.Dispose(disposing);
         }
     }

@@ -142,5 +142,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; }
         public FormIconOptions IconOptions { get; }
+        /// <summary>Whether the title bar shows the close glyph.</summary>
+        public bool CloseBox { get; set; } = true;
     }
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Applicazione.Biz.V6.Lighting.Volume;
 using Applicazione.Common;
 using Applicazione.Common.V6.Soluzioni;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.SPD.Common;
 using Applicazione.SPD.V6.V6_1.Splitting;
 using DevExpress.Utils;

@@ -116,7 +116,7 @@ namespace Applicazione.Biz.V6
             // The global flag IsMiglioriaAbilitata comes first: when it is not 1, nothing is
             // improvable, whatever the component.
             bool ret = false;
-            if (Solrozo.Base.Static.Costanti.IsMiglioriaAbilitata==1)
+            if (Costanti.IsMiglioriaAbilitata==1)
             {
                 // Once the global flag is on, the default is true, so NESSUNA, a null zona and
                 // components not listed below (such as FS1 to FS4) all report true.
@@ -125,38 +125,38 @@ namespace Applicazione.Biz.V6
                     switch (componente)
                     {
                         case ComponentiRischio.RA:
-                            ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRAAbilitata==1);
+                            ret = (Costanti.IsMiglioriaRAAbilitata==1);
                             break;
                         case ComponentiRischio.RB:
                             // When the zone is not of type A, ret stays true and the per-component
                             // flag is not consulted. This check therefore differs from
                             // GestisciSoluzione, which refuses the same case.
                             if (zona.TipoZona == Zona.tipoZona.A)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRBAbilitata==1);
+                                ret = (Costanti.IsMiglioriaRBAbilitata==1);
                             break;
                         case ComponentiRischio.RC:
                             if (zona.TipoZona == Zona.tipoZona.A)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRCAbilitata==1);
+                                ret = (Costanti.IsMiglioriaRCAbilitata==1);
                             break;
                         case ComponentiRischio.RM:
                             if (zona.TipoZona == Zona.tipoZona.A)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRMAbilitata==1);
+                                ret = (Costanti.IsMiglioriaRMAbilitata==1);
                             break;
                         case ComponentiRischio.RU:
                             if (zona.TipoZona == Zona.tipoZona.A)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRUAbilitata==1);
+                                ret = (Costanti.IsMiglioriaRUAbilitata==1);
                             break;
                         case ComponentiRischio.RV:
                             if (zona.TipoZona == Zona.tipoZona.A)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRVAbilitata==1);
+                                ret = (Costanti.IsMiglioriaRVAbilitata==1);
                             break;
                         case ComponentiRischio.RW:
                             if (zona.TipoZona == Zona.tipoZona.A)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRWAbilitata==1);
+                                ret = (Costanti.IsMiglioriaRWAbilitata==1);
                             break;
                         case ComponentiRischio.RZ:
                             if (zona.TipoZona == Zona.tipoZona.A)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRZAbilitata==1);
+                                ret = (Costanti.IsMiglioriaRZAbilitata==1);
                             break;
                         default:
                             break;
@@ -174,7 +174,7 @@ namespace Applicazione.Biz.V6
         public static bool MiglioriaPossibileImpianto(ComponentiRischio componente, Impianto impianto)
         {
             bool ret = false;
-            if (Solrozo.Base.Static.Costanti.IsMiglioriaAbilitata==1)
+            if (Costanti.IsMiglioriaAbilitata==1)
             {
                 // As for zones, the default becomes true, so NESSUNA, a null impianto and
                 // components not listed below report true.
@@ -183,20 +183,20 @@ namespace Applicazione.Biz.V6
                     switch (componente)
                     {
                         case ComponentiRischio.RV:
-                            ret = (Solrozo.Base.Static.Costanti.IsMiglioriaRVAbilitata==1);
+                            ret = (Costanti.IsMiglioriaRVAbilitata==1);
                             break;
                         case ComponentiRischio.FS1:
-                            ret = (Solrozo.Base.Static.Costanti.IsMiglioriaFS1Abilitata==1);
+                            ret = (Costanti.IsMiglioriaFS1Abilitata==1);
                             break;
                         case ComponentiRischio.FS2:
                             // For a service line that is not external, ret stays true and
                             // IsMiglioriaFS2Abilitata is not read.
                             if (impianto.FrequenzaDannoCalc.IsImpiantoEsterno)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaFS2Abilitata==1);
+                                ret = (Costanti.IsMiglioriaFS2Abilitata==1);
                             break;
                         case ComponentiRischio.FS3:
                             if (impianto.FrequenzaDannoCalc.IsImpiantoEsterno)
-                                ret = (Solrozo.Base.Static.Costanti.IsMiglioriaFS3Abilitata==1);
+                                ret = (Costanti.IsMiglioriaFS3Abilitata==1);
                             break;
                         default:
                             break;

@@ -1,13 +1,10 @@
 namespace Applicazione.Common.Property
 {
 	using System.Drawing;
-	using Solrozo.ControlStyles.Utility;
 	using Applicazione.Common;
-	using Applicazione.Common.Report;
 	using Applicazione.Event;
 	using Applicazione.Utility;
 	using VectorDraw.Geometry;
-	using VectorDraw.Professional.ComponentModel;
 	using VectorDraw.Professional.vdFigures;
 	using VectorDraw.Professional.vdPrimaries;
 

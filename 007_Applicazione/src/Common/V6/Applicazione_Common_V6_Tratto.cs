@@ -275,18 +275,18 @@ namespace Applicazione.Common.V6
             get
             {
                 // CT depends on the order of Linea.ComponentiLinea. A segment placed after the
-                // DATI_LINEA component gets 10, and every other segment gets 1.
+                // TRASFORMATORE component gets 10, and every other segment gets 1.
                 ComponenteLinea datiLinea = Linea.ComponentiLinea.Find(
                     delegate (ComponenteLinea C)
                     {
-                        return C.ComponenteType == ComponenteTypes.DATI_LINEA;
+                        return C.ComponenteType == ComponenteTypes.TRASFORMATORE;
                     }
                 );
                 if (datiLinea != null)
                 {
                     int index = Linea.ComponentiLinea.IndexOf(datiLinea);
                     // When the segment is not in the list, IndexOf returns -1, which is never
-                    // greater than the index found, so CT stays 1. If no DATI_LINEA component
+                    // greater than the index found, so CT stays 1. If no TRASFORMATORE component
                     // exists, the block is skipped and CT is also 1.
                     if (Linea.ComponentiLinea.IndexOf(this) > index)
                         return 10;

@@ -2,7 +2,6 @@ namespace Applicazione.Common.V6
 {
 	using System;
 	using System.Xml;
-	using Applicazione.ProtectionTypes;
 	using Solrozo.TORVIDEX.LanguageManager;
 	using DevExpress.XtraEditors;
 	using System.Drawing;

@@ -36,7 +36,7 @@ namespace Applicazione.Common.V6 {
             // print entry, the description report for sheet 6.
             this.DatiStampeDocumenti.Stampe.Clear();
             Stampa stampa = new Stampa {
-                TipoStampa = Stampa.TipiStampa.DescrizioneStampa,
+                TipoStampa = Stampa.TipiStampa.V6,
                 FileName = FileDoc.FileRelazioneV6,
                 DataDiStampa = DateTime.Now
             };

@@ -106,7 +106,7 @@ namespace Applicazione.Common.V6
         {
             // This returns the first component of the adjacent-structure type, or null when the
             // line has none. Every NDJ term below depends on that null check.
-            get { return this.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.StrumturaAdiacente) as StrutturaAdiacente; }
+            get { return this.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE) as StrutturaAdiacente; }
         }
 
         public List<Tratto> Tratti
@@ -168,7 +168,7 @@ namespace Applicazione.Common.V6
 
         public string TrasformatoreRelazione
         {
-            get { return ComponentiLinea.Find(t => t.ComponenteType == ComponenteLinea.ComponenteTypes.Trasformatore) is Trasformatore ? Applicazione.Language.ResStringheRelazione.TrasformatorePresente : Applicazione.Language.ResStringheRelazione.TrasformatoreAssente; }
+            get { return ComponentiLinea.Find(t => t.ComponenteType == ComponenteLinea.ComponenteTypes.TRASFORMATORE) is Trasformatore ? Applicazione.Language.ResStringheRelazione.TrasformatorePresente : Applicazione.Language.ResStringheRelazione.TrasformatoreAssente; }
         }
 
         public string ProtezioneRelazione
@@ -185,7 +185,7 @@ namespace Applicazione.Common.V6
             get
             {
                 LabelControl lc = new LabelControl { AutoSizeMode = LabelAutoSizeMode.Default, Size = new Size(98, 154) };
-                lc.Appearance.Image = Solrozo.ControlStyles.ResVarie.Separatore;
+                lc.Appearance.Image = Applicazione.ResVarie.Separatore;
 
                 return lc;
             }
@@ -339,7 +339,7 @@ namespace Applicazione.Common.V6
             // was saved with.
             id = Applicazione.Utility.XmlUtility.GetString(xmlNode, "Id");
             denominazione = Applicazione.Utility.XmlUtility.GetString(xmlNode, "Denominazione");
-            tipoLinea = (Applicazione.Enums.TipiLinea)Applicazione.Utility.XmlUtility.GetInt(xmlNode, "TipoLinea");
+            tipoLinea = (Enums.TipiLinea)Applicazione.Utility.XmlUtility.GetInt(xmlNode, "TipoLinea");
 
             // Protezione and TipoSPD are stored only as their Codice and resolved again here
             // against the FulminiTipologie lists. A code written by Save must therefore still
@@ -393,7 +393,7 @@ namespace Applicazione.Common.V6
             {
                 double retval = 0;
 
-                StrutturaAdiacente sa = this.componentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.StrumturaAdiacente) as StrutturaAdiacente;
+                StrutturaAdiacente sa = this.componentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE) as StrutturaAdiacente;
 
                 if (sa is StrutturaAdiacente)
                     retval = sa.AD;
@@ -406,7 +406,7 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                StrutturaAdiacente sa = this.componentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.StrumturaAdiacente) as StrutturaAdiacente;
+                StrutturaAdiacente sa = this.componentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE) as StrutturaAdiacente;
 
                 if (sa is StrutturaAdiacente)
                 {
@@ -620,13 +620,13 @@ namespace Applicazione.Common.V6
             }
         }
         /// <summary>
-        /// For BT lines the value falls as the code rises, from 1.0 at code 0 to 0.4 at code 4. For
+        /// For energy (BT) lines the value falls as the code rises, from 1.0 at code 0 to 0.4 at code 4. For
         /// every other line type it rises, from 0.8 to 1.0. An unknown code returns 1.0.
         /// </summary>
         public double GetPLI(Tipologia tensioneTenuta)
         {
             double retval =  1.0;
-            if (this.tipoLinea == Applicazione.Enums.TipiLinea.BT)
+            if (this.tipoLinea == Enums.TipiLinea.ENERGIA)
             {
                 switch (tensioneTenuta.Codice)
                 {

@@ -81,10 +81,10 @@ namespace Applicazione.Common.V6
 
             // All four risk calculations start enabled from the same constant; while a flag is
             // off, the matching getters report zero instead of the stored value.
-            this.CalcoloR1 = Constanti.ER3_6;
-            this.CalcoloR2 = Constanti.ER3_6;
-            this.CalcoloR3 = Constanti.ER3_6;
-            this.CalcoloR4 = Constanti.ER3_6;
+            this.CalcoloR1 = Costanti.ER3_6;
+            this.CalcoloR2 = Costanti.ER3_6;
+            this.CalcoloR3 = Costanti.ER3_6;
+            this.CalcoloR4 = Costanti.ER3_6;
         }
 
         public Zona.TipiZona TipoZona
@@ -104,7 +104,7 @@ namespace Applicazione.Common.V6
                 {
                     return this.nzL1;
                 }
-                return Constanti.ZERO_INT;
+                return Costanti.ZERO_INT;
             }
             set
             {
@@ -119,7 +119,7 @@ namespace Applicazione.Common.V6
                 {
                     return this.nzL2;
                 }
-                return Constanti.ZERO_INT;
+                return Costanti.ZERO_INT;
             }
             set
             {
@@ -149,7 +149,7 @@ namespace Applicazione.Common.V6
                 {
                     return this.czL3;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
             set
             {
@@ -174,7 +174,7 @@ namespace Applicazione.Common.V6
                 {
                     return this.caL4;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
             set
             {
@@ -196,7 +196,7 @@ namespace Applicazione.Common.V6
                 {
                     return this.cbL4;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
             set
             {
@@ -218,7 +218,7 @@ namespace Applicazione.Common.V6
                 {
                     return this.ccL4;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
             set
             {
@@ -240,7 +240,7 @@ namespace Applicazione.Common.V6
                 {
                     return this.csL4;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
             set
             {
@@ -368,13 +368,13 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (this.NtL1 > Constanti.ZERO_INT)
+                if (this.NtL1 > Costanti.ZERO_INT)
                 {
                     // The casts to double keep the count ratio and the hour ratio from being
                     // truncated by integer division.
-                    return (this.LtL1Zona) * (double)this.NzL1 / (double)this.NtL1 * ((double)this.orePresenzaL1 / Constanti.ORE_ANNO);
+                    return (this.LtL1Zona) * (double)this.NzL1 / (double)this.NtL1 * ((double)this.orePresenzaL1 / Costanti.ORE_ANNO);
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
         /// <summary>
@@ -385,7 +385,7 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (TipoZona == Zona.TipiZona.EdificioEsposto)
+                if (TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     if (this.provenienzaLtL1 == ProvenienzeL.DA_ZONA)
                     {
@@ -491,11 +491,11 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (this.NtL1 > Constanti.ZERO_INT)
+                if (this.NtL1 > Costanti.ZERO_INT)
                 {
-                    return (this.LfL1Zona) * (double)this.NzL1 / (double)this.NtL1 * ((double)this.orePresenzaL1 / Constanti.ORE_ANNO);
+                    return (this.LfL1Zona) * (double)this.NzL1 / (double)this.NtL1 * ((double)this.orePresenzaL1 / Costanti.ORE_ANNO);
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
         /// <summary>
@@ -649,12 +649,12 @@ namespace Applicazione.Common.V6
             {
                 if (pericoloGuastoImpiantiL1)
                 {
-                    if (this.NtL1 > Constanti.ZERO_INT)
+                    if (this.NtL1 > Costanti.ZERO_INT)
                     {
-                        return (this.LoL1Zona) * (double)this.NzL1 / (double)this.NtL1 * ((double)this.orePresenzaL1 / Constanti.ORE_ANNO);
+                        return (this.LoL1Zona) * (double)this.NzL1 / (double)this.NtL1 * ((double)this.orePresenzaL1 / Costanti.ORE_ANNO);
                     }
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
 
@@ -692,22 +692,22 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (this.NtL2 > Constanti.ZERO_INT)
+                if (this.NtL2 > Costanti.ZERO_INT)
                 {
                     return this.LfL2Zona * (double)this.NzL2 / (double)this.NtL2;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
         public double LopL2
         {
             get
             {
-                if (this.NtL2 > Constanti.ZERO_INT)
+                if (this.NtL2 > Costanti.ZERO_INT)
                 {
                     return (this.LoL2Zona) * (double)this.NzL2 / (double)this.NtL2;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
         /// <summary>
@@ -719,11 +719,11 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (CtL3 != Constanti.ZERO)
+                if (CtL3 != Costanti.ZERO)
                 {
                     return this.LfL3Zona * (double)this.CzL3 / this.CtL3;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
         /// <summary>
@@ -733,11 +733,11 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (CtL4 != Constanti.ZERO)
+                if (CtL4 != Costanti.ZERO)
                 {
                     return this.LtL4Zona * (double)this.CaL4 / this.CtL4;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
         /// <summary>
@@ -748,11 +748,11 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (CtL4 != Constanti.ZERO)
+                if (CtL4 != Costanti.ZERO)
                 {
                     return this.LfL4Zona * (double)(this.CaL4 + this.CbL4 + this.CcL4 + this.CsL4) / this.CtL4;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
         /// <summary>
@@ -763,11 +763,11 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                if (this.CtL4 > Constanti.ZERO_INT)
+                if (this.CtL4 > Costanti.ZERO_INT)
                 {
                     return (this.LoL4Zona) * (double)this.CsL4 / this.CtL4;
                 }
-                return Constanti.ZERO;
+                return Costanti.ZERO;
             }
         }
 

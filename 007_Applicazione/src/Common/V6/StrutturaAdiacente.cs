@@ -56,7 +56,7 @@ namespace Applicazione.Common.V6
 		}
 		public StrutturaAdiacente(Linea linea) : base(linea)
 		{
-			ComponenteType = ComponenteTypes.StrutturaAdiacente;
+			ComponenteType = ComponenteTypes.STRUTTURA_ADIACENTE;
 		}
 		/// <summary>
 		/// Does nothing when the source is not a StrutturaAdiacente, so the base fields are also
@@ -95,15 +95,15 @@ namespace Applicazione.Common.V6
 		}
 		public override System.Drawing.Image ImageOff
 		{
-			get { return Applicazione.Language.ResVarie.LineaStrutturaAdiacenteOff; }
+			get { return Applicazione.ResVarie.LineaStrutturaAdiacenteOff; }
 		}
 		public override System.Drawing.Image ImageOn
 		{
-			get { return Applicazione.Language.ResVarie.LineaStrutturaAdiacente; }
+			get { return Applicazione.ResVarie.LineaStrutturaAdiacente; }
 		}
 		public override System.Drawing.Image ImageHover
 		{
-			get { return Applicazione.Language.ResVarie.LineaStrutturaAdiacenteOver; }
+			get { return Applicazione.ResVarie.LineaStrutturaAdiacenteOver; }
 		}
 		public override string ToolTip
 		{
@@ -162,7 +162,7 @@ namespace Applicazione.Common.V6
 			get
 			{
 				double ct = 1;
-				if (this.Linea.ComponentiLinea.Exists(c => c.ComponenteType == ComponenteTypes.Trasformatore))
+				if (this.Linea.ComponentiLinea.Exists(c => c.ComponenteType == ComponenteTypes.TRASFORMATORE))
 					ct = 0.1;
 				return ct;
 			}

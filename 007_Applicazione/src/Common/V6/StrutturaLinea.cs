@@ -13,28 +13,28 @@ namespace Applicazione.Common.V6
 		/// <param name="linea">Linea contenitore della struttura</param>
 		public StrutturaLinea(Linea linea) : base(linea)
 		{
-			ComponenteType = ComponenteTypes.StrutturaLinea;
+			ComponenteType = ComponenteTypes.STRUTTURA_LINEA;
 		}
 		/// <summary>
 		/// Restituisce l'immagine di stato sempre attivo della linea
 		/// </summary>
 		public override System.Drawing.Image ImageOn
 		{
-			get { return Applicazione.Language.ResVarie.LineaStruttura; }
+			get { return Applicazione.ResVarie.LineaStruttura; }
 		}
 		/// <summary>
 		/// Restituisce l'immagine di stato disattivo della linea
 		/// </summary>
 		public override System.Drawing.Image ImageOff
 		{
-			get { return Applicazione.Language.ResVarie.LineaStrutturaOff; }
+			get { return Applicazione.ResVarie.LineaStrutturaOff; }
 		}
 		/// <summary>
 		/// Restituisce l'immagine al passaggio del mouse sulla linea
 		/// </summary>
 		public override System.Drawing.Image ImageHover
 		{
-			get { return Applicazione.Language.ResVarie.LineaStrutturaOver; }
+			get { return Applicazione.ResVarie.LineaStrutturaOver; }
 		}
 		/// <summary>
 		/// Restituisce la descrizione dell'elemento

@@ -14,28 +14,28 @@ namespace Applicazione.Common.V6
 		/// <param name="linea">Linea contenitore del trasformatore</param>
 		public Trasformatore(Linea linea) : base(linea)
 		{
-			ComponenteType = ComponenteTypes.Trasformatore;
+			ComponenteType = ComponenteTypes.TRASFORMATORE;
 		}
 		/// <summary>
 		/// Restituisce l'immagine di stato disattivo del trasformatore
 		/// </summary>
 		public override System.Drawing.Image ImageOff
 		{
-			get { return Applicazione.Language.ResVarie.LineaTrasformatoreOff; }
+			get { return Applicazione.ResVarie.LineaTrasformatoreOff; }
 		}
 		/// <summary>
 		/// Restituisce l'immagine di stato sempre attivo del trasformatore
 		/// </summary>
 		public override System.Drawing.Image ImageOn
 		{
-			get { return Applicazione.Language.ResVarie.LineaTrasformatore; }
+			get { return Applicazione.ResVarie.LineaTrasformatore; }
 		}
 		/// <summary>
 		/// Restituisce l'immagine al passaggio del mouse sul trasformatore
 		/// </summary>
 		public override System.Drawing.Image ImageHover
 		{
-			get { return Applicazione.Language.ResVarie.LineaTrasformatoreOver; }
+			get { return Applicazione.ResVarie.LineaTrasformatoreOver; }
 		}
 		/// <summary>
 		/// Restituisce la descrizione dell'elemento

@@ -6,7 +6,6 @@ using System.Xml;
 using Applicazione.Biz;
 using Applicazione.Interface;
 using Applicazione.Utility;
-using Applicazione.ViewModel;
 using Applicazione.Helpers;
 using Applicazione.Language;
 
@@ -890,7 +889,7 @@ namespace Applicazione.Common.V6
         /// <summary>
         /// Touch/step loss terms scale the soil factor rT by the zone's LTp loss.
         /// </summary>
-        public double R2_LA_LU
+        public double R1_LA_LU
         {
             get
             {
@@ -1274,7 +1273,7 @@ namespace Applicazione.Common.V6
 
         public double RAR1
         {
-            get { return this.RAp * this.R2_LA_LU; }
+            get { return this.RAp * this.R1_LA_LU; }
         }
 
         public double RBR1
@@ -2101,7 +2100,7 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                return this.R2_LA_LU.ToRtf();
+                return this.R1_LA_LU.ToRtf();
             }
         }
 

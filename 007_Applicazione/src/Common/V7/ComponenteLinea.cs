@@ -16,7 +16,9 @@ namespace Applicazione.Common.V7
       STRUTTURA_ADIACENTE,
       TRATTO_AEREO,
       TRATTO_INTERRATO,
-      STRUTTURA_LINEA
+      STRUTTURA_LINEA,
+      SCHERMO,
+      PROTEZIONE_CONTATTO
     }
 
     #endregion

@@ -28,7 +28,7 @@ namespace Applicazione.Common.V7
             DatiStampeDocumenti.Stampe.Clear();
             Stampa stampa = new Stampa
             {
-                TipoStampa = Stampa.TipiStampa.EqualPotentialV7,
+                TipoStampa = Stampa.TipiStampa.V7,
                 FileName = Resources.FileDoc.FileRelazioneV7,
                 DataDiStampa = DateTime.Now
             };

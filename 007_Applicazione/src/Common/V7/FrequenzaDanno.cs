@@ -5,7 +5,6 @@ using Solrozo.TORVIDEX;
 using Solrozo.Stampa;
 using DevExpress.XtraCharts;
 using DevExpress.XtraRichEdit;
-using Impiantus.Controls.Stampa;
 
 namespace Applicazione.Common.V7
 {

@@ -294,8 +294,8 @@ namespace Applicazione.Common.V7
             (impianto.Linee.Count == 0))
           return 1;
 
-        bool pspdS1Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Energia);
-        bool pspdS3Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Telecom);
+        bool pspdS1Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.ENERGIA);
+        bool pspdS3Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.SEGNALE);
 
         // Example: class II on both kinds gives max(0.02, 0.02) = 0.02. With custom values the
         // energy and telecom branches read the same field, so they never differ.
@@ -349,8 +349,8 @@ namespace Applicazione.Common.V7
         if (impianto.Linee.Count == 0)
           return 1;
 
-        bool pspdS2Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Energia);
-        bool pspdS4Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Telecom);
+        bool pspdS2Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.ENERGIA);
+        bool pspdS4Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.SEGNALE);
 
         if (pspdS2Valid && pspdS4Valid)
         {
@@ -405,8 +405,8 @@ namespace Applicazione.Common.V7
         if (impianto.Linee.Count == 0)
           return 1;
 
-        bool pspdS3Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Energia);
-        bool pspdS5Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Telecom);
+        bool pspdS3Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.ENERGIA);
+        bool pspdS5Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.SEGNALE);
 
         if (pspdS3Valid && pspdS5Valid)
         {
@@ -465,8 +465,8 @@ namespace Applicazione.Common.V7
         if (impianto.Linee.Count == 0)
           return 1;
 
-        bool pspdS4Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Energia);
-        bool pspdS6Valid = impianto.Linee.Exists(x => x.TipoLinea == TipoLinea.Telecom);
+        bool pspdS4Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.ENERGIA);
+        bool pspdS6Valid = impianto.Linee.Exists(x => x.TipoLinea == Enums.TipiLinea.SEGNALE);
 
         if (pspdS4Valid && pspdS6Valid)
         {

@@ -1,5 +1,4 @@
 using Applicazione.Biz;
-using Applicazione.Enums;
 using Applicazione.Helpers;
 using Applicazione.Language;
 using Applicazione.Utility;
@@ -244,7 +243,7 @@ namespace Applicazione.Common.V7
         {
             this.id = XmlUtility.GetString(xmlNode, "Id");
             this.denominazione = XmlUtility.GetString(xmlNode, "Denominazione");
-            this.tipoLinea = (TipiLinea)XmlUtility.GetInt(xmlNode, "TipoLinea");
+            this.tipoLinea = (Enums.TipiLinea)XmlUtility.GetInt(xmlNode, "TipoLinea");
             // The SPD type is looked up by code in the catalogue. An unknown code leaves TipoSPD
             // null, and PEB, SPDRelazione and MisureAdottate then throw.
             this.tipoSPD = Biz.FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == XmlUtility.GetInt(xmlNode, "TipoSPD"));
@@ -366,7 +365,7 @@ namespace Applicazione.Common.V7
         {
             get
             {
-                return ComponentiLinea.Exists(C => (int)C.ComponenteType == (int)ComponenteLinea.ComponenteTypes.StrutturaAdiacente);
+                return ComponentiLinea.Exists(C => (int)C.ComponenteType == (int)ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE);
             }
         }
         /// <summary>
@@ -378,7 +377,7 @@ namespace Applicazione.Common.V7
         {
             get
             {
-                return ComponentiLinea.Find(C => (int)C.ComponenteType == (int)ComponenteLinea.ComponenteTypes.StrutturaAdiacente) as StrutturaAdiacente;
+                return ComponentiLinea.Find(C => (int)C.ComponenteType == (int)ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE) as StrutturaAdiacente;
             }
         }
         #endregion
@@ -794,7 +793,7 @@ namespace Applicazione.Common.V7
         {
             get
             {                
-                if(ComponentiLinea.Find(t => (int)t.ComponenteType == (int)ComponenteLinea.ComponenteTypes.Trasformatore) is Trasformatore)
+                if(ComponentiLinea.Find(t => (int)t.ComponenteType == (int)ComponenteLinea.ComponenteTypes.TRASFORMATORE) is Trasformatore)
                     return ResStringheRelazione.TrasformatorePresente;
                 return ResStringheRelazione.TrasformatoreAssente;                
             }            

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using Applicazione.Helpers;
-using Applicazione.Common.Classi;
 
 namespace Applicazione.Common.V7
 {

@@ -5,11 +5,9 @@ using System.Xml;
 
 using Solrozo.TORVIDEX.Prodis;
 
-using Applicazione.Base;
 using Applicazione.Biz;
 using Applicazione.Common.V7.Soluzioni;
 using Applicazione.Helpers;
-using Applicazione.Ilfis;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.PRODIS;
@@ -24,7 +22,7 @@ namespace Applicazione.Common.V7
 
         private string id = string.Empty;
         private GeometriaStruttura geometriaStruttura = new GeometriaStruttura();
-        private double distanzaStruttura = Utility.Constants.DISTANZA_STRUTTURA;
+        private double distanzaStruttura = Costanti.DISTANZA_STRUTTURA;
         private double ad;
         private double adStrutturaRegolare;
         private double adDisegno;
@@ -1001,7 +999,7 @@ namespace Applicazione.Common.V7
                 descr += ResStringhe.Schermature.Split('|')[(int)this.schermatura.TipoSchermatura];
                 switch (this.schermatura.TipoSchermatura)
                 {
-                    case Base.Enums.TipiSchermatura.MAGLIATA:
+                    case Enums.TipiSchermatura.MAGLIATA:
                         descr += " - " + string.Format(ResStringheRelazione.LatoMagliatura, this.schermatura.LatoMagliaturaTxt);
                         if (this.schermatura.DistanzaImpiantiInferioreLatoMagliatura)
                         {
@@ -1009,7 +1007,7 @@ namespace Applicazione.Common.V7
                         }
 
                         break;
-                    case Base.Enums.TipiSchermatura.MAGLIATA_CONFORME:
+                    case Enums.TipiSchermatura.MAGLIATA_CONFORME:
                         descr += " - " + string.Format(ResStringheRelazione.LatoMagliatura, this.schermatura.LatoMagliaturaTxt);
                         if (this.schermatura.DistanzaImpiantiInferioreLatoMagliatura)
                         {
@@ -1017,8 +1015,8 @@ namespace Applicazione.Common.V7
                         }
 
                         break;
-                    case Base.Enums.TipiSchermatura.NESSUNA: break;
-                    case Base.Enums.TipiSchermatura.CONTINUA: break;
+                    case Enums.TipiSchermatura.NESSUNA: break;
+                    case Enums.TipiSchermatura.CONTINUA: break;
                 }
 
                 descr += string.Format(" - ({0} = {1})", ResSigle.SiglaKS1, this.schermatura.KS_RTF);
@@ -1993,7 +1991,7 @@ namespace Applicazione.Common.V7
             get
             {
                 bool rtrVal = false;
-                if (this.schermatura.TipoSchermatura != Base.Enums.TipiSchermatura.NESSUNA)
+                if (this.schermatura.TipoSchermatura != Enums.TipiSchermatura.NESSUNA)
                 {
                     rtrVal = true;
                 }

@@ -165,7 +165,7 @@ namespace Applicazione.Common.V7
                 // first PROTEZIONE_CONTATTO component in Linea.ComponentiLinea. If there is no
                 // such component, or this section is not in the list (IndexOf gives -1), the value
                 // is 1.0.
-                var pc = Linea.ComponentiLinea.Find((C) => C.ComponenteType == ComponenteType.PROTEZIONE_CONTATTO);
+                var pc = Linea.ComponentiLinea.Find((C) => C.ComponenteType == ComponenteTypes.PROTEZIONE_CONTATTO);
                 if (pc != null)
                 {
                     int i = Linea.ComponentiLinea.IndexOf(pc);

@@ -5,7 +5,7 @@ namespace Applicazione.Common.V7
         public TrattoAereo(Linea linea)
             : base(linea)
         {
-            ComponenteType = ComponenteTypes.LineaAerea;
+            ComponenteType = ComponenteTypes.TRATTO_AEREO;
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Applicazione.Common.V7
         public TrattoInterrato(Linea linea)
             : base(linea)
         {
-            ComponenteType = ComponenteTypes.LineaInterrata;
+            ComponenteType = ComponenteTypes.TRATTO_INTERRATO;
         }
 
         public bool SottoFittaReteMagliata

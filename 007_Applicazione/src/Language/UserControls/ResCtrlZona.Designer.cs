@@ -379,5 +379,11 @@ namespace Applicazione.Language.UserControls {
                 return ResourceManager.GetString("Zona", resourceCulture);
             }
         }
+    
+        internal static string Cat5_1 {
+            get {
+                return ResourceManager.GetString("Cat5_1", resourceCulture);
+            }
+        }
     }
 }

@@ -39,7 +39,7 @@ namespace Applicazione.RTF.V7
                 RTFTableRow rigaDato = new RTFTableRow(2);
                 rigaDato.Cell(0).Bold = false;
                 rigaDato.Cell(1).Bold = false;
-                rigaDato.CellsWidth(Constants.CELL_ASTE, Constants.CELL_LAST_TEXT);
+                rigaDato.CellsWidth(Costanti.CELL_ASTE, Costanti.CELL_LAST_TEXT);
                 rigaDato.CellsText(ResStringheRelazione.Marca, objSPD.Marca);
                 buffer.Append(rigaDato);
                 // The same row object is refilled and appended for each field. This works because
@@ -105,7 +105,7 @@ namespace Applicazione.RTF.V7
                 RTFTableRow rigaDato = new RTFTableRow(2);
                 rigaDato.Cell(0).Bold = false;
                 rigaDato.Cell(1).Bold = false;
-                rigaDato.CellsWidth(Constants.CELL_ASTE, Constants.CELL_LAST_TEXT);
+                rigaDato.CellsWidth(Costanti.CELL_ASTE, Costanti.CELL_LAST_TEXT);
                 // ToString without a culture uses the current thread culture, so the decimal
                 // separator follows the user's regional settings.
                 rigaDato.CellsText(ResStringheRelazione.Connessioni, installazione.LunghezzaConnessioni.ToString("0.00"));

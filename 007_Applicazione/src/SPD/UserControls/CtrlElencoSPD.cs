@@ -7,7 +7,7 @@ using Applicazione.UserControls;
 using Solrozo.Base.UI.UserControls;
 using DevExpress.XtraGrid.Views.Base;
 using Solrozo.Base.Events;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 
 namespace Applicazione.SPD.UserControls
 {

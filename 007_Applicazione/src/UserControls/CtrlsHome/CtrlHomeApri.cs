@@ -11,12 +11,7 @@ using Solrozo.Base.RecentFileCode;
 using Solrozo.Base.RecentFolderCode;
 using Solrozo.Base.UI.Utility;
 using Solrozo.TORVIDEX;
-using Applicazione.EntityManager;
-using Applicazione.EntityManager.EntityObject;
-using Applicazione.EntityManager.EntityObject.RelatedData.Corona;
-using Applicazione.EntityManager.EntityObject.RelatedData.Impianto;
 using Applicazione.Global;
-using Applicazione.Global.Core;
 using Applicazione.Language;
 using Applicazione.Language.UserControls.CtrlsHome;
 using Applicazione.Utility;
@@ -32,6 +27,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Applicazione.UserControls.CtrlsHome
 {
+    using static Applicazione.Global.Core;
+
     public partial class CtrlHomeApri : CtrlBase, ISelectableObject
     {
         private enum ImpiantiTab

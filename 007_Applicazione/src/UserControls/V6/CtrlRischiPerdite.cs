@@ -179,16 +179,16 @@ namespace Applicazione.UserControls.V6
             // match the loaded values.
             RefreshFields();
 
-            txtLtInternoL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LtInternaL1);
-            txtLtEsternoL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LtEsternaL1);
-            txtLfL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LfL1);
-            txtLoL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LoL1);
-            txtLfL2.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LfL2);
-            txtLoL2.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LoL2);
-            txtLfL3.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LfL3);
-            txtLtL4.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LtL4);
-            txtLfL4.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LfL4);
-            txtLoL4.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LoL4);
+            txtLtInternoL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LtInternaL1);
+            txtLtEsternoL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LtEsternaL1);
+            txtLfL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL1);
+            txtLoL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LoL1);
+            txtLfL2.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL2);
+            txtLoL2.Text = string.Format(Costanti.FormatNZ6, perditeClone.LoL2);
+            txtLfL3.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL3);
+            txtLtL4.Text = string.Format(Costanti.FormatNZ6, perditeClone.LtL4);
+            txtLfL4.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL4);
+            txtLoL4.Text = string.Format(Costanti.FormatNZ6, perditeClone.LoL4);
             // Enable execution
             cmbPresenteL1.SelectedIndexChanged += cmbPresenteL1_SelectedIndexChanged;
             cmbPresenteL2.SelectedIndexChanged += cmbPresenteL2_SelectedIndexChanged;
@@ -252,7 +252,7 @@ namespace Applicazione.UserControls.V6
             // Changing the origin of the total persons resets NtL1Manual to the sum of NzL1 over
             // all zones of the structure; with no zones the sum is 0.
             perditeClone.NtL1Manual = perditeClone.Struttura.Zone.Sum(z => z.Perdite.NzL1);
-            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(CommonConstants.IsLastLevelForModifiedEvent)); ;
+            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent)); ;
         }
 
         private void txtLtInternoL1_EditValueChanged(object sender, EventArgs e)
@@ -260,7 +260,7 @@ namespace Applicazione.UserControls.V6
             // Parses with the current culture and throws on empty or non-numeric text; the stored
             // value changes only when the parse succeeds.
             perditeClone.LtInternaL1 = double.Parse(txtLtInternoL1.Text);
-            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(CommonConstants.IsLastLevelForModifiedEvent));
+            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         /// <summary>
         /// On entry the field shows the raw stored value instead of the formatted text, so the user
@@ -281,7 +281,7 @@ namespace Applicazione.UserControls.V6
         private void txtLtInternoL1_Leave(object sender, EventArgs e)
         {
             txtLtInternoL1.EditValueChanged -= txtLtInternoL1_EditValueChanged;
-            txtLtInternoL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LtInternaL1);
+            txtLtInternoL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LtInternaL1);
             txtLtInternoL1.EditValueChanged += txtLtInternoL1_EditValueChanged;
         }
         private void txtLtInterno_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -303,7 +303,7 @@ namespace Applicazione.UserControls.V6
         private void txtLtEsternoL1_EditValueChanged(object sender, EventArgs e)
         {
             perditeClone.LtEsternaL1 = double.Parse(txtLtEsternoL1.Text);
-            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(CommonConstants.IsLastLevelForModifiedEvent));
+            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLtEsternoL1_Enter(object sender, EventArgs e)
         {
@@ -314,7 +314,7 @@ namespace Applicazione.UserControls.V6
         private void txtLtEsternoL1_Leave(object sender, EventArgs e)
         {
             txtLtEsternoL1.EditValueChanged -= txtLtEsternoL1_EditValueChanged;
-            txtLtEsternoL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LtEsternaL1);
+            txtLtEsternoL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LtEsternaL1);
             txtLtEsternoL1.EditValueChanged += txtLtEsternoL1_EditValueChanged;
         }
         private void txtLtEsterno_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -330,7 +330,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL1_EditValueChanged(object sender, EventArgs e)
         {
             perditeClone.LfL1 = double.Parse(txtLfL1.Text);
-            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(CommonConstants.IsLastLevelForModifiedEvent));
+            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLfL1_Enter(object sender, EventArgs e)
         {
@@ -341,7 +341,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL1_Leave(object sender, EventArgs e)
         {
             txtLfL1.EditValueChanged -= txtLfL1_EditValueChanged;
-            txtLfL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LfL1);
+            txtLfL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL1);
             txtLfL1.EditValueChanged += txtLfL1_EditValueChanged;
         }
         private void txtLf_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -381,7 +381,7 @@ namespace Applicazione.UserControls.V6
         private void txtLoL1_EditValueChanged(object sender, EventArgs e)
         {
             perditeClone.LoL1 = double.Parse(txtLoL1.Text);
-            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(CommonConstants.IsLastLevelForModifiedEvent));
+            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLoL1_Enter(object sender, EventArgs e)
         {
@@ -392,7 +392,7 @@ namespace Applicazione.UserControls.V6
         private void txtLoL1_Leave(object sender, EventArgs e)
         {
             txtLoL1.EditValueChanged -= txtLoL1_EditValueChanged;
-            txtLoL1.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LoL1);
+            txtLoL1.Text = string.Format(Costanti.FormatNZ6, perditeClone.LoL1);
             txtLoL1.EditValueChanged += txtLoL1_EditValueChanged;
         }
         private void txtLo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -419,7 +419,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL2_EditValueChanged(object sender, EventArgs e)
         {
             perditeClone.LfL2 = double.Parse(txtLfL2.Text);
-            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(CommonConstants.IsLastLevelForModifiedEvent));
+            OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLfL2_Enter(object sender, EventArgs e)
         {
@@ -430,7 +430,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL2_Leave(object sender, EventArgs e)
         {
             txtLfL2.EditValueChanged -= txtLfL2_EditValueChanged;
-            txtLfL2.Text = string.Format(CommonConstants.FormatNZ6, perditeClone.LfL2);
+            txtLfL2.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL2);
             txtLfL2.EditValueChanged += txtLfL2_EditValueChanged;
         }
         private void txtLfL2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)

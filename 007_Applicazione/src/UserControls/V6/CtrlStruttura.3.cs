@@ -6,7 +6,6 @@ using Applicazione.Forms;
 using Applicazione.Gestionali;
 using Applicazione.PRODIS.UserControls;
 using Solrozo.ControlStyles;
-using VectorDraw.Serialize;
 using VectorDraw.Geometry;
 
 

@@ -12,7 +12,7 @@ using Solrozo.Base.Events;
 using Applicazione.Common.V6;
 using Applicazione.Event;
 using Applicazione.Forms;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Language.UserControls;
 using Applicazione.Resources;
 using Solrozo.Base.Interfaces;

@@ -7,7 +7,7 @@ using Applicazione.Common;
 using Applicazione.Common.V6;
 using Applicazione.Event;
 using Applicazione.Forms;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -12,7 +12,7 @@ using Solrozo.Base.Events;
 using Solrozo.Base.Interfaces;
 using Applicazione.Windows.Forms.V6;
 using DevExpress.XtraBars;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using DevExpress.XtraEditors.Mask;
 
 namespace Applicazione.UserControls.V6

@@ -313,7 +313,7 @@ namespace Applicazione.UserControls.V7
         private void SetValoreNG(Comune comuneSel)
         {
             strutturaClone.NG = comuneSel.DensitaFulminiSuolo;
-            strutturaClone.NSG = ((CommonConstants.COEFFICIENTE_ARICO_AMPI * strutturaClone.NG));
+            strutturaClone.NSG = ((Costanti.COEFFICIENTE_ARICO_AMPI * strutturaClone.NG));
 
             // Each editor's handler is detached while the imported value is shown. The caller
             // reports a single modification after this method returns.

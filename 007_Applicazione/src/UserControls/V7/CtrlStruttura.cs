@@ -21,7 +21,6 @@ using Applicazione.Event;
 
 using Applicazione.Global;
 using Applicazione.Global.CEI;
-using Applicazione.Global.Core;
 
 using Applicazione.Helpers;
 
@@ -37,6 +36,8 @@ using Applicazione.WebServices.PRODIS.Responses;
 
 namespace Applicazione.UserControls.V7
 {
+    using static Applicazione.Global.Core;
+
     public partial class CtrlStruttura : CtrlBaseDocHeader, Interface.ITreeViewModified
     {
         #region Private Members

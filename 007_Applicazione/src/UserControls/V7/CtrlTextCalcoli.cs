@@ -3,7 +3,6 @@ namespace Applicazione.UserControls.V7
     using Cad;
     using Common.V7;
     using DevExpress.XtraBars;
-    using Internal;
     using Properties;
     using RTF.V7;
     using System;

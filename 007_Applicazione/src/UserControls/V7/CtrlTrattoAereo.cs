@@ -6,7 +6,7 @@ using Applicazione.Biz;
 using Applicazione.Common.V7;
 using Applicazione.Event;
 using Applicazione.Forms;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Language;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

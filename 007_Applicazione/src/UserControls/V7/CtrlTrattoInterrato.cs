@@ -13,7 +13,7 @@ using Applicazione.Event;
 using Applicazione.Common;
 using Applicazione.Common.V7;
 using Applicazione.Biz;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using DevExpress.XtraEditors.Controls;
 using Applicazione.Forms;
 

@@ -14,8 +14,6 @@ using DevExpress.XtraVerticalGrid.Rows;
 using Solrozo.TEControl.Classes.TypedLists;
 using Solrozo.Base.Interfaces;
 
-using VectorDraw.Serialize;
-using VectorDraw.Generics;
 using System.ComponentModel;
 using WindData.Exceptions;
 using CalcoloFulmini;

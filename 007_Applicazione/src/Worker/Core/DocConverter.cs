@@ -1,5 +1,5 @@
 using System.Linq;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Global.Functions.Data;
 using Applicazione.Worker.DLL;
 

@@ -133,7 +133,7 @@ namespace Solrozo.TEControl.Modelli.Controls
             this.colName.AppearanceHeader.Options.UseTextOptions = true;
             this.colName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.colName, "colName");
-            this.colName.FieldName = "Nome";
+            this.colName.FieldName = "NameText";
             this.colName.Name = "colName";
             this.colName.OptionsColumn.AllowMove = false;
             this.colName.OptionsColumn.AllowMoveToCustomizationForm = false;
@@ -143,7 +143,7 @@ namespace Solrozo.TEControl.Modelli.Controls
             // treeListColumn1
             // 
             resources.ApplyResources(this.treeListColumn1, "treeListColumn1");
-            this.treeListColumn1.FieldName = "treeListColumn1";
+            this.treeListColumn1.FieldName = "BaseNode";
             this.treeListColumn1.Name = "treeListColumn1";
             // 
             // barManager1

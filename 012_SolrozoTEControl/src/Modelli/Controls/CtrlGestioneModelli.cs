@@ -192,7 +192,7 @@ namespace Solrozo.TEControl.Modelli.Controls
             this.folderPathMR = folderPathMR;
             this.folderPathMP = folderPathMP;
 
-            tipoGestione = TreeListManager.TipiGestione.Testate;
+            tipoGestione = TreeListManager.TipiGestione.TESTATE;
             treeListManager = new TreeListManager(tvModelli, tipoGestione);
 
             // Clearing removes the placeholder nodes the designer appends and any tree from an
@@ -246,7 +246,7 @@ namespace Solrozo.TEControl.Modelli.Controls
             this.folderPathMR = folderPathMR;
             this.folderPathMP = folderPathMP;
 
-            tipoGestione = TreeListManager.TipiGestione.Testate;
+            tipoGestione = TreeListManager.TipiGestione.TESTATE;
 
             switch (this.mode)
             {
@@ -325,7 +325,7 @@ namespace Solrozo.TEControl.Modelli.Controls
             this.folderPathMR = folderPathMR;
             this.folderPathMP = folderPathMP;
 
-            tipoGestione = TreeListManager.TipiGestione.Modelli;
+            tipoGestione = TreeListManager.TipiGestione.MODELLI;
 
             treeListManager = new TreeListManager(tvModelli, tipoGestione);
 
@@ -368,7 +368,7 @@ namespace Solrozo.TEControl.Modelli.Controls
             this.folderPathMR = folderPathMR;
             this.folderPathMP = folderPathMP;
 
-            tipoGestione = TreeListManager.TipiGestione.Documenti;
+            tipoGestione = TreeListManager.TipiGestione.DOCUMENTI;
 
             switch (this.mode)
             {
@@ -543,7 +543,7 @@ namespace Solrozo.TEControl.Modelli.Controls
 
             // In Testate management a non-editable node is refused here already. The general check
             // below applies to every mode as well.
-            if (tipoGestione == TreeListManager.TipiGestione.Testate)
+            if (tipoGestione == TreeListManager.TipiGestione.TESTATE)
             {
                 if (!TreeListManager.IsEditable(CurrentNode))
                 {
@@ -629,7 +629,7 @@ namespace Solrozo.TEControl.Modelli.Controls
                     // area.
                     if (client.Contains(e.X, e.Y))
                     {
-                        if (tipoGestione == TreeListManager.TipiGestione.Documenti)
+                        if (tipoGestione == TreeListManager.TipiGestione.DOCUMENTI)
                         {
                             // Documents use a reduced menu without add folder and move commands.
                             popupMenuDocumenti.ShowPopup(MousePosition);
@@ -677,7 +677,7 @@ namespace Solrozo.TEControl.Modelli.Controls
                 // The flag marks that the next item is a new addition. Testate use their own add
                 // path.
                 isNuovo = true;
-                if (tipoGestione == TreeListManager.TipiGestione.Testate)
+                if (tipoGestione == TreeListManager.TipiGestione.TESTATE)
                 {
                     treeListManager.AggiungiTestata(CurrentNode);
                 }
@@ -774,7 +774,7 @@ namespace Solrozo.TEControl.Modelli.Controls
                 ShowFormSalva(FrmSalva.Mode.COPIA);
 
             }
-            else if (tipoGestione == TreeListManager.TipiGestione.Documenti || tipoGestione == TreeListManager.TipiGestione.Modelli)
+            else if (tipoGestione == TreeListManager.TipiGestione.DOCUMENTI || tipoGestione == TreeListManager.TipiGestione.MODELLI)
             {
                 DuplicaModello();
             }

@@ -47,8 +47,8 @@ namespace Solrozo.TEControl.Modelli.Forms
 
                 var fileName = System.IO.Path.GetFileNameWithoutExtension(filePath);
                 // Print templates show the name stored in the document instead of the file name.
-                if (tipoGestione == TreeListManager.TipiGestione.Stampa)
-                    fileName = new DocumentoStampa(DocumentoStampa.OriginiDocumento.DocxModello, filePath).Name;
+                if (tipoGestione == TreeListManager.TipiGestione.DOCUMENTI)
+                    fileName = new DocumentoStampa(DocumentoStampa.OriginiDocumento.Documento, filePath).Name;
 
                 this.txtNomeFile.Text = fileName;
                 this.txtTipoModello.Text = isRiservato ? Language.Stringhe.Riservato : Language.Stringhe.Personalizzato;

@@ -421,7 +421,7 @@ namespace Solrozo.TEControl.Styles.Common
 			}
 			catch (Exception exc)
 			{
-				throw new Exception(Messages.ErroreNellaLetturaDelFileXML + exc.Message);
+				throw new Exception(Language.Messages.ErroreNellaLetturaDelFileXML + exc.Message);
 			}
 
 			#endregion DESERIALIAZZAZIONE
@@ -558,7 +558,7 @@ namespace Solrozo.TEControl.Styles.Common
 			}
 			catch (Exception exc)
 			{
-				throw new Exception(Messages.ErroreNellaLetturaDelFileXML + exc.Message);
+				throw new Exception(Language.Messages.ErroreNellaLetturaDelFileXML + exc.Message);
 			}
 
 			return color;
@@ -591,7 +591,7 @@ namespace Solrozo.TEControl.Styles.Common
 			}
 			catch (Exception exc)
 			{
-				throw new Exception(Messages.ErroreNellaLetturaDelFileXML + exc.Message);
+				throw new Exception(Language.Messages.ErroreNellaLetturaDelFileXML + exc.Message);
 			}
 
 			return font;

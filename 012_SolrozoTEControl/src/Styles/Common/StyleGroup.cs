@@ -67,10 +67,11 @@ namespace Solrozo.TEControl.Styles.Common
         public enum EnumArchiviOrigine
         {
             /// <summary>
-            /// The integer values, 0 and 1, are what the XML stores. Reordering these members would
-            /// change how existing files load.
+            /// The integer values, 0 to 2, are what the XML stores and the image index of each
+            /// archive. Reordering these members would change how existing files load.
             /// </summary>
             PROGRAMMA,
+            UTENTE,
             DOCUMENTO
         }
 
@@ -132,11 +133,11 @@ namespace Solrozo.TEControl.Styles.Common
             //appendo all'array i dati di default 
 
             //Titolo
-            ListElement.Add(new Style(ResStyles.DettagliTitolo, Style.StyleIndexDettagli.dettaglioPerparagrafoTitolo,
+            ListElement.Add(new Style(ResStyles.DettagliTitolo, Style.StyleIndexDettagli.Titolo,
 
                 #region
 
-                18, //risorsa icona
+                "18", //risorsa icona
 
                 Color.FromArgb(0, 150, 100), //	colore di sotto lineatura
 
@@ -153,7 +154,7 @@ namespace Solrozo.TEControl.Styles.Common
 
                 ResStyles.TestoAnteprimaTitolo, //Contenuto dello stile
 
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoTitolo, //Enumeratore proprietà del contenuto dello stile
+                Style.StyleIndexTestoAnteprima.Titolo, //Enumeratore proprietà del contenuto dello stile
 
                 true, //abilita grassetto
 
@@ -170,11 +171,11 @@ namespace Solrozo.TEControl.Styles.Common
 
             //Sottotitolo
             ListElement.Add(new Style(ResStyles.DettagliSottotitolo,
-                Style.StyleIndexDettagli.dettaglioPerparagrafoSottotitolo,
+                Style.StyleIndexDettagli.Sottotitolo,
 
                 #region
 
-                19, //risorsa icona
+                "19", //risorsa icona
 
                 Color.FromArgb(75, 75
                     , 75), //	colore di sotto lineatura
@@ -191,7 +192,7 @@ namespace Solrozo.TEControl.Styles.Common
                 #region
 
                 ResStyles.TestoAnteprimaSottotitolo,
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoSottotitolo, //Enumeratore proprietà
+                Style.StyleIndexTestoAnteprima.Sottotitolo, //Enumeratore proprietà
 
                 true, //abilita grassetto
 
@@ -206,11 +207,11 @@ namespace Solrozo.TEControl.Styles.Common
             ));
 
             //Paragrafo
-            ListElement.Add(new Style(ResStyles.DettagliParagrafo, Style.StyleIndexDettagli.dettaglioPerparagrafoParagrafo,
+            ListElement.Add(new Style(ResStyles.DettagliParagrafo, Style.StyleIndexDettagli.Paragrafo,
 
                 #region
 
-                7, //risorsa icona
+                "7", //risorsa icona
 
                 Color.White,
                 Color.Black, //colore del carattere
@@ -223,7 +224,7 @@ namespace Solrozo.TEControl.Styles.Common
 
                 #region
 
-                ResStyles.TestoAnteprimaParagrafo, Style.StyleIndexTestoAnteprima.anteprimaParagrafo, //Enumeratore
+                ResStyles.TestoAnteprimaParagrafo, Style.StyleIndexTestoAnteprima.Paragrafo, //Enumeratore
                 //proprietà
 
                 //del contenuto dello stile
@@ -242,11 +243,11 @@ namespace Solrozo.TEControl.Styles.Common
 
             //Sottoparagrafo
             ListElement.Add(new Style(ResStyles.DettagliSottoparagrafo,
-                Style.StyleIndexDettagli.dettaglioPerparagrafoSottoparagrafo,
+                Style.StyleIndexDettagli.Sottoparagrafo,
 
                 #region
 
-                21, //risorsa icona
+                "21", //risorsa icona
 
                 Color.FromArgb(0, 0, 0), //	colore di sotto lineatura
 
@@ -261,7 +262,7 @@ namespace Solrozo.TEControl.Styles.Common
                 #region
 
                 ResStyles.TestoAnteprimaSottoparagrafo,
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoSottoparagrafo, //Enumeratore proprietà
+                Style.StyleIndexTestoAnteprima.Sottoparagrafo, //Enumeratore proprietà
 
                 false, //abilita grassetto
 
@@ -277,11 +278,11 @@ namespace Solrozo.TEControl.Styles.Common
 
             //Riferimento
             ListElement.Add(new Style(ResStyles.DettagliRiferimento,
-                Style.StyleIndexDettagli.dettaglioPerparagrafoRiferimento,
+                Style.StyleIndexDettagli.Riferimento,
 
                 #region
 
-                22, //risorsa icona
+                "22", //risorsa icona
 
                 Color.White, //	colore di sotto lineatura
 
@@ -296,7 +297,7 @@ namespace Solrozo.TEControl.Styles.Common
                 #region
 
                 ResStyles.TestoAnteprimaRiferimento,
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoRiferimento, //Enumeratore proprietà
+                Style.StyleIndexTestoAnteprima.Riferimento, //Enumeratore proprietà
 
                 false, //abilita grassetto
 
@@ -312,11 +313,11 @@ namespace Solrozo.TEControl.Styles.Common
 
             //TitoloInSommario
             ListElement.Add(new Style(ResStyles.DettagliTitoloInSommario,
-                Style.StyleIndexDettagli.dettaglioPerparagrafoTitoloInSommario,
+                Style.StyleIndexDettagli.TitoloInSommario,
 
                 #region
 
-                6, //risorsa icona
+                "6", //risorsa icona
 
                 Color.White, //	colore di sotto lineatura
 
@@ -331,7 +332,7 @@ namespace Solrozo.TEControl.Styles.Common
                 #region
 
                 ResStyles.TestoAnteprimaTitoloInSommario,
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoTitoloInSommario, //Enumeratore proprietà
+                Style.StyleIndexTestoAnteprima.TitoloInSommario, //Enumeratore proprietà
 
                 true, //abilita grassetto
 
@@ -347,11 +348,11 @@ namespace Solrozo.TEControl.Styles.Common
 
             //SottotitoloInSommario
             ListElement.Add(new Style(ResStyles.DettagliSottotitoloInSommario,
-                Style.StyleIndexDettagli.dettaglioPerparagrafoSottotitoloInSommario,
+                Style.StyleIndexDettagli.SottotitoloInSommario,
 
                 #region
 
-                9, //risorsa icona
+                "9", //risorsa icona
 
                 Color.White, //	colore di sotto lineatura
 
@@ -366,7 +367,7 @@ namespace Solrozo.TEControl.Styles.Common
                 #region
 
                 ResStyles.DettagliSottotitoloInSommario,
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoSottotitoloInSommario, //Enumeratore proprietà
+                Style.StyleIndexTestoAnteprima.SottotitoloInSommario, //Enumeratore proprietà
 
                 false, //abilita grassetto
 
@@ -382,11 +383,11 @@ namespace Solrozo.TEControl.Styles.Common
 
             //ParagrafoInSommario
             ListElement.Add(new Style(ResStyles.DettagliParagrafoInSommario,
-                Style.StyleIndexDettagli.dettaglioPerparagrafoParagrafoInSommario,
+                Style.StyleIndexDettagli.ParagrafoInSommario,
 
                 #region
 
-                8, //risorsa icona
+                "8", //risorsa icona
 
                 Color.White, //	colore di sotto lineatura
 
@@ -401,7 +402,7 @@ namespace Solrozo.TEControl.Styles.Common
                 #region
 
                 ResStyles.DettagliParagrafoInSommario,
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoParagrafoInSommario, //Enumeratore proprietà
+                Style.StyleIndexTestoAnteprima.ParagrafoInSommario, //Enumeratore proprietà
 
                 false, //abilita grassetto
 
@@ -418,11 +419,11 @@ namespace Solrozo.TEControl.Styles.Common
             //Normal
             ListElement.Add(new Style(ResStyles.DettagliNormal,
 
-                Style.StyleIndexDettagli.dettaglioPerparagrafoNormal,
+                Style.StyleIndexDettagli.CorpoDelTesto,
 
                 #region
 
-                0, //risorsa icona
+                "0", //risorsa icona
 
                 Color.White, //	colore di sotto lineatura
 
@@ -436,7 +437,7 @@ namespace Solrozo.TEControl.Styles.Common
 
                 #region
 
-                ResStyles.TestoCorpo, Style.StyleIndexTestoAnteprima.anteprimaParagrafoNormal, //Enumeratore proprietà
+                ResStyles.TestoCorpo, Style.StyleIndexTestoAnteprima.CorpoDelTesto, //Enumeratore proprietà
 
                 false, //abilita grassetto
 
@@ -451,11 +452,11 @@ namespace Solrozo.TEControl.Styles.Common
             ));
             //WSPTable
             ListElement.Add(new Style(ResStyles.DettagliTabelle,
-                Style.StyleIndexDettagli.dettaglioPerparagrafoParagrafoInSommario,
+                Style.StyleIndexDettagli.ParagrafoInSommario,
 
                 #region
 
-                1, //risorsa icona
+                "1", //risorsa icona
 
                 Color.White, //	colore di sotto lineatura
 
@@ -470,7 +471,7 @@ namespace Solrozo.TEControl.Styles.Common
                 #region
 
                 ResStyles.DettagliTabelle,
-                Style.StyleIndexTestoAnteprima.anteprimaParagrafoParagrafoInSommario, //Enumeratore proprietà
+                Style.StyleIndexTestoAnteprima.ParagrafoInSommario, //Enumeratore proprietà
 
                 false, //abilita grassetto
 

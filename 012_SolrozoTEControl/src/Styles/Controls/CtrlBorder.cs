@@ -131,71 +131,71 @@ namespace Solrozo.TEControl.Styles.Controls
 		/// </summary>
 		private EnumBorder GetCurrentSetting()
 		{
-			EnumBorder border = EnumBorder.NoBorder;
+			EnumBorder border = EnumBorder.Disabled;
 
 			//not border
 			if(!topBorder && !rightBorder && !bottomBorder && !leftBorder)
-				border = EnumBorder.NoBorder;
+				border = EnumBorder.Disabled;
 
             //border all
             else if (topBorder && rightBorder && bottomBorder && leftBorder)
-				border = EnumBorder.All;
+				border = EnumBorder.AllBorder;
 
             //border only top
             else if (topBorder && !rightBorder && !bottomBorder && !leftBorder)
-				border = EnumBorder.top;
+				border = EnumBorder.OnlyTopBorder;
 			
             //border only right
             else if (!topBorder && rightBorder && !bottomBorder && !leftBorder)
-				border = EnumBorder.Right;
+				border = EnumBorder.OnlyRightBorder;
 			
             //border only bottom
             else if (!topBorder && !rightBorder && bottomBorder && !leftBorder)
-				border = EnumBorder.Bottom;
+				border = EnumBorder.OnlyBottomBorder;
 			
             //border only left
             else if (!topBorder && !rightBorder && !bottomBorder && leftBorder)
-				border = EnumBorder.Left;
+				border = EnumBorder.OnlyLeftBorder;
 			
             //border top and right
             else if (topBorder && rightBorder && !bottomBorder && !leftBorder)
-				border = EnumBorder.TopRight;
+				border = EnumBorder.BorderTopRight;
 			
             //border right and bottom
             else if (!topBorder && rightBorder && bottomBorder && !leftBorder)
-				border = EnumBorder.RightBottom;
+				border = EnumBorder.BorderRightBottom;
 			
             //border bottom and left
             else if (!topBorder && !rightBorder && bottomBorder && leftBorder)
-				border = EnumBorder.BottomLeft;
+				border = EnumBorder.BorderBottomLeft;
 			
             //border top and left
             else if (topBorder && !rightBorder && !bottomBorder && leftBorder)
-				border = EnumBorder.TopLeft;
+				border = EnumBorder.BorderTopLeft;
 			
             //border top and bottom
             else if (topBorder && !rightBorder && bottomBorder && !leftBorder)
-				border = EnumBorder.TopBottom;
+				border = EnumBorder.BorderTopBottom;
 
             //border right and left
             else if (!topBorder && rightBorder && !bottomBorder && leftBorder)
-				border = EnumBorder.RightLeft;
+				border = EnumBorder.BorderRightLeft;
 
             //border top, right and left
             else if (topBorder && rightBorder && !bottomBorder && leftBorder)
-				border = EnumBorder.TopRightLeft;
+				border = EnumBorder.BorderTopRightLeft;
 			
             //border right, bottom and left
             else if (!topBorder && rightBorder && bottomBorder && leftBorder)
-				border = EnumBorder.RightBottomLeft;
+				border = EnumBorder.BorderRightBottomLeft;
 			
             //border top, right and bottom
             else if (topBorder && rightBorder && bottomBorder && !leftBorder)
-				border = EnumBorder.TopRightBottom;
+				border = EnumBorder.BorderTopRightBottom;
 			
             //border top bottom and left
             else if (topBorder && !rightBorder && bottomBorder && leftBorder)
-				border = EnumBorder.TopBottomLeft;
+				border = EnumBorder.BorderTopBottomLeft;
 			return border;
 		}
 

@@ -79,7 +79,7 @@ namespace Solrozo.TEControl.Styles.Controls
                 StyleManager.SetGroupStyle(tern1, StyleManager.StyleGroupCorrente);
 
                 //Gestisco il tasto di eliminazione e di personalizza
-                if (StyleManager.StyleGroupCorrente.ArchivioOrigine == Common.StyleGroup.EnumArchiviOrigine.Documento)
+                if (StyleManager.StyleGroupCorrente.ArchivioOrigine == Common.StyleGroup.EnumArchiviOrigine.DOCUMENTO)
                 {
                     btnTxtFont.Enabled = true;
                     cmbGruppoStili.Properties.Buttons[1].Enabled = true;
@@ -227,7 +227,7 @@ namespace Solrozo.TEControl.Styles.Controls
             else
                 stileNuovo = new StyleGroup();
 
-            stileNuovo.ArchivioOrigine = StyleGroup.EnumArchiviOrigine.Utente;
+            stileNuovo.ArchivioOrigine = StyleGroup.EnumArchiviOrigine.UTENTE;
             stileNuovo.ID = Guid.NewGuid().ToString();
             var frm = new FrmAcquisizioneNome()
             {
@@ -257,7 +257,7 @@ namespace Solrozo.TEControl.Styles.Controls
             {
                 // Only groups from the user archive are removed. For program or document groups
                 // nothing happens.
-                if (StyleManager.StyleGroupCorrente.ArchivioOrigine == Common.StyleGroup.EnumArchiviOrigine.Utente)
+                if (StyleManager.StyleGroupCorrente.ArchivioOrigine == Common.StyleGroup.EnumArchiviOrigine.UTENTE)
                 {
                     StyleManager.ListaStiliArchivioUtente.Remove(StyleManager.StyleGroupCorrente);
                     // With no current group, LoadData falls back to the first group in the

@@ -7,6 +7,6 @@ namespace DevExpress.XtraBars.Helpers
     public class LocationInfo
     {
         public LocationInfo(Point showPoint, Point secondaryPoint, bool horizontal, bool vertical) { ShowPoint = showPoint; }
-        public Point ShowPoint { get; }
+        internal Point ShowPoint { get; }
     }
 }

@@ -35,7 +35,7 @@ namespace DevExpress.XtraBars.Ribbon
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHover { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public BackstageViewControl Owner { get; internal set; }
+        internal BackstageViewControl Owner { get; set; }
 
         internal virtual ToolStripItem CreateTool()
         {

@@ -211,7 +211,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { BarItem.Clear(panel.Items); BarItem.Clear(qat.Items); BarItem.Clear(headers.Items); }
+            if (disposing) { BarItem.Clear(panel.Items, true); BarItem.Clear(qat.Items, true); BarItem.Clear(headers.Items, true); }
             base.Dispose(disposing);
         }
     }
@@ -242,7 +242,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) BarItem.Clear(strip.Items);
+            if (disposing) BarItem.Clear(strip.Items, true);
             base.Dispose(disposing);
         }
     }

@@ -20,7 +20,6 @@ namespace DevExpress.XtraBars.Styles
     public class BarManagerPaintStyleCollection
     {
         readonly List<BarManagerPaintStyle> styles = new List<BarManagerPaintStyle>();
-        public int Count { get { return styles.Count; } }
         public BarManagerPaintStyle this[string name]
         {
             get
@@ -38,11 +37,11 @@ namespace DevExpress.XtraBars.Styles
         {
             Name = name; ItemType = itemType; LinkType = linkType; ViewInfoType = viewInfoType; Painter = painter;
         }
-        public string Name { get; }
-        public Type ItemType { get; }
-        public Type LinkType { get; }
-        public Type ViewInfoType { get; }
-        public BarLinkPainter Painter { get; }
+        internal string Name { get; }
+        internal Type ItemType { get; }
+        internal Type LinkType { get; }
+        internal Type ViewInfoType { get; }
+        internal BarLinkPainter Painter { get; }
     }
 
     public class BarItemInfo : BarClassInfo
@@ -50,11 +49,8 @@ namespace DevExpress.XtraBars.Styles
         public BarItemInfo(string name, string caption, int imageIndex, Type itemType, Type linkType, Type viewInfoType, BarLinkPainter painter, bool visible, bool visibleInRibbon)
             : base(name, itemType, linkType, viewInfoType, painter)
         {
-            Caption = caption; ImageIndex = imageIndex; Visible = visible; VisibleInRibbon = visibleInRibbon;
+            Caption = caption;
         }
-        public string Caption { get; }
-        public int ImageIndex { get; }
-        public bool Visible { get; }
-        public bool VisibleInRibbon { get; }
+        internal string Caption { get; }
     }
 }

@@ -18,11 +18,9 @@ namespace DevExpress.XtraBars.ViewInfo
 
     public class BarLinkViewInfo
     {
-        public BarLinkViewInfo(BarDrawParameters parameters, BarItemLink link) { DrawParameters = parameters; Link = link; }
-        public BarDrawParameters DrawParameters { get; }
+        public BarLinkViewInfo(BarDrawParameters parameters, BarItemLink link) { Link = link; }
         public BarItemLink Link { get; }
         public Rectangle Bounds { get { return Link.Bounds; } }
-        public BarLinkState LinkState { get { return CalcLinkState(); } }
 
         public virtual bool IsDrawPart(BarLinkParts part)
         {

@@ -3,14 +3,12 @@ using System.Text;
 using System.Data;
 using System.Xml;
 
-using Solrozo.DataAccess.BO;
 using Applicazione.Resources;
 using Applicazione.Biz;
 using Applicazione.Biz.V6;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Utility;
-using Applicazione.Utility.Utility;
 
 
 namespace Applicazione.Common.V6.Soluzioni

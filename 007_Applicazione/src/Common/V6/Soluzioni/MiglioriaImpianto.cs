@@ -7,7 +7,6 @@ using Applicazione.Common;
 using Applicazione.Language;
 using Applicazione.Utility;
 using Applicazione.Resources;
-using Applicazione.Utility.Utility;
 
 
 namespace Applicazione.Common.V6.Soluzioni

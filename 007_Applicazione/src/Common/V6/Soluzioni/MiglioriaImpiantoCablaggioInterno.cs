@@ -3,7 +3,6 @@ using System.Linq;
 
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Biz.V6;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Utility;

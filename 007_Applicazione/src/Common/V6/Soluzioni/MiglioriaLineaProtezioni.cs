@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Xml;
 using Applicazione.Biz;
-using Applicazione.Biz.V6;
 using Applicazione.Utility;
 
 namespace Applicazione.Common.V6.Soluzioni
@@ -16,7 +15,7 @@ namespace Applicazione.Common.V6.Soluzioni
 
 		public MiglioriaLineaProtezioni()
 		{
-			tipoMiglioria = Miglioria.TipiMiglioria.PROTEZIONE_SCARICATORI_LINEA;
+			tipoMiglioria = Miglioria.TipiMiglioria.LINEA_PROTEZIONI;
 		}
 
 		public Tipologia Protezione

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Xml;
 using Applicazione.Biz;
-using Applicazione.Biz.V6;
 using Applicazione.Utility;
 
 namespace Applicazione.Common.V6.Soluzioni
@@ -17,7 +16,7 @@ namespace Applicazione.Common.V6.Soluzioni
 
 		public MiglioriaStrutturaLPS()
 		{
-			tipoMiglioria = TipiMiglioria.LPS;
+			tipoMiglioria = TipiMiglioria.STRUTTURA_LPS;
 		}
 
 		public Struttura Struttura

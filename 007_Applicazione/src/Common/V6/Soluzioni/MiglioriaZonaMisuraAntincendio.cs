@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Xml;
 using Applicazione.Biz;
-using Applicazione.Biz.V6;
 using Applicazione.Utility;
 
 namespace Applicazione.Common.V6.Soluzioni
@@ -15,7 +14,7 @@ namespace Applicazione.Common.V6.Soluzioni
 
 		public MiglioriaZonaMisuraAntincendio()
 		{
-			tipoMiglioria = Miglioria.TipiMiglioria.ANTINCENDIO_ZONA;
+			tipoMiglioria = Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO;
 		}
 
 		public Tipologia MisuraAntincendio

@@ -30,7 +30,7 @@ namespace Applicazione.Common.V6.Soluzioni {
             altaResistenzaVersoTerra = false;
             suoloConAsfaltoOGhiaia = false;
 
-            tipoMiglioria = TipiMiglioria.MISURE_PROTEZIONE_ESTERNE;
+            tipoMiglioria = TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE;
         }
 
         public bool CartelliAmmonitori {

@@ -12,7 +12,7 @@ namespace Applicazione.Common.V6.Soluzioni {
         private Tipologia tipoSuolo = Applicazione.Biz.FulminiTipologie.TipiSuolo.FirstOrDefault();
 
         public MiglioriaZonaPavimentazione() {
-            tipoMiglioria = TipiMiglioria.PAVIMENTAZIONE;
+            tipoMiglioria = TipiMiglioria.ZONA_TIPOSUOLO;
         }
 
         public Tipologia TipoSuolo {

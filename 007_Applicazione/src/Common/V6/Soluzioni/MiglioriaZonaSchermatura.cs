@@ -10,7 +10,7 @@ namespace Applicazione.Common.V6.Soluzioni {
         private Schermatura schermatura = new Schermatura();
 
         public MiglioriaZonaSchermatura() {
-            tipoMiglioria = TipiMiglioria.SCHERMATURA;
+            tipoMiglioria = TipiMiglioria.ZONA_SCHERMATURA;
         }
 
         public Schermatura Schermatura {

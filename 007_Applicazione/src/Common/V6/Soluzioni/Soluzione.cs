@@ -2,7 +2,6 @@ namespace Applicazione.Common.V6.Soluzioni
 {
     using Applicazione.Biz;
     using Applicazione.Biz.V6;
-    using Applicazione.Blocchi.V6;
     using Applicazione.Utility;
     using System;
     using System.Collections.Generic;
@@ -359,20 +358,20 @@ namespace Applicazione.Common.V6.Soluzioni
                 {
                     // The new SPD type is set on both the improvement and the working copy's line,
                     // so the zone results see it.
-                    MiglioriaLineaSPD tmpMigSPD = (MiglioriaLineaSPD)this.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.TipoSPD);
-                    tmpMigSPD.TipoSPD = FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == 3);
+                    MiglioriaLineaSPD tmpMigSPD = (MiglioriaLineaSPD)this.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD);
+                    tmpMigSPD.TipoSPD = Biz.FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == 3);
                     linea.TipoSPD = tmpMigSPD.TipoSPD;
                 }
                 else if (this.Struttura.TipoLPS.Codice == TipologiaLps.SenzaLPS && linea.TipoSPD.Codice < TipologiaSpd.PresenteSchermoAereo)
                 {
-                    MiglioriaLineaSPD tmpMigSPD = (MiglioriaLineaSPD)this.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.TipoSPD);
-                    tmpMigSPD.TipoSPD = FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == 5);
+                    MiglioriaLineaSPD tmpMigSPD = (MiglioriaLineaSPD)this.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD);
+                    tmpMigSPD.TipoSPD = Biz.FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == 5);
                     linea.TipoSPD = tmpMigSPD.TipoSPD;
                 }
                 else if (this.Struttura.TipoLPS.Codice > TipologiaLps.ConLPS && linea.TipoSPD.Codice < TipologiaSpd.PresenteSchermoAereo)
                 {
-                    MiglioriaLineaSPD tmpMigSPD = (MiglioriaLineaSPD)this.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.TipoSPD);
-                    tmpMigSPD.TipoSPD = FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == 6);
+                    MiglioriaLineaSPD tmpMigSPD = (MiglioriaLineaSPD)this.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD);
+                    tmpMigSPD.TipoSPD = Biz.FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == 6);
                     linea.TipoSPD = tmpMigSPD.TipoSPD;
                 }
             }

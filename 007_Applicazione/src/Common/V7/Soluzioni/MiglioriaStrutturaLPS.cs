@@ -19,7 +19,7 @@ namespace Applicazione.Common.V7.Soluzioni
 
 		public MiglioriaStrutturaLPS()
 		{
-			tipoMiglioria=TipiMiglioria.STRUTTURA_IMPIANTO_LPS;
+			tipoMiglioria=TipiMiglioria.STRUTTURA_LPS;
 		}
 		public Struttura Struttura
 		{

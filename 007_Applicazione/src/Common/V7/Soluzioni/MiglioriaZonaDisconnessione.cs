@@ -15,7 +15,7 @@ namespace Applicazione.Common.V7.Soluzioni
 
 		public MiglioriaZonaDisconnessione()
 		{
-			tipoMiglioria = TipiMiglioria.ZONA_DISCONNESSIONE;
+			tipoMiglioria = TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE;
 		}
 		public bool PrevistaDisconnessione
 		{

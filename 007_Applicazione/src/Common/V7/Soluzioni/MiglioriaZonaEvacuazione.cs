@@ -15,7 +15,7 @@ namespace Applicazione.Common.V7.Soluzioni
         public MiglioriaZonaEvacuazione()
             : base()
         {
-            tipoMiglioria = TipiMiglioria.ZonaVieEvacuazione;
+            tipoMiglioria = TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE;
         }
 
         public bool PrevistaEvacuazione

@@ -15,7 +15,7 @@ namespace Applicazione.Common.V7.Soluzioni
 
 		public MiglioriaZonaEvacuazioneZonaEsposta()
 		{
-			tipoMiglioria = TipiMiglioria.ZONA_EVACUAZIONE_ZONA_ESPOSTA;
+			tipoMiglioria = TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE_ZONA_ESPOSTA;
 		}
 
 		public bool PrevistaEvacuazione

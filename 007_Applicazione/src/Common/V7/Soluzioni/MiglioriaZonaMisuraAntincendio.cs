@@ -17,7 +17,7 @@ namespace Applicazione.Common.V7.Soluzioni
 
 		public MiglioriaZonaMisuraAntincendio()
 		{
-			tipoMiglioria=TipiMiglioria.ANTINCENDIO;
+			tipoMiglioria=TipiMiglioria.ZONA_MISURAANTINCENDIO;
 		}
 
 		public Tipologia MisuraAntincendio

@@ -15,7 +15,7 @@ namespace Applicazione.Common.V7.Soluzioni
 	{
 		public MiglioriaZonaMisureProtezioneEsterne()
 		{
-			tipoMiglioria = TipiMiglioria.ZONA_MISURE_PROTEZIONE_ESTERNA;
+			tipoMiglioria = TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE;
 		}
 
 		public bool PresentiPannelliAvvertimento {get;set;} = false;

@@ -22,7 +22,7 @@ namespace Applicazione.Common.V7.Soluzioni
         public MiglioriaZonaPavimentazione()
             : base()
         {
-            tipoMiglioria = TipiMiglioria.ZonaPavimentazione;
+            tipoMiglioria = TipiMiglioria.ZONA_TIPOSUOLO;
         }
 
         public Tipologia TipoSuolo

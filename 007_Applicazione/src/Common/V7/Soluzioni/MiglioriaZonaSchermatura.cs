@@ -17,7 +17,7 @@ namespace Applicazione.Common.V7.Soluzioni
         public MiglioriaZonaSchermatura()
             : base()
         {
-            tipoMiglioria = TipiMiglioria.ZonaSchermatura;
+            tipoMiglioria = TipiMiglioria.ZONA_SCHERMATURA;
         }
 
         public Schermatura Schermatura

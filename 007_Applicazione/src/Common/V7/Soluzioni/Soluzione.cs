@@ -1,6 +1,5 @@
 using Applicazione.Biz;
 using Applicazione.Biz.V7;
-using Applicazione.Biz.V7.Simulazione.V7.Soluzioni;
 using Applicazione.Helpers;
 using Applicazione.Interface;
 using Applicazione.Language;
@@ -113,7 +112,7 @@ namespace Applicazione.Common.V7.Soluzioni
             {
                 foreach (XmlNode node in xmlNodeMigliorie.ChildNodes)
                 {
-                    Miglioria miglioria = MiglioriaFactory.CreateInstance((Miglioria.TipiMiglioria)XmlUtility.GetInt(node, "tipoMiglioria"));
+                    Miglioria miglioria = MiglioriaFactory.CreateInstance((Miglioria.TipiMiglioria)XmlUtility.GetInt(node, "TipiMiglioria"));
                     miglioria.Load(node, fileVersion);
 
                     if (miglioria is MiglioriaLinea migLinea)
@@ -151,7 +150,7 @@ namespace Applicazione.Common.V7.Soluzioni
                 {
                     if(linea.TipoSPD.Codice < SPDFulmini.NoProtectedCavo)
                     {
-                        MiglioriaLineaSPD miglioria = AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.AutoProtectedSPDLinea) as MiglioriaLineaSPD;
+                        MiglioriaLineaSPD miglioria = AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD;
                         miglioria.TipoSPD = FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == SPDFulmini.SWCF);
                         linea.TipoSPD = miglioria.TipoSPD;
                         continue;
@@ -161,7 +160,7 @@ namespace Applicazione.Common.V7.Soluzioni
                 {
                     if (linea.TipoSPD.Codice < SPDFulmini.Cavo)
                     {
-                        MiglioriaLineaSPD miglioria = AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.AutoProtectedSPDLinea) as MiglioriaLineaSPD;
+                        MiglioriaLineaSPD miglioria = AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD;
                         miglioria.TipoSPD = FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == SPDFulmini.SWBNF);
                         linea.TipoSPD = miglioria.TipoSPD;
                         continue;
@@ -171,7 +170,7 @@ namespace Applicazione.Common.V7.Soluzioni
                 {
                     if (linea.TipoSPD.Codice < SPDFulmini.NoProtected)
                     {
-                        MiglioriaLineaSPD miglioria = AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.AutoProtectedSPDLinea) as MiglioriaLineaSPD;
+                        MiglioriaLineaSPD miglioria = AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD;
                         miglioria.TipoSPD = FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == SPDFulmini.SPD);
                         linea.TipoSPD = miglioria.TipoSPD;
                     }

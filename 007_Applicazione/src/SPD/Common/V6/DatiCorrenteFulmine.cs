@@ -132,13 +132,13 @@ namespace Applicazione.SPD.Common.V6
          // to the autonomous-structure value.
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulminePreferenzialeLPLI;
-            case 1: return BizCostants.CorrenteDiFulminePreferenzialeLPLII;
+            case 0: return Costanti.CorrenteDiFulminePreferenzialeLPLI;
+            case 1: return Costanti.CorrenteDiFulminePreferenzialeLPLII;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulminePreferenzialeLPLIII_IV;
+               return Costanti.CorrenteDiFulminePreferenzialeLPLIII_IV;
             default:
-               return BizCostants.CorrenteDiFulminePreferenzialeStrutturaAutonoma;
+               return Costanti.CorrenteDiFulminePreferenzialeStrutturaAutonoma;
          }
       }
 
@@ -211,13 +211,13 @@ namespace Applicazione.SPD.Common.V6
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergiaEx;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineeEnergia;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaEnergiaEx;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineeEnergia;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineeEnergia;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineeEnergia;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineeEnergia;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineeEnergia;
          }
       }
 
@@ -225,13 +225,13 @@ namespace Applicazione.SPD.Common.V6
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergia2;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaED;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaEnergia2;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaED;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaED;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaED;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaEnergiaED;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineaEnergiaED;
          }
       }
 
@@ -239,13 +239,13 @@ namespace Applicazione.SPD.Common.V6
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergiaCollegata;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaCollegata;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaEnergiaCollegata;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaCollegata;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaCollegata;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaCollegata;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaEnergiaCollegata;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineaEnergiaCollegata;
          }
       }
 
@@ -253,13 +253,13 @@ namespace Applicazione.SPD.Common.V6
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaEnergiaCollegataInterr;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaCollegataInterr;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaEnergiaCollegataInterr;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineaEnergiaCollegataInterr;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaCollegataInterr;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineaEnergiaCollegataInterr;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaEnergiaCollegataInterr;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineaEnergiaCollegataInterr;
          }
       }
 
@@ -269,32 +269,32 @@ namespace Applicazione.SPD.Common.V6
       /// </summary>
       public double GetIS1LineaEnergiaSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS1LineaEnergia();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS1LineaEnergia();
       }
       public double GetIS2LineaEnergiaSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS2LineaEnergia();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS2LineaEnergia();
       }
       public double GetIS3LineaEnergiaSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS3LineaEnergia();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS3LineaEnergia();
       }
       public double GetIS4LineaEnergiaSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS4LineaEnergia();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS4LineaEnergia();
       }
 
       public double GetIS1LineaTlc()
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlcEx;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineeTlc;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaTlcEx;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineeTlc;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineeTlc;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineeTlc;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineeTlc;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineeTlc;
          }
       }
 
@@ -302,13 +302,13 @@ namespace Applicazione.SPD.Common.V6
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlc2;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaTlcED;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaTlc2;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineaTlcED;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaTlcED;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineaTlcED;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaTlcED;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineaTlcED;
          }
       }
 
@@ -316,13 +316,13 @@ namespace Applicazione.SPD.Common.V6
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlcCollegata;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaTlcCollegata;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaTlcCollegata;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineaTlcCollegata;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaTlcCollegata;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineaTlcCollegata;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaTlcCollegata;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineaTlcCollegata;
          }
       }
 
@@ -330,13 +330,13 @@ namespace Applicazione.SPD.Common.V6
       {
          switch (TipoLPLEffettivo.Codice)
          {
-            case 0: return BizCostants.CorrenteDiFulmineRealisticaLPLIILineaTlcCollegataInterr;
-            case 1: return BizCostants.CorrenteDiFulmineRealisticaLPLIIILineaTlcCollegataInterr;
+            case 0: return Costanti.CorrenteDiFulmineRealisticaLPLIILineaTlcCollegataInterr;
+            case 1: return Costanti.CorrenteDiFulmineRealisticaLPLIIILineaTlcCollegataInterr;
             case 2:
             case 3:
-               return BizCostants.CorrenteDiFulmineRealisticaLPLIVLineaTlcCollegataInterr;
+               return Costanti.CorrenteDiFulmineRealisticaLPLIVLineaTlcCollegataInterr;
             default:
-               return BizCostants.CorrenteDiFulmineRealisticaLPSLineaTlcCollegataInterr;
+               return Costanti.CorrenteDiFulmineRealisticaLPSLineaTlcCollegataInterr;
          }
       }
 
@@ -345,19 +345,19 @@ namespace Applicazione.SPD.Common.V6
       /// </summary>
       public double GetIS1LineaTlcSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS1LineaTlc();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS1LineaTlc();
       }
       public double GetIS2LineaTlcSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS2LineaTlc();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS2LineaTlc();
       }
       public double GetIS3LineaTlcSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS3LineaTlc();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS3LineaTlc();
       }
       public double GetIS4LineaTlcSchermata()
       {
-         return BizCostants.RiduzioneCorrenteMassimaSchermatura * GetIS4LineaTlc();
+         return Costanti.RiduzioneCorrenteMassimaSchermatura * GetIS4LineaTlc();
       }
 
       /// <summary>

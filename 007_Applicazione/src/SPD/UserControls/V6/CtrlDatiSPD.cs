@@ -19,7 +19,7 @@ using DevExpress.XtraEditors.Repository;
 using Applicazione.Event;
 using Solrozo.Base.Common;
 using Solrozo.Base.Events;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using DatiSPD = Applicazione.SPD.Common.V6.DatiSPD;
 
 namespace Applicazione.SPD.UserControls.V6

@@ -22,7 +22,7 @@ using Applicazione.UserControls;
 using Applicazione.SPD.Common.V6;
 using Applicazione.UserControls;
 using Applicazione.Resources;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 namespace Applicazione.SPD.UserControls.V6
 {
     #region CtrlDatiSPDLinea

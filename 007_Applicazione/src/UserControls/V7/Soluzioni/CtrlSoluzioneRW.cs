@@ -111,12 +111,12 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // LoadData runs again after every change to the TWS combo or the two timing spins, so
             // the three handlers are detached first; otherwise each assignment below would fire
             // its handler, which calls LoadData again and recurses.
-            cmbTWS.SelectedIndex = (TWSPresente) ? Constants.YES : Constants.NO;
-            // The shown value is the larger of the two terms: with ftwr at 2 and Constants.HOURS
+            cmbTWS.SelectedIndex = (TWSPresente) ? Costanti.YES : Costanti.NO;
+            // The shown value is the larger of the two terms: with ftwr at 2 and Costanti.HOURS
             // minus podx at 1.5, sePTWS shows 2. Both spins are capped at 24 by the designer.
-            sePTWS.EditValue = Math.Max(ftwr, Constants.HOURS - podx);
-            this.cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? Constants.YES : Constants.NO;
-            this.cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? Constants.YES : Constants.NO;
+            sePTWS.EditValue = Math.Max(ftwr, Costanti.HOURS - podx);
+            this.cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? Costanti.YES : Costanti.NO;
+            this.cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? Costanti.YES : Costanti.NO;
 
             cmbTWS.SelectedIndexChanged += new EventHandler(cmbTWS_SelectedIndexChanged);
             seFTWREvacuazione.EditValueChanged += new EventHandler(seFTWREvacuazione_EditValueChanged);
@@ -146,39 +146,39 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // editable.
             if (!soluzione.Struttura.TWSPresente)
             {
-                seFTWREvacuazione.ReadOnly = Constants.YES_BOOL;
-                sePODXEvacuazione.ReadOnly = Constants.YES_BOOL;
+                seFTWREvacuazione.ReadOnly = Costanti.YES_BOOL;
+                sePODXEvacuazione.ReadOnly = Costanti.YES_BOOL;
 
                 if (TWSPresente)
                 {
-                    seFTWREvacuazione.Enabled = Constants.YES_BOOL;
-                    sePODXEvacuazione.Enabled = Constants.YES_BOOL;
+                    seFTWREvacuazione.Enabled = Costanti.YES_BOOL;
+                    sePODXEvacuazione.Enabled = Costanti.YES_BOOL;
                 }
                 else
                 {
-                    seFTWREvacuazione.Enabled = Constants.NO_BOOL;
-                    sePODXEvacuazione.Enabled = Constants.NO_BOOL;
+                    seFTWREvacuazione.Enabled = Costanti.NO_BOOL;
+                    sePODXEvacuazione.Enabled = Costanti.NO_BOOL;
                 }
             }
             else
             {
-                seFTWREvacuazione.ReadOnly = Constants.NO_BOOL;
-                sePODXEvacuazione.ReadOnly = Constants.NO_BOOL;
+                seFTWREvacuazione.ReadOnly = Costanti.NO_BOOL;
+                sePODXEvacuazione.ReadOnly = Costanti.NO_BOOL;
             }
 
             // With TWS chosen, a zone already set to evacuate or disconnect is locked, so a
             // solution can only switch these on, never off.
             if (TWSPresente)
             {
-                sePTWS.ReadOnly = Constants.YES_BOOL;
+                sePTWS.ReadOnly = Costanti.YES_BOOL;
                 cmbEvacuazionePrevista.ReadOnly = zona.PrevistaEvacuazione;
                 cmbDisconnessionePrevista.ReadOnly = zona.PrevistaDisconnessioneImpianti;
             }
             else
             {
-                cmbEvacuazionePrevista.ReadOnly = Constants.NO_BOOL;
-                cmbDisconnessionePrevista.ReadOnly = Constants.NO_BOOL;
-                sePTWS.ReadOnly = Constants.NO_BOOL;
+                cmbEvacuazionePrevista.ReadOnly = Costanti.NO_BOOL;
+                cmbDisconnessionePrevista.ReadOnly = Costanti.NO_BOOL;
+                sePTWS.ReadOnly = Costanti.NO_BOOL;
             }
         }
 
@@ -211,7 +211,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 soluzione.Struttura.PODx = miglioriaStrutturaTWS.PODX;
             }
 
-            bool valConnessionePrevistaEvacuazione = (this.cmbEvacuazionePrevista.SelectedIndex == Constants.YES);
+            bool valConnessionePrevistaEvacuazione = (this.cmbEvacuazionePrevista.SelectedIndex == Costanti.YES);
             // A disabled combo is ignored even if its index differs from the zone's flag.
             if (cmbEvacuazionePrevista.Enabled)
             {
@@ -223,7 +223,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 }
             }
 
-            bool valDisconnessionePrevista = (this.cmbDisconnessionePrevista.SelectedIndex == Constants.YES);
+            bool valDisconnessionePrevista = (this.cmbDisconnessionePrevista.SelectedIndex == Costanti.YES);
             if (cmbDisconnessionePrevista.Enabled && (zona.PrevistaDisconnessioneImpianti != valDisconnessionePrevista))
             {
                 MiglioriaZonaDisconnessione miglioriaZonaDisconnessione = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.DisconnessioneImpiantoZona) as MiglioriaZonaDisconnessione;
@@ -235,7 +235,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // the last one edited.
             this.CommitImpianto();
             // Raised on every Commit, whether or not any improvement was added.
-            this.OnModifiedData(new ModifiedDataEventArgs(Constants.YES_BOOL));
+            this.OnModifiedData(new ModifiedDataEventArgs(Costanti.YES_BOOL));
         }
 
         public string GetTitle()
@@ -247,7 +247,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
         private void cmbTWS_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TWSPresente = cmbTWS.SelectedIndex == Constants.YES;
+            TWSPresente = cmbTWS.SelectedIndex == Costanti.YES;
             LoadData();
         }
 
@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 // Only SPD types with a code equal to or above the installation's current one are
                 // offered, so a solution can keep or raise the type but never lower it.
-                ComboFiller.FillComboTipologia(this.cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => (x.Codice < this.impiantoCorrente.TipoSPDImpianto.Codice) == Constants.NO_BOOL));
+                ComboFiller.FillComboTipologia(this.cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => (x.Codice < this.impiantoCorrente.TipoSPDImpianto.Codice) == Costanti.NO_BOOL));
 
                 // The handler is detached so loading the stored type does not recompute the
                 // probabilities and discard the installation's saved values.
@@ -322,7 +322,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
         #endregion
         private void RefreshSPDImpianto()
         {
-            bool isReadOnly = Constants.NO_BOOL;
+            bool isReadOnly = Costanti.NO_BOOL;
             Tipologia tipoSPD = this.cmbTipoSPD.EditValue as Tipologia;
             if (tipoSPD != null)
             {
@@ -935,8 +935,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
         /// Defaults used until SetData receives a Soluzione and replaces them with the structure's
         /// values.
         /// </summary>
-        double ftwr = Constants.FTWR_DEFAULT;
-        double podx = Constants.PODX_DEFAULT;
+        double ftwr = Costanti.FTWR_DEFAULT;
+        double podx = Costanti.PODX_DEFAULT;
 
         #endregion
 

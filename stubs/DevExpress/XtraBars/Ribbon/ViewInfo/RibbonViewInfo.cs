@@ -25,9 +25,8 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
 
     public class RibbonPageGroupViewInfo
     {
-        public RibbonPageGroupViewInfo(RibbonViewInfo viewInfo, RibbonPageGroup group) { ViewInfo = viewInfo; PageGroup = group; }
+        public RibbonPageGroupViewInfo(RibbonViewInfo viewInfo, RibbonPageGroup group) { ViewInfo = viewInfo; }
         public RibbonViewInfo ViewInfo { get; }
-        public RibbonPageGroup PageGroup { get; }
         protected RibbonControl Ribbon { get { return ViewInfo.Ribbon; } }
 
         /// <summary>The group's draw args: its caption shows, and Tag is this view info.</summary>

@@ -1,0 +1,4 @@
+namespace Solrozo.TEControl.Events
+{
+    public delegate void ExecuteCommandEventHandler(object sender, ExecuteCommandEventArgs e);
+}
