@@ -153,7 +153,7 @@ namespace Applicazione
                 frm.SetDataGestioneDocumenti(
                     Global.TempPathManager.FolderPathArchivioProgrammaDocumenti,
                     Global.TempPathManager.FolderPathArchivioUtenteDocumenti,
-                    Mode.OnlyDocuments,
+                    Mode.GESTIONE,
                     string.Empty);
                 var dr = frm.ShowDialog();
             }
@@ -179,7 +179,7 @@ namespace Applicazione
                 frm.SetDataGestioneTestate(
                     Global.TempPathManager.FolderPathArchivioProgrammaTestate,
                     Global.TempPathManager.FolderPathArchivioUtenteTestate,
-                    Mode.OnlyTestate,
+                    Mode.GESTIONE,
                     string.Empty);
                 var dr = frm.ShowDialog();
             }

@@ -32,7 +32,6 @@ namespace Applicazione
 		#endregion
 
 		#region Controlli
-		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.OpenFileDialog openFileDialog;
 		private DevExpress.XtraBars.BarAndDockingController barAndDockingController;
 		private System.Windows.Forms.Label lblApplicationName;
@@ -498,7 +497,7 @@ namespace Applicazione
 			}//Fine if
 		}//Fine funzione
 
-		private void OpenRecentFile(RecentFileCode.RecentFile recentFile)
+		private void OpenRecentFile(Solrozo.Base.RecentFileCode.RecentFile recentFile)
 		{
 			// An empty result from ConvertToLongPathName is treated as a missing file. The entry
 			// is then removed from the recent list using its stored path, not the converted one.
@@ -512,7 +511,7 @@ namespace Applicazione
 			ApriFile(path);
 		}//Fine funzione
 
-		private void OpenRecentFolder(RecentFolderCode.RecentFolder recentFolder)
+		private void OpenRecentFolder(Solrozo.Base.RecentFolderCode.RecentFolder recentFolder)
 		{
 			// A recent folder that converts to an empty path is treated as missing and removed
 			// from the list, and no dialog is shown.

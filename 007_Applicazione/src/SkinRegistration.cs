@@ -12,7 +12,7 @@ namespace Applicazione
         public SkinRegistration()
         {
             // this assembly is defined in line below - note that the DevExpress.UserSkins name was used for the project containing the skin master file 
-            WindowsFormsSettings.RegisterUserSkins(typeof(DevExpress.UserSkins.SkinCEI).Assembly);
+            WindowsFormsSettings.RegisterUserSkins(typeof(DevExpress.UserSkins.SoldeLia).Assembly);
         }
     }
 }

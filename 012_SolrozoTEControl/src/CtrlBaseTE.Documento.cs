@@ -131,7 +131,7 @@ namespace Solrozo.TEControl
                 return;
             tern.SetTerBuffer(string.Empty, null);
             FileNameCorrente = string.Empty;
-            Action();
+            AggiornaBarra();
         }
 
         /// <summary>Con il documento modificato chiede se salvarlo; falso se l'utente annulla.</summary>
@@ -139,7 +139,7 @@ namespace Solrozo.TEControl
         {
             if (!tern.Modified)
                 return true;
-            DialogResult dr = MessageBox.Show(FindForm(), Stringhe.DocumentoModificato + Environment.NewLine + Stringhe.SalvaModifiche,
+            DialogResult dr = MessageBox.Show(FindForm(), Stringhe.DocumentoModificato,
                 Titolo, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (dr == DialogResult.Cancel)
                 return false;
@@ -185,7 +185,7 @@ namespace Solrozo.TEControl
             if (file != null && tern.ReadTerFile(file))
             {
                 tern.Modified = true;
-                Action();
+                AggiornaBarra();
             }
         }
 
@@ -224,9 +224,8 @@ namespace Solrozo.TEControl
         protected void btnEsportaPDF_ItemClick(object sender, ItemClickEventArgs e)
         {
             string file = ChiediFileDaSalvare(Stringhe.TitleSelezionaFilePDF, FiltroPdf, "pdf");
-            if (file == null)
-                return;
-            EsportaPDF(file);
+            if (file != null && EsportaPDF(file))
+                MessageBox.Show(FindForm(), string.Format(Stringhe.PDFCompleted, file), Stringhe.EsportaPDFTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>Scrive il testo del documento nel PDF; vero se riuscito.</summary>
@@ -251,7 +250,7 @@ namespace Solrozo.TEControl
             catch (IOException ex)
             {
                 OnPDFProgress(new ProgressEventArgs(ProgressAction.Hide));
-                MessageBox.Show(FindForm(), Stringhe.PDFError + Environment.NewLine + ex.Message, Stringhe.EsportaPDFTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(FindForm(), string.Format(Stringhe.PDFError, ex.Message), Stringhe.EsportaPDFTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -295,8 +294,6 @@ namespace Solrozo.TEControl
                 tern.Select(m.Index, m.Length);
                 tern.ScrollToCaret();
             }
-            else
-                MessageBox.Show(FindForm(), Stringhe.TestoNonTrovato, Stringhe.Variabili, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>Scrive le variabili del documento, una per riga, in un file di testo.</summary>
@@ -371,7 +368,7 @@ namespace Solrozo.TEControl
         protected void btnNumeroPagina_ItemClick(object sender, ItemClickEventArgs e)
         {
             tern.TerGetPageCount(out int pagine, out int pagina);
-            InserisciRtf(@"{\field{\*\fldinst PAGE }{\fldrslt " + pagina.ToString(CultureInfo.InvariantCulture) + "}}");
+            InserisciRtf(@"{\field{\*\fldinst PAGE }{\fldrslt " + (pagina + 1).ToString(CultureInfo.InvariantCulture) + "}}");
         }
 
         protected void btnData_ItemClick(object sender, ItemClickEventArgs e)

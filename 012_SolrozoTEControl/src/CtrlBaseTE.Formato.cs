@@ -172,7 +172,7 @@ namespace Solrozo.TEControl
                 return;
             Font f = tern.SelectionFont ?? tern.Font;
             tern.SelectionCharOffset = Spuntato(e) ? Math.Max(1, (int)(f.Height / 3)) : 0;
-            Action();
+            AggiornaBarra();
         }
 
         /// <summary>Pedice: il testo scende di un terzo del corpo.</summary>
@@ -182,7 +182,7 @@ namespace Solrozo.TEControl
                 return;
             Font f = tern.SelectionFont ?? tern.Font;
             tern.SelectionCharOffset = Spuntato(e) ? -Math.Max(1, (int)(f.Height / 3)) : 0;
-            Action();
+            AggiornaBarra();
         }
 
         protected void cmbFontName_EditValueChanged(object sender, EventArgs e)
@@ -235,7 +235,7 @@ namespace Solrozo.TEControl
                 return;
             if (Spuntato(e))
                 tern.SelectionAlignment = allineamento;
-            Action();
+            AggiornaBarra();
         }
 
         protected void btnAllineaSinistra_ItemClick(object sender, ItemClickEventArgs e)
@@ -258,7 +258,7 @@ namespace Solrozo.TEControl
         {
             if (Spuntato(e))
                 ApplicaFormatoParagrafo(@"q[lrcj]", @"\qj");
-            Action();
+            AggiornaBarra();
         }
 
         protected void btnElencoPuntato_ItemClick(object sender, ItemClickEventArgs e)
@@ -266,7 +266,7 @@ namespace Solrozo.TEControl
             if (tern.ReadOnlyMode)
                 return;
             tern.SelectionBullet = !tern.SelectionBullet;
-            Action();
+            AggiornaBarra();
         }
 
         /// <summary>
@@ -302,12 +302,14 @@ namespace Solrozo.TEControl
                 tern.SelectedText = togli ? string.Empty : (i + 1).ToString(CultureInfo.InvariantCulture) + ". ";
             }
             tern.Select(inizio, 0);
-            Action();
+            AggiornaBarra();
         }
 
         /// <summary>Interlinea doppia sì o no per i paragrafi selezionati.</summary>
         protected void chkInterlinea_CheckedChanged(object sender, ItemClickEventArgs e)
         {
+            if (sincronizzazione)
+                return;
             ApplicaFormatoParagrafo(@"sl-?\d+|slmult\d", IsInterlineaChecked() ? @"\sl480\slmult1" : @"\sl240\slmult1");
         }
 
@@ -355,7 +357,7 @@ namespace Solrozo.TEControl
         protected void btnMarkers_ItemClick(object sender, ItemClickEventArgs e)
         {
             tern.TerCommand(CtrlTERConstants.TE_MENUID_TEXT_MARKERS);
-            Action();
+            AggiornaBarra();
         }
 
         /// <summary>Mostra o nasconde il bordo dei margini della pagina.</summary>

@@ -47,6 +47,7 @@ namespace Solrozo.TEControl
 
         private bool readOnly;
         private bool inizializzato;
+        private bool sincronizzazione;
         private string titolo = string.Empty;
         private RichEditControl richEditControl;
 
@@ -121,7 +122,7 @@ namespace Solrozo.TEControl
                 return;
             tern1_Action(sender, actionType, actionId);
             if (actionType == TERConstants.TE_MESSAGE_SELECTION || actionType == TERConstants.TE_MESSAGE_CONTENT_CHANGE)
-                Action();
+                AggiornaBarra();
         }
 
         #endregion Eventi
@@ -311,12 +312,30 @@ namespace Solrozo.TEControl
             inizializzato = true;
         }
 
+        /// <summary>
+        /// Allinea la barra al documento con Action; intanto i gestori dei pulsanti che Action
+        /// spunta senza staccarli non agiscono sul documento.
+        /// </summary>
+        protected void AggiornaBarra()
+        {
+            bool prima = sincronizzazione;
+            sincronizzazione = true;
+            try
+            {
+                Action();
+            }
+            finally
+            {
+                sincronizzazione = prima;
+            }
+        }
+
         /// <summary>Chiamato al caricamento del controllo: prepara la barra e la allinea al documento.</summary>
         protected void LoadTE()
         {
             Init();
             RefreshVisualizzaHeaderFooterButtons();
-            Action();
+            AggiornaBarra();
         }
 
         #endregion Inizializzazione
@@ -339,7 +358,7 @@ namespace Solrozo.TEControl
                 FileNameCorrente = filePath;
                 tern.Modified = false;
                 if (inizializzato)
-                    Action();
+                    AggiornaBarra();
             }
             return letto;
         }
@@ -393,10 +412,20 @@ namespace Solrozo.TEControl
                 Cursor = cursor;
             }
             if (inizializzato)
-                Action();
+                AggiornaBarra();
         }
 
         #endregion Metodi pubblici
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && richEditControl != null)
+            {
+                richEditControl.Dispose();
+                richEditControl = null;
+            }
+            base.Dispose(disposing);
+        }
 
         #region Classi di supporto
 

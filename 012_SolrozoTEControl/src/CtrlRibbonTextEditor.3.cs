@@ -12,6 +12,7 @@ using System.ComponentModel;
 using DevExpress.XtraBars;
 using Solrozo.TEControl.Language;
 using DevExpress.XtraEditors.Repository;
+using SubSystems;
 
 namespace Solrozo.TEControl
 {
@@ -325,7 +326,7 @@ namespace Solrozo.TEControl
                 // The third argument tells the editor whether the rich-edit view is in print
                 // layout, so the caret is placed in the header in the way that suits the current
                 // view.
-                tern.TerPosHdrFtr((int)TernConst.TernHdrFtrSection.TabMsgEditHeader, RichEditControl.ActiveView == DevExpress.XtraRichEdit.RichEditViewType.PrintLayout, true, true);
+                tern.TerPosHdrFtr((int)TernConst.TernHdrFtrSection.TabMsgEditHeader, RichEditControl.ActiveViewType == DevExpress.XtraRichEdit.RichEditViewType.PrintLayout, true, true);
                 this.barCheckItemEditaFooter.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.tciEditaFooter_CheckedChanged);
                 this.barCheckItemVisualizzaHdrFtr.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.chkVisualizzaHdrFtr_CheckedChanged);
             }
@@ -338,7 +339,7 @@ namespace Solrozo.TEControl
                 // the body. The physical position used depends on whether the view is in print
                 // layout.
                 tern.TerCommand((int)TernConst.TernHdrFtrSection.TabMsgExitEdit);
-                if (RichEditControl.ActiveView == DevExpress.XtraRichEdit.RichEditViewType.PrintLayout)
+                if (RichEditControl.ActiveViewType == DevExpress.XtraRichEdit.RichEditViewType.PrintLayout)
                     tern.TerPosBodyText((int)TernConst.TernHdrFtrSection.TabPosPhyBodyText, (int)TernConst.TernHdrFtrSection.TabPosLogBodyText, true);
                 else
                     tern.TerPosBodyText((int)TernConst.TernHdrFtrSection.TabPosPhyBody, (int)TernConst.TernHdrFtrSection.TabPosLogBodyText, true);

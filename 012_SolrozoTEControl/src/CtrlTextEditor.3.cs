@@ -4,6 +4,7 @@ using System.Drawing;
 
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
+using SubSystems.TE;
 
 namespace Solrozo.TEControl
 {

@@ -180,9 +180,9 @@ namespace Solrozo.TEControl {
             }
         }
 
-        internal static System.Drawing.Bitmap Propriet {
+        internal static System.Drawing.Bitmap Proprietà {
             get {
-                object obj = ResourceManager.GetObject("Propriet", resourceCulture);
+                object obj = ResourceManager.GetObject("Proprietà", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

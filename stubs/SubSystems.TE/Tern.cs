@@ -1,6 +1,7 @@
 // Stand-in for the TE RTF editor control (SubSystems.TE.Tern), built on RichTextBox: it loads,
 // shows, edits and returns RTF and text with the calls the project makes. Headers, footers,
-// tables, tables of contents and paragraph metrics are not kept: those calls answer false/0.
+// tables of contents and paragraph metrics are not kept: those calls answer false/0; a table
+// row is a line whose cells are separated by tabs.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -19,6 +20,8 @@ namespace SubSystems.TE
 		public const int SEARCHREPLACE_WORD = 2;
 
 		private readonly List<Font> fonts = new List<Font>();
+		private readonly List<string> pictures = new List<string>();
+		private int watermarkPicture;
 		private object command;
 		private bool showMarks;
 
@@ -51,6 +54,27 @@ namespace SubSystems.TE
 		public string TernKey { get; set; }
 		public bool UseWindow { get; set; }
 		public PaperSize Paper { get; private set; }
+
+		/// <summary>Names of the TerMenuSelect2 states and alignment and paragraph codes, read through the control.</summary>
+		public string TER_COMMAND_B => "CM_BOLD";
+		public string TER_COMMAND_I => "CM_ITALIC";
+		public string TER_COMMAND_U => "CM_UNDERLINE";
+		public string TER_COMMAND_STRIKETHROUGH => "CM_STRIKE";
+		public string TER_COMMAND_SUBSCRIPT => "CM_SUBS";
+		public string TER_COMMAND_SUPERSCRIPT => "CM_SUPERS";
+		public string TER_COMMAND_ELENCO_NUMERATO => "CM_NUMBERLIST";
+		public string TER_COMMAND_ELENCO_PUNTATO => "CM_BULLETLIST";
+		public string TER_COMMAND_LEFTALIGN => "CM_ALIGN_LEFT";
+		public string TER_COMMAND_RIGHTALIGN => "CM_ALIGN_RIGHT";
+		public string TER_COMMAND_CENTERALIGN => "CM_ALIGN_CENTER";
+		public string TER_COMMAND_JUSTIFYALIGN => "CM_ALIGN_JUSTIFY";
+		public string TER_COMMAND_PARAGRAPH_MARKS => "CM_MARK_ON";
+		public int TER_LEFT => 10;
+		public int TER_CENTER => 11;
+		public int TER_RIGHT => 12;
+		public int TER_JUSTIFY => 13;
+		public int TER_CURRENT_PAR => -1;
+		public int TER_INTERLINE_150 => 150;
 
 		public bool ReadOnlyMode
 		{
@@ -139,6 +163,36 @@ namespace SubSystems.TE
 			{
 				return false;
 			}
+		}
+
+		/// <summary>Inserts a picture file at the caret as an RTF PNG picture; returns its id (1, 2, ...) or 0.</summary>
+		public int TerInsertPictureFile(string fileName, bool linked, int alignment, bool repaint)
+		{
+			if (!File.Exists(fileName)) return 0;
+			try
+			{
+				using (Image image = Image.FromFile(fileName))
+				using (MemoryStream ms = new MemoryStream())
+				{
+					image.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+					string hex = BitConverter.ToString(ms.ToArray()).Replace("-", string.Empty);
+					SelectedRtf = @"{\rtf1\ansi {\pict\pngblip\picw" + image.Width + @"\pich" + image.Height + " " + hex + "}}";
+				}
+			}
+			catch (Exception)
+			{
+				return 0;
+			}
+			pictures.Add(fileName);
+			return pictures.Count;
+		}
+
+		/// <summary>Marks (or unmarks) an inserted picture as the document watermark.</summary>
+		public bool TerSetWatermarkPict(int pictureId, bool set, bool repaint)
+		{
+			if (pictureId < 1 || pictureId > pictures.Count) return false;
+			watermarkPicture = set ? pictureId : 0;
+			return true;
 		}
 
 		public bool TerPageBreak(bool repaint)
@@ -318,18 +372,25 @@ namespace SubSystems.TE
 			return false;
 		}
 
-		/// <summary>No tables are kept, so the caret is never in a table row.</summary>
+		/// <summary>A table row is a line whose cells are separated by tabs: its cell count, 0 outside one.</summary>
 		public int TerGetRowCellCount(bool current)
 		{
-			return 0;
+			string text = Text;
+			int pos = Math.Min(SelectionStart, text.Length);
+			int start = pos > 0 ? text.LastIndexOf('\n', pos - 1) + 1 : 0;
+			int end = text.IndexOf('\n', start);
+			int cells = 1;
+			for (int i = start; i < (end < 0 ? text.Length : end); i++)
+				if (text[i] == '\t') cells++;
+			return cells > 1 ? cells : 0;
 		}
 
-		/// <summary>Pages are counted by the page breaks (form feeds) in the text.</summary>
+		/// <summary>Pages are counted by the page breaks (form feeds) in the text; the caret's page counts from 0.</summary>
 		public bool TerGetPageCount(out int totalPages, out int currentPage)
 		{
 			string text = Text;
 			totalPages = 1;
-			currentPage = 1;
+			currentPage = 0;
 			for (int i = 0; i < text.Length; i++)
 			{
 				if (text[i] != '\f') continue;

@@ -5,5 +5,7 @@ namespace Solrozo.Stampa.Interfaces
     /// </summary>
     public interface IStampa
     {
+        /// <summary>Testata da mettere in testa al documento composto.</summary>
+        Solrozo.Stampa.Testate.Testata Testata { get; }
     }
 }

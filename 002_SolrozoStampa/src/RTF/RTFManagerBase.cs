@@ -20,6 +20,8 @@ namespace Solrozo.Stampa.RTF
         protected static string BLK_START = "#BLK_START_";
         protected static string BLK_END = "#BLK_END_";
         protected static string VAR_INDICE;
+        /// <summary>Segnaposto del sommario: resta nel testo composto e vi viene sostituito dall'indice.</summary>
+        public static string TagPuntatoreIndice = "#INDICE#";
         protected bool containsManual;
         protected bool containsCancel;
         protected bool containsEmpty;

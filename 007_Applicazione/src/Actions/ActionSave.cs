@@ -9,7 +9,6 @@ using System.Drawing.Imaging;
 using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdPrimaries;
 using System.IO;
-using Solrozo.Base.MVC.Documentali.Enums;
 using VectorDraw.Professional.vdObjects;
 using Applicazione.DrawStates;
 using Applicazione.Event;

@@ -17,18 +17,27 @@ namespace Applicazione.Biz
     /// </summary>
     public class ArchivioManager
     {
+        /// <summary>
+        /// Archivi in cui cercare, nell'ordine della tendina di ComboFiller.FillComboArchivi.
+        /// </summary>
         public enum ArchiviWizard
         {
-            UTENTE_PROGRAMMA,
-            PROGRAMMA,
-            UTENTE
+            TuttiArchivi,
+            ArchivioProgramma,
+            ArchivioUtente
         }
 
+        /// <summary>
+        /// Archivio da cui viene un elemento; i primi tre valori coincidono con quelli di
+        /// ArchiviWizard, perché la tendina degli archivi li scambia.
+        /// </summary>
         public enum ArchivioOrigine
         {
-            PROGRAMMA,
-            UTENTE,
-            DOCUMENTO
+            UtenteProgramma = 0,
+            Programma = 1,
+            Utente = 2,
+            Documento = 3,
+            Undefined = -1
         }
 
         private string tempFolderPath;

@@ -14,6 +14,16 @@ namespace Applicazione.Biz
         private readonly TreeList treeList;
 
         /// <summary>
+        /// Colonna del testo del nodo.
+        /// </summary>
+        protected const string NodeName = "Name";
+
+        /// <summary>
+        /// Colonna del flag di stampa: i nodi stampabili si possono trascinare nella relazione.
+        /// </summary>
+        protected const string NodeVisible = "Draggable";
+
+        /// <summary>
         /// Definizione di costruttore che richiede un TreeList
         /// </summary>
         public BaseTreeListManager(TreeList treeList)

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors.Controls;
+using Applicazione.Common;
 using Applicazione.Common.V7;
 using System;
 using System.Collections.Generic;

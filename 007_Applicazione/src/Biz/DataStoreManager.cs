@@ -43,8 +43,8 @@ namespace Applicazione.Biz
         {
             // Municipalities load first; a failure here throws before either archive is loaded.
             LoadComuni(Applicazione.Global.AsysPathManager.FilePathComuni);
-            archivioProgramma.Load(Applicazione.Global.TempPathManager.FolderPathArchivioProgramma, false);
-            archivioUtente.Load(Applicazione.Global.TempPathManager.FolderPathArchivioUtente, true);
+            archivioProgramma.Load(Applicazione.Global.TempPathManager.FolderPathArchivioProgramma, true);
+            archivioUtente.Load(Applicazione.Global.TempPathManager.FolderPathArchivioUtente, false);
         }
 
 
@@ -81,9 +81,9 @@ namespace Applicazione.Biz
             //Prima controllo l'archivio del programma
             string folder = Applicazione.Global.TempPathManager.FolderPathArchivioProgrammaDocumentiRelazioneV6;
             string folder2 = Applicazione.Global.TempPathManager.FolderPathArchivioUtenteDocumentiRelazioneV6;
-            // Pratiche reports read the V7 template folders, every other report type reads the V6
+            // V7 reports read the V7 template folders, every other report type reads the V6
             // folders.
-            if (stampa.TipoStampa == Common.Stampa.TipoStampe.Pratiche)
+            if (stampa.TipoStampa == Common.Stampa.TipiStampa.V7)
             {
                 folder = Applicazione.Global.TempPathManager.FolderPathArchivioProgrammaDocumentiRelazioneV7;
                 folder2 = Applicazione.Global.TempPathManager.FolderPathArchivioUtenteDocumentiRelazioneV7;

@@ -13,6 +13,7 @@ namespace Applicazione.Biz
     using Applicazione.Language;
     using Applicazione.Language.Biz;
     using Applicazione.Resources;
+    using Applicazione.Worker.Core;
 
     ///<summary>
     ///Manager del documento.
@@ -284,25 +285,25 @@ namespace Applicazione.Biz
             {
                 documento.CountryVersion = Applicazione.Global.Core.ApplicationInfo.ApplicationCountryVersion;
                 RegistryManager.LoadTecnico(this.Documento.Tecnico);
-                this.Documento.TipoCalcolo = ApplicationInfo.IsVersioneFull ? Documento.TipiCalcolo.Ministeriale : Documento.TipiCalcolo.Semplificato;
+                this.Documento.TipoCalcolo = ApplicationInfo.IsVersioneFull ? Documento.TipiCalcolo.VERIFICA_PROTEZIONE : Documento.TipiCalcolo.SOLO_VERIFICA;
             }
             else
             {
                 if (ApplicationInfo.IsVersioneFull)
                 {
-                    if (this.Documento.TipoCalcolo == Documento.TipiCalcolo.Semplificato)
+                    if (this.Documento.TipoCalcolo == Documento.TipiCalcolo.SOLO_VERIFICA)
                     {
                         // A simplified calculation file opened in the full edition is upgraded to
                         // the ministerial type after warning the user.
                         WinMsg.MsgAlert(ResErrorMessages.ConversioneFileVR, false);
-                        this.Documento.TipoCalcolo = Documento.TipiCalcolo.Ministeriale;
+                        this.Documento.TipoCalcolo = Documento.TipiCalcolo.VERIFICA_PROTEZIONE;
                     }
                 }
                 else
                 {
                     // A ministerial file cannot be opened in a non-full edition. The purchase form
                     // is shown, then an exception with an empty message aborts the load.
-                    if (this.Documento.TipoCalcolo == Documento.TipiCalcolo.Ministeriale)
+                    if (this.Documento.TipoCalcolo == Documento.TipiCalcolo.VERIFICA_PROTEZIONE)
                     {
                         using (FrmAcquistaModulo frmCAD = new FrmAcquistaModulo())
                         {
@@ -317,8 +318,8 @@ namespace Applicazione.Biz
                     }
                 }
 
-                // Only IMPIANTO documents go into the recent file and folder lists.
-                if (documento.TipoDocumento == Documento.TipiDocumento.IMPIANTO)
+                // Only user documents go into the recent file and folder lists.
+                if (documento.TipoDocumento == Documento.TipiDocumento.Documento)
                 {
                     Applicazione.Global.ApplicationData.RecentFilesManager.AddRecentFile(FilePath);
                     Applicazione.Global.ApplicationData.RecentFoldersManager.AddRecentFolder(FolderPath);

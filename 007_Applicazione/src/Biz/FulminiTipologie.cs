@@ -5,10 +5,7 @@ using Solrozo.TEControl.Styles.Common;
 using Applicazione.Common;
 using Applicazione.Common.V7.Soluzioni;
 using static Applicazione.Global.Core;
-using Applicazione.Global.Functions;
 using Applicazione.SPD.Common;
-using Applicazione.Win.Global;
-using Applicazione.Global.Functions.Data;
 using Applicazione.Resources;
 using System.Windows.Forms;
 
@@ -112,6 +109,28 @@ namespace Applicazione.Biz
         public static List<Tipologia> TipiStruttureCircostanti = new List<Tipologia>();
 
         /// <summary>
+        /// Codice, nella tabella TipiSPDImpiantoV7, del sistema di SPD le cui probabilità si
+        /// inseriscono a mano.
+        /// </summary>
+        public const int CodiceSPDImpiantoDaValutare = 5;
+
+        /// <summary>
+        /// Sistema di SPD d'impianto con le probabilità da valutare (inserite dall'utente).
+        /// </summary>
+        public static Tipologia TipoSPDImpiantoDaValutare
+        {
+            get { return TipiSPDImpiantoV7.Find(x => x.Codice == CodiceSPDImpiantoDaValutare); }
+        }
+
+        /// <summary>
+        /// Sistema di SPD d'impianto di codice 2 della tabella TipiSPDImpiantoV7.
+        /// </summary>
+        public static Tipologia TipoSPDImpianto_2
+        {
+            get { return TipiSPDImpiantoV7.Find(x => x.Codice == 2); }
+        }
+
+        /// <summary>
         /// Guards Initialise so a second call does not add every row again and double each table.
         /// </summary>
         private static Boolean isLoaded = false;
@@ -130,7 +149,7 @@ namespace Applicazione.Biz
 
                 // The language is read once; changing it later does not reload the tables, because
                 // isLoaded is already true.
-                if (ApplicationInfo.ApplicationLanguage == EnProgrammaLingua.English)
+                if (ApplicationInfo.ApplicationLanguage == ApplicationLanguage.EN)
                 {
                     LoadTipologie(ExtFilesEN.TipiSPDImpianto, TipiSPDImpianto);
                     LoadTipologie(ExtFilesEN.TipiSPDImpiantoV7, TipiSPDImpiantoV7);

@@ -31,6 +31,34 @@ namespace Applicazione.Biz
         private TreeListNode nodeSoluzioni;
         private TreeListNode nodeFrequenzaDanno;
 
+        /// <summary>
+        /// Sezioni del documento che la relazione può stampare: la colonna NodeVisible di ogni nodo
+        /// riporta il flag della sua sezione (gli oggetti seguono la sezione che li contiene).
+        /// </summary>
+        private readonly SezioneStampa Documento = new SezioneStampa();
+
+        /// <summary>
+        /// Flag di stampa di una sezione e delle sue sottosezioni; ogni sezione parte stampabile.
+        /// </summary>
+        private sealed class SezioneStampa
+        {
+            public bool Stampa = true;
+            public SezioneStampa Committente { get { return this.committente ?? (this.committente = new SezioneStampa()); } }
+            public SezioneStampa Tecnico { get { return this.tecnico ?? (this.tecnico = new SezioneStampa()); } }
+            public SezioneStampa Struttura { get { return this.struttura ?? (this.struttura = new SezioneStampa()); } }
+            public SezioneStampa Zone { get { return this.zone ?? (this.zone = new SezioneStampa()); } }
+            public SezioneStampa Linee { get { return this.linee ?? (this.linee = new SezioneStampa()); } }
+            public SezioneStampa Impianti { get { return this.impianti ?? (this.impianti = new SezioneStampa()); } }
+            public SezioneStampa SPD { get { return this.spd ?? (this.spd = new SezioneStampa()); } }
+            public SezioneStampa Risultati { get { return this.risultati ?? (this.risultati = new SezioneStampa()); } }
+            public SezioneStampa Rischi { get { return this.rischi ?? (this.rischi = new SezioneStampa()); } }
+            public SezioneStampa FrequenzaDanno { get { return this.frequenzaDanno ?? (this.frequenzaDanno = new SezioneStampa()); } }
+            public SezioneStampa Soluzioni { get { return this.soluzioni ?? (this.soluzioni = new SezioneStampa()); } }
+            public SezioneStampa SelectedSoluzione { get { return this.selectedSoluzione ?? (this.selectedSoluzione = new SezioneStampa()); } }
+
+            private SezioneStampa committente, tecnico, struttura, zone, linee, impianti, spd, risultati, rischi, frequenzaDanno, soluzioni, selectedSoluzione;
+        }
+
         #region COSTRUTTORI
 
         public TreeListManager(TreeList treeList)
@@ -78,7 +106,7 @@ namespace Applicazione.Biz
             {
                 Applicazione.Common.Stampa stampa = obj as Applicazione.Common.Stampa;
                 node.SetValue(NodeName, stampa.Descrizione);
-                node.SetValue(NodeVisible, stampa.VisibileImages);
+                node.SetValue(NodeVisible, Documento.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.Stampa);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.Stampa);
             }
@@ -105,7 +133,7 @@ namespace Applicazione.Biz
                 IZona zona = obj as IZona;
 
                 node.SetValue(NodeName, zona.DenominazioneFull);
-                node.SetValue(NodeVisible, zona.Stampa);
+                node.SetValue(NodeVisible, Documento.Zone.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.Zona);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.Zona);
             }
@@ -130,7 +158,7 @@ namespace Applicazione.Biz
                 ILinea linea = obj as ILinea;
 
                 node.SetValue(NodeName, linea.DenominazioneFull);
-                node.SetValue(NodeVisible, linea.Stampa);
+                node.SetValue(NodeVisible, Documento.Linee.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.Linea);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.Linea);
             }
@@ -155,7 +183,7 @@ namespace Applicazione.Biz
                 IImpianto impianto = obj as IImpianto;
 
                 node.SetValue(NodeName, impianto.DenominazioneFull);
-                node.SetValue(NodeVisible, impianto.Stampa);
+                node.SetValue(NodeVisible, Documento.Impianti.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.Impianto);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.Impianto);
             }
@@ -178,7 +206,7 @@ namespace Applicazione.Biz
             {
                 Applicazione.SPD.Common.V6.DatiSPDLinea l = obj as Applicazione.SPD.Common.V6.DatiSPDLinea;
                 node.SetValue(NodeName, l.NameLabel);
-                node.SetValue(NodeVisible, l.Stampa);
+                node.SetValue(NodeVisible, Documento.SPD.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.SpdLinea);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.SpdLinea);
             }
@@ -186,7 +214,7 @@ namespace Applicazione.Biz
             {
                 Applicazione.SPD.Common.V7.DatiSPDLinea l = obj as Applicazione.SPD.Common.V7.DatiSPDLinea;
                 node.SetValue(NodeName, l.NameLabel);
-                node.SetValue(NodeVisible, l.Stampa);
+                node.SetValue(NodeVisible, Documento.SPD.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.SpdLinea);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.SpdLinea);
             }
@@ -194,7 +222,7 @@ namespace Applicazione.Biz
             {
                 Applicazione.SPD.Common.V6.DatiSPDImpianto i = obj as Applicazione.SPD.Common.V6.DatiSPDImpianto;
                 node.SetValue(NodeName, i.NameLabel);
-                node.SetValue(NodeVisible, i.Stampa);
+                node.SetValue(NodeVisible, Documento.SPD.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.SpdImpianto);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.SpdImpianto);
             }
@@ -202,7 +230,7 @@ namespace Applicazione.Biz
             {
                 Applicazione.SPD.Common.V7.DatiSPDImpianto i = obj as Applicazione.SPD.Common.V7.DatiSPDImpianto;
                 node.SetValue(NodeName, i.NameLabel);
-                node.SetValue(NodeVisible, i.Stampa);
+                node.SetValue(NodeVisible, Documento.SPD.Stampa);
                 node.ImageIndex = Convert.ToInt32(ImageIndexes.SpdImpianto);
                 node.SelectImageIndex = Convert.ToInt32(ImageIndexes.SpdImpianto);
             }

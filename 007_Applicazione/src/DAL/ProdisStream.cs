@@ -44,7 +44,7 @@ namespace Applicazione.DAL
 					foreach (XmlNode node in nodeLista.ChildNodes)
 					{
 						ProdisData importData = new ProdisData();
-						ProdisManager.LoadProdisData(node, importData);
+						Applicazione.PRODIS.ProdisManager.LoadProdisData(node, importData);
 						lista.Add(importData);
 					}
 				}
@@ -75,7 +75,7 @@ namespace Applicazione.DAL
 
 				foreach (ProdisData importData in lista)
 				{
-					ProdisManager.SaveProdisData(nodeLista, importData);
+					Applicazione.PRODIS.ProdisManager.SaveProdisData(nodeLista, importData);
 				}
 
 				// Re-appends the list node under the root; if the helper already attached it, this

@@ -36,9 +36,8 @@ namespace Applicazione.DAL
 			lista = new List<StyleGroup>();
 			try
 			{
-				// The list tag comes from the styles library namespace, not the local Tags, so
-				// both sides must agree on it.
-				XmlNode nodeLista = nodeRoot[Styles.Common.XmlTags.Lista];
+				// The list tag comes from XmlTags, not Tags, so Load and Save must both use it.
+				XmlNode nodeLista = nodeRoot[XmlTags.Lista];
             if (nodeLista != null)
             {
                foreach (XmlNode nodeItem in nodeLista.ChildNodes)
@@ -73,7 +72,7 @@ namespace Applicazione.DAL
             XmlNode node = xdoc.CreateNode(XmlNodeType.Element, Tags.Document, string.Empty);
             XmlNode rootNode = xdoc.AppendChild(node);
 
-            XmlNode rootList = XmlUtility.CreateNode(node, Styles.Common.XmlTags.Lista);
+            XmlNode rootList = XmlUtility.CreateNode(node, XmlTags.Lista);
 				foreach (var gruppo in lista)
 				{
 					StyleGroup.Save(rootList, gruppo);

@@ -190,7 +190,7 @@ namespace Applicazione.DrawStates
         {
             bool deleteSurface = false;
             UtilityDrawer.HideSelectedSide(vdDoc);
-            vdSelection selection = vdDoc.Selections.FindName(UtilityDrawer.ID_selection);
+            vdSelection selection = vdDoc.Selections.FindName(ResDisegno.SelectionGrip);
             if (selection != null)
             {
                 //prendo selezione
@@ -330,7 +330,7 @@ namespace Applicazione.DrawStates
             if (vdDoc.Selections.Count > 0)
             {
                 // prendo selezione
-                UtilityDrawer.GripUpdate(vdDoc.Selections.FindName(UtilityDrawer.ID_selection));
+                UtilityDrawer.GripUpdate(vdDoc.Selections.FindName(ResDisegno.SelectionGrip));
                 //evidenzio lato selezionato
                 UtilityDrawer.UpdateSelectedSide(vdDoc);
             }
@@ -358,7 +358,7 @@ namespace Applicazione.DrawStates
                 ActionGetRefPoint actionGetRef = action as ActionGetRefPoint;
                 if (actionGetRef != null)
                 {
-                    vdSelection sel = vdDoc.Selections.FindName(UtilityDrawer.ID_selection);
+                    vdSelection sel = vdDoc.Selections.FindName(ResDisegno.SelectionGrip);
                     if (sel != null)
                     {
                         // prendo selezione
@@ -519,7 +519,7 @@ namespace Applicazione.DrawStates
             if (actionName.Equals(ResDisegno.ActionMoveGripPointsAt))
             {
                 // prendo selezione
-                sel = vdDoc.Selections.FindName(UtilityDrawer.ID_selection);
+                sel = vdDoc.Selections.FindName(ResDisegno.SelectionGrip);
                 if (sel != null)
                 {
                     // This takes the figure that GripSelectionModified keeps as the only selected
@@ -698,9 +698,9 @@ namespace Applicazione.DrawStates
                         {
                             switch (superficie.TipoSuperficie)
                             {
-                                case SuperficieProtezione.TipiSuperficie.Poligonale:
-                                case SuperficieProtezione.TipiSuperficie.Rettangolare:
-                                case SuperficieProtezione.TipiSuperficie.Circolare:
+                                case SuperficieProtezione.TipiSuperficie.POLIGONO:
+                                case SuperficieProtezione.TipiSuperficie.RETTANGOLO:
+                                case SuperficieProtezione.TipiSuperficie.CERCHIO:
                                     // aggiorno i punti della superficie
                                     superficie.Vertici.Clear();
                                     foreach (Vertex vertex in figureToMove.VertexList)

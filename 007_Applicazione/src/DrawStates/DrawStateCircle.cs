@@ -122,7 +122,7 @@ namespace Applicazione.DrawStates
         /// </summary>
         private bool UpdateCircle()
         {
-            SuperficieProtezione temp = new SuperficieProtezione(SuperficieProtezione.TipiSuperficie.Cerchio);
+            SuperficieProtezione temp = new SuperficieProtezione(SuperficieProtezione.TipiSuperficie.CERCHIO);
             string msg = string.Empty;
 
             circle.Layer = ctrlCalcoloArea.VDraw.ActiveDocument.Layers.FindName(ResDisegno.LayerDisegno);
@@ -133,7 +133,7 @@ namespace Applicazione.DrawStates
             circle.ToolTip = msg;
             using (CtrlQuota frm = new CtrlQuota())
             {
-                frm.SetMode(CtrlQuota.Modes.Altezza);
+                frm.SetMode(CtrlQuota.Modes.SURFACE);
                 // The dialog opens with a default height of 20.
                 frm.Quota = 20;
                 frm.LoadData();

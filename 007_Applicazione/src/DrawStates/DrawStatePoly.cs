@@ -124,7 +124,7 @@ namespace Applicazione.DrawStates
                             double quota = ControlConstants.DefaultQuota;
                             using (CtrlQuota ctrlQuota = new CtrlQuota())
                             {
-                                ctrlQuota.SetMode(CtrlQuota.Modes.CtrlAltezza);
+                                ctrlQuota.SetMode(CtrlQuota.Modes.SURFACE);
                                 ctrlQuota.Quota = quota;
                                 ctrlQuota.LoadData();
                                 using (FrmBaseDialogCtrl frmQuota = new FrmBaseDialogCtrl(ctrlQuota, true, false, false))
@@ -201,7 +201,7 @@ namespace Applicazione.DrawStates
         /// </summary>
         protected void AddPoly(double quota)
         {
-            SuperficieProtezione superficie = new SuperficieProtezione(SuperficieProtezione.TipiSuperficie.Tetto);
+            SuperficieProtezione superficie = new SuperficieProtezione(SuperficieProtezione.TipiSuperficie.POLIGONO);
             string descrizioneSuperficie = ResDrawStatePoly.Area;
 
             polyline.Flag = VdConstPlineFlag.cvPlineNone;

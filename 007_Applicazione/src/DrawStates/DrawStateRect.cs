@@ -123,7 +123,7 @@ namespace Applicazione.DrawStates
         /// </summary>
         private bool UpdateRect()
         {
-            SuperficieProtezione temp = new SuperficieProtezione(SuperficieProtezione.TipiSuperficie.Rettangolo);
+            SuperficieProtezione temp = new SuperficieProtezione(SuperficieProtezione.TipiSuperficie.RETTANGOLO);
             string msg = string.Empty;
 
             rect.Layer = ctrlCalcoloArea.VDraw.ActiveDocument.Layers.FindName(ResDisegno.LayerDisegno);
@@ -134,7 +134,7 @@ namespace Applicazione.DrawStates
             rect.ToolTip = msg;
             using (CtrlQuota frm = new CtrlQuota())
             {
-                frm.SetMode(CtrlQuota.Modes.Altezza);
+                frm.SetMode(CtrlQuota.Modes.SURFACE);
                 // The dialog opens with a default height of 20.
                 frm.Quota = 20;
                 frm.LoadData();

@@ -63,6 +63,16 @@ namespace Applicazione.Forms
             }
         }
 
+        public FrmBaseDialogCtrl(UserControl userControl)
+            : this(userControl, true)
+        {
+        }
+
+        public FrmBaseDialogCtrl(UserControl userControl, bool editable)
+            : this(userControl, editable, false, false)
+        {
+        }
+
         public void SetDatiBtnConferma(string text, string tooltip = "")
         {
             this.btnConferma.Text = text;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Solrozo.Base.RecentFileCode;
 using Solrozo.Base.RecentFolderCode;
 
-using Solrozo.Base.i18nCode;
 using Applicazione.Common;
 
 namespace Applicazione.Global

@@ -1,4 +1,3 @@
-using Solrozo.Base.i18nCode;
 using Applicazione.Common;
 
 namespace Applicazione.Global
@@ -80,7 +79,18 @@ namespace Applicazione.Global
         {
             get
             {
-                return this.ApplicationCountryVersion == Applicazione.Common.BaseDocument.CountryVersions.Italy;
+                return this.ApplicationCountryVersion == Applicazione.Common.BaseDocument.CountryVersions.IT;
+            }
+        }
+
+        /// <summary>
+        /// Schermo piccolo come quello di un tablet: le pagine di dati vanno fatte scorrere.
+        /// </summary>
+        internal bool IsTablet
+        {
+            get
+            {
+                return System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height < 768;
             }
         }
 
@@ -88,7 +98,7 @@ namespace Applicazione.Global
         {
             get
             {
-                return this.ApplicationCountryVersion == Applicazione.Common.BaseDocument.CountryVersions.International;
+                return this.ApplicationCountryVersion == Applicazione.Common.BaseDocument.CountryVersions.INT;
             }
         }
         #endregion Properties

@@ -1,4 +1,3 @@
-using Solrozo.Base.i18nCode;
 using Applicazione.Common;
 
 namespace Applicazione.Global

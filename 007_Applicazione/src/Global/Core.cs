@@ -53,7 +53,7 @@ namespace Applicazione.Global
 			// chosen language.
 			try
 			{
-				CultureManager.Initilise(ApplicationInfo.ApplicationLanguage);
+				CultureManager.Initilise(Applicazione.ApplicationLanguage.GetCultureName(ApplicationInfo.ApplicationLanguage));
 				RegistryManager.Initialise();
 				FileSystemManager.Initialise();
 				FulminiTipologie.Initialise();

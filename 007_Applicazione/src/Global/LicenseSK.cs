@@ -170,6 +170,28 @@ namespace Applicazione.Global
 		}
 
 		/// <summary>
+		/// Prefisso della stringa di controllo scambiata con la libreria nativa.
+		/// </summary>
+		private static readonly string PreCRC = Core.ApplicationInfo.ApplicationNameInternal;
+
+		/// <summary>
+		/// Codice di controllo CRC-32 dei caratteri ANSI della stringa, in esadecimale.
+		/// </summary>
+		private static string CRC(string text)
+		{
+			uint crc = 0xFFFFFFFF;
+			foreach (byte b in System.Text.Encoding.Default.GetBytes(text))
+			{
+				crc ^= b;
+				for (int k = 0; k < 8; k++)
+				{
+					crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
+				}
+			}
+			return (~crc).ToString("X8");
+		}
+
+		/// <summary>
 		/// Builds a check string from PreCRC and the current tick count. The native side must
 		/// return the same CRC that is computed locally, otherwise the application exits.
 		/// </summary>

@@ -42,9 +42,9 @@ namespace Applicazione.Helpers
         {
             // DistanzaStruttura is reset to RM on every call, whatever the calculation method.
             struttura.DistanzaStruttura = struttura.RM;
-            // AD and AM are recomputed only for the Basso method; otherwise they keep their
+            // AD and AM are recomputed only for the drawing method; otherwise they keep their
             // previous values.
-            if (struttura.MetodoCalcolo == Common.V7.Enums.MetodiCalcoloType.Basso)
+            if (struttura.MetodoCalcolo == Common.V7.Struttura.MetodiCalcolo.DISEGNO)
             {
                 using (CtrlCalcoloAreaProtezione ctrl = new CtrlCalcoloAreaProtezione())
                 {
@@ -56,7 +56,7 @@ namespace Applicazione.Helpers
                     ctrl.SetData(struttura);
                     // The dialog is never shown; it only hosts the control while AD and AM are
                     // computed and read back.
-                    using (FrmBaseDialogCtrl form = new FrmBaseDialogCtrl(ctrl, true))
+                    using (FrmBaseDialogCtrl form = new FrmBaseDialogCtrl(ctrl, true, false, false))
                     {
                         form.Size = new System.Drawing.Size(1120, 756);
                         ctrl.Dock = DockStyle.Fill;

@@ -7,6 +7,10 @@ namespace Applicazione.Helpers
     /// </summary>
     public static class Helper
     {
+        /// <summary>
+        /// Line break between the lines of a formula text.
+        /// </summary>
+        public const string CRLF = "\r\n";
 
         #region Home
 
@@ -26,7 +30,7 @@ namespace Applicazione.Helpers
             {
                 if (indexOfMeno == -1)
                 {
-                    if (s.Substring(indexOfMeno - 1, 1) == "e")
+                    if (indexOfMeno > 0 && s.Substring(indexOfMeno - 1, 1) == "e")
                     {
                         int esponente = int.Parse(s.Substring(indexOfE + 2));
                         s = string.Format(@"10^-{0}", esponente);

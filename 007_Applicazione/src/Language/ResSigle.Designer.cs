@@ -1820,6 +1820,12 @@ namespace Applicazione.Language {
             }
         }
     
+        internal static string SiglaC0 {
+            get {
+                return ResourceManager.GetString("SiglaC0", resourceCulture);
+            }
+        }
+    
         /// <summary>
         ///   Formati delle sigle composte (liste di sigle e valori), nello stesso file di risorse.
         /// </summary>

@@ -15,7 +15,7 @@ namespace Applicazione.PRODIS
     /// <summary>
     /// Form di avviso con i crediti residui dell'utente prima dell'acquisizione di dati da PRODIS.
     /// </summary>
-	public class FrmPreAcquisizione : FrmBase
+	public class FrmPreAcquisizione : Solrozo.TORVIDEX.Forms.FrmBase
     {
         #region VARIABILI PRIVATE
 

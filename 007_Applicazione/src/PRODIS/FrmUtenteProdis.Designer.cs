@@ -6,7 +6,6 @@ using System.Resources;
 using DevExpress.XtraEditors;
 
 using Solrozo.TORVIDEX.Utility;
-using Solrozo.TORVIDEX.Comunicazione.WIndowsService;
 
 namespace Applicazione.PRODIS {
     public partial class FrmUtenteProdis {

@@ -1,14 +1,13 @@
 using System;
 using System.Windows.Forms;
 
-using Solrozo.TORVIDEX.Comunicazione.WIndowsService;
 using DevExpress.XtraEditors;
 using Solrozo.Base.UI.Forms;
 using Solrozo.TORVIDEX.Utility;
 
 namespace Applicazione.PRODIS
 {
-    public partial class FrmUtenteProdis : FrmBase
+    public partial class FrmUtenteProdis : Solrozo.TORVIDEX.Forms.FrmBase
     {
         public FrmUtenteProdis(ProdisUser prodisUser)
         {

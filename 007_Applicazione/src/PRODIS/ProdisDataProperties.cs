@@ -1,6 +1,5 @@
 using System;
 using Solrozo.TORVIDEX.Prodis;
-using Solrozo.TORVIDEX.Proposte;
 using DevExpress.XtraGrid.Columns;
 
 

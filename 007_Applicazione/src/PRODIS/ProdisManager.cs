@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Xml;
 using Solrozo.TORVIDEX.Prodis;
 using static Applicazione.Global.Core;
-using Applicazione.PRODIS.Forms;
 using Applicazione.PRODIS.UserControls;
 using Applicazione.Forms;
 using Applicazione.PRODIS.Properties;

@@ -31,6 +31,9 @@ namespace Applicazione.Resources
 		internal const string ResizeFormBaseMainY = "ResizeFormBaseMainY";
 		internal const string ResizeFormBaseMainH = "ResizeFormBaseMainH";
 		internal const string ResizeFormBaseMainL = "ResizeFormBaseMainL";
+		internal const string TecnicoDefault = "TecnicoDefault";
+		internal const string ProdisUtente = "ProdisUtente";
+		internal const string ProdisPassword = "ProdisPassword";
 		#endregion
 
 		#region Elenchi recenti

@@ -40,10 +40,10 @@ internal sealed class SPDUtil
 	{
 		return tipoLPS.Codice switch
 		{
-			4 or 5 or 6 or 7 or 8 => Common.ClassiLPS.LivelloProtezione_IV, 
-			3 => Common.ClassiLPS.LivelloProtezione_III, 
-			2 => Common.ClassiLPS.LivelloProtezione_II, 
-			1 => Common.ClassiLPS.LivelloProtezione_I, 
+			4 or 5 or 6 or 7 or 8 => Common.ClassiLPS.ClasseIV, 
+			3 => Common.ClassiLPS.ClasseIII, 
+			2 => Common.ClassiLPS.ClasseII, 
+			1 => Common.ClassiLPS.ClasseI, 
 			0 => Common.ClassiLPS.Assente, 
 			_ => Common.ClassiLPS.Sconosciuta, 
 		};

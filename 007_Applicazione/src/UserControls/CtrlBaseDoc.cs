@@ -8,9 +8,7 @@ namespace Applicazione.UserControls
 	using System.ComponentModel;
 	using DevExpress.XtraPrinting;
 	using System.Windows.Forms;
-	using MW = Solrozo.Base.UI.Biz.MessageManager;
 	using HM = Solrozo.Base.UI.Biz.HelpManager;
-	using BL = Solrozo.Base.BaseLang;
 	using Solrozo.Geometry;
 	using Solrozo.Base;
 

@@ -531,7 +531,7 @@ namespace Applicazione.UserControls
             {
                 double tot = 0.00;
 
-                var (levelsdata, polylinedata) = UtilityDrawer.DrawProtectionArea(vdCtrl.ActiveDocument, datiDisegnoAreeClone.Superfici, UtilityDrawer.TipiArea.AreaDispersione, Color.FromArgb(200, 0, 244), false, areaVisible, struttura.DistanzaStruttura);
+                var (levelsdata, polylinedata) = UtilityDrawer.DrawProtectionArea(vdCtrl.ActiveDocument, datiDisegnoAreeClone.Superfici, UtilityDrawer.TipiArea.AD, Color.FromArgb(200, 0, 244), false, areaVisible, struttura.DistanzaStruttura);
 
                 areeProtezioneAD = polylinedata;
 
@@ -578,7 +578,7 @@ namespace Applicazione.UserControls
             {
                 double tot = 0.00;
 
-                var (levelsdata, polylinedata) = UtilityDrawer.DrawProtectionArea(vdCtrl.ActiveDocument, datiDisegnoAreeClone.Superfici, UtilityDrawer.TipiArea.AreaMorte, Color.FromArgb(180, 59, 255), true, areaVisible, struttura.DistanzaStruttura);
+                var (levelsdata, polylinedata) = UtilityDrawer.DrawProtectionArea(vdCtrl.ActiveDocument, datiDisegnoAreeClone.Superfici, UtilityDrawer.TipiArea.AM, Color.FromArgb(180, 59, 255), true, areaVisible, struttura.DistanzaStruttura);
 
                 areeProtezioneAM = polylinedata;
 
@@ -778,12 +778,12 @@ namespace Applicazione.UserControls
                         }
                     case Keys.Add:
                         {
-                            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.I));
+                            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.IN));
                             break;
                         }
                     case Keys.Subtract:
                         {
-                            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.O));
+                            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.OUT));
                             break;
                         }
                     case Keys.F2:
@@ -803,7 +803,7 @@ namespace Applicazione.UserControls
                         }
                     case Keys.F5:
                         {
-                            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.O));
+                            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.OUT));
                             break;
                         }
                     case Keys.F6:
@@ -873,12 +873,12 @@ namespace Applicazione.UserControls
 
         private void biZoomOut_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.O));
+            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.OUT));
         }
 
         private void biZoomP_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.I));
+            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.IN));
         }
 
         private void biZoomW_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -119,7 +119,7 @@ namespace Applicazione.UserControls
             // For the IT version the town is chosen by code from the lookup, and the province is
             // derived from it and read-only. For any other version, town and province are free
             // text, stored as typed.
-            if (this.baseDocument.CountryVersion == CountryVersions.IT)
+            if (this.baseDocument.CountryVersion == Common.BaseDocument.CountryVersions.IT)
             {
                 // Setting the lookup by code shows the town name through DisplayMember "Nome" and
                 // ValueMember "Codice".
@@ -176,10 +176,10 @@ namespace Applicazione.UserControls
             }
 
             // abilito i campi relativi all'azienda solo se il committente è di tipo azienda
-            this.pnlDatiAzienda.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.Azienda;
+            this.pnlDatiAzienda.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.GIURIDICA;
             // The VAT number of the main section follows the same rule as the company panel: it is
             // enabled only for the Azienda type.
-            this.txtPartitaIva.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.Azienda;
+            this.txtPartitaIva.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.GIURIDICA;
 
             // Reattach the handlers only after every editor holds the working copy's values, so
             // that only later user edits count as modifications.
@@ -264,8 +264,8 @@ namespace Applicazione.UserControls
         private void cmbPersona_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.committenteClone.TipoPersona = (Common.Committente.TipiPersona)this.cmbPersona.SelectedIndex;
-            this.pnlDatiAzienda.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.Azienda;
-            this.txtPartitaIva.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.Azienda;
+            this.pnlDatiAzienda.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.GIURIDICA;
+            this.txtPartitaIva.Enabled = this.committenteClone.TipoPersona == Common.Committente.TipiPersona.GIURIDICA;
             this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 

@@ -720,11 +720,11 @@ namespace Applicazione.UserControls
         {
             if (tipoRischio == Applicazione.Common.V7.Struttura.TipiRischio.R)
             {
-                return rischioVerificato ? TreeListManager.ImageIndexes.ROk : TreeListManager.ImageIndexes.RNo;
+                return rischioVerificato ? TreeListManager.ImageIndexes.R_OK : TreeListManager.ImageIndexes.R_NO;
             }
             else
             {
-                return rischioVerificato ? TreeListManager.ImageIndexes.FOk : TreeListManager.ImageIndexes.FNo;
+                return rischioVerificato ? TreeListManager.ImageIndexes.F_OK : TreeListManager.ImageIndexes.F_NO;
             }
         }
         private TreeListManager.ImageIndexes GetImageIndexV6(Applicazione.Common.V6.Struttura.TipiRischio tipoRischio, bool rischioVerificato)
@@ -732,19 +732,19 @@ namespace Applicazione.UserControls
             switch (tipoRischio)
             {
                 case Applicazione.Common.V6.Struttura.TipiRischio.R1:
-                    return rischioVerificato ? TreeListManager.ImageIndexes.R1Ok : TreeListManager.ImageIndexes.R1No;
+                    return rischioVerificato ? TreeListManager.ImageIndexes.R1_OK : TreeListManager.ImageIndexes.R1_NO;
                 case Applicazione.Common.V6.Struttura.TipiRischio.R2:
-                    return rischioVerificato ? TreeListManager.ImageIndexes.R2OK : TreeListManager.ImageIndexes.R2No;
+                    return rischioVerificato ? TreeListManager.ImageIndexes.R2_OK : TreeListManager.ImageIndexes.R2_NO;
                 case Applicazione.Common.V6.Struttura.TipiRischio.R3:
-                    return rischioVerificato ? TreeListManager.ImageIndexes.R3OK : TreeListManager.ImageIndexes.R3No;
+                    return rischioVerificato ? TreeListManager.ImageIndexes.R3_OK : TreeListManager.ImageIndexes.R3_NO;
                 case Applicazione.Common.V6.Struttura.TipiRischio.R4:
-                    return rischioVerificato ? TreeListManager.ImageIndexes.R4Ok : TreeListManager.ImageIndexes.R4No;
+                    return rischioVerificato ? TreeListManager.ImageIndexes.R4_OK : TreeListManager.ImageIndexes.R4_NO;
                 case Applicazione.Common.V6.Struttura.TipiRischio.FREQUENZA_DANNO:
-                    return rischioVerificato ? TreeListManager.ImageIndexes.FOk : TreeListManager.ImageIndexes.FNo;
+                    return rischioVerificato ? TreeListManager.ImageIndexes.F_OK : TreeListManager.ImageIndexes.F_NO;
             }
 
             // An unknown type falls back to the R1 icons.
-            return rischioVerificato ? TreeListManager.ImageIndexes.R1Ok : TreeListManager.ImageIndexes.R1No;
+            return rischioVerificato ? TreeListManager.ImageIndexes.R1_OK : TreeListManager.ImageIndexes.R1_NO;
         }
 
         private void RefreshNodeFrequenzaDiDanno(IStruttura struttura)
@@ -753,13 +753,13 @@ namespace Applicazione.UserControls
             {
                 if (struttura.FTVerificato)
                 {
-                    this.treeViewManager.NodeFrequenzaDanno.ImageIndex = (int)TreeListManager.ImageIndexes.FOk;
-                    this.treeViewManager.NodeFrequenzaDanno.SelectImageIndex = (int)TreeListManager.ImageIndexes.FOk;
+                    this.treeViewManager.NodeFrequenzaDanno.ImageIndex = (int)TreeListManager.ImageIndexes.F_OK;
+                    this.treeViewManager.NodeFrequenzaDanno.SelectImageIndex = (int)TreeListManager.ImageIndexes.F_OK;
                 }
                 else
                 {
-                    this.treeViewManager.NodeFrequenzaDanno.ImageIndex = (int)TreeListManager.ImageIndexes.FNo;
-                    this.treeViewManager.NodeFrequenzaDanno.SelectImageIndex = (int)TreeListManager.ImageIndexes.FNo;
+                    this.treeViewManager.NodeFrequenzaDanno.ImageIndex = (int)TreeListManager.ImageIndexes.F_NO;
+                    this.treeViewManager.NodeFrequenzaDanno.SelectImageIndex = (int)TreeListManager.ImageIndexes.F_NO;
                 }
             }
         }
@@ -1032,9 +1032,9 @@ namespace Applicazione.UserControls
 
                     }
                     // SetData runs on every switch, so a reused page always shows the newly
-                    // selected object. The third argument is true only for documents of type
-                    // Stampa.
-                    ctrl.SetData(this.docManager.Documento, data, this.docManager.Documento.TipoDocumento == TipiDocumento.Stampa);
+                    // selected object. The third argument (read-only) is true only for the
+                    // program archive.
+                    ctrl.SetData(this.docManager.Documento, data, this.docManager.Documento.TipoDocumento == Common.BaseDocument.TipiDocumento.ArchivioProgramma);
                     this.OnModifiedData(new ModifiedDataEventArgs(false));
                     CtrlStampa ctrlStampa = ctrl as CtrlStampa;
                     if (ctrlStampa != null)

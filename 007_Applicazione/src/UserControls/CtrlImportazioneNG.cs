@@ -245,7 +245,7 @@ namespace Applicazione.UserControls {
             this.lblWarningUw.Appearance.Options.UseTextOptions = true;
             this.lblWarningUw.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.lblWarningUw.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-            this.lblWarningUw.ImageOptions.Image = global::Applicazione.UserControls.ResVarie.Warning;
+            this.lblWarningUw.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
             this.lblWarningUw.Location = new System.Drawing.Point(330, 45);
             this.lblWarningUw.Margin = new System.Windows.Forms.Padding(5, 5, 5, 5);
             this.lblWarningUw.Name = "lblWarningUw";

@@ -282,8 +282,8 @@ namespace Applicazione.UserControls
             this.chkAvvisoSalvataggioAttivo.Name = "chkAvvisoSalvataggioAttivo";
             this.chkAvvisoSalvataggioAttivo.Properties.Caption = resources.GetString("chkAvvisoSalvataggioAttivo.Properties.Caption");
             this.chkAvvisoSalvataggioAttivo.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
-            this.chkAvvisoSalvataggioAttivo.Properties.ImageOptions.ImageChecked = global::Applicazione.Properties.ResComuni.Check;
-            this.chkAvvisoSalvataggioAttivo.Properties.ImageOptions.ImageUnchecked = global::Applicazione.Properties.ResComuni.Uncheck;
+            this.chkAvvisoSalvataggioAttivo.Properties.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.chkAvvisoSalvataggioAttivo.Properties.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.chkAvvisoSalvataggioAttivo.CheckedChanged += new System.EventHandler(chkAvvisoSalvataggioAttivo_CheckedChanged);
             // 
             // chkBackupAttivo
@@ -292,8 +292,8 @@ namespace Applicazione.UserControls
             this.chkBackupAttivo.Name = "chkBackupAttivo";
             this.chkBackupAttivo.Properties.Caption = resources.GetString("chkBackupAttivo.Properties.Caption");
             this.chkBackupAttivo.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
-            this.chkBackupAttivo.Properties.ImageOptions.ImageChecked = global::Applicazione.Properties.ResComuni.Check;
-            this.chkBackupAttivo.Properties.ImageOptions.ImageUnchecked = global::Applicazione.Properties.ResComuni.Uncheck;
+            this.chkBackupAttivo.Properties.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.chkBackupAttivo.Properties.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.chkBackupAttivo.CheckedChanged += new System.EventHandler(chkBackupAttivo_CheckedChanged);
             // 
             // lblAvvisoSalvataggioIntervallo
@@ -327,7 +327,7 @@ namespace Applicazione.UserControls
             // 
             // btnScegliCartella
             // 
-            this.btnScegliCartella.ImageOptions.Image = Applicazione.Properties.ResFrmMain.Apri;
+            this.btnScegliCartella.ImageOptions.Image = Applicazione.ResFrmMain.Apri;
             this.btnScegliCartella.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.btnScegliCartella, "btnScegliCartella");
             this.btnScegliCartella.Name = "btnScegliCartella";
@@ -384,7 +384,7 @@ namespace Applicazione.UserControls
             // 
             this.btnReset.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnReset.Appearance.Font")));
             this.btnReset.Appearance.Options.UseFont = true;
-            this.btnReset.ImageOptions.Image = global::Applicazione.Properties.ResFrmMain.Restore;
+            this.btnReset.ImageOptions.Image = global::Applicazione.ResFrmMain.Restore;
             this.btnReset.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             resources.ApplyResources(this.btnReset, "btnReset");
             this.btnReset.Name = "btnReset";

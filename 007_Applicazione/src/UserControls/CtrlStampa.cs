@@ -333,7 +333,7 @@ namespace Applicazione.UserControls
                 DocumentoStampa modelloSceltoPerStampa = cmbListaDocumenti.EditValue as DocumentoStampa;
                 pathModello = Stampa.DocumentoStampa.FilePath;
 
-                if (modelloSceltoPerStampa.Origine != OrigineModelloStampa.ArchivioDocumenti)
+                if (modelloSceltoPerStampa.Origine != DocumentoStampa.OriginiDocumento.Documento)
                 {
                     if (Documento.IsV6)
                         pathModello = Path.Combine(Documento.FolderPathDocumentiRelazioneV6, modelloSceltoPerStampa.FileName);
@@ -533,14 +533,14 @@ namespace Applicazione.UserControls
 
         private void ctrlTestata_ExecuteCommand(object sender, ExecuteCommandEventArgs e)
         {
-            if (e.EnumCommand == ExecuteCommandEnum.LaunchTestate)
+            if (e.EnumCommand == Solrozo.TEControl.EnumCommand.TestataSelect)
             {
                 using (FrmGestioneModelli frmGestioneTestate = new FrmGestioneModelli(string.Empty, Global.PathManager.FilePathHelp))
                 {
                     if (Documento.IsV6)
-                        frmGestioneTestate.SetDataGestioneTestate(TempPathManager.FolderPathArchivioProgrammaTestateRelazioneV6, TempPathManager.FolderPathArchivioUtenteTestateRelazioneV6, CtrlGestioneModelli.Mode.SelectSenzaCancella, string.Empty);
+                        frmGestioneTestate.SetDataGestioneTestate(TempPathManager.FolderPathArchivioProgrammaTestateRelazioneV6, TempPathManager.FolderPathArchivioUtenteTestateRelazioneV6, CtrlGestioneModelli.Mode.SELEZIONE, string.Empty);
                     else
-                        frmGestioneTestate.SetDataGestioneTestate(TempPathManager.FolderPathArchivioProgrammaTestateRelazioneV7, TempPathManager.FolderPathArchivioUtenteTestateRelazioneV7, CtrlGestioneModelli.Mode.SelectSenzaCancella, string.Empty);
+                        frmGestioneTestate.SetDataGestioneTestate(TempPathManager.FolderPathArchivioProgrammaTestateRelazioneV7, TempPathManager.FolderPathArchivioUtenteTestateRelazioneV7, CtrlGestioneModelli.Mode.SELEZIONE, string.Empty);
 
                     if (frmGestioneTestate.ShowDialog() == DialogResult.OK)
                     {
@@ -559,7 +559,7 @@ namespace Applicazione.UserControls
                     }
                 }
             }
-            else if (e.EnumCommand == ExecuteCommandEnum.DeleteTestate)
+            else if (e.EnumCommand == Solrozo.TEControl.EnumCommand.TestataDelete)
             {
                 // Clearing the name is all that deleting does here; the copied header file stays
                 // on disk.

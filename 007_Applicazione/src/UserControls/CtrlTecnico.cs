@@ -115,7 +115,7 @@ namespace Applicazione.UserControls
             // The Italian version selects the municipality by code through the lookup and takes
             // the province from the municipality table; other versions show the stored
             // municipality name and province as free text.
-            if (baseDocument.CountryVersion == ApplicazioneCountryVersion.Italian)
+            if (baseDocument.CountryVersion == Common.BaseDocument.CountryVersions.IT)
             {
                 // Carico i comuni italiani
                 leComune.EditValue = tecnicoClone.Recapito.CodiceComune;

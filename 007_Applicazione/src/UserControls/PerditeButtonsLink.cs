@@ -7,6 +7,10 @@ namespace Applicazione.UserControls
     {
         public string Caption { get; set; }
         public double Value { get; set; }
+        /// <summary>
+        /// Tipo di perdita a cui si applica il valore; vuoto: a tutti.
+        /// </summary>
+        public string PerditaType { get; set; }
 
         public PerditeButtonsLink(string caption, double value)
         {

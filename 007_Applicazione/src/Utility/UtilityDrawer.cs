@@ -448,17 +448,17 @@ namespace Applicazione.Utility
 				new vdPolyline().LineType = vdDoc.LineTypes.ByLayer;
 				string toolTip = "";
 				vdColor cc = new vdColor(sup.Color);
-				if (sup.TipoSuperficie == TipoSuperficie.Poligonale)
+				if (sup.TipoSuperficie == SuperficieProtezione.TipiSuperficie.POLIGONO)
 				{
 					toolTip = ResStringheDisegno.AreaPoligonale;
 					valuePropertyTipo = ResDisegno.TipoSuperficiePoligonale;
 				}
-				else if (sup.TipoSuperficie == TipoSuperficie.Rettangolare)
+				else if (sup.TipoSuperficie == SuperficieProtezione.TipiSuperficie.RETTANGOLO)
 				{
 					toolTip = ResStringheDisegno.AreaRettangolare;
 					valuePropertyTipo = ResDisegno.TipoSuperficieRettangolare;
 				}
-				if (sup.TipoSuperficie == TipoSuperficie.Circolare)
+				if (sup.TipoSuperficie == SuperficieProtezione.TipiSuperficie.CERCHIO)
 				{
 					toolTip = ResStringheDisegno.AreaCircolare;
 					valuePropertyTipo = ResDisegno.TipoSuperficieCircolare;
@@ -787,8 +787,8 @@ namespace Applicazione.Utility
 				
 				#region DISEGNO AREE
 
-				if (sup.TipoSuperficie == TipoSuperficie.Rettangolare || sup.TipoSuperficie == TipoSuperficie.Poligonale ||
-				    sup.TipoSuperficie == TipoSuperficie.Circolare)
+				if (sup.TipoSuperficie == SuperficieProtezione.TipiSuperficie.RETTANGOLO || sup.TipoSuperficie == SuperficieProtezione.TipiSuperficie.POLIGONO ||
+				    sup.TipoSuperficie == SuperficieProtezione.TipiSuperficie.CERCHIO)
 				{
 					// The offset strips below are built at edge angle + 90°, the left side of each
 					// edge. On a clockwise outline the left side is the outside, so a
@@ -1384,6 +1384,18 @@ namespace Applicazione.Utility
 			vdBlock bloccoSfondo = vdDoc.Blocks.FindName(ResDisegno.TempName);
 						
 			DrawSfondo(vdDoc, x, y, scala, bloccoSfondo);
+		}
+
+		/// <summary>
+		/// Elimina dal documento il blocco con il nome dato, se c'è.
+		/// </summary>
+		private static void RemoveBlock(vdDocument vdDoc, string blockName)
+		{
+			vdBlock blocco = vdDoc.Blocks.FindName(blockName);
+			if (blocco != null)
+			{
+				vdDoc.Blocks.RemoveItem(blocco);
+			}
 		}
 
 		/// <summary>

@@ -27,7 +27,8 @@ namespace Solrozo.TEControl
     public enum EnumCommand
     {
         None,
-        TestataSelect
+        TestataSelect,
+        TestataDelete
     }
 
     /// <summary>Pagine su cui stanno le testate: tutte, o solo la prima (la faccia).</summary>

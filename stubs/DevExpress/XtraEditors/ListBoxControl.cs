@@ -7,9 +7,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
         IStyleController styleController;
+        public void BeginInit() { }
+        public void EndInit() { }
         public ListBoxControl()
         {
             IntegralHeight = false;

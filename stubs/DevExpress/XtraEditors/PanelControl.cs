@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; }
         public bool AllowHtmlText { get; set; }
+        public bool AllowTouchScroll { get; set; }
         public new BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; PerformLayout(); Invalidate(); } }
         public void BeginInit() { }
         public void EndInit() { ApplyStyle(); }

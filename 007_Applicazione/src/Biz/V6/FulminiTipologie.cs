@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using Applicazione.Biz.V6.Lighting.Volume;
 using Applicazione.Common;
 using Applicazione.Common.V6.Soluzioni;
 using static Applicazione.Global.Core;
 using Applicazione.SPD.Common;
-using Applicazione.SPD.V6.V6_1.Splitting;
 using DevExpress.Utils;
 using System.Xml;
 

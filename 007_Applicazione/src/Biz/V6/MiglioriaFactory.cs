@@ -7,7 +7,6 @@ using Applicazione.Forms;
 using Applicazione.Language;
 using Applicazione.UserControls;
 using Applicazione.UserControls.V6.Soluzioni;
-using Applicazione.UserControls.V6.Valutazioni_e_Soluzioni;
 
 namespace Applicazione.Biz.V6
 {
@@ -131,31 +130,31 @@ namespace Applicazione.Biz.V6
                             // When the zone is not of type A, ret stays true and the per-component
                             // flag is not consulted. This check therefore differs from
                             // GestisciSoluzione, which refuses the same case.
-                            if (zona.TipoZona == Zona.tipoZona.A)
+                            if (zona.TipoZona == Zona.TipiZona.INTERNA)
                                 ret = (Costanti.IsMiglioriaRBAbilitata==1);
                             break;
                         case ComponentiRischio.RC:
-                            if (zona.TipoZona == Zona.tipoZona.A)
+                            if (zona.TipoZona == Zona.TipiZona.INTERNA)
                                 ret = (Costanti.IsMiglioriaRCAbilitata==1);
                             break;
                         case ComponentiRischio.RM:
-                            if (zona.TipoZona == Zona.tipoZona.A)
+                            if (zona.TipoZona == Zona.TipiZona.INTERNA)
                                 ret = (Costanti.IsMiglioriaRMAbilitata==1);
                             break;
                         case ComponentiRischio.RU:
-                            if (zona.TipoZona == Zona.tipoZona.A)
+                            if (zona.TipoZona == Zona.TipiZona.INTERNA)
                                 ret = (Costanti.IsMiglioriaRUAbilitata==1);
                             break;
                         case ComponentiRischio.RV:
-                            if (zona.TipoZona == Zona.tipoZona.A)
+                            if (zona.TipoZona == Zona.TipiZona.INTERNA)
                                 ret = (Costanti.IsMiglioriaRVAbilitata==1);
                             break;
                         case ComponentiRischio.RW:
-                            if (zona.TipoZona == Zona.tipoZona.A)
+                            if (zona.TipoZona == Zona.TipiZona.INTERNA)
                                 ret = (Costanti.IsMiglioriaRWAbilitata==1);
                             break;
                         case ComponentiRischio.RZ:
-                            if (zona.TipoZona == Zona.tipoZona.A)
+                            if (zona.TipoZona == Zona.TipiZona.INTERNA)
                                 ret = (Costanti.IsMiglioriaRZAbilitata==1);
                             break;
                         default:
@@ -238,31 +237,31 @@ namespace Applicazione.Biz.V6
                         ctrl = new CtrlSoluzioneRA();
                         break;
                     case ComponentiRischio.RB:
-                        if (zona.TipoZona == Zona.tipoZona.A)
+                        if (zona.TipoZona == Zona.TipiZona.INTERNA)
                             ctrl = new CtrlSoluzioneRB();
                         break;
                     case ComponentiRischio.RC:
-                        if (zona.TipoZona == Zona.tipoZona.A)
+                        if (zona.TipoZona == Zona.TipiZona.INTERNA)
                             ctrl = new CtrlSoluzioneRC();
                         break;
                     case ComponentiRischio.RM:
-                        if (zona.TipoZona == Zona.tipoZona.A)
+                        if (zona.TipoZona == Zona.TipiZona.INTERNA)
                             ctrl = new CtrlSoluzioneRM();
                         break;
                     case ComponentiRischio.RU:
-                        if (zona.TipoZona == Zona.tipoZona.A)
+                        if (zona.TipoZona == Zona.TipiZona.INTERNA)
                             ctrl = new CtrlSoluzioneRU();
                         break;
                     case ComponentiRischio.RV:
-                        if (zona.TipoZona == Zona.tipoZona.A)
+                        if (zona.TipoZona == Zona.TipiZona.INTERNA)
                             ctrl = new CtrlSoluzioneRV();
                         break;
                     case ComponentiRischio.RW:
-                        if (zona.TipoZona == Zona.tipoZona.A)
+                        if (zona.TipoZona == Zona.TipiZona.INTERNA)
                             ctrl = new CtrlSoluzioneRW();
                         break;
                     case ComponentiRischio.RZ:
-                        if (zona.TipoZona == Zona.tipoZona.A)
+                        if (zona.TipoZona == Zona.TipiZona.INTERNA)
                             ctrl = new CtrlSoluzioneRZ();
                         break;
                     default:

@@ -4,7 +4,6 @@ using System.Linq;
 using Applicazione.Common;
 using Applicazione.Common.V6;
 using Applicazione.Common.V6.Soluzioni;
-using Applicazione.Common.V6.Calcolo;
 
 namespace Applicazione.Biz.V6
 {
@@ -416,7 +415,7 @@ namespace Applicazione.Biz.V6
 
         private bool AssegnaMiglioriaFrequenzaDannoConnessioneBarraEquipotenziale(Impianto impianto)
         {
-            ((soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.CONNESSIONI_BARRA_EQUIPOTENZIALE)) as MiglioriaImpiantoConnessioneBarraEq).SchermiCondottiConnessiBarraEquipotenziale = true;
+            ((soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_CONNESSIONEBARRAEQUIPOTENZIALE)) as MiglioriaImpiantoConnessioneBarraEq).SchermiCondottiConnessiBarraEquipotenziale = true;
             soluzione.UpdateStruttura();
             return soluzione.Struttura.Impianti.Find(x => x.Id == impianto.Id).FTVerificato;
         }
@@ -473,7 +472,7 @@ namespace Applicazione.Biz.V6
             var listaTipologie = FulminiTipologie.TensioniTenuta.FindAll(x => x.Codice >= codiceMiglioreTensioneTenuta);
             for (int i = 0; i < listaTipologie.Count && !verifica; i++)
             {
-                (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.TENSIONE_TENUTA) as MiglioriaImpiantoTensioneTenuta).TensioneTenuta = listaTipologie[i];
+                (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta).TensioneTenuta = listaTipologie[i];
                 soluzione.UpdateStruttura();
                 verifica = soluzione.Struttura.Impianti.Find(x => x.Id == impianto.Id).FTVerificato;
             }
@@ -507,7 +506,7 @@ namespace Applicazione.Biz.V6
             var listaTipologie = FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice >= codiceMiglioreCablaggio);
             for (int i = 0; i < listaTipologie.Count && !verifica; i++)
             {
-                (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.CABLAGGIO) as MiglioriaImpiantoCablaggioInterno).Cablaggio = listaTipologie[i];
+                (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_CABLAGGIOINTERNO) as MiglioriaImpiantoCablaggioInterno).Cablaggio = listaTipologie[i];
                 soluzione.UpdateStruttura();
                 verifica = soluzione.Struttura.Impianti.Find(x => x.Id == impianto.Id).FTVerificato;
             }
@@ -555,7 +554,7 @@ namespace Applicazione.Biz.V6
             var listaSPD = FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice >= codiceMiglioreSPD);
             for (int i = 0; i < listaSPD.Count && !verifica; i++)
             {
-                (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.SPD_IMPIANTI) as MiglioriaImpiantoSPD).TipoSPD = listaSPD[i];
+                (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD).TipoSPD = listaSPD[i];
                 soluzione.UpdateStruttura();
                 verifica = soluzione.Struttura.Impianti.Find(x => x.Id == impianto.Id).FTVerificato;
             }
@@ -576,7 +575,7 @@ namespace Applicazione.Biz.V6
 
         private bool AssegnaMiglioriaFrequenzaDannoSchermaturaCaviImpianti(Impianto impianto)
         {
-            (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.CAVI_SCHERMATI) as MiglioriaImpiantoCaviSchermati).CaviSchermati = true;
+            (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_CAVISCHERMATI) as MiglioriaImpiantoCaviSchermati).CaviSchermati = true;
             soluzione.UpdateStruttura();
             return soluzione.Struttura.Impianti.Find(x => x.Id == impianto.Id).FTVerificato;
         }
@@ -962,14 +961,14 @@ namespace Applicazione.Biz.V6
             // one.
             foreach (Linea linea in zona.Linee)
             {
-                (soluzione.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.SPD_LINEA) as MiglioriaLineaSPD).TipoSPD = tipoSPDLinea;
+                (soluzione.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD).TipoSPD = tipoSPDLinea;
             }
             soluzione.UpdateStruttura();
         }
 
         private void AddMiglioriaAntincendioManuale(Zona zona)
         {
-            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ANTINCENDIO) as MiglioriaZonaMisuraAntincendio).MisuraAntincendio = FulminiTipologie.MisureAntincendioZona.Find(x => x.Codice == 1);
+            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO) as MiglioriaZonaMisuraAntincendio).MisuraAntincendio = FulminiTipologie.MisureAntincendioZona.Find(x => x.Codice == 1);
             soluzione.UpdateStruttura();
         }
 
@@ -977,14 +976,14 @@ namespace Applicazione.Biz.V6
         {
             foreach (Impianto i in zona.Impianti)
             {
-                (soluzione.AddMiglioriaImpianto(i, Miglioria.TipiMiglioria.CAVI_SCHERMATI) as MiglioriaImpiantoCaviSchermati).CaviSchermati = true;
+                (soluzione.AddMiglioriaImpianto(i, Miglioria.TipiMiglioria.IMPIANTO_CAVISCHERMATI) as MiglioriaImpiantoCaviSchermati).CaviSchermati = true;
             }
             soluzione.UpdateStruttura();
         }
 
         private void AddMiglioriaAntincendioAutomatico(Zona zona)
         {
-            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ANTINCENDIO) as MiglioriaZonaMisuraAntincendio).MisuraAntincendio = FulminiTipologie.MisureAntincendioZona.Find(x => x.Codice == 2);
+            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO) as MiglioriaZonaMisuraAntincendio).MisuraAntincendio = FulminiTipologie.MisureAntincendioZona.Find(x => x.Codice == 2);
             soluzione.UpdateStruttura();
         }
 
@@ -992,7 +991,7 @@ namespace Applicazione.Biz.V6
         {
             foreach (Impianto i in zona.Impianti)
             {
-                (soluzione.AddMiglioriaImpianto(i, Miglioria.TipiMiglioria.SPD_IMPIANTI) as MiglioriaImpiantoSPD).TipoSPD = tipoSPDImpianto;
+                (soluzione.AddMiglioriaImpianto(i, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD).TipoSPD = tipoSPDImpianto;
             }
             soluzione.UpdateStruttura();
         }
@@ -1001,7 +1000,7 @@ namespace Applicazione.Biz.V6
         {
             foreach (Linea linea in zona.Linee)
             {
-                (soluzione.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.PROTEZIONE_LINEA) as MiglioriaLineaProtezioni).Protezione = FulminiTipologie.ProtezioniLinea.Find(x => x.Codice == 1);
+                (soluzione.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_PROTEZIONI) as MiglioriaLineaProtezioni).Protezione = FulminiTipologie.ProtezioniLinea.Find(x => x.Codice == 1);
             }
             soluzione.UpdateStruttura();
         }
@@ -1010,7 +1009,7 @@ namespace Applicazione.Biz.V6
         {
             foreach (var imp in zona.Impianti)
             {
-                (soluzione.AddMiglioriaImpianto(imp, Miglioria.TipiMiglioria.CABLAGGIO) as MiglioriaImpiantoCablaggioInterno).Cablaggio = TipologiaCablaggio;
+                (soluzione.AddMiglioriaImpianto(imp, Miglioria.TipiMiglioria.IMPIANTO_CABLAGGIOINTERNO) as MiglioriaImpiantoCablaggioInterno).Cablaggio = TipologiaCablaggio;
             }
             soluzione.UpdateStruttura();
         }
@@ -1019,26 +1018,26 @@ namespace Applicazione.Biz.V6
         {
             foreach (var imp in zona.Impianti)
             {
-                (soluzione.AddMiglioriaImpianto(imp, Miglioria.TipiMiglioria.TENSIONE_TENUTA) as MiglioriaImpiantoTensioneTenuta).TensioneTenuta = tensioneTenuta;
+                (soluzione.AddMiglioriaImpianto(imp, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta).TensioneTenuta = tensioneTenuta;
             }
             soluzione.UpdateStruttura();
         }
 
         private void AddMiglioriaCartelliAmmonitori(Zona zona)
         {
-            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.CARTELLI_AVVERTIMENTO) as MiglioriaZonaMisureProtezioneEsterne).CartelliAmmonitori = true;
+            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne).CartelliAmmonitori = true;
             soluzione.UpdateStruttura();
         }
 
         private void AddMiglioriaTipoSuolo(Zona zona, Tipologia tipoSuolo)
         {
-            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.TIPO_SUOLO) as MiglioriaZonaPavimentazione).TipoSuolo = tipoSuolo;
+            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_TIPOSUOLO) as MiglioriaZonaPavimentazione).TipoSuolo = tipoSuolo;
             soluzione.UpdateStruttura();
         }
 
         private void AddMiglioriaIsolamentoElettrico(Zona zona)
         {
-            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ISOLAMENTO_ELETTRICO) as MiglioriaZonaMisureProtezioneEsterne).IsolamentoPartiAccessibili = true;
+            (soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne).IsolamentoPartiAccessibili = true;
             soluzione.UpdateStruttura();
         }
 
@@ -1046,7 +1045,7 @@ namespace Applicazione.Biz.V6
         {
             foreach (Impianto imp in zona.Impianti)
             {
-                (soluzione.AddMiglioriaImpianto(imp, Miglioria.TipiMiglioria.CONNESSIONI_BARRA_EQUIPOTENZIALE) as MiglioriaImpiantoConnessioneBarraEq).SchermiCondottiConnessiBarraEquipotenziale = true;
+                (soluzione.AddMiglioriaImpianto(imp, Miglioria.TipiMiglioria.IMPIANTO_CONNESSIONEBARRAEQUIPOTENZIALE) as MiglioriaImpiantoConnessioneBarraEq).SchermiCondottiConnessiBarraEquipotenziale = true;
             }
             soluzione.UpdateStruttura();
         }

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using Solrozo.Base.CommonBase.Extensions;
 using Solrozo.Base.UI.Utility;
 
 using Applicazione.Common.V7.Soluzioni;
-using Applicazione.Common.Utils;
 using Applicazione.Forms;
 using Applicazione.Language;
 using Applicazione.UserControls;
@@ -80,28 +78,28 @@ namespace Applicazione.Biz.V7
           case ComponentiRischio.RA:
             // FalseIfMinusOne maps -1 to false, so a zone where this component is not applicable
             // reports no possible improvement.
-            miglioriaPossibile = zona.RA.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
+            miglioriaPossibile = (zona.RAD + zona.RAT).ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.RB:
-            miglioriaPossibile = zona.RB.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
+            miglioriaPossibile = (zona.RB1 + zona.RB2).ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.RC:
-            miglioriaPossibile = zona.RC.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
+            miglioriaPossibile = (zona.RC1 + zona.RC2).ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.RM:
-            miglioriaPossibile = zona.RM.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
+            miglioriaPossibile = (zona.RM1 + zona.RM2).ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.RU:
             miglioriaPossibile = zona.RU.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.RV:
-            miglioriaPossibile = zona.RV.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
+            miglioriaPossibile = (zona.RV1 + zona.RV2).ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.RW:
-            miglioriaPossibile = zona.RW.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
+            miglioriaPossibile = (zona.RW1 + zona.RW2).ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.RZ:
-            miglioriaPossibile = zona.RZ.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
+            miglioriaPossibile = (zona.RZ1 + zona.RZ2).ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
             break;
           case ComponentiRischio.FC:
             miglioriaPossibile = zona.FC.ToBoolean(SolrozoConvert.ConversionEngine.ThreeValuesBool.FalseIfMinusOne);
@@ -179,7 +177,7 @@ namespace Applicazione.Biz.V7
           ctrl.SetData(zona);
           // The dialog is disposed as soon as ShowDialog returns, since a modal form is not
           // disposed automatically on close.
-          using (FrmBaseDialogCtrl dlg = new FrmBaseDialogCtrl(ctrl, leggiSoloDataContext: false, mostraRowNavigator: false, riadattaDimensioni: false))
+          using (FrmBaseDialogCtrl dlg = new FrmBaseDialogCtrl(ctrl, true, false, false))
           {
             res = dlg.ShowDialog();
           }

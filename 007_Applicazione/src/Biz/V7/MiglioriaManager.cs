@@ -706,7 +706,7 @@ namespace Applicazione.Biz.V7
             // already had a better one.
             foreach (Linea linea in zona.Linee)
             {
-                MiglioriaLineaSPD miolinea = soluzione.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.SPDLinea) as MiglioriaLineaSPD;
+                MiglioriaLineaSPD miolinea = soluzione.AddMiglioriaLinea(linea, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD;
                 miolinea.TipoSPD = tipoSPDLinea;
             }
             soluzione.UpdateStruttura();
@@ -714,14 +714,14 @@ namespace Applicazione.Biz.V7
 
         private void AddMiglioriaAntincendioManuale(Zona zona)
         {
-            MiglioriaZonaMisuraAntincendio miomisura = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.AntincendioManuale) as MiglioriaZonaMisuraAntincendio;
+            MiglioriaZonaMisuraAntincendio miomisura = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO) as MiglioriaZonaMisuraAntincendio;
             miomisura.MisuraAntincendio = FulminiTipologie.MisureAntincendioZona.Find(x => x.Codice == IdMisureAntincendioZona.MANUALE);
             soluzione.UpdateStruttura();
         }
 
         private void AddMiglioriaAntincendioAutomatico(Zona zona)
         {
-            MiglioriaZonaMisuraAntincendio miomisura = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.AntincendioAutomatico) as MiglioriaZonaMisuraAntincendio;
+            MiglioriaZonaMisuraAntincendio miomisura = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO) as MiglioriaZonaMisuraAntincendio;
             miomisura.MisuraAntincendio = FulminiTipologie.MisureAntincendioZona.Find(x => x.Codice == IdMisureAntincendioZona.AUTOMATICO);
             soluzione.UpdateStruttura();
         }
@@ -732,7 +732,7 @@ namespace Applicazione.Biz.V7
             // common level.
             foreach (ImpiantoZona impianto in zona.Struttura.GetImpiantiZona(zona))
             {
-                MiglioriaImpiantoSPD mio = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.SPDImpianto) as MiglioriaImpiantoSPD;
+                MiglioriaImpiantoSPD mio = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
                 mio.TipoSPD = tipoSPDImpianto;
             }
             soluzione.UpdateStruttura();
@@ -742,7 +742,7 @@ namespace Applicazione.Biz.V7
         {
             foreach (ImpiantoZona impianto in zona.Struttura.GetImpiantiZona(zona))
             {
-                MiglioriaImpiantoCablaggioInterno mio = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.CablaggioInterno) as MiglioriaImpiantoCablaggioInterno;
+                MiglioriaImpiantoCablaggioInterno mio = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.IMPIANTO_CABLAGGIOINTERNO) as MiglioriaImpiantoCablaggioInterno;
                 mio.Cablaggio = cablaggio;
             }
             soluzione.UpdateStruttura();
@@ -752,7 +752,7 @@ namespace Applicazione.Biz.V7
         {
             foreach (ImpiantoZona impianto in zona.Struttura.GetImpiantiZona(zona))
             {
-                MiglioriaImpiantoTensioneTenuta mio = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.TensioneTenuta) as MiglioriaImpiantoTensioneTenuta;
+                MiglioriaImpiantoTensioneTenuta mio = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta;
                 mio.TensioneTenuta = tensioneTenuta;
             }
             soluzione.UpdateStruttura();
@@ -760,14 +760,14 @@ namespace Applicazione.Biz.V7
 
         private void AddMiglioriaPannelliAvvertimento(Zona zona)
         {
-            MiglioriaZonaMisureProtezioneEsterne mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.MisuraPannelliAvvertimento) as MiglioriaZonaMisureProtezioneEsterne;
+            MiglioriaZonaMisureProtezioneEsterne mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne;
             mio.PresentiPannelliAvvertimento = true;
             soluzione.UpdateStruttura();
         }
 
         private void AddMiglioriaRestrizioniAccesso(Zona zona)
         {
-            MiglioriaZonaMisureProtezioneEsterne mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.MisuraRestrizioniAccesso) as MiglioriaZonaMisureProtezioneEsterne;
+            MiglioriaZonaMisureProtezioneEsterne mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne;
             mio.PresentiRestrizioniAccesso = true;
             soluzione.UpdateStruttura();
         }
@@ -777,7 +777,7 @@ namespace Applicazione.Biz.V7
             // A flooring measure is created with the IsolamentoElettrico kind and then cast to
             // MiglioriaZonaPavimentazione. If AddMiglioriaZona returns another type, mio becomes
             // null and the assignment throws.
-            MiglioriaZonaPavimentazione mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.IsolamentoElettrico) as MiglioriaZonaPavimentazione;
+            MiglioriaZonaPavimentazione mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_TIPOSUOLO) as MiglioriaZonaPavimentazione;
             mio.TipoSuolo = tipoSuolo;
             soluzione.UpdateStruttura();
         }
@@ -786,7 +786,7 @@ namespace Applicazione.Biz.V7
         {
             // Created with the same IsolamentoElettrico kind used for flooring, but cast to
             // MiglioriaZonaMisureProtezioneEsterne.
-            MiglioriaZonaMisureProtezioneEsterne mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.IsolamentoElettrico) as MiglioriaZonaMisureProtezioneEsterne;
+            MiglioriaZonaMisureProtezioneEsterne mio = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne;
             mio.PresenteIsolamentoElettrico = true;
             soluzione.UpdateStruttura();
         }

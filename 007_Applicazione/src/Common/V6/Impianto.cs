@@ -526,10 +526,9 @@ namespace Applicazione.Common.V6
 
 				if (linea != null)
 				{
-					// The condition is evaluated as (is Tratto and shield present) ? connected to
-					// bar : true. The first component satisfying it is taken. If that component is
-					// not a Tratto, the cast yields null and PLD stays 0.
-					Tratto tratto = linea.ComponentiLinea.Find(t => t is Tratto && ((Tratto)t).Schermatura.Presente ? ((Tratto)t).Schermatura.ConnessoBarraEquipotenziale : true) as Tratto;
+					// The first section that is unshielded, or shielded and bonded to the bar, is
+					// taken. A line without such a section leaves PLD at 0.
+					Tratto tratto = linea.ComponentiLinea.Find(t => t is Tratto && (((Tratto)t).Schermatura.Presente ? ((Tratto)t).Schermatura.ConnessoBarraEquipotenziale : true)) as Tratto;
 
 					if (tratto != null)
 					{

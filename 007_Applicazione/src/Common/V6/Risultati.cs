@@ -1436,7 +1436,7 @@ namespace Applicazione.Common.V6
                 string ret;
                 // External zones get a fixed note instead of a formula, and no check is shown for
                 // them.
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRB, ResStringhe.ZonaEsterna);
                 }
@@ -1485,7 +1485,7 @@ namespace Applicazione.Common.V6
                 string ret;
                 // Only internal zones are calculated. The nested flag then decides between the
                 // formula and the plant-failure warning.
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRC, ResStringhe.ZonaEsterna);
                 }
@@ -1527,7 +1527,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRM, ResStringhe.ZonaEsterna);
                 }
@@ -1541,7 +1541,7 @@ namespace Applicazione.Common.V6
                                                 ResSigle.SiglaPM, ResSigle.SiglaLM,
                                                 zona.Struttura.NM_RTF, zona.PM_RTF, zona.R1_LC_LM_LW_LZ_RTF, Rm_RTF);
                         //Schermatura edificio / struttura circostante
-                        if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.SiNo.NO)
+                        if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.EffettiSchermaturaZonaCircostante.NON_CONSIDERARE)
                         {
                             txt = string.Format(ResFormule.RM_R1_2,
                                                  ResSigle.SiglaNM,
@@ -1557,7 +1557,7 @@ namespace Applicazione.Common.V6
                         }
                         ret += ResStringhe.Dove;
                         ret += Helper.CRLF + zona.Struttura.NM_Formula;
-                        if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.SiNo.NO)
+                        if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.EffettiSchermaturaZonaCircostante.NON_CONSIDERARE)
                         {
                             ret += Helper.CRLF + zona.Struttura.CE_Formula;
                         }
@@ -1582,7 +1582,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRU, ResStringhe.ZonaEsterna);
                 }
@@ -1669,7 +1669,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRV, ResStringhe.ZonaEsterna);
                 }
@@ -1762,7 +1762,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRW, ResStringhe.ZonaEsterna);
                 }
@@ -1846,7 +1846,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRZ, ResStringhe.ZonaEsterna);
                 }
@@ -2047,7 +2047,7 @@ namespace Applicazione.Common.V6
             {
                 string ret;
                 // For R2 there is no error note in any formula, unlike R1.
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRB, ResStringhe.ZonaEsterna);
                 }
@@ -2078,7 +2078,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRC, ResStringhe.ZonaEsterna);
                 }
@@ -2107,7 +2107,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRM, ResStringhe.ZonaEsterna);
                 }
@@ -2118,7 +2118,7 @@ namespace Applicazione.Common.V6
                                                 ResSigle.SiglaPM, ResSigle.SiglaLM,
                                                 zona.Struttura.NM_RTF, zona.PM_RTF, zona.R2_LC_LM_LW_LZ_RTF, Rm_RTF);
                     //Schermatura edificio / struttura circostante
-                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.SiNo.NO)
+                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.EffettiSchermaturaZonaCircostante.NON_CONSIDERARE)
                     {
                         txt = string.Format(ResFormule.RM_R2_4_2,
                                              ResSigle.SiglaNM,
@@ -2130,7 +2130,7 @@ namespace Applicazione.Common.V6
                     ret += ResStringhe.Dove;
                     ret += Helper.CRLF + zona.Struttura.NM_Formula;
                     //Schermatura edificio / struttura circostante
-                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.SiNo.NO)
+                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.EffettiSchermaturaZonaCircostante.NON_CONSIDERARE)
                     {
                         ret += Helper.CRLF + zona.Struttura.CE_Formula;
                     }
@@ -2151,7 +2151,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRV, ResStringhe.ZonaEsterna);
                 }
@@ -2421,7 +2421,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRB, ResStringhe.ZonaEsterna);
                 }
@@ -2450,7 +2450,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRV, ResStringhe.ZonaEsterna);
                 }
@@ -2591,7 +2591,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRB, ResStringhe.ZonaEsterna);
                 }
@@ -2632,7 +2632,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRC, ResStringhe.ZonaEsterna);
                 }
@@ -2662,7 +2662,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRM, ResStringhe.ZonaEsterna);
                 }
@@ -2673,7 +2673,7 @@ namespace Applicazione.Common.V6
                                                 ResSigle.SiglaPM, ResSigle.SiglaLM,
                                                 zona.Struttura.NM_RTF, zona.PM_RTF, zona.R4_LC_LM_LW_LZ_RTF, Rm_RTF);
                     //Schermatura edificio / struttura circostante
-                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.SiNo.NO)
+                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.EffettiSchermaturaZonaCircostante.NON_CONSIDERARE)
                     {
                         txt = string.Format(ResFormule.RM_R2_4_2,
                                              ResSigle.SiglaNM,
@@ -2685,7 +2685,7 @@ namespace Applicazione.Common.V6
                     // Spiegazione
                     ret += ResStringhe.Dove;
                     ret += Helper.CRLF + zona.Struttura.NM_Formula;
-                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.SiNo.NO)
+                    if (zona.Struttura.EffettoSchermaturaZonaCircostante != Struttura.EffettiSchermaturaZonaCircostante.NON_CONSIDERARE)
                     {
                         ret += Helper.CRLF + zona.Struttura.CE_Formula;
                     }
@@ -2770,7 +2770,7 @@ namespace Applicazione.Common.V6
             get
             {
                 string ret;
-                if (zona.TipoZona == Zona.ZoneEsternaInterna.Esterna)
+                if (zona.TipoZona == Zona.TipiZona.ESTERNA)
                 {
                     ret = Helper.FRML(ResSigle.SiglaRV, ResStringhe.ZonaEsterna);
                 }

@@ -138,6 +138,43 @@ namespace Applicazione.Common.V6
         public RisultatiR4 RisultatiR4 { get; private set; }
         /// <summary> Dati per il risultato della frequenza del danno </summary>
         public RisultatiFrequenzaDanno RisultatiFrequenzaDanno { get; private set; }
+        #region Valori tollerabili
+        /// <summary> Rischio tollerabile R1: perdita di vite umane </summary>
+        public const double RischioTollerabileR1 = 1.0E-05;
+        /// <summary> Rischio tollerabile R2: perdita di servizio pubblico </summary>
+        public const double RischioTollerabileR2 = 1.0E-03;
+        /// <summary> Rischio tollerabile R3: perdita di patrimonio culturale </summary>
+        public const double RischioTollerabileR3 = 1.0E-03;
+        // Each component of a risk and its total are checked against the tolerable value of that
+        // risk (T is the total).
+        public double ValoreTollerabile_RA_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RB_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RC_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RM_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RU_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RV_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RW_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RZ_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_T_R1 => RischioTollerabileR1;
+        public double ValoreTollerabile_RA_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RB_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RC_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RM_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RU_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RV_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RW_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RZ_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_T_R2 => RischioTollerabileR2;
+        public double ValoreTollerabile_RA_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_RB_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_RC_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_RM_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_RU_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_RV_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_RW_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_RZ_R3 => RischioTollerabileR3;
+        public double ValoreTollerabile_T_R3 => RischioTollerabileR3;
+        #endregion
         public enum OriginiNG
         {
             MANUALE,

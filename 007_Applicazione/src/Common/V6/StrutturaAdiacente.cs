@@ -181,7 +181,7 @@ namespace Applicazione.Common.V6
 		}
 		public string CT_RTF
 		{
-			get { return ToRtf(CT); }
+			get { return Helper.ToRtf(CT); }
 		}
 		public string CT_Sigla
 		{
@@ -194,7 +194,7 @@ namespace Applicazione.Common.V6
 				string result =
 					string.Format(
 						Applicazione.Language.ResStringhe.FormatVedi1_2_3, CT_RTF, Linea.Denominazione, Denominazione, ResSigle.SiglaCT);
-				return FRML(CT_Sigla, result);
+				return Helper.FRML(CT_Sigla, result);
 			}
 		}
 		public string AltezzaTxt
@@ -255,7 +255,7 @@ namespace Applicazione.Common.V6
 		}
 		public string NDJ_RTF
 		{
-			get { return ToRtf(NDJ); }
+			get { return Helper.ToRtf(NDJ); }
 		}
 		public string ADJ_Sigla
 		{
@@ -272,7 +272,7 @@ namespace Applicazione.Common.V6
 				string result =
 					string.Format(
 						Applicazione.Language.ResStringhe.FormatVedi1_2_3, CDJ_RTF, Linea.Denominazione, Denominazione, ResSigle.SiglaCDJ);
-				return FRML(CDJ_Sigla, result);
+				return Helper.FRML(CDJ_Sigla, result);
 			}
 		}
 		public string ADJ_Formula
@@ -281,16 +281,16 @@ namespace Applicazione.Common.V6
 			{
 				string result = string.Format(
 					Applicazione.Language.ResStringhe.FormatVedi1_2_3, ADJ_RTF, Linea.Denominazione, Denominazione, ResSigle.SiglaADJ);
-				return FRML(ADJ_Sigla, result);
+				return Helper.FRML(ADJ_Sigla, result);
 			}
 		}
 		public string ADJ_RTF
 		{
-			get { return ToRtf(AD); }
+			get { return Helper.ToRtf(AD); }
 		}
 		public string CDJ_RTF
 		{
-			get { return ToRtf(CDJ); }
+			get { return Helper.ToRtf(CDJ); }
 		}
 		/// <summary>
 		/// Builds an RTF chain: the symbol definitions, the product 9*NG*AD*CDJ*CT, the result,
@@ -305,7 +305,7 @@ namespace Applicazione.Common.V6
 						"{0}\\par={1}\\par={2}\\par={3}\\par=9*{4}*{5}*{6}*{7}*{8}",
 						ResSigle.SiglaNG, ADJ_Sigla, CDJ_Sigla, CT_Sigla, "$=", Linea.Struttura.NG_RTF, ADJ_RTF, CDJ_RTF, CT_RTF,
 						"$=", NDJ_RTF);
-				return FRML(NDJ_Sigla, result) + "\\par=" + Linea.Struttura.NG_Formula + "\\par=" + ADJ_Formula + "\\par=" + CDJ_Formula + "\\par=" + CT_Formula;
+				return Helper.FRML(NDJ_Sigla, result) + "\\par=" + Linea.Struttura.NG_Formula + "\\par=" + ADJ_Formula + "\\par=" + CDJ_Formula + "\\par=" + CT_Formula;
 			}
 		}
 		public string NDJ_Sigla

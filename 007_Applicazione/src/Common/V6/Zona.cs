@@ -2550,5 +2550,43 @@ namespace Applicazione.Common.V6
                 return Helper.FRML(ResSigle.SiglaLZ, formula);
             }
         }
+
+        #region Etichette dei componenti di rischio
+        // Label of the page of a risk component in the result details: the symbol of the component
+        // when it belongs to the risk (R1 and R4 eight components, R2 six, R3 two), empty when it
+        // does not.
+        public string LabelRA1R => ResSigle.SiglaRA;
+        public string LabelRB1R => ResSigle.SiglaRB;
+        public string LabelRC1R => ResSigle.SiglaRC;
+        public string LabelRM1R => ResSigle.SiglaRM;
+        public string LabelRU1R => ResSigle.SiglaRU;
+        public string LabelRV1R => ResSigle.SiglaRV;
+        public string LabelRW1R => ResSigle.SiglaRW;
+        public string LabelRZ1R => ResSigle.SiglaRZ;
+        public string LabelRA2R => string.Empty;
+        public string LabelRB2R => ResSigle.SiglaRB;
+        public string LabelRC2R => ResSigle.SiglaRC;
+        public string LabelRM2R => ResSigle.SiglaRM;
+        public string LabelRU2R => string.Empty;
+        public string LabelRV2R => ResSigle.SiglaRV;
+        public string LabelRW2R => ResSigle.SiglaRW;
+        public string LabelRZ2R => ResSigle.SiglaRZ;
+        public string LabelRA3R => string.Empty;
+        public string LabelRB3R => ResSigle.SiglaRB;
+        public string LabelRC3R => string.Empty;
+        public string LabelRM3R => string.Empty;
+        public string LabelRU3R => string.Empty;
+        public string LabelRV3R => ResSigle.SiglaRV;
+        public string LabelRW3R => string.Empty;
+        public string LabelRZ3R => string.Empty;
+        public string LabelRA4R => ResSigle.SiglaRA;
+        public string LabelRB4R => ResSigle.SiglaRB;
+        public string LabelRC4R => ResSigle.SiglaRC;
+        public string LabelRM4R => ResSigle.SiglaRM;
+        public string LabelRU4R => ResSigle.SiglaRU;
+        public string LabelRV4R => ResSigle.SiglaRV;
+        public string LabelRW4R => ResSigle.SiglaRW;
+        public string LabelRZ4R => ResSigle.SiglaRZ;
+        #endregion
     }
 }

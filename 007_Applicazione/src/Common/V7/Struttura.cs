@@ -769,7 +769,7 @@ namespace Applicazione.Common.V7
             get
             {
                 string descr = ResStringhe.DescrizionePosizioniStrutturaAdiacente;
-                return string.Format(Language.ResStringhe.UbicazioneFormat, descr.Split('|')[(int)coefficientePosizione], string.Format(ResStringheFulmini7.CDRelazione, ResSigle.SiglaCD, this.CD_RTF));
+                return string.Format(Language.ResStringhe.UbicazioneFormat, descr.Split('|')[(int)coefficientePosizione], string.Format(Language.StringheFulmini7.CDRelazione, ResSigle.SiglaCD, this.CD_RTF));
             }
         }
 
@@ -959,6 +959,11 @@ namespace Applicazione.Common.V7
                 strutturaBenConnessaATerra = value;
             }
         }
+
+        /// <summary>
+        /// Opzioni di impianto (riepiloghi mostrati nei risultati).
+        /// </summary>
+        public OpzioniImpianto Opzioni { get; } = new OpzioniImpianto();
 
         public OpzioniRischi OpzioniRischi
         {
@@ -1699,7 +1704,7 @@ namespace Applicazione.Common.V7
 
             if (this.ProdisData != null)
             {
-                ProdisManager.SaveProdisData(xmlNode, this.ProdisData);
+                PRODIS.ProdisManager.SaveProdisData(xmlNode, this.ProdisData);
             }
 
             XmlUtility.AddNode(xmlNode, "TWSPresente", this.twsPresente);
@@ -1836,7 +1841,7 @@ namespace Applicazione.Common.V7
             if (prodNd != null)
             {
                 this.ProdisData = new ProdisData();
-                ProdisManager.LoadProdisData(prodNd, this.ProdisData);
+                PRODIS.ProdisManager.LoadProdisData(prodNd, this.ProdisData);
             }
             else
             {
@@ -2087,8 +2092,8 @@ namespace Applicazione.Common.V7
                 // se è stato specificato un attenuazione per l'area circostante
                 if (this.effettoSchermaturaZonaCircostante != EffettiSchermaturaZonaCircostante.NON_CONSIDERARE)
                 {
-                    formula = string.Format(Language.StringheFulmini7.NMStrutturaFormulaR1, ResSigle.Siglak, ResSigle.SiglaNSG, ResSigle.SiglaAM, Sigle.SiglaC0, ResSigle.SiglaCE);
-                    formula += string.Format(Language.StringheFulmini7.NMStrutturaFormulaR2, K, NSG_RTF, AM_RTF, Sigle.SiglaC0, CE_RTF, NM_RTF);
+                    formula = string.Format(Language.StringheFulmini7.NMStrutturaFormulaR1, ResSigle.Siglak, ResSigle.SiglaNSG, ResSigle.SiglaAM, ResSigle.SiglaC0, ResSigle.SiglaCE);
+                    formula += string.Format(Language.StringheFulmini7.NMStrutturaFormulaR2, K, NSG_RTF, AM_RTF, ResSigle.SiglaC0, CE_RTF, NM_RTF);
                     formula = Helper.FRML(ResSigle.SiglaNM, formula);
                     formula += Environment.NewLine + NSG_Formula;
                     formula += Environment.NewLine + AM_Formula;
@@ -2096,8 +2101,8 @@ namespace Applicazione.Common.V7
                 }
                 else
                 {
-                    formula = string.Format(Language.StringheFulmini7.NMStrutturaFormulaR2b, ResSigle.Siglak, ResSigle.SiglaNSG, ResSigle.SiglaAM, Sigle.SiglaC0);
-                    formula += string.Format(Language.StringheFulmini7.NMStrutturaFormulaR2c, K, NSG_RTF, AM_RTF, Sigle.SiglaC0, NM_RTF);
+                    formula = string.Format(Language.StringheFulmini7.NMStrutturaFormulaR2b, ResSigle.Siglak, ResSigle.SiglaNSG, ResSigle.SiglaAM, ResSigle.SiglaC0);
+                    formula += string.Format(Language.StringheFulmini7.NMStrutturaFormulaR2c, K, NSG_RTF, AM_RTF, ResSigle.SiglaC0, NM_RTF);
                     formula = Helper.FRML(ResSigle.SiglaNM, formula);
                     formula += Environment.NewLine + NSG_Formula;
                     formula += Environment.NewLine + AM_Formula;
@@ -2118,8 +2123,8 @@ namespace Applicazione.Common.V7
         {
             get
             {
-                string formula = string.Format(Language.StringheFulmini7.NDStrutturaFormulaR1, ResSigle.SiglaNSG, ResSigle.SiglaAD, ResSigle.SiglaCD, Sigle.SiglaC0);
-                formula += string.Format(Language.StringheFulmini7.NDStrutturaFormulaR2, NSG_RTF, AD_RTF, CD_RTF, Sigle.SiglaC0, ND_RTF);
+                string formula = string.Format(Language.StringheFulmini7.NDStrutturaFormulaR1, ResSigle.SiglaNSG, ResSigle.SiglaAD, ResSigle.SiglaCD, ResSigle.SiglaC0);
+                formula += string.Format(Language.StringheFulmini7.NDStrutturaFormulaR2, NSG_RTF, AD_RTF, CD_RTF, ResSigle.SiglaC0, ND_RTF);
                 return Helper.FRML(ResSigle.SiglaND, formula) + Environment.NewLine + NSG_Formula + Environment.NewLine + AD_Formula + Environment.NewLine + CD_Formula;
             }
         }

@@ -1,17 +1,14 @@
 namespace Applicazione.PRODIS.UserControls
 {
     using System;
-    using Solrozo.Base.Manager;
     using DevExpress.XtraGrid.Views.Base;
     using System.Data;
     using Applicazione.Biz;
-    using Applicazione.Struct;
     using Applicazione.Global;
     using System.Net.Http;
     using System.Drawing;
     using Solrozo.Base.UI.UserControls;
     using Applicazione.UserControls;
-    using Applicazione.Class;
     using Solrozo.Base.UI.Utility;
     using Solrozo.TORVIDEX.Prodis;
     using System.Collections.Generic;

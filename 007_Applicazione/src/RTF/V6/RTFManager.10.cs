@@ -2,7 +2,6 @@ namespace Applicazione.RTF.V6
 {
     using System.Linq;
     using System.Text;
-    using Solrozo.TORVIDEX.Impianti.ClassiFulmini;
     using Solrozo.Stampa;
     using Solrozo.Stampa.RTF;
     using Solrozo.TEControl.RTF;

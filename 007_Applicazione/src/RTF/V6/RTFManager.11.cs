@@ -1,16 +1,9 @@
-using Solrozo.Geometry.Data;
 using Solrozo.Stampa.RTF;
-using Solrozo.TEControl.Main.DataAccess;
-using Applicazione.CEI.CEI_81_7000.Capitolo_Dati;
-using Applicazione.CEI.CEI_81_7000.Capitolo_Dati.FormuleCalcolo;
 using Applicazione.Common;
 using Applicazione.Interface;
 using Applicazione.SPD.Common.V6;
 using System.Text;
-using Applicazione.Interface.AccessManager;
 using Applicazione.Language;
-using Applicazione.Struttura;
-using Applicazione.SPD.Common.V6.Sicurezza;
 
 namespace Applicazione.RTF.V6
 {

@@ -1,17 +1,8 @@
 using Solrozo.Stampa.RTF;
-using Solrozo.Stampa.RTF.ModelliHTML;
-using Solrozo.Stampa.Verificatori;
-using Solrozo.TEControl.Common;
-using Solrozo.TEControl.Common.V3;
-using Solrozo.TEControl.Common.V6;
 using Applicazione.Common;
 using Applicazione.Common.V6.Soluzioni;
-using Applicazione.Gestori;
 using Applicazione.Language;
-using Applicazione.Soluzioni;
 using Applicazione.SPD.Common;
-using Bonifiche20.Allegati.Allegato4;
-using Bonifiche20.Allegati.PianificazioneGestioneEmergenze;
 using System;
 using System.Collections.Generic;
 using System.Text;

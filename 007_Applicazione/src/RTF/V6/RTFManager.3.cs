@@ -5,7 +5,6 @@ using Applicazione.Common;
 using Applicazione.Common.V6;
 using Applicazione.Interface;
 using Applicazione.Language;
-using Applicazione.Language.RTF.V6;
 using System;
 using System.Drawing;
 using System.Text;

@@ -2,21 +2,12 @@
 
 using System.Text;
 
-using SkinCEI6;
 using Solrozo.TEControl.RTF;
 using Solrozo.Base;
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
-using Applicazione.Calcoli;
-using Applicazione.Calcoli.V6.Risultati;
-using Applicazione.ClassiInterna;
 using Applicazione.Common;
-using Applicazione.Common.Manager;
-using Applicazione.Common.V3;
-using Applicazione.Common.V6.Interfaces;
 using Applicazione.Common.V6;
-using Applicazione.Elaboration;
-using Applicazione.Elaboration.Professional6;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Utility;

@@ -274,7 +274,7 @@ namespace Applicazione.RTF.V6
 							// legend below it.
 							buffer.Append("\n");
 							buffer.Append("\n");
-							buffer.Append(RTFComposer.InserisciImmagine(Applicazione.Language.ResVarie.LegendaColoriDisegno, 175, HorizontalAlignment.Center));
+							buffer.Append(RTFComposer.InserisciImmagine(Applicazione.ResVarie.LegendaColoriDisegno, 175, HorizontalAlignment.Center));
 							break;
                         #endregion
 

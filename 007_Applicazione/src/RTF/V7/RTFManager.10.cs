@@ -1,5 +1,4 @@
 using Solrozo.Stampa.RTF;
-using Solrozo.Stampa.RTFTable;
 using Solrozo.TEControl;
 using Solrozo.TEControl.RTF;
 using Applicazione.Language;

@@ -13,7 +13,6 @@ using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.SPD.Common;
 using Applicazione.SPD.Common.V7;
-using Applicazione.V7.FTagli;
 
 namespace Applicazione.RTF.V7
 {

@@ -1,20 +1,17 @@
 using Solrozo.TORVIDEX;
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
-using Applicazione.Built_in_Enum;
 using Applicazione.Common;
 using Applicazione.Common.V7;
 using Applicazione.Helpers;
 using Applicazione.Interface;
 using Applicazione.Language;
-using Applicazione.Stampe;
 using PRODIS;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Security.Policy;
 using System.Text;
-using ThisAddIn;
 using VectorDraw.Actions;
 using VectorDraw.Geometry;
 

@@ -1,12 +1,8 @@
 using System.Text;
 
-using Solrozo.InternalConsts;
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
-using Solrozo.Stampa.Interface;
 using Solrozo.TEControl.RTF;
-using Solrozo.TE_CEI;
-using Solrozo.TE_CEI.RTFDocument;
 
 
 using DevExpress.XtraRichEdit;
@@ -14,10 +10,8 @@ using DevExpress.XtraRichEdit;
 
 using Applicazione.Common;
 using Applicazione.Common.V7;
-using Applicazione.Delegates;
 using Applicazione.Interface;
 using Applicazione.Language;
-using Applicazione.Persistenza;
 
 namespace Applicazione.RTF.V7
 {

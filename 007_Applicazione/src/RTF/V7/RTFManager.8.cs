@@ -5,21 +5,15 @@ using SD = System.Drawing;
 using Applicazione.Interface;
 using Applicazione.Common.V7;
 
-using Solrozo.Codici.V7;
-using Solrozo.Codici.V7.Base;
 
 using Solrozo.TORVIDEX;
-using Solrozo.Dispense;
 
 using Solrozo.Geometry;
 
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
-using Solrozo.Stampa.Layout;
-using Solrozo.Stampa.Collector;
 
 using Solrozo.TEControl.RTF;
-using Solrozo.TEControl.Grafiche;
 
 using Solrozo.TEControl;
 using Applicazione.Language;

@@ -4,13 +4,8 @@ using System.Linq;
 using System.Text;
 
 using Applicazione.Common;
-using Applicazione.CommonServicesClient;
-using Applicazione.Controlli;
-using Applicazione.FulminiCaduteLineaInterrata;
-using Applicazione.Impianto;
 using Applicazione.Interface;
 using Applicazione.Language;
-using Applicazione.Relazioni;
 using Applicazione.SPD.Common.V7;
 
 using Solrozo.TORVIDEX;

@@ -4,18 +4,6 @@ using Applicazione.Common.V7.Soluzioni;
 using Applicazione.Interface;
 using Applicazione.SPD.Common;
 using Applicazione.SPD.Common.V7;
-using Applicazione.TabelleTecniche.CEI.V6.NormaCEI;
-using Applicazione.TabelleTecniche.NormaCEI.V7.CEINorm;
-using Applicazione.Updater.V601.StampeAsincrone;
-using Applicazione.Zona.TrattamentoTesto.V7;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16.Gruppo2;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16.Gruppo3;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16.Gruppo4;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16.Gruppo5;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16.Gruppo6;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16.Gruppo7;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI01_16.Gruppo8;
 using DevExpress.XtraTreeList;
 using System.Collections.Generic;
 using System.Drawing;
@@ -23,11 +11,6 @@ using System.Windows.Forms;
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
 using Solrozo.TEControl.RTF;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI03_32;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI03_32.DatiIniziali;
-using Applicazione.Common.V7.Verifiche;
-using Applicazione.Zona.TrattamentoTesto.V6.VerificaSPDRTF.NormaCEI03_32;
-using Applicazione.Zona.TrattamentoTesto.V7.VerificaSPDRTF.NormaCEI03_32.RelazioneApparecchiDaAttacco;
 
 namespace Applicazione.RTF.V7
 {

@@ -4,18 +4,12 @@ using Solrozo.ControlStyles;
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
 using Applicazione.Common.V7;
-using Applicazione.Impianti.V7;
 using Applicazione.Language;
 using Applicazione.SPD.Common;
 using Applicazione.SPD.Common.V7;
-using Applicazione.SPD.V7;
-using Applicazione.SPD.V7.SchemaDisposizione;
-using Applicazione.SPD.V7.Stampa;
-using Prodis;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using static Solrozo.TEControl.Common.AlturaInstallazioneSPD;
 
 namespace Applicazione.RTF.V7
 {

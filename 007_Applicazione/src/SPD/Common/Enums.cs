@@ -13,7 +13,8 @@ namespace Applicazione.SPD.Common
 		[NomeLanguageAttribute("", "Classe I")]		ClasseI = 1,
 		[NomeLanguageAttribute("", "Classe II")]	ClasseII = 2,
 		[NomeLanguageAttribute("", "Classe III")]	ClasseIII = 3,
-		[NomeLanguageAttribute("", "Classe IV")]	ClasseIV = 4
+		[NomeLanguageAttribute("", "Classe IV")]	ClasseIV = 4,
+		[NomeLanguageAttribute("", "Sconosciuta")]	Sconosciuta = -1
 	};
 
 	/// <summary>

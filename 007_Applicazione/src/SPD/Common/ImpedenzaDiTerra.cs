@@ -139,16 +139,16 @@ namespace Applicazione.SPD.Common
 		{
 			switch (classeLPS)
 			{
-				case ClassiLPS.I:
+				case ClassiLPS.ClasseI:
 					return ZClasseI;
 
-				case ClassiLPS.II:
+				case ClassiLPS.ClasseII:
 					return ZClasseII;
 
-				case ClassiLPS.III:
+				case ClassiLPS.ClasseIII:
 					return ZClasseIII;
 
-				case ClassiLPS.IV:
+				case ClassiLPS.ClasseIV:
 					return ZClasseIV;
 
 				default:

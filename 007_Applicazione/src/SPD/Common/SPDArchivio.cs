@@ -121,6 +121,17 @@ namespace Applicazione.SPD.Common
 			}
 		}
 
+		/// <summary>
+		/// Codici di FulminiTipologie.FunzionamentiSPD: a limitazione di tensione, a innesco
+		/// (cortocircuito) e a inserzione variabile.
+		/// </summary>
+		public enum FunzionamentoSPDEnum
+		{
+			Limitazione = 0,
+			Cortocircuito = 1,
+			SPDAdinserzioneVariabile = 2
+		}
+
 		public Tipologia FunzionamentoSPD
 		{
 			get { return funzionamentoSPD; }

@@ -1,7 +1,7 @@
 using System.Drawing;
 
 using Applicazione.Common;
-using Applicazione.Common.Enums;
+using static Applicazione.Common.Enums;
 using Applicazione.SPD.Language;
 
 namespace Applicazione.SPD.Common
@@ -112,7 +112,7 @@ namespace Applicazione.SPD.Common
 
 		public bool Esito
 		{
-			get { return esitoVerifica.Esito == EsitiVerifica.Positivo; }
+			get { return esitoVerifica.Esito == EsitoVerifica.Esiti.Soddisfatta; }
 		}
 
 		public Image ImgEsito
@@ -128,6 +128,19 @@ namespace Applicazione.SPD.Common
 		public string Note
 		{
 			get { return note; }
+		}
+
+		/// <summary>
+		/// Vero se l'altra verifica riguarda la stessa linea, lo stesso impianto e la stessa posizione
+		/// dell'SPD, con lo stesso esito, la stessa descrizione e la stessa nota.
+		/// </summary>
+		public bool AreDatiUguali(VerificaSPD verifica)
+		{
+			return nomeLinea == verifica.nomeLinea && tipoLinea == verifica.tipoLinea &&
+				nomeImpianto == verifica.nomeImpianto && ubicazioneSPD == verifica.ubicazioneSPD &&
+				esitoVerifica.Esito == verifica.esitoVerifica.Esito &&
+				esitoVerifica.Descrizione == verifica.esitoVerifica.Descrizione &&
+				esitoVerifica.DescVerifica == verifica.esitoVerifica.DescVerifica && note == verifica.note;
 		}
 
 		public string TipoLineaTxt

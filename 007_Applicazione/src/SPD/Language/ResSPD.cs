@@ -643,6 +643,15 @@ namespace Applicazione.SPD.Language {
         }
         
         /// <summary>
+        ///   Cerca una stringa localizzata simile a Upf installata {0} kV. Deve essere &lt;= {1} kV..
+        /// </summary>
+        internal static string ValoriUpfCircMaggiore10 {
+            get {
+                return ResourceManager.GetString("ValoriUpfCircMaggiore10", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Cerca una stringa localizzata simile a È stato installato un SPD di Classe I. La protezione è soddisfatta..
         /// </summary>
         internal static string VerificaUpfCircMaggiore10 {

@@ -3,12 +3,11 @@ namespace Applicazione.SPD.UserControls
     using Solrozo.Base.UI.UserControls;
     using Solrozo.Base.UI.Utility;
     using Applicazione.Biz;
-    using Applicazione.Biz.ArchivioManager;
+    using static Applicazione.Biz.ArchivioManager;
     using Applicazione.Forms;
     using Applicazione.Resources;
     using Applicazione.SPD.Common;
     using Applicazione.SPD.Language.UserControls;
-    using Applicazione.SPD.Resources;
     using Applicazione.UserControls;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
@@ -460,7 +459,7 @@ namespace Applicazione.SPD.UserControls
             // btnVisualizzaDettagli
             // 
             resources.ApplyResources(this.btnVisualizzaDettagli, "btnVisualizzaDettagli");
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.SPD.Resources.ResVarie.VisualizzaDettagli;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResVarie.VisualizzaDettagli;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";
             this.btnVisualizzaDettagli.Click += new System.EventHandler(this.btnVisualizzaDettagli_Click);
@@ -484,7 +483,7 @@ namespace Applicazione.SPD.UserControls
             // btnSeleziona
             // 
             resources.ApplyResources(this.btnSeleziona, "btnSeleziona");
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.SPD.Resources.ResVarie.Selezionato;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResVarie.Selezionato;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSeleziona.Name = "btnSeleziona";
             this.btnSeleziona.Click += new System.EventHandler(this.btnSeleziona_Click);

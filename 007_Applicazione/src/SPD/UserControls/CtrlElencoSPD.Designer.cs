@@ -216,7 +216,7 @@ namespace Applicazione.SPD.UserControls
             // btnDuplicaArchivioProgramma
             // 
             resources.ApplyResources(this.btnDuplicaArchivioProgramma, "btnDuplicaArchivioProgramma");
-            this.btnDuplicaArchivioProgramma.ImageOptions.Image = global::Applicazione.SPD.ResVarie.DuplicaNodo;
+            this.btnDuplicaArchivioProgramma.ImageOptions.Image = global::Applicazione.ResVarie.DuplicaNodo;
             this.btnDuplicaArchivioProgramma.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnDuplicaArchivioProgramma.Name = "btnDuplicaArchivioProgramma";
             this.btnDuplicaArchivioProgramma.Click += new System.EventHandler(this.btnDuplicaArchivioProgramma_Click);
@@ -642,7 +642,7 @@ namespace Applicazione.SPD.UserControls
             // btnDuplica
             // 
             resources.ApplyResources(this.btnDuplica, "btnDuplica");
-            this.btnDuplica.ImageOptions.Image = global::Applicazione.SPD.ResVarie.DuplicaNodo;
+            this.btnDuplica.ImageOptions.Image = global::Applicazione.ResVarie.DuplicaNodo;
             this.btnDuplica.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnDuplica.Name = "btnDuplica";
             this.btnDuplica.Click += new System.EventHandler(this.btnDuplica_Click);

@@ -1,4 +1,3 @@
-using Solrozo.Base.Utility;
 using Solrozo.Base.UI.Utility;
 using Applicazione.Biz;
 using Applicazione.SPD.Common;

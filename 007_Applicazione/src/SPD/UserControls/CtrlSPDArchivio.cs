@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 using Applicazione.SPD.Common;
-using Solrozo.TEControl.EventArgomentsClass.EvntStampa;
 using Applicazione.UserControls;
 #endregion
 

@@ -375,6 +375,22 @@ namespace Applicazione.UserControls.CtrlsHome
             SetHeightCartelleRecenti();
         }
 
+        /// <summary>
+        /// La griglia delle cartelle recenti è alta quanto le sue righe (nome e percorso, due righe
+        /// di testo ciascuna), ma non oltre lo spazio del pannello Computer sotto l'intestazione e
+        /// sopra la voce Sfoglia; il pannello delle cartelle racchiude intestazione, griglia e Sfoglia.
+        /// </summary>
+        private void SetHeightCartelleRecenti()
+        {
+            int iCountFolders = ApplicationData.RecentFoldersManager.RecentFolders.Count();
+            int altezzaIntestazione = iCountFolders > 0 ? lblCartelleRecenti.Height : 0;
+            int altezzaRiga = 2 * Font.Height + 8;
+            int disponibile = pnlComputer.Height - pnlSfoglia.Height - altezzaIntestazione;
+
+            pnlGrigliaCartelle.Height = Math.Max(0, Math.Min(iCountFolders * altezzaRiga, disponibile));
+            pnlCartelleRecenti.Height = pnlSfoglia.Height + altezzaIntestazione + (iCountFolders > 0 ? pnlGrigliaCartelle.Height : 0);
+        }
+
         #endregion
 
         private void SetDataGridDocumentiRecenti()

@@ -146,7 +146,7 @@ namespace Applicazione.UserControls.CtrlsHome
             // 
             this.lblInformazioniGliph.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("lblInformazioniGliph.Appearance.BackColor")));
             this.lblInformazioniGliph.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblInformazioniGliph.Appearance.Font")));
-            this.lblInformazioniGliph.Appearance.Image = global::Applicazione.UserControls.CtrlsHome.ResHomeRight.Info;
+            this.lblInformazioniGliph.Appearance.Image = global::Applicazione.ResHomeRight.Info;
             this.lblInformazioniGliph.Appearance.Options.UseBackColor = true;
             this.lblInformazioniGliph.Appearance.Options.UseFont = true;
             this.lblInformazioniGliph.Appearance.Options.UseImage = true;
@@ -244,7 +244,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.lblHelp.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("lblHelp.Appearance.BackColor")));
             this.lblHelp.Appearance.BorderColor = ((System.Drawing.Color)(resources.GetObject("lblHelp.Appearance.BorderColor")));
             this.lblHelp.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblHelp.Appearance.Font")));
-            this.lblHelp.Appearance.Image = global::Applicazione.UserControls.CtrlsHome.ResHomeRight.Help;
+            this.lblHelp.Appearance.Image = global::Applicazione.ResHomeRight.Help;
             this.lblHelp.Appearance.Options.UseBackColor = true;
             this.lblHelp.Appearance.Options.UseBorderColor = true;
             this.lblHelp.Appearance.Options.UseFont = true;
@@ -267,7 +267,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.lblForum.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("lblForum.Appearance.BackColor")));
             this.lblForum.Appearance.BorderColor = ((System.Drawing.Color)(resources.GetObject("lblForum.Appearance.BorderColor")));
             this.lblForum.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblForum.Appearance.Font")));
-            this.lblForum.Appearance.Image = global::Applicazione.UserControls.CtrlsHome.ResHomeRight.Forum;
+            this.lblForum.Appearance.Image = global::Applicazione.ResHomeRight.Forum;
             this.lblForum.Appearance.Options.UseBackColor = true;
             this.lblForum.Appearance.Options.UseBorderColor = true;
             this.lblForum.Appearance.Options.UseFont = true;
@@ -290,7 +290,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.lblVideoTutorial.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("lblVideoTutorial.Appearance.BackColor")));
             this.lblVideoTutorial.Appearance.BorderColor = ((System.Drawing.Color)(resources.GetObject("lblVideoTutorial.Appearance.BorderColor")));
             this.lblVideoTutorial.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblVideoTutorial.Appearance.Font")));
-            this.lblVideoTutorial.Appearance.Image = global::Applicazione.UserControls.CtrlsHome.ResHomeRight.VideoTutorial;
+            this.lblVideoTutorial.Appearance.Image = global::Applicazione.ResHomeRight.VideoTutorial;
             this.lblVideoTutorial.Appearance.Options.UseBackColor = true;
             this.lblVideoTutorial.Appearance.Options.UseBorderColor = true;
             this.lblVideoTutorial.Appearance.Options.UseFont = true;
@@ -313,7 +313,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.lblAltriServizi.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("lblAltriServizi.Appearance.BackColor")));
             this.lblAltriServizi.Appearance.BorderColor = ((System.Drawing.Color)(resources.GetObject("lblAltriServizi.Appearance.BorderColor")));
             this.lblAltriServizi.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblAltriServizi.Appearance.Font")));
-            this.lblAltriServizi.Appearance.Image = global::Applicazione.UserControls.CtrlsHome.ResHomeRight.AltriServizi;
+            this.lblAltriServizi.Appearance.Image = global::Applicazione.ResHomeRight.AltriServizi;
             this.lblAltriServizi.Appearance.Options.UseBackColor = true;
             this.lblAltriServizi.Appearance.Options.UseBorderColor = true;
             this.lblAltriServizi.Appearance.Options.UseFont = true;
@@ -336,7 +336,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.lblAmiCus.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("lblAmiCus.Appearance.BackColor")));
             this.lblAmiCus.Appearance.BorderColor = ((System.Drawing.Color)(resources.GetObject("lblAmiCus.Appearance.BorderColor")));
             this.lblAmiCus.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblAmiCus.Appearance.Font")));
-            this.lblAmiCus.Appearance.Image = global::Applicazione.UserControls.CtrlsHome.ResHomeRight.Amicus;
+            this.lblAmiCus.Appearance.Image = global::Applicazione.ResHomeRight.Amicus;
             this.lblAmiCus.Appearance.Options.UseBackColor = true;
             this.lblAmiCus.Appearance.Options.UseBorderColor = true;
             this.lblAmiCus.Appearance.Options.UseFont = true;
@@ -359,7 +359,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.lblAggiornamentiDaInternet.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject("lblAggiornamentiDaInternet.Appearance.BackColor")));
             this.lblAggiornamentiDaInternet.Appearance.BorderColor = ((System.Drawing.Color)(resources.GetObject("lblAggiornamentiDaInternet.Appearance.BorderColor")));
             this.lblAggiornamentiDaInternet.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblAggiornamentiDaInternet.Appearance.Font")));
-            this.lblAggiornamentiDaInternet.Appearance.Image = global::Applicazione.UserControls.CtrlsHome.ResHomeRight.AggiornamentoInternet;
+            this.lblAggiornamentiDaInternet.Appearance.Image = global::Applicazione.ResHomeRight.AggiornamentoInternet;
             this.lblAggiornamentiDaInternet.Appearance.Options.UseBackColor = true;
             this.lblAggiornamentiDaInternet.Appearance.Options.UseBorderColor = true;
             this.lblAggiornamentiDaInternet.Appearance.Options.UseFont = true;

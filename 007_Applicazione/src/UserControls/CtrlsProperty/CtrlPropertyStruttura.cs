@@ -156,7 +156,7 @@ namespace Applicazione.UserControls.CtrlsProperty
             using (CtrlQuota ctrlQuota = new CtrlQuota())
             {
                 /* setto la modalità */
-                ctrlQuota.SetMode(CtrlQuota.Modes.IN);
+                ctrlQuota.SetMode(CtrlQuota.Modes.SURFACE);
                 /* setto il valore della quota */
                 ctrlQuota.Quota = propertySuperficie.Quota;
                 /* carico i dati */

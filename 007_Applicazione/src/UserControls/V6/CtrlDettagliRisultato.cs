@@ -4,7 +4,6 @@ using Applicazione.Language;
 using DevExpress.XtraTab;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Solrozo.Base.UI.V6;
 namespace Applicazione.UserControls.V6
 {
   public class CtrlDettagliRisultato : CtrlBaseDoc

@@ -207,12 +207,12 @@ namespace Applicazione.UserControls.V6
 
 		private void tbSelezionaTutto_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			bool bRis = this.tern.TerCommand(CommandType.TextSelectAll);
+			bool bRis = this.tern.TerCommand(SubSystems.TE.CommandType.TextSelectAll);
 		}
 
 		private void tbCopia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			bool bRis = this.tern.TerCommand(CommandType.Copy);
+			bool bRis = this.tern.TerCommand(SubSystems.TE.CommandType.Copy);
 		}
 
 		/// <summary>
@@ -229,7 +229,7 @@ namespace Applicazione.UserControls.V6
 
 		private void tbStampa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			bool bRis = this.tern.TerCommand(CommandType.Print);
+			bool bRis = this.tern.TerCommand(SubSystems.TE.CommandType.Print);
 		}
 
 		/// <summary>
@@ -778,7 +778,7 @@ namespace Applicazione.UserControls.V6
 			// 
 			resources.ApplyResources(this.tbCopia, "tbCopia");
 			this.tbCopia.Id = 19;
-			this.tbCopia.ImageOptions.Image = global::Applicazione.Language.ResVarie.Copy;
+			this.tbCopia.ImageOptions.Image = global::Applicazione.ResVarie.Copy;
 			this.tbCopia.Name = "tbCopia";
 			this.tbCopia.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
 			this.tbCopia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbCopia_ItemClick);
@@ -794,7 +794,7 @@ namespace Applicazione.UserControls.V6
 			// 
 			resources.ApplyResources(this.tbStampa, "tbStampa");
 			this.tbStampa.Id = 21;
-			this.tbStampa.ImageOptions.Image = global::Applicazione.Language.ResCAD.Stampa;
+			this.tbStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
 			this.tbStampa.Name = "tbStampa";
 			this.tbStampa.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbStampa_ItemClick);
 			// 

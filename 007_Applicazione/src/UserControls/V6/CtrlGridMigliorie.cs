@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Solrozo.Base;
 using Solrozo.Base.UI;
-using Solrozo.Base.Utility;
 using Solrozo.Base.UI.Utility;
-using Solrozo.ControlStyles.Controls;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -16,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Applicazione.Biz.V6;
-using Applicazione.Biz.Bonifica;
 using Solrozo.ControlStyles;
 using Applicazione.Common.V6;
 using Applicazione.Common.V6.Soluzioni;
@@ -72,32 +69,32 @@ namespace Applicazione.UserControls.V6 {
             // shown, even if a site was selected later.
             if (zonaSelezionata != null) { // mostriamo menu aggiungi zona
                 btnTitleMigliorie.Caption = string.Format(ResMigliorie.CaptionButtonAggiungi, zonaSelezionata.NumeroZona);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRA, MiglioriaFactory.ComponentiRischio.ComponenteRA);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRB, MiglioriaFactory.ComponentiRischio.ComponenteRB);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRC, MiglioriaFactory.ComponentiRischio.ComponenteRC);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRM, MiglioriaFactory.ComponentiRischio.ComponenteRM);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRU, MiglioriaFactory.ComponentiRischio.ComponenteRU);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRV, MiglioriaFactory.ComponentiRischio.ComponenteRV);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRW, MiglioriaFactory.ComponentiRischio.ComponenteRW);
-                GestisciPulsanteMiglioria(btnAddMiglioriaRZ, MiglioriaFactory.ComponentiRischio.ComponenteRZ);
-                GestisciPulsanteMiglioria(btnAddMiglioriaFS1, MiglioriaFactory.ComponentiRischio.ComponenteFS1);
-                GestisciPulsanteMiglioria(btnAddMiglioriaFS2, MiglioriaFactory.ComponentiRischio.ComponenteFS2);
-                GestisciPulsanteMiglioria(btnAddMiglioriaFS3, MiglioriaFactory.ComponentiRischio.ComponenteFS3);
-                GestisciPulsanteMiglioria(btnAddMiglioriaFS4, MiglioriaFactory.ComponentiRischio.ComponenteFS4);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRA, MiglioriaFactory.ComponentiRischio.RA);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRB, MiglioriaFactory.ComponentiRischio.RB);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRC, MiglioriaFactory.ComponentiRischio.RC);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRM, MiglioriaFactory.ComponentiRischio.RM);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRU, MiglioriaFactory.ComponentiRischio.RU);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRV, MiglioriaFactory.ComponentiRischio.RV);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRW, MiglioriaFactory.ComponentiRischio.RW);
+                GestisciPulsanteMiglioria(btnAddMiglioriaRZ, MiglioriaFactory.ComponentiRischio.RZ);
+                GestisciPulsanteMiglioria(btnAddMiglioriaFS1, MiglioriaFactory.ComponentiRischio.FS1);
+                GestisciPulsanteMiglioria(btnAddMiglioriaFS2, MiglioriaFactory.ComponentiRischio.FS2);
+                GestisciPulsanteMiglioria(btnAddMiglioriaFS3, MiglioriaFactory.ComponentiRischio.FS3);
+                GestisciPulsanteMiglioria(btnAddMiglioriaFS4, MiglioriaFactory.ComponentiRischio.FS4);
             } else if (impiantoSelezionato != null) { // mostriamo menu aggiungi impianto
                 btnTitleMigliorie.Caption = string.Format(ResMigliorie.CaptionButtonAggiungi, ResMigliorie.LivelloImpianto);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRA, MiglioriaFactory.ComponentiRischio.ComponenteRA);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRB, MiglioriaFactory.ComponentiRischio.ComponenteRB);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRC, MiglioriaFactory.ComponentiRischio.ComponenteRC);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRM, MiglioriaFactory.ComponentiRischio.ComponenteRM);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRU, MiglioriaFactory.ComponentiRischio.ComponenteRU);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRV, MiglioriaFactory.ComponentiRischio.ComponenteRV);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRW, MiglioriaFactory.ComponentiRischio.ComponenteRW);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRZ, MiglioriaFactory.ComponentiRischio.ComponenteRZ);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS1, MiglioriaFactory.ComponentiRischio.ComponenteFS1);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS2, MiglioriaFactory.ComponentiRischio.ComponenteFS2);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS3, MiglioriaFactory.ComponentiRischio.ComponenteFS3);
-                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS4, MiglioriaFactory.ComponentiRischio.ComponenteFS4);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRA, MiglioriaFactory.ComponentiRischio.RA);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRB, MiglioriaFactory.ComponentiRischio.RB);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRC, MiglioriaFactory.ComponentiRischio.RC);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRM, MiglioriaFactory.ComponentiRischio.RM);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRU, MiglioriaFactory.ComponentiRischio.RU);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRV, MiglioriaFactory.ComponentiRischio.RV);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRW, MiglioriaFactory.ComponentiRischio.RW);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaRZ, MiglioriaFactory.ComponentiRischio.RZ);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS1, MiglioriaFactory.ComponentiRischio.FS1);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS2, MiglioriaFactory.ComponentiRischio.FS2);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS3, MiglioriaFactory.ComponentiRischio.FS3);
+                GestisciPulsanteMiglioriaImpianto(btnAddMiglioriaFS4, MiglioriaFactory.ComponentiRischio.FS4);
             }
         }
         private void GestisciPulsanteMiglioria(BarButtonItem button, MiglioriaFactory.ComponentiRischio componente) {
@@ -139,7 +136,7 @@ namespace Applicazione.UserControls.V6 {
             foreach (Miglioria m in migliorie) {
                 costoComplessivo += m.CostoTotale;
             }
-            txtCostoTotale.Text = costoComplessivo.ToString(FormatsEx.NumberWithUM_Euro_Ha);
+            txtCostoTotale.Text = costoComplessivo.ToString("##,##0.00");
         }
         public bool ShowButtonRemove {
             // Hides both Add and Remove, since they share the same panel.
@@ -180,7 +177,7 @@ namespace Applicazione.UserControls.V6 {
         private void btnAddMiglioriaRA_ItemClick(object sender, ItemClickEventArgs e) {
             // Only a confirmed dialog raises the refresh; the grid list itself is not rebound
             // here, so the listener must supply the new DataSource.
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRA, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RA, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
@@ -189,59 +186,59 @@ namespace Applicazione.UserControls.V6 {
             popupMenu1.ShowPopup(MousePosition);
         }
         private void btnAddMiglioriaRB_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRB, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RB, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaRC_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRC, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RC, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaRM_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRM, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RM, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaRU_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRU, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RU, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaRV_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRV, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RV, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaRW_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRW, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RW, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaRZ_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteRZ, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RZ, zonaSelezionata, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaFS1_ItemClick(object sender, ItemClickEventArgs e) {
             // The FS measures always pass a null zone, so they are added at site level even when
             // the menu was built for a zone.
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteFS1, null, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FS1, null, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaFS2_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteFS2, null, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FS2, null, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaFS3_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteFS3, null, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FS3, null, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }
         private void btnAddMiglioriaFS4_ItemClick(object sender, ItemClickEventArgs e) {
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.ComponenteFS4, null, impiantoSelezionato) == DialogResult.OK) {
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FS4, null, impiantoSelezionato) == DialogResult.OK) {
                 OnRefreshMigliorie(new EventArgs());
             }
         }

@@ -5,9 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using Applicazione.Communication;
 using Applicazione.Common;
-using Applicazione.NetworkFunction;
 using Solrozo.Base.UI.Utility;
 using Applicazione.UserControls;
 using System.Web.UI;
@@ -19,7 +17,6 @@ using DevExpress.Utils;
 using Applicazione.Common.V6;
 using Solrozo.ControlStyles;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.ControlStyles.Utilities;
 using Applicazione.Common.V6.Soluzioni;
 using Applicazione.Biz.V6;
 using Applicazione.Resources;
@@ -215,7 +212,7 @@ namespace Applicazione.UserControls.V6
         #region Gestione interfaccia
         private void btnRimuovi_Click(object sender, EventArgs e)
         {
-            if (UtilityMessaggi.MsgQuestionWarning(ResSoluzioni.QRimozioneMiglioria) == System.Windows.Forms.DialogResult.Yes)
+            if (WinMsg.MsgQuestionWarning(ResSoluzioni.QRimozioneMiglioria) == System.Windows.Forms.DialogResult.Yes)
             {
                 // The focused row is read only after the user confirms; with a group row or no row
                 // focused the cast gives null and nothing is removed.

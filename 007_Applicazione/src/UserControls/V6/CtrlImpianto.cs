@@ -5,8 +5,6 @@ namespace Applicazione.UserControls.V6
     using Applicazione.Language.UserControls;
     using DevExpress.XtraTreeList.Nodes;
     using Applicazione.Language;
-    using Applicazione.UserControls.Base;
-    using Applicazione.Base.Enums;
     using Applicazione.Event;
     using Applicazione.Common.V6;
     using Applicazione.Common;
@@ -166,8 +164,8 @@ namespace Applicazione.UserControls.V6
             sePLD.EditValue = impiantoClone.PLD;
             sePLI.EditValue = impiantoClone.PLI;
             seCLD.EditValue = impiantoClone.CLD;
-            // The LPS warning is shown only when the structure's LPS type code is "IV".
-            lblWarningLPS.Visible = impiantoClone.Struttura.TipoLPS.Codice == "IV";
+            // The LPS warning is shown only when the structure's LPS type is "IV".
+            lblWarningLPS.Visible = impiantoClone.Struttura.TipoLPS.Descrizione == "IV";
             seFT.EditValue = impiantoClone.FrequenzaDannoTollerabile;
             cmbInterfacciaIsolante.SelectedIndex = impiantoClone.InterfacciaIsolante ? 1 : 0;
             // The insulating interface can be edited only while a line is selected. The line

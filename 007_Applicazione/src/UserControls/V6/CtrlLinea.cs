@@ -268,7 +268,7 @@ namespace Applicazione.UserControls.V6
         {
             bool interrati = lineaClone.ComponentiLinea.Find(c => (c.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_INTERRATO || c.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_AEREO) && ((Tratto)c).Schermatura.Presente) == null;
             bool strutture = lineaClone.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_LINEA) == null;
-            bool trasformatori = (lineaClone.TipoLinea == LineeTipo.DerivazioneConsumatore && strutture) || lineaClone.TipoLinea == LineeTipo.Classica;
+            bool trasformatori = (lineaClone.TipoLinea == Applicazione.Common.Enums.TipiLinea.ENERGIA && strutture) || lineaClone.TipoLinea == Applicazione.Common.Enums.TipiLinea.ENERGIA;
             bool tratti = lineaClone.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE) == null;
 
             btnStruttura.Enabled = tratti;
@@ -288,7 +288,7 @@ namespace Applicazione.UserControls.V6
             bool amValido = componenteCorrente is StrutturaAdiacente;
             bool interrati = lineaClone.ComponentiLinea.Find(c => (c.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_AEREO || c.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_INTERRATO) && ((Tratto)c).Schermatura.Presente) == null;
             bool strutture = lineaClone.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_LINEA) == null;
-            bool trasformatori = lineaClone.TipoLinea == LineeTipo.DerivazioneConsumatore && strutture || lineaClone.TipoLinea == LineeTipo.Classica;
+            bool trasformatori = lineaClone.TipoLinea == Applicazione.Common.Enums.TipiLinea.ENERGIA && strutture || lineaClone.TipoLinea == Applicazione.Common.Enums.TipiLinea.ENERGIA;
             bool cancellaTratto = lineaClone.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE) == null;
             bool postoDisponibile = index != 0;
 
@@ -309,7 +309,7 @@ namespace Applicazione.UserControls.V6
             bool amValido = componenteCorrente is StrutturaAdiacente;
             bool interrati = lineaClone.ComponentiLinea.Find(c => (c.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_AEREO || c.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_INTERRATO) && ((Tratto)c).Schermatura.Presente) == null;
             bool strutture = lineaClone.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_LINEA) == null;
-            bool trasformatori = lineaClone.TipoLinea == LineeTipo.DerivazioneConsumatore && strutture || lineaClone.TipoLinea == LineeTipo.Classica;
+            bool trasformatori = lineaClone.TipoLinea == Applicazione.Common.Enums.TipiLinea.ENERGIA && strutture || lineaClone.TipoLinea == Applicazione.Common.Enums.TipiLinea.ENERGIA;
             bool cancellaTratto = lineaClone.ComponentiLinea.Find(c => c.ComponenteType == ComponenteLinea.ComponenteTypes.STRUTTURA_ADIACENTE) == null;
 
             btnIStruttura.Enabled = cancellaTratto && index == lineaClone.ComponentiLinea.Count - 1;

@@ -19,7 +19,6 @@ namespace Applicazione.UserControls.V6
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.Utils;
-    using Applicazione.View.DocumentManager;
 
     /// <summary>
     /// Dettaglio delle linee FULMINI

@@ -22,7 +22,7 @@ namespace Applicazione.UserControls.V6
 	/// Panel of ticked protective measures for one outdoor zone. The zone is the single source of
 	/// the flag values, and the grid rows are rebuilt from it on every reload.
 	/// </summary>
-	public class CtrlMisureProtezioneEsterne : CtrlBase, ITitle
+	public class CtrlMisureProtezioneEsterne : Applicazione.UserControls.CtrlBase, ITitle
 	{
 		private readonly List<DescrizioneValore> lista = 
 			new List<DescrizioneValore>();
@@ -71,50 +71,50 @@ namespace Applicazione.UserControls.V6
 			// grid at nine rows and drops the old items, whose handlers would otherwise still
 			// point at this control.
 			lista.Clear();
-            // The third argument is the factor shown in the PTA column (for example "0.01" for
-            // insulation). The grid column binds to the Descrizione field and formats it as N3, so
-            // the text is shown as 0.010.
-            DescrizioneValore cartelliAmmonitori = new DescrizioneValore(zona.CartelliAmmonitori, ResCtrlMisureProtezioneEsterne.CartelliAmmonitori, "0");
+            // The third argument is the factor shown in the PTA column (for example 0.01 for
+            // insulation). The value column binds to the Valore field and formats it as N3, so
+            // it is shown as 0.010.
+            DescrizioneValore cartelliAmmonitori = new DescrizioneValore(zona.CartelliAmmonitori, ResCtrlMisureProtezioneEsterne.CartelliAmmonitori, 0);
             cartelliAmmonitori.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(cartelliAmmonitori_ModifiedValue);
 			lista.Add(cartelliAmmonitori);
 
-            DescrizioneValore isolamentoPartiAccessibili = new DescrizioneValore(zona.IsolamentoPartiAccessibili, ResCtrlMisureProtezioneEsterne.IsolamentoPartiAccessibili, "0.01");
+            DescrizioneValore isolamentoPartiAccessibili = new DescrizioneValore(zona.IsolamentoPartiAccessibili, ResCtrlMisureProtezioneEsterne.IsolamentoPartiAccessibili, 0.01);
             isolamentoPartiAccessibili.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(isolamentoPartiAccessibili_ModifiedValue);
 			lista.Add(isolamentoPartiAccessibili);
 
-            DescrizioneValore equipotenzializzazioneSuolo = new DescrizioneValore(zona.EquipotenzializzazioneSuolo, ResCtrlMisureProtezioneEsterne.EquipotenzializzazioneSuolo, "0.01");
+            DescrizioneValore equipotenzializzazioneSuolo = new DescrizioneValore(zona.EquipotenzializzazioneSuolo, ResCtrlMisureProtezioneEsterne.EquipotenzializzazioneSuolo, 0.01);
             equipotenzializzazioneSuolo.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(equipotenzializzazioneSuolo_ModifiedValue);
 			lista.Add(equipotenzializzazioneSuolo);
 
 			DescrizioneValore barriereComeCalate = new DescrizioneValore(
 				zona.BarriereComeCalate, 
 				ResCtrlMisureProtezioneEsterne.BarriereComeCalate,
-				"0.05"); 	
+				0.05); 	
 			barriereComeCalate.ModifiedValue += 
                 new EventHandler<ModifiedDataEventArgs>(barriereComeCalate_ModifiedValue);
             lista.Add(barriereComeCalate);
 
 			DescrizioneValore ferriComeCalate = new DescrizioneValore(
 				zona.FerriComeCalate, 
-				ResCtrlMisureProtezioneEsterne.FerriComeCalate, "0.05");
+				ResCtrlMisureProtezioneEsterne.FerriComeCalate, 0.05);
             ferriComeCalate.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(ferriComeCalate_ModifiedValue);
 			lista.Add(ferriComeCalate);
 
 			DescrizioneValore strutturaConLPS = new DescrizioneValore(
 				zona.StrutturaConLPS, 
-				ResCtrlMisureProtezioneEsterne.StrutturaConLPS, "0.05");
+				ResCtrlMisureProtezioneEsterne.StrutturaConLPS, 0.05);
             strutturaConLPS.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(strutturaConLPS_ModifiedValue);
 			lista.Add(strutturaConLPS);
 
-            DescrizioneValore trascurabiliPersoneVicineCalate = new DescrizioneValore(zona.TrascurabiliPersoneVicineCalate, ResCtrlMisureProtezioneEsterne.TrascurabiliPersoneVicineCalate, "0.2");
+            DescrizioneValore trascurabiliPersoneVicineCalate = new DescrizioneValore(zona.TrascurabiliPersoneVicineCalate, ResCtrlMisureProtezioneEsterne.TrascurabiliPersoneVicineCalate, 0.2);
             trascurabiliPersoneVicineCalate.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(trascurabiliPersoneVicineCalate_ModifiedValue);
 			lista.Add(trascurabiliPersoneVicineCalate);
 
-            DescrizioneValore altaResistenzaVersoTerra = new DescrizioneValore(zona.AltaResistenzaVersoTerra, ResCtrlMisureProtezioneEsterne.AltaResistenzaVersoTerra, "0.3");
+            DescrizioneValore altaResistenzaVersoTerra = new DescrizioneValore(zona.AltaResistenzaVersoTerra, ResCtrlMisureProtezioneEsterne.AltaResistenzaVersoTerra, 0.3);
             altaResistenzaVersoTerra.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(altaResistenzaVersoTerra_ModifiedValue);
 			lista.Add(altaResistenzaVersoTerra);
 
-            DescrizioneValore suoloConAsfaltoOGhiaia = new DescrizioneValore(zona.SuoloConAsfaltoOGhiaia, ResCtrlMisureProtezioneEsterne.SuoloConAsfaltoOGhiaia, "1.7");
+            DescrizioneValore suoloConAsfaltoOGhiaia = new DescrizioneValore(zona.SuoloConAsfaltoOGhiaia, ResCtrlMisureProtezioneEsterne.SuoloConAsfaltoOGhiaia, 1.7);
             suoloConAsfaltoOGhiaia.ModifiedValue += new EventHandler<ModifiedDataEventArgs>(suoloConAsfaltoOGhiaia_ModifiedValue);
 			lista.Add(suoloConAsfaltoOGhiaia);
 
@@ -371,7 +371,7 @@ namespace Applicazione.UserControls.V6
             // labelControl5
             // 
             this.labelControl5.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.True;
-            this.labelControl5.Appearance.Image = global::Applicazione.Properties.ResComuni.Informazione;
+            this.labelControl5.Appearance.Image = global::Applicazione.ResComuni.Informazione;
             this.labelControl5.Appearance.Options.UseImage = true;
             this.labelControl5.Appearance.Options.UseTextOptions = true;
             this.labelControl5.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -390,7 +390,7 @@ namespace Applicazione.UserControls.V6
             // 
             // btnDeselezionaTutto
             // 
-            this.btnDeselezionaTutto.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Uncheck;
+            this.btnDeselezionaTutto.ImageOptions.Image = global::Applicazione.ResComuni.Uncheck;
             this.btnDeselezionaTutto.Location = new System.Drawing.Point(648, 157);
             this.btnDeselezionaTutto.Name = "btnDeselezionaTutto";
             this.btnDeselezionaTutto.Size = new System.Drawing.Size(90, 42);
@@ -400,7 +400,7 @@ namespace Applicazione.UserControls.V6
             // 
             // btnSelezionaTutto
             // 
-            this.btnSelezionaTutto.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Check;
+            this.btnSelezionaTutto.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSelezionaTutto.Location = new System.Drawing.Point(648, 109);
             this.btnSelezionaTutto.Name = "btnSelezionaTutto";
             this.btnSelezionaTutto.Size = new System.Drawing.Size(90, 42);
@@ -453,8 +453,8 @@ namespace Applicazione.UserControls.V6
             // repSelezionato
             // 
             this.repSelezionato.AutoHeight = false;
-            this.repSelezionato.ImageOptions.ImageChecked = global::Applicazione.Properties.ResComuni.Check;
-            this.repSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.Properties.ResComuni.Uncheck;
+            this.repSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.repSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.repSelezionato.Name = "repSelezionato";
             this.repSelezionato.CheckedChanged += new System.EventHandler(this.repSelezionato_CheckedChanged);
             // 
@@ -463,7 +463,7 @@ namespace Applicazione.UserControls.V6
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcDescrizione.Caption = "Elemento di Protezione";
-            this.gcDescrizione.FieldName = "Tag";
+            this.gcDescrizione.FieldName = "Descrizione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;
@@ -482,7 +482,7 @@ namespace Applicazione.UserControls.V6
             this.gcValore.Caption = "PTA [kA]";
             this.gcValore.DisplayFormat.FormatString = "N3";
             this.gcValore.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gcValore.FieldName = "Descrizione";
+            this.gcValore.FieldName = "Valore";
             this.gcValore.Name = "gcValore";
             this.gcValore.OptionsColumn.AllowEdit = false;
             this.gcValore.OptionsColumn.AllowFocus = false;

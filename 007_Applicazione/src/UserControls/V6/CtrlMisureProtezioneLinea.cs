@@ -59,7 +59,7 @@ namespace Applicazione.UserControls.V6
             var descrizioneValoreCartelliAmmonitori = new Common.DescrizioneValore(
                 misure.CartelliAmmonitori,
                 Language.UserControls.ResCtrlMisureProtezioneLinea.CartelliAmmonitori,
-                "CARTELLI");
+                0.1);
 
             descrizioneValoreCartelliAmmonitori.ModifiedValue += cartelliAmmonitori_ModifiedValue;
 
@@ -68,7 +68,7 @@ namespace Applicazione.UserControls.V6
             var descrizioneValoreIsolamentoElettrico = new Common.DescrizioneValore(
                 misure.IsolamentoElettrico,
                 Language.UserControls.ResCtrlMisureProtezioneLinea.IsolamentoElettrico,
-                "ISOLAMENTO");
+                0.01);
 
             descrizioneValoreIsolamentoElettrico.ModifiedValue += isolamentoElettrico_ModifiedValue;
               
@@ -77,7 +77,7 @@ namespace Applicazione.UserControls.V6
             var descrizioneValoreBarriere = new Common.DescrizioneValore(
                 misure.Barriere,
                 Language.UserControls.ResCtrlMisureProtezioneLinea.Barriere,
-                "BARRIERE");
+                0.0);
 
             descrizioneValoreBarriere.ModifiedValue += barriere_ModifiedValue;
 

@@ -125,7 +125,7 @@ namespace Applicazione.UserControls.V6
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlPageFrequenzaDanno));
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.pnlText = new DevExpress.XtraEditors.PanelControl();
-            this.ctrlText = new Applicazione.UserControls.V6.CtrlText();
+            this.ctrlText = new Applicazione.UserControls.CtrlText();
             this.panelControlEx1 = new Solrozo.ControlStyles.Editors.PanelControlEx(this.components);
             this.lblEsitoNO = new DevExpress.XtraEditors.LabelControl();
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();

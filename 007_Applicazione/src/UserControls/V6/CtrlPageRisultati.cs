@@ -2,24 +2,15 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using NL_Geometria;
-using NL_Grafica;
-using NL_Formule;
 
 using Applicazione.Common.V6;
 using Applicazione.Biz;
-using Applicazione.DataTable;
 using Applicazione.Forms;
 using Applicazione.Global;
 using Applicazione.Language;
 using Applicazione.Language.UserControls;
 using Applicazione.Properties;
-using Applicazione.RoundedControls;
-using Applicazione.Storici.V6;
-using Applicazione.Conversioni.Reader.V1;
 using Applicazione.Resources;
-using Applicazione.OLD;
-using Applicazione.UserControls.Gestori;
 
 namespace Applicazione.UserControls.V6
 {

@@ -185,7 +185,7 @@ namespace Applicazione.UserControls.V6
          resources.ApplyResources(this.btnStampa, "btnStampa");
          this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
          this.btnStampa.Appearance.Options.UseFont = true;
-         this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+         this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
          this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
          this.btnStampa.Name = "btnStampa";
          this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);

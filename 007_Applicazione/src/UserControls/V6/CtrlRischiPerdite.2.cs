@@ -52,10 +52,10 @@ namespace Applicazione.UserControls.V6
         private void txtLoL2_Leave(object sender, EventArgs e)
         {
             txtLoL2.EditValueChanged -= txtLoL2_EditValueChanged;
-            // On leave the text is rewritten through NumDec11 with the handler detached; parsing
+            // On leave the text is rewritten through Costanti.FormatNZ6 with the handler detached; parsing
             // the formatted string back would overwrite the stored value with its rounded form and
             // report a change that the user never made.
-            txtLoL2.Text = string.Format(NumDec11, perditeClone.LoL2);
+            txtLoL2.Text = string.Format(Costanti.FormatNZ6, perditeClone.LoL2);
             txtLoL2.EditValueChanged += txtLoL2_EditValueChanged;
         }
 
@@ -96,7 +96,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL3_Leave(object sender, EventArgs e)
         {
             txtLfL3.EditValueChanged -= txtLfL3_EditValueChanged;
-            txtLfL3.Text = string.Format(NumDec11, perditeClone.LfL3);
+            txtLfL3.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL3);
             txtLfL3.EditValueChanged += txtLfL3_EditValueChanged;
         }
 
@@ -127,7 +127,7 @@ namespace Applicazione.UserControls.V6
         private void txtLtL4_Leave(object sender, EventArgs e)
         {
             txtLtL4.EditValueChanged -= txtLtL4_EditValueChanged;
-            txtLtL4.Text = string.Format(NumDec11, perditeClone.LtL4);
+            txtLtL4.Text = string.Format(Costanti.FormatNZ6, perditeClone.LtL4);
             txtLtL4.EditValueChanged += txtLtL4_EditValueChanged;
         }
 
@@ -158,7 +158,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL4_Leave(object sender, EventArgs e)
         {
             txtLfL4.EditValueChanged -= txtLfL4_EditValueChanged;
-            txtLfL4.Text = string.Format(NumDec11, perditeClone.LfL4);
+            txtLfL4.Text = string.Format(Costanti.FormatNZ6, perditeClone.LfL4);
             txtLfL4.EditValueChanged += txtLfL4_EditValueChanged;
         }
 
@@ -209,7 +209,7 @@ namespace Applicazione.UserControls.V6
         private void txtLoL4_Leave(object sender, EventArgs e)
         {
             txtLoL4.EditValueChanged -= txtLoL4_EditValueChanged;
-            txtLoL4.Text = string.Format(NumDec11, perditeClone.LoL4);
+            txtLoL4.Text = string.Format(Costanti.FormatNZ6, perditeClone.LoL4);
             txtLoL4.EditValueChanged += txtLoL4_EditValueChanged;
         }
 

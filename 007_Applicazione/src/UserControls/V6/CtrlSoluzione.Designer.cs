@@ -183,7 +183,7 @@ namespace Applicazione.UserControls.V6
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);
@@ -366,7 +366,7 @@ namespace Applicazione.UserControls.V6
             // 
             // btnGeneraMigliorieAutomaticamente
             // 
-            this.btnGeneraMigliorieAutomaticamente.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Wizard;
+            this.btnGeneraMigliorieAutomaticamente.ImageOptions.Image = global::Applicazione.ResComuni.Wizard;
             this.btnGeneraMigliorieAutomaticamente.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
             resources.ApplyResources(this.btnGeneraMigliorieAutomaticamente, "btnGeneraMigliorieAutomaticamente");
             this.btnGeneraMigliorieAutomaticamente.Name = "btnGeneraMigliorieAutomaticamente";
@@ -557,7 +557,7 @@ namespace Applicazione.UserControls.V6
             // 
             // btnParametriEconomici
             // 
-            this.btnParametriEconomici.ImageOptions.Image = global::Applicazione.Resources.ResComuni.ParametriEconomici;
+            this.btnParametriEconomici.ImageOptions.Image = global::Applicazione.ResComuni.ParametriEconomici;
             this.btnParametriEconomici.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
             resources.ApplyResources(this.btnParametriEconomici, "btnParametriEconomici");
             this.btnParametriEconomici.Name = "btnParametriEconomici";

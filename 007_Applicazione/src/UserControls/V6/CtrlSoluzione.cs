@@ -8,7 +8,6 @@ using Solrozo.ControlStyles.Editors;
 
 using Applicazione.Biz;
 using Applicazione.Biz.V6;
-using Applicazione.Common.Delegates;
 using Applicazione.Common.V6.Soluzioni;
 using Applicazione.Forms;
 using Applicazione.Forms.V6;

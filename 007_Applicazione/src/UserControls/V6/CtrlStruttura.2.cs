@@ -4,33 +4,22 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Solrozo.Base;
 using Solrozo.Base.Events;
-using Solrozo.Base.UI.Controls;
 using Solrozo.Base.UI.Utility;
 using Solrozo.TORVIDEX;
 using Solrozo.TORVIDEX.Prodis;
 using Applicazione.Biz;
-using Applicazione.Biz.Classi.Global;
 using Applicazione.Common;
-using Applicazione.Common.Attributi;
-using Applicazione.Common.Enums;
-using Applicazione.Common.Dto;
+using static Applicazione.Common.Enums;
 using Applicazione.Common.V6;
 using Applicazione.Forms;
 using Applicazione.Interface;
 using Applicazione.Language.UserControls;
-using Applicazione.Log;
-using Applicazione.Log.Controls;
-using Applicazione.PRODIS.Forms;
 using Applicazione.PRODIS.UserControls;
-using Applicazione.UserControls.V4.Struttura;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
-using Impiantus_FULMINI.Biz;
 using Applicazione.Language;
-using Solrozo.TORVIDEX.Prodis.Objects;
-using Applicazione.Common.V6.Enums;
 
 #endregion
 
@@ -45,7 +34,7 @@ namespace Applicazione.UserControls.V6
             seLatoMagliatura.EditValueChanged -= seLatoMagliatura_EditValueChanged;
             // With no shielding the mesh size has no meaning, so it is cleared and locked, and the
             // distance choice is disabled.
-            if (strutturaClone.Schermatura.TipoSchermatura == TipiSchermatura.Nessuna || strutturaClone.Schermatura.TipoSchermatura == TipiSchermatura.EdificioSenzaSchermatura)
+            if (strutturaClone.Schermatura.TipoSchermatura == TipiSchermatura.NESSUNA || strutturaClone.Schermatura.TipoSchermatura == TipiSchermatura.CONTINUA)
             {
                 seLatoMagliatura.Properties.ReadOnly = true;
                 seLatoMagliatura.EditValue = null;
@@ -68,7 +57,7 @@ namespace Applicazione.UserControls.V6
         {            
             // In manual mode the typed value is left as it is and only the editor is unlocked. The
             // early return skips the overwrite from ProdisData below.
-            if(strutturaClone.OrigineNG == Struttura.OriginiNG.Manuale)
+            if(strutturaClone.OrigineNG == Struttura.OriginiNG.MANUALE)
             {
                 seNG.Properties.ReadOnly = false;
 
@@ -181,7 +170,7 @@ namespace Applicazione.UserControls.V6
 
         private void btnCalcola_Click(object sender, EventArgs e)
         {
-            if (strutturaClone.MetodoCalcolo == Struttura.MetodiCalcolo.Rettangolare)
+            if (strutturaClone.MetodoCalcolo == Struttura.MetodiCalcolo.STRUTTURA_REGOLARE)
             {
                 using (CtrlCalcoloStrutturaRettangolare ctrl = new CtrlCalcoloStrutturaRettangolare())
                 {
@@ -264,7 +253,7 @@ namespace Applicazione.UserControls.V6
 
         private void lblBasso_Click(object sender, EventArgs e)
         {
-            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.Basso;
+            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_CIRCONDATA_OGGETTI_ALTEZZA_MAGGIORE;
             OnModifiedData(new ModifiedDataEventArgs(true));
             // The whole panel is reloaded so that the selected position coefficient is shown.
             LoadData();
@@ -272,21 +261,21 @@ namespace Applicazione.UserControls.V6
 
         private void lblAlto_Click(object sender, EventArgs e)
         {
-            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.Alto;
+            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_CIRCONDATA_OGGETTI_STESSA_O_MINORE_ALTEZZA;
             OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblIsolato_Click(object sender, EventArgs e)
         {
-            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.Isolato;
+            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_ISOLATA;
             OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblSopraelevato_Click(object sender, EventArgs e)
         {
-            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.Sopraelevato;
+            strutturaClone.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_ISOLATA_CIMA_MONTAGNA_O_COLLINA;
             OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
@@ -339,7 +328,7 @@ namespace Applicazione.UserControls.V6
 
         private void lblHelpAreaDaConsiderare_Click(object sender, EventArgs e)
         {
-            using (CtrlPosizioneEdificio ctrl = new CtrlPosizioneEdificio())
+            using (V7.CtrlPosizioneEdificio ctrl = new V7.CtrlPosizioneEdificio())
             {
                 using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(ctrl, true, true, false))
                 {
@@ -380,7 +369,7 @@ namespace Applicazione.UserControls.V6
             // In graphic mode the areas depend on the distance, so AD and AM are recomputed. The
             // dialog form is built but never shown. The areas are updated with their drawing
             // hidden and then copied into the model.
-            if (strutturaClone.MetodoCalcolo == Struttura.MetodiCalcolo.Grafico)
+            if (strutturaClone.MetodoCalcolo == Struttura.MetodiCalcolo.DISEGNO)
             {
                 using (CtrlCalcoloAreaProtezione ctrl = new CtrlCalcoloAreaProtezione())
                 {
@@ -453,7 +442,7 @@ namespace Applicazione.UserControls.V6
                             // the NG source is ProDiS. Setting leComune.EditValue runs
                             // leComune_EditValueChanged, which also updates the province. Setting
                             // seNG runs seNG_EditValueChanged, which stores NG.
-                            if (strutturaClone.OrigineNG == Struttura.OriginiNG.ProDiS)
+                            if (strutturaClone.OrigineNG == Struttura.OriginiNG.DA_PRODIS)
                             {
                                 //comune
                                 Comune comune = DataStoreManager.Comuni.Find(x => (x.CodiceIstat == ((NgData)strutturaClone.ProdisData.globalData).istatCode));

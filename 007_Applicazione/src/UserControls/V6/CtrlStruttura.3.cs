@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Applicazione.Common;
 using Applicazione.Common.V6;
 using Applicazione.Forms;
-using Applicazione.Gestionali;
 using Applicazione.PRODIS.UserControls;
 using Solrozo.ControlStyles;
 using VectorDraw.Geometry;
@@ -22,7 +21,7 @@ namespace Applicazione.UserControls.V6
                 // Reference data is built from the clone, so the dialog shows the data being
                 // edited rather than the saved building.
                 ctrl.SetData(new PRODIS.ProdisDataProperties(strutturaClone.ProdisData));
-                using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(ctrl, SKIN.DOT_TECH,false, true, false))
+                using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(ctrl, false, true, false))
                 {
                     // Modal: the handler returns only after the user closes the dialog.
                     frm.ShowDialog();

@@ -4,7 +4,7 @@ namespace Applicazione.UserControls.V6 {
     /// <summary>
     ///Classe che definisce il controllo ctrlStruttura.
     ///</summary>
-    public partial class CtrlStruttura : Applicazione.UserControls.V6.CtrlBaseDocHeader, Applicazione.Interface.ITreeViewModified {
+    public partial class CtrlStruttura : Applicazione.UserControls.CtrlBaseDocHeader, Applicazione.Interface.ITreeViewModified {
         private void InitializeComponent() {
             this.components = new global::System.ComponentModel.Container();
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(CtrlStruttura));

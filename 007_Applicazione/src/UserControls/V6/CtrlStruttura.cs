@@ -11,9 +11,7 @@ using Applicazione.Global;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.UserControls.V6.Dialogs;
 using Applicazione.Utility;
-using Applicazione.Utility.Helper;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -256,9 +254,9 @@ namespace Applicazione.UserControls.V6
 			// The distance is shown with two decimals, e.g. 12.5 becomes "12.50".
 			txtDistanzaStruttura.Text = strutturaClone.DistanzaStruttura.ToString("0.00");
 			// The distance is editable only for calculation methods whose enum value is greater
-			// than ValoriTabellari. The comparison relies on the enum's numeric order, so
+			// than MANUALE. The comparison relies on the enum's numeric order, so
 			// reordering MetodiCalcolo changes which methods enable this field.
-			txtDistanzaStruttura.Enabled = (int)(strutturaClone.MetodoCalcolo) > (int)(Struttura.MetodiCalcolo.ValoriTabellari);
+			txtDistanzaStruttura.Enabled = (int)(strutturaClone.MetodoCalcolo) > (int)(Struttura.MetodiCalcolo.MANUALE);
 			cmbDestinazioneUso.EditValueChanged -= new EventHandler(cmbDestinazioneUso_EditValueChanged);
 			txtIndirizzo.EditValueChanged -= new EventHandler(txtIndirizzo_EditValueChanged);
 			txtDenominazione.Text = strutturaClone.Denominazione;
@@ -383,7 +381,7 @@ namespace Applicazione.UserControls.V6
 
 			// Only with tabular values can the user type AD and AM, pick them from the combo
 			// button and use Calcola. Every other method shows them read-only.
-			if ((int)(strutturaClone.MetodoCalcolo) == (int)(Struttura.MetodiCalcolo.ValoriTabellari))
+			if ((int)(strutturaClone.MetodoCalcolo) == (int)(Struttura.MetodiCalcolo.MANUALE))
 			{
 				btnCalcola.Visible = true;
 				seAD.Properties.ReadOnly = false;

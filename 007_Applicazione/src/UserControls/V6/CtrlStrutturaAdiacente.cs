@@ -554,7 +554,7 @@ namespace Applicazione.UserControls.V6
 			// AD and CT are only displayed here. Their editors are read-only and have no change
 			// handlers.
 			seAD.EditValue = this.struttura.AD;
-			txtCT.Text = this.struttura.CT.ToString("d");
+			txtCT.Text = this.struttura.CT.ToString("N3");
 
 			txtDenominazione.EditValueChanged += new System.EventHandler(this.txtDenominazione_EditValueChanged);
 			seLunghezza.EditValueChanged += new System.EventHandler(this.seLunghezza_EditValueChanged);
@@ -622,7 +622,7 @@ namespace Applicazione.UserControls.V6
 		{
 			struttura.Denominazione = txtDenominazione.Text;
 
-			OnModifiedData(new ModifiedDataEventArgs(HasModifiedData));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 			OnNameChanged(new NameChangedEventArgs());
 		}
 
@@ -637,7 +637,7 @@ namespace Applicazione.UserControls.V6
 
 			seAD.EditValue = this.struttura.AD;
 
-			OnModifiedData(new ModifiedDataEventArgs(HasModifiedData));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void seLarghezza_EditValueChanged(object sender, System.EventArgs e)
@@ -646,7 +646,7 @@ namespace Applicazione.UserControls.V6
 
 			seAD.EditValue = this.struttura.AD;
 
-			OnModifiedData(new ModifiedDataEventArgs(HasModifiedData));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void seAltezza_EditValueChanged(object sender, System.EventArgs e)
@@ -655,7 +655,7 @@ namespace Applicazione.UserControls.V6
 
 			seAD.EditValue = this.struttura.AD;
 
-			OnModifiedData(new ModifiedDataEventArgs(HasModifiedData));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		/// <summary>

@@ -1,6 +1,5 @@
 using Solrozo.Base.Events;
 using Applicazione.Common.V6;
-using Applicazione.Core.V6;
 using Applicazione.Resources;
 using System;
 using System.ComponentModel;
@@ -111,7 +110,7 @@ namespace Applicazione.UserControls.V6
         private void txtDenominazione_EditValueChanged(object sender, System.EventArgs e)
         {
             trasformatore.Denominazione = txtDenominazione.Text;
-            OnModifiedData(new ModifiedDataEventArgs(valor: true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
             OnNameChanged(new NameChangedEventArgs());
         }
 

@@ -166,11 +166,9 @@ namespace Applicazione.UserControls.V6
 
         private void beSchermatura_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            // The shielding dialog is refused when the line also holds components of type PALO or
-            // POSTI_PALO. The section keeps its current shielding and nothing is marked as
-            // changed.
-            if (tratto.Linea.ComponentiLinea.Count(x => x.ComponenteType == ComponenteLinea.ComponenteTypes.POSTI_PALO ||
-                                                        x.ComponenteType == ComponenteLinea.ComponenteTypes.PALO) > 0)
+            // The shielding dialog is refused when the line also holds buried sections (a composite
+            // line). The section keeps its current shielding and nothing is marked as changed.
+            if (tratto.Linea.ComponentiLinea.Count(x => x.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_INTERRATO) > 0)
             {
                 WinMsg.MsgAlert(ResCtrlLinea.WarningSchermaturaLineaComposta);
                 return;

@@ -1,8 +1,6 @@
 using Solrozo.Base.Events;
-using Solrozo.Base.Events.Handlers;
 using Solrozo.Base.Interfaces;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.Stampa.Dispositivi;
 using Applicazione.Common;
 using Applicazione.Common.V6;
 using Applicazione.Event;
@@ -140,10 +138,10 @@ namespace Applicazione.UserControls.V6
 
 			txtDenominazione.Text = tratto.Denominazione;
 			seLunghezza.EditValue = tratto.Lunghezza;
-			txtCI.Text = tratto.CI.ToString(ApplicationInfo.CultureInfo.OrderInfo);
-			txtCT.Text = tratto.CT.ToString(ApplicationInfo.CultureInfo.OrderInfo);
-			txtAl.Text = tratto.AL.ToString(ApplicationInfo.CultureInfo.OrderInfo);
-			txtAi.Text = tratto.AI.ToString(ApplicationInfo.CultureInfo.OrderInfo);
+			txtCI.Text = tratto.CI.ToString("N3");
+			txtCT.Text = tratto.CT.ToString("N3");
+			txtAl.Text = tratto.AL.ToString("N3");
+			txtAi.Text = tratto.AI.ToString("N3");
 
 			// Mirrors the index rule used in cmbSottoFittaReteMagliata_SelectedIndexChanged: true
 			// selects index 1 and false selects index 0.
@@ -301,7 +299,7 @@ namespace Applicazione.UserControls.V6
 		private void beSchermatura_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
 			// Se e' una linea composta non e' prevista la schermatura
-			if (tratto.Linea.ComponentiLinea.Where(x => x.ComponenteType == TipoComponente.DelleMarcheEAT || x.ComponenteType == TipoComponente.DelleMarcheED).Count() > 0)
+			if (tratto.Linea.ComponentiLinea.Where(x => x.ComponenteType == ComponenteLinea.ComponenteTypes.TRATTO_AEREO).Count() > 0)
 			{
 				WinMsg.MsgAlert(Language.UserControls.ResCtrlLinea.WarningSchermaturaLineaComposta);
 				return;

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Applicazione.Common.V6;
-using Applicazione.Common.Enums;
-using Applicazione.Common.Helpers;
-using Applicazione.Common.Factories;
+using static Applicazione.Common.Enums;
 using Solrozo.Base.Interfaces;
 using Solrozo.Base.Events;
 using Solrozo.Base;
@@ -11,9 +9,7 @@ using Solrozo.Stampa;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
 using DevExpress.XtraEditors;
-using Applicazione.Common.V6.LF.EFGL;
 using DevExpress.XtraTreeList.Nodes;
-using Applicazione.Common.Enums.V6;
 
 namespace Applicazione.UserControls.V6
 {
@@ -85,14 +81,14 @@ namespace Applicazione.UserControls.V6
 			seNtL1Manual.Enabled = enable;
 			// Only one of the two total-people fields is shown, chosen by where the structure
 			// defines the total.
-			seNtL1Manual.Visible = zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == OriginiNtL1.DefinitaZona;
-			txtNtL1.Visible = zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == OriginiNtL1.DefinitaStruttura;
+			seNtL1Manual.Visible = zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == Perdite.OriginiPersoneTotali.MANUALE;
+			txtNtL1.Visible = zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == Perdite.OriginiPersoneTotali.AUTOMATICO;
 			// The surrounding-environment settings apply only to CAT1 zones. The two propagation
 			// values also need propagation to be switched on.
-			cmbAmbienteCircostanteL1.Enabled = enable && zonaClone.TipoZona == Applicazione.Common.Enums.V6.TipoZona.CAT1;
+			cmbAmbienteCircostanteL1.Enabled = enable && zonaClone.TipoZona == Zona.TipiZona.INTERNA;
 			bool enableProp = zonaClone.Perdite.PropagazioneAmbienteCircostanteL1;
-			seLFER1.Enabled = enableProp && enable && zonaClone.TipoZona == Applicazione.Common.Enums.V6.TipoZona.CAT1;
-			seTER1.Enabled = enableProp && enable && zonaClone.TipoZona == Applicazione.Common.Enums.V6.TipoZona.CAT1;
+			seLFER1.Enabled = enableProp && enable && zonaClone.TipoZona == Zona.TipiZona.INTERNA;
+			seTER1.Enabled = enableProp && enable && zonaClone.TipoZona == Zona.TipiZona.INTERNA;
 			// The warning is shown when the structure itself does not compute R1, even if this
 			// zone does.
 			lblAvvisoL1.Visible = zonaClone.Struttura.Perdite.CalcoloR1 == false;
@@ -118,7 +114,7 @@ namespace Applicazione.UserControls.V6
 
 				seNzL1.EditValue = zonaClone.Perdite.NzL1;
 				txtNtL1.Text = NtL1.ToString();
-				if (zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == OriginiNtL1.DefinitaZona)
+				if (zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == Perdite.OriginiPersoneTotali.MANUALE)
 				{
 					seNtL1Manual.EditValueChanged -= SeNtL1Manual_EditValueChanged;
 					// The original zona is swapped for zonaClone so the minimum reflects the
@@ -143,7 +139,7 @@ namespace Applicazione.UserControls.V6
 
 				// CAT2 zones take the external Lt value and every other zone type takes the
 				// internal one.
-				if (zonaClone.Perdite.TipoZona == Applicazione.Common.Enums.V6.TipoZona.CAT2)
+				if (zonaClone.Perdite.TipoZona == Zona.TipiZona.ESTERNA)
 				{
 					// The format gives two decimals and a two-digit exponent, e.g. 0.0015 becomes
 					// "1.50e-03".
@@ -158,7 +154,7 @@ namespace Applicazione.UserControls.V6
 
 				// When the value comes from the structure, the read-only structure box replaces
 				// the editable zone box.
-				if (zonaClone.Perdite.ProvenienzaLtL1 == ProvenienzaProcApplicativa.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLtL1 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLtL1Struttura.Visible = true;
 					txtLtL1.Visible = false;
@@ -167,7 +163,7 @@ namespace Applicazione.UserControls.V6
 				{
 					txtLtL1Struttura.Visible = false;
 					txtLtL1.Visible = true;
-					if (zonaClone.Perdite.TipoZona == Applicazione.Common.Enums.V6.TipoZona.CAT2)
+					if (zonaClone.Perdite.TipoZona == Zona.TipiZona.ESTERNA)
 					{
 						txtLtL1.Text = (string.Format("{0:0.00e-00}", zonaClone.Perdite.LtEsternaL1));
 					}
@@ -176,7 +172,7 @@ namespace Applicazione.UserControls.V6
 						txtLtL1.Text = (string.Format("{0:0.00e-00}", zonaClone.Perdite.LtInternaL1));
 					}
 				}
-				if (zonaClone.Perdite.ProvenienzaLfL1 == ProvenienzaProcApplicativa.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLfL1 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLfL1Struttura.Visible = true;
 					txtLfL1.Visible = false;
@@ -194,7 +190,7 @@ namespace Applicazione.UserControls.V6
 					cmbProvenienzaLoL1.Enabled = true;
 					txtLoStrutturaL1.Enabled = true;
 					txtLoL1.Enabled = true;
-					if (zonaClone.Perdite.ProvenienzaLoL1 == ProvenienzaProcApplicativa.Struttura)
+					if (zonaClone.Perdite.ProvenienzaLoL1 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 					{
 						txtLoL1Struttura.Visible = true;
 						txtLoL1.Visible = false;
@@ -283,7 +279,7 @@ namespace Applicazione.UserControls.V6
 
 				txtLfL2Struttura.Text = (string.Format("{0:0.00e-00}", zonaClone.Struttura.Perdite.LfL2));
 				txtLoL2Struttura.Text = (string.Format("{0:0.00e-00}", zonaClone.Struttura.Perdite.LoL2));
-				if (zonaClone.Perdite.ProvenienzaLfL2 == ProvenienzaProcApplicativa.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLfL2 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLfL2Struttura.Visible = true;
 					txtLfL2.Visible = false;
@@ -294,7 +290,7 @@ namespace Applicazione.UserControls.V6
 					txtLfL2.Visible = true;
 					txtLfL2.Text = (string.Format("{0:0.00e-00}", zonaClone.Perdite.LfL2));
 				}
-				if (zonaClone.Perdite.ProvenienzaLoL2 == ProvenienzaProcApplicativa.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLoL2 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLoL2Struttura.Visible = true;
 					txtLoL2.Visible = false;

@@ -1,17 +1,10 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
-using Solrozo.Base.CEI.V11.Events;
 using Solrozo.Base.Events;
 using Solrozo.Base.Interfaces;
 using Solrozo.Base.UI.Events;
-using Solrozo.Tern31.Data.Interfaces;
 using Applicazione.Common.V6;
-using Applicazione.Input;
-using Applicazione.UserControls.V6.Interface;
-using Applicazione.UserControls.Zona;
-using SkinCEI.Control;
-using PanelSelezioneZona = Applicazione.UserControls.Zona.PanelSelezioneZona;
 using Applicazione.Common;
 using DevExpress.XtraEditors;
 
@@ -54,7 +47,7 @@ namespace Applicazione.UserControls.V6
 
 				// Exactly one of the two boxes is visible. The structure's value is shown when the
 				// parameter comes from the structure, and the zone's own input box otherwise.
-				if (zonaClone.Perdite.ProvenienzaLfL3 == ProvenienzaParametro.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLfL3 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLfL3Struttura.Visible = true;
 					txtLfL3.Visible = false;
@@ -103,13 +96,13 @@ namespace Applicazione.UserControls.V6
 
 			// The surrounding-environment choice is enabled only for external zones, and only when
 			// R4 is computed.
-			cmbAmbienteCircostanteL4.Enabled = enable == false ? false : zonaClone.TipoZona == TipoZona.Esterna ? true : false;
+			cmbAmbienteCircostanteL4.Enabled = enable == false ? false : zonaClone.TipoZona == Zona.TipiZona.ESTERNA ? true : false;
 
 			bool propagazione = zonaClone.Perdite.PropagazioneAmbienteCircostanteL4;
 			// LFE and CE are editable only for internal zones with propagation turned on, and only
 			// when R4 is computed.
-			seLFER4.Enabled = propagazione && enable ? (zonaClone.TipoZona == TipoZona.Interna ? true : false) : false;
-			seCER4.Enabled = propagazione && enable ? (zonaClone.TipoZona == TipoZona.Interna ? true : false) : false;
+			seLFER4.Enabled = propagazione && enable ? (zonaClone.TipoZona == Zona.TipiZona.INTERNA ? true : false) : false;
+			seCER4.Enabled = propagazione && enable ? (zonaClone.TipoZona == Zona.TipiZona.INTERNA ? true : false) : false;
 
 			if (zonaClone.Perdite.CalcoloR4 == true)
 			{
@@ -147,7 +140,7 @@ namespace Applicazione.UserControls.V6
 				txtLfL4Struttura.Text = string.Format("{0:F2}", zonaClone.Struttura.Perdite.LfL4);
 				txtLoL4Struttura.Text = string.Format("{0:F2}", zonaClone.Struttura.Perdite.LoL4);
 
-				if (zonaClone.Perdite.ProvenienzaLtL4 == ProvenienzaParametro.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLtL4 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLtL4Struttura.Visible = true;
 					txtLtL4.Visible = false;
@@ -159,7 +152,7 @@ namespace Applicazione.UserControls.V6
 					txtLtL4.Text = string.Format("{0:F2}", zonaClone.Perdite.LtL4);
 				}
 
-				if (zonaClone.Perdite.ProvenienzaLfL4 == ProvenienzaParametro.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLfL4 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLfL4Struttura.Visible = true;
 					txtLfL4.Visible = false;
@@ -171,7 +164,7 @@ namespace Applicazione.UserControls.V6
 					txtLfL4.Text = string.Format("{0:F2}", zonaClone.Perdite.LfL4);
 				}
 
-				if (zonaClone.Perdite.ProvenienzaLoL4 == ProvenienzaParametro.Struttura)
+				if (zonaClone.Perdite.ProvenienzaLoL4 == PerditeZona.ProvenienzeL.DA_STRUTTURA)
 				{
 					txtLoL4Struttura.Visible = true;
 					txtLoL4.Visible = false;
@@ -218,7 +211,7 @@ namespace Applicazione.UserControls.V6
 		{
 			get
 			{
-				if(zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == OriginePersoneTotali.Struttura)
+				if(zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == Perdite.OriginiPersoneTotali.AUTOMATICO)
 					return zona.Perdite.NtL1 - zona.Perdite.NzL1 + zonaClone.Perdite.NzL1;
 				else
 					return zonaClone.Struttura.Perdite.NtL1Manual;
@@ -229,7 +222,7 @@ namespace Applicazione.UserControls.V6
 		{
 			get
 			{
-				return zonaClone.TipoZona == TipoZona.Esterna ? (LtL1EsternoPesato) : (LtL1InternoPesato);
+				return zonaClone.TipoZona == Zona.TipiZona.ESTERNA ? (LtL1EsternoPesato) : (LtL1InternoPesato);
 			}
 		}
 
@@ -246,7 +239,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if (zonaClone.Perdite.ProvenienzaLtL1 == ProvenienzaParametro.Input)
+				if (zonaClone.Perdite.ProvenienzaLtL1 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LtInternaL1 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LtInternaL1 * coefficiente);
@@ -263,7 +256,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if (zonaClone.Perdite.ProvenienzaLtL1 == ProvenienzaParametro.Input)
+				if (zonaClone.Perdite.ProvenienzaLtL1 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LtEsternaL1 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LtEsternaL1 * coefficiente);
@@ -280,7 +273,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if (zonaClone.Perdite.ProvenienzaLfL1 == ProvenienzaParametro.Input)
+				if (zonaClone.Perdite.ProvenienzaLfL1 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LfL1 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LfL1 * coefficiente);
@@ -301,7 +294,7 @@ namespace Applicazione.UserControls.V6
 					{
 						double coefficiente = (zonaClone.Perdite.NzL1 / NtL1) * (zonaClone.Perdite.OrePresenzaL1 / 8760);
 
-						if (zonaClone.Perdite.ProvenienzaLoL1 == ProvenienzaParametro.Input)
+						if (zonaClone.Perdite.ProvenienzaLoL1 == PerditeZona.ProvenienzeL.DA_ZONA)
 							return (zonaClone.Perdite.LoL1 * coefficiente);
 						else
 							return (zonaClone.Struttura.Perdite.LoL1 * coefficiente);
@@ -337,7 +330,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if (zonaClone.Perdite.ProvenienzaLfL2 == ProvenienzaParametro.Input)
+				if (zonaClone.Perdite.ProvenienzaLfL2 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LfL2 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LfL2 * coefficiente);
@@ -354,7 +347,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if (zonaClone.Perdite.ProvenienzaLoL2 == ProvenienzaParametro.Input)
+				if (zonaClone.Perdite.ProvenienzaLoL2 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LoL2 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LoL2 * coefficiente);
@@ -387,7 +380,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if (zonaClone.Perdite.ProvenienzaLfL3 == ProvenienzaParametro.Input)
+				if (zonaClone.Perdite.ProvenienzaLfL3 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LfL3 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LfL3 * coefficiente);
@@ -418,7 +411,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if (zonaClone.Perdite.ProvenienzaLtL4 == ProvenienzaParametro.Input)
+				if (zonaClone.Perdite.ProvenienzaLtL4 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LtL4 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LtL4 * coefficiente);
@@ -435,7 +428,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if(zonaClone.Perdite.ProvenienzaLfL4 == ProvenienzaParametro.Input)
+				if(zonaClone.Perdite.ProvenienzaLfL4 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LfL4 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LfL4 * coefficiente);
@@ -452,7 +445,7 @@ namespace Applicazione.UserControls.V6
 				else
 					coefficiente = 0;
 
-				if(zonaClone.Perdite.ProvenienzaLoL4 == ProvenienzaParametro.Input)
+				if(zonaClone.Perdite.ProvenienzaLoL4 == PerditeZona.ProvenienzeL.DA_ZONA)
 					return (zonaClone.Perdite.LoL4 * coefficiente);
 				else
 					return (zonaClone.Struttura.Perdite.LoL4 * coefficiente);
@@ -473,7 +466,7 @@ namespace Applicazione.UserControls.V6
 		/// </summary>
 		private void RefreshComboRischioIncendio()
 		{
-			if (zonaClone.RischioEsplosione != Zona.RischiEsplosione.Nessuno)
+			if (zonaClone.RischioEsplosione != Zona.RischiEsplosione.NESSUNO)
 			{
 				cmbRischioIncendio.Enabled = true;
 				cmbRischioIncendio.SelectedIndex = (int)zonaClone.RischioIncendio;

@@ -1,19 +1,9 @@
 using Solrozo.Base.Events;
 using Solrozo.Base.Helpers;
-using Solrozo.Ctrl.Database.Database;
-using Solrozo.Storage.Server.Common;
 using Applicazione.Common;
-using Applicazione.Common.Enums;
-using Applicazione.Common.Impianto;
-using Applicazione.Common.Risorse;
-using Applicazione.Common.V5.Database;
+using static Applicazione.Common.Enums;
 using Applicazione.Common.V6;
-using Applicazione.Common.V6.MisureProtezione;
-using Applicazione.CRUDManagers.CRUDVBCtrl;
 using Applicazione.Forms;
-using Applicazione.Forms.Gestione;
-using Applicazione.Ctrl.PDF.Calcoli;
-using Applicazione.Ctrl.PDF.Helper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -135,7 +125,7 @@ namespace Applicazione.UserControls.V6
 
         private void CmbAmbienteCircostanteL1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.PropagazioneAmbienteCircostanteL1 = this.cmbAmbienteCircostanteL1.SelectedIndex == 0;
+            zonaClone.Perdite.PropagazioneAmbienteCircostanteL1 = this.cmbAmbienteCircostanteL1.SelectedIndex == 1;
             // Only the L1 section is reloaded. This handler does not raise a data change.
             LoadL1();
         }
@@ -153,7 +143,7 @@ namespace Applicazione.UserControls.V6
             // The structure's total is only raised when it is entered by hand, so it is never
             // below this zone's count. For example, a total of 10 with Nz set to 15 becomes 15.
             // Lowering Nz never lowers the total.
-            if (zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == ProvenienzaPersoneTotali.Manuale)
+            if (zonaClone.Struttura.Perdite.OriginePersoneTotaliL1 == Perdite.OriginiPersoneTotali.MANUALE)
             {
                 if (zonaClone.Perdite.NzL1 > zonaClone.Struttura.Perdite.NtL1Manual)
                 {
@@ -176,7 +166,7 @@ namespace Applicazione.UserControls.V6
 
         private void cmbPericoloGuastoImpianti_SelectedIndexChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.PericoloGuastoImpiantiL1 = this.cmbPericoloGuastoImpianti.SelectedIndex == 0;
+            zonaClone.Perdite.PericoloGuastoImpiantiL1 = this.cmbPericoloGuastoImpianti.SelectedIndex == 1;
             OnModifiedData(new ModifiedDataEventArgs(true));
             this.LoadData();
         }
@@ -217,7 +207,7 @@ namespace Applicazione.UserControls.V6
             // Perdite.TipoZona chooses between the external and internal Lt fields, so one text
             // box serves both. Enter, Leave and the preset button must branch the same way, or one
             // field would be shown while the other is written.
-            if (zonaClone.Perdite.TipoZona == TipiZona.Esterna)
+            if (zonaClone.Perdite.TipoZona == TipiZona.ESTERNA)
             {
                 // The text is parsed with the current culture, so the box must hold a number in
                 // the user's format.
@@ -239,7 +229,7 @@ namespace Applicazione.UserControls.V6
             // subscription.
             this.txtLtL1.EditValueChanged -= new EventHandler(this.txtLtL1_EditValueChanged);
 
-            if (zonaClone.Perdite.TipoZona == TipiZona.Esterna)
+            if (zonaClone.Perdite.TipoZona == TipiZona.ESTERNA)
             {
                 this.txtLtL1.EditValue = zonaClone.Perdite.LtEsternaL1;
             }
@@ -253,18 +243,18 @@ namespace Applicazione.UserControls.V6
 
         private void txtLtL1_Leave(object sender, EventArgs e)
         {
-            // On leaving, the stored value is shown again through the "frmat_0" resource format.
+            // On leaving, the stored value is shown again through Costanti.FormatNZ6.
             // The handler stays detached during this step so the formatted text is not parsed back
             // into the stored value.
             this.txtLtL1.EditValueChanged -= new EventHandler(this.txtLtL1_EditValueChanged);
 
-            if (zonaClone.Perdite.TipoZona == TipiZona.Esterna)
+            if (zonaClone.Perdite.TipoZona == TipiZona.ESTERNA)
             {
-                this.txtLtL1.Text = string.Format(UtilityRisorse.GetString("frmat_0"), zonaClone.Perdite.LtEsternaL1);
+                this.txtLtL1.Text = string.Format(Costanti.FormatNZ6, zonaClone.Perdite.LtEsternaL1);
             }
             else
             {
-                this.txtLtL1.Text = string.Format(UtilityRisorse.GetString("frmat_0"), zonaClone.Perdite.LtInternaL1);
+                this.txtLtL1.Text = string.Format(Costanti.FormatNZ6, zonaClone.Perdite.LtInternaL1);
             }
             this.txtLtL1.EditValueChanged += new EventHandler(this.txtLtL1_EditValueChanged);
         }
@@ -275,7 +265,7 @@ namespace Applicazione.UserControls.V6
             // handler is attached raises txtLtL1_EditValueChanged, which parses the value back,
             // marks the change and reloads. The preset is 0.8 for an external zone and 0.5 for an
             // internal one.
-            if (zonaClone.Perdite.TipoZona == TipiZona.Esterna)
+            if (zonaClone.Perdite.TipoZona == TipiZona.ESTERNA)
             {
                 zonaClone.Perdite.LtEsternaL1 = 0.8;
                 this.txtLtL1.EditValue = zonaClone.Perdite.LtEsternaL1;
@@ -317,7 +307,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL1_Leave(object sender, EventArgs e)
         {
             this.txtLfL1.EditValueChanged -= new EventHandler(this.txtLfL1_EditValueChanged);
-            this.txtLfL1.Text = string.Format(UtilityRisorse.GetString("frmat_0"), zonaClone.Perdite.LfL1);
+            this.txtLfL1.Text = string.Format(Costanti.FormatNZ6, zonaClone.Perdite.LfL1);
             this.txtLfL1.EditValueChanged += new EventHandler(this.txtLfL1_EditValueChanged);
         }
 
@@ -379,7 +369,7 @@ namespace Applicazione.UserControls.V6
         private void txtLoL1_Leave(object sender, EventArgs e)
         {
             this.txtLoL1.EditValueChanged -= new EventHandler(this.txtLoL1_EditValueChanged);
-            this.txtLoL1.Text = string.Format(UtilityRisorse.GetString("frmat_0"), zonaClone.Perdite.LoL1);
+            this.txtLoL1.Text = string.Format(Costanti.FormatNZ6, zonaClone.Perdite.LoL1);
             this.txtLoL1.EditValueChanged += new EventHandler(this.txtLoL1_EditValueChanged);
         }
 
@@ -453,7 +443,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL2_Leave(object sender, EventArgs e)
         {
             this.txtLfL2.EditValueChanged -= new EventHandler(this.txtLfL2_EditValueChanged);
-            this.txtLfL2.Text = string.Format(UtilityRisorse.GetString("frmat_0"), zonaClone.Perdite.LfL2);
+            this.txtLfL2.Text = string.Format(Costanti.FormatNZ6, zonaClone.Perdite.LfL2);
             this.txtLfL2.EditValueChanged += new EventHandler(this.txtLfL2_EditValueChanged);
         }
 
@@ -497,7 +487,7 @@ namespace Applicazione.UserControls.V6
         private void txtLoL2_Leave(object sender, EventArgs e)
         {
             this.txtLoL2.EditValueChanged -= new EventHandler(this.txtLoL2_EditValueChanged);
-            this.txtLoL2.Text = string.Format(UtilityRisorse.GetString("frmat_0"), zonaClone.Perdite.LoL2);
+            this.txtLoL2.Text = string.Format(Costanti.FormatNZ6, zonaClone.Perdite.LoL2);
             this.txtLoL2.EditValueChanged += new EventHandler(this.txtLoL2_EditValueChanged);
         }
 
@@ -555,7 +545,7 @@ namespace Applicazione.UserControls.V6
         private void txtLfL3_Leave(object sender, EventArgs e)
         {
             this.txtLfL3.EditValueChanged -= new EventHandler(this.txtLfL3_EditValueChanged);
-            this.txtLfL3.Text = string.Format(UtilityRisorse.GetString("frmat_0"), zonaClone.Perdite.LfL3);
+            this.txtLfL3.Text = string.Format(Costanti.FormatNZ6, zonaClone.Perdite.LfL3);
             this.txtLfL3.EditValueChanged += new EventHandler(this.txtLfL3_EditValueChanged);
         }
 

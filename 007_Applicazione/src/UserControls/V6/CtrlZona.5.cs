@@ -5,18 +5,11 @@ using Solrozo.Base;
 using Solrozo.Base.Events;
 using Solrozo.Base.Interfaces;
 using Solrozo.Base.UI;
-using Solrozo.Base.UI.DevCtrl;
-using Applicazione.Calcs.V6;
 using Applicazione.Common.V6;
-using Applicazione.Core.Data.V6;
-using ControlStyle;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
-using Applicazione.TreeListProdottiUtenti.V6;
-using Applicazione.Common.V6.CommonInterface;
-using Applicazione.Core.Data.V6.Database;
 
 namespace Applicazione.UserControls.V6
 {
@@ -131,7 +124,7 @@ namespace Applicazione.UserControls.V6
 			txtLtL4.EditValueChanged -= new EventHandler( txtLtL4_EditValueChanged );
 			// On leaving, the editor shows the value formatted with e_numericPattern. When it is
 			// entered again, the raw value comes back for editing.
-			txtLtL4.Text = String.Format( e_TypeContainer.e_numericPattern, zonaClone.Perdite.LtL4 );
+			txtLtL4.Text = String.Format(Costanti.FormatNZ6, zonaClone.Perdite.LtL4 );
 			txtLtL4.EditValueChanged += new EventHandler( txtLtL4_EditValueChanged );
 		}
 
@@ -167,7 +160,7 @@ namespace Applicazione.UserControls.V6
 		private void txtLfL4_Leave(object sender, EventArgs e)
 		{
 			txtLfL4.EditValueChanged -= new EventHandler( txtLfL4_EditValueChanged );
-			txtLfL4.Text = String.Format( e_TypeContainer.e_numericPattern, zonaClone.Perdite.LfL4 );
+			txtLfL4.Text = String.Format(Costanti.FormatNZ6, zonaClone.Perdite.LfL4 );
 			txtLfL4.EditValueChanged += new EventHandler( txtLfL4_EditValueChanged );
 		}
 
@@ -220,7 +213,7 @@ namespace Applicazione.UserControls.V6
 		private void txtLoL4_Leave(object sender, EventArgs e)
 		{
 			txtLoL4.EditValueChanged -= new EventHandler( txtLoL4_EditValueChanged );
-			txtLoL4.Text = String.Format(e_TypeContainer.e_numericPattern, zonaClone.Perdite.LoL4);
+			txtLoL4.Text = String.Format(Costanti.FormatNZ6, zonaClone.Perdite.LoL4);
 			txtLoL4.EditValueChanged += new EventHandler( txtLoL4_EditValueChanged );
 		}
 

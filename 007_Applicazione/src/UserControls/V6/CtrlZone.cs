@@ -3,27 +3,19 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Solrozo.Base;
-using Solrozo.Base.Controlli;
 using Solrozo.Base.UI;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.ControlStyles.Grids;
-using Solrozo.ControlStyles.Structures;
-using Solrozo.ControlStyles.TreeList;
 
 using Applicazione.Common;
 using Applicazione.Common.V6;
-using Applicazione.Controls.V6;
 using Applicazione.Event;
 using Applicazione.Global;
 using Applicazione.Interface;
-using Applicazione.Managers;
-using Applicazione.Settings;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using Solrozo.Controlli;
 
 using System.Drawing;
 

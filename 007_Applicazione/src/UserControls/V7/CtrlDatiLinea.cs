@@ -11,18 +11,15 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
 using Solrozo.Base;
-using Solrozo.Base.Controls;
 using Solrozo.Base.Interfaces;
-using Solrozo.Base.Forms;
 using Solrozo.ControlStyles;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.ControlStyles.Utils;
 using Solrozo.Base.Events;
 
 using Applicazione;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Common.Enums;
+using static Applicazione.Common.Enums;
 using Applicazione.Common.V7;
 
 using Applicazione.Forms;

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Solrozo.TORVIDEX.Common.V7.Archivi;
-using Solrozo.TORVIDEX.Common.V7.TabelleAbbina;
-using Solrozo.TORVIDEX.View.V7;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -14,10 +11,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 using Solrozo.Base.UI.Utility;
 using Solrozo.ControlStyles;
-using Solrozo.UI.StyleGrid;
 using Applicazione.Biz.V7;
 using Applicazione.Common.V7;
-using Applicazione.Common.V7.Parametri;
 using Applicazione.Common.V7.Soluzioni;
 using Applicazione.Language;
 using Applicazione.Resources;
@@ -240,7 +235,7 @@ namespace Applicazione.UserControls.V7
 
 		private void btnRimuovi_Click(object sender, EventArgs e)
 		{
-			if (Utility.WinMsg.MsgQuestionWarning(ResSoluzioni.QRimozioneMiglioria, true) == DialogResult.Yes)
+			if (WinMsg.MsgQuestionWarning(ResSoluzioni.QRimozioneMiglioria, true) == DialogResult.Yes)
 			{
 				// When a group row has focus this is not a Miglioria, and nothing is removed.
 				Miglioria m = gridViewMigliorie.GetFocusedRow() as Miglioria;
@@ -274,9 +269,9 @@ namespace Applicazione.UserControls.V7
 
 		private void btnAddMiglioriaRA_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			// Only a return of 1 raises the refresh. This handler does not add to migliorie
+			// Only a return of OK raises the refresh. This handler does not add to migliorie
 			// itself; the grid changes only when a new list arrives through SetDataSource.
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RA, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RA, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
@@ -291,77 +286,77 @@ namespace Applicazione.UserControls.V7
 
 		private void btnAddMiglioriaRB_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RB, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RB, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaRC_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RC, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RC, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaRM_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RM, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RM, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaRU_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RU, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RU, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaRV_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RV, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RV, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaRW_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RW, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RW, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaRZ_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RZ, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.RZ, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaFC_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FC, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FC, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaFM_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FM, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FM, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaFW_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FW, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FW, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
 		}
 		private void btnAddMiglioriaFZ_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FZ, zonaSelezionata) == 1)
+			if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, MiglioriaFactory.ComponentiRischio.FZ, zonaSelezionata) == DialogResult.OK)
 			{
 				OnRefreshMigliorie(new EventArgs());
 			}
@@ -514,7 +509,7 @@ namespace Applicazione.UserControls.V7
             // btnRimuovi
             // 
             resources.ApplyResources(this.btnRimuovi, "btnRimuovi");
-            this.btnRimuovi.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Minus;
+            this.btnRimuovi.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnRimuovi.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnRimuovi.Name = "btnRimuovi";
             this.btnRimuovi.StyleController = this.styleEditStandard;
@@ -732,7 +727,7 @@ namespace Applicazione.UserControls.V7
             // 
             this.lblWarning.AllowHtmlString = true;
             resources.ApplyResources(this.lblWarning, "lblWarning");
-            this.lblWarning.Appearance.Image = global::Applicazione.Resources.ResVarie.Warning;
+            this.lblWarning.Appearance.Image = global::Applicazione.ResVarie.Warning;
             this.lblWarning.Appearance.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblWarning.Appearance.Options.UseImage = true;
             this.lblWarning.Appearance.Options.UseImageAlign = true;
@@ -771,7 +766,7 @@ namespace Applicazione.UserControls.V7
             resources.ApplyResources(this.btnAggiungi, "btnAggiungi");
             this.btnAggiungi.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnAggiungi.Appearance.Font")));
             this.btnAggiungi.Appearance.Options.UseFont = true;
-            this.btnAggiungi.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Plus;
+            this.btnAggiungi.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnAggiungi.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnAggiungi.Name = "btnAggiungi";
             this.btnAggiungi.Click += new System.EventHandler(this.btnAggiungi_Click);

@@ -12,13 +12,11 @@ using Solrozo.ControlStyles;
 using Solrozo.Base.Events;
 
 using Applicazione.Common;
-using Applicazione.Common.UC;
 using Applicazione.Common.V7;
 
 using Applicazione.Biz;
 using Applicazione.Resources;
 
-using Applicazione.Server;
 
 #endregion
 

@@ -5,13 +5,10 @@ using Applicazione.Common;
 using Applicazione.Common.V7;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using Applicazione.Language.StampaReport;
 using Applicazione.Language;
-using Applicazione.Common.Utils.Stampa;
 using Applicazione.Language.UserControls;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Resources;
-using Applicazione.Resources.Strings;
 
 namespace Applicazione.UserControls.V7
 {
@@ -335,8 +332,8 @@ namespace Applicazione.UserControls.V7
             // repSelezionato
             // 
             resources.ApplyResources(this.repSelezionato, "repSelezionato");
-            this.repSelezionato.ImageOptions.ImageChecked = global::Applicazione.Resources.ResComuni.Check;
-            this.repSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.Resources.ResComuni.Uncheck;
+            this.repSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.repSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.repSelezionato.Name = "repSelezionato";
             this.repSelezionato.CheckedChanged += new System.EventHandler(this.repSelezionato_CheckedChanged);
             // 
@@ -394,14 +391,14 @@ namespace Applicazione.UserControls.V7
             // 
             // btnSelezionaTutto
             // 
-            this.btnSelezionaTutto.ImageOptions.Image = global::Applicazione.Resources.ResVarie.SelezionaTutto;
+            this.btnSelezionaTutto.ImageOptions.Image = global::Applicazione.ResVarie.SelezionaTutto;
             resources.ApplyResources(this.btnSelezionaTutto, "btnSelezionaTutto");
             this.btnSelezionaTutto.Name = "btnSelezionaTutto";
             this.btnSelezionaTutto.Click += new System.EventHandler(this.btnSelezionaTutto_Click);
             // 
             // btnDeselezionaTutto
             // 
-            this.btnDeselezionaTutto.ImageOptions.Image = global::Applicazione.Resources.ResVarie.DeselezionaTutto;
+            this.btnDeselezionaTutto.ImageOptions.Image = global::Applicazione.ResVarie.DeselezionaTutto;
             resources.ApplyResources(this.btnDeselezionaTutto, "btnDeselezionaTutto");
             this.btnDeselezionaTutto.Name = "btnDeselezionaTutto";
             this.btnDeselezionaTutto.Click += new System.EventHandler(this.btnDeselezionaTutto_Click);

@@ -226,11 +226,11 @@ namespace Applicazione.UserControls.V7 {
             // labelControl58
             // 
             resources.ApplyResources(this.labelControl58, "labelControl58");
-            this.labelControl58.Appearance.Image = global::Applicazione.Res.ResComuni.Informazione;
+            this.labelControl58.Appearance.Image = global::Applicazione.ResComuni.Informazione;
             this.labelControl58.Appearance.Options.UseImage = true;
             this.labelControl58.Appearance.Options.UseTextOptions = true;
             this.labelControl58.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.labelControl58.ImageOptions.Image = global::Applicazione.Res.ResVarie.Help;
+            this.labelControl58.ImageOptions.Image = global::Applicazione.ResVarie.Help;
             this.labelControl58.Name = "labelControl58";
             this.labelControl58.StyleController = this.styleLabelStandard;
             this.labelControl58.ToolTipController = this.toolTipController1;
@@ -243,7 +243,7 @@ namespace Applicazione.UserControls.V7 {
             // 
             // lblEsitoNO
             // 
-            this.lblEsitoNO.Appearance.Image = global::Applicazione.Res.ResVarie.Errore;
+            this.lblEsitoNO.Appearance.Image = global::Applicazione.ResVarie.Errore;
             this.lblEsitoNO.Appearance.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblEsitoNO.Appearance.Options.UseImage = true;
             this.lblEsitoNO.Appearance.Options.UseImageAlign = true;
@@ -257,7 +257,7 @@ namespace Applicazione.UserControls.V7 {
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Res.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);
@@ -265,7 +265,7 @@ namespace Applicazione.UserControls.V7 {
             // btnSalva
             // 
             resources.ApplyResources(this.btnSalva, "btnSalva");
-            this.btnSalva.ImageOptions.Image = global::Applicazione.Res.ResMainMenu.Salva;
+            this.btnSalva.ImageOptions.Image = global::Applicazione.UserControls.V7.CtrlBaseResources.ResMainMenu.Salva;
             this.btnSalva.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
             this.btnSalva.Name = "btnSalva";
             this.btnSalva.StyleController = this.styleEditStandard;
@@ -273,7 +273,7 @@ namespace Applicazione.UserControls.V7 {
             // 
             // lblEsitoOK
             // 
-            this.lblEsitoOK.Appearance.Image = global::Applicazione.Res.ResVarie.VerificaOK;
+            this.lblEsitoOK.Appearance.Image = global::Applicazione.ResVarie.VerificaOK;
             this.lblEsitoOK.Appearance.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblEsitoOK.Appearance.Options.UseImage = true;
             this.lblEsitoOK.Appearance.Options.UseImageAlign = true;
@@ -430,7 +430,7 @@ namespace Applicazione.UserControls.V7 {
             resources.ApplyResources(this.gridBand2, "gridBand2");
             this.gridBand2.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand3});
-            this.gridBand2.ImageOptions.Image = global::Applicazione.Res.ResVarie.S1;
+            this.gridBand2.ImageOptions.Image = global::Applicazione.ResVarie.S1;
             this.gridBand2.VisibleIndex = 1;
             // 
             // gridBand3
@@ -439,7 +439,7 @@ namespace Applicazione.UserControls.V7 {
             this.gridBand3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand3, "gridBand3");
             this.gridBand3.Columns.Add(this.gcFC);
-            this.gridBand3.ImageOptions.Image = global::Applicazione.Res.ResVarie.D3;
+            this.gridBand3.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand3.VisibleIndex = 0;
             // 
             // gcFC
@@ -468,7 +468,7 @@ namespace Applicazione.UserControls.V7 {
             resources.ApplyResources(this.gridBand8, "gridBand8");
             this.gridBand8.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand4});
-            this.gridBand8.ImageOptions.Image = global::Applicazione.Res.ResVarie.S2;
+            this.gridBand8.ImageOptions.Image = global::Applicazione.ResVarie.S2;
             this.gridBand8.VisibleIndex = 2;
             // 
             // gridBand4
@@ -477,7 +477,7 @@ namespace Applicazione.UserControls.V7 {
             this.gridBand4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand4, "gridBand4");
             this.gridBand4.Columns.Add(this.gcFM);
-            this.gridBand4.ImageOptions.Image = global::Applicazione.Res.ResVarie.D3;
+            this.gridBand4.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand4.VisibleIndex = 0;
             // 
             // gcFM
@@ -501,7 +501,7 @@ namespace Applicazione.UserControls.V7 {
             resources.ApplyResources(this.gridBand9, "gridBand9");
             this.gridBand9.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand5});
-            this.gridBand9.ImageOptions.Image = global::Applicazione.Res.ResVarie.S3;
+            this.gridBand9.ImageOptions.Image = global::Applicazione.ResVarie.S3;
             this.gridBand9.VisibleIndex = 3;
             // 
             // gridBand5
@@ -510,7 +510,7 @@ namespace Applicazione.UserControls.V7 {
             this.gridBand5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand5, "gridBand5");
             this.gridBand5.Columns.Add(this.gcFW);
-            this.gridBand5.ImageOptions.Image = global::Applicazione.Res.ResVarie.D3;
+            this.gridBand5.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand5.VisibleIndex = 0;
             // 
             // gcFW
@@ -534,7 +534,7 @@ namespace Applicazione.UserControls.V7 {
             resources.ApplyResources(this.gridBand10, "gridBand10");
             this.gridBand10.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand6});
-            this.gridBand10.ImageOptions.Image = global::Applicazione.Res.ResVarie.S4;
+            this.gridBand10.ImageOptions.Image = global::Applicazione.ResVarie.S4;
             this.gridBand10.VisibleIndex = 4;
             // 
             // gridBand6
@@ -543,7 +543,7 @@ namespace Applicazione.UserControls.V7 {
             this.gridBand6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand6, "gridBand6");
             this.gridBand6.Columns.Add(this.gcFZ);
-            this.gridBand6.ImageOptions.Image = global::Applicazione.Res.ResVarie.D3;
+            this.gridBand6.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand6.VisibleIndex = 0;
             // 
             // gcFZ

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using Solrozo.Base;
-using Solrozo.TORVIDEX.Structure.ClassiCamini;
 using Solrozo.Stampa;
 using Applicazione.Common.V7;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.Classi.Data;
 namespace Applicazione.UserControls.V7
 {
     /// <summary>

@@ -150,7 +150,7 @@ namespace Applicazione.UserControls.V7
             resources.ApplyResources(btnStampa, "btnStampa");
             btnStampa.Appearance.Font = (System.Drawing.Font)resources.GetObject("btnStampa.Appearance.Font");
             btnStampa.Appearance.Options.UseFont = true;
-            btnStampa.ImageOptions.Image = Properties.ResCAD.Stampa;
+            btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
             btnStampa.Name = "btnStampa";
             btnStampa.Click += btnStampa_Click;

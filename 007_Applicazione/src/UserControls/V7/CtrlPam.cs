@@ -3,11 +3,7 @@ using Solrozo.Base.Events;
 using System.Collections.Generic;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Solrozo.Stampa.Core;
-using Solrozo.Stampa.ComponentiStampa.StampeVarie;
 using Solrozo.Base;
-using Solrozo.Stampa.ComponentiStampa.Generiche;
-using Solrozo.Stampa.ComponentiStampa;
 using System.Drawing;
 using Applicazione.Common;
 using Applicazione.Common.V7;
@@ -86,6 +82,20 @@ namespace Applicazione.UserControls.V7
         public string GetTitle()
         {
             return panelControlEx1.Title;
+        }
+
+        /// <summary>
+        /// Esito della finestra che ospita il pannello: OK dopo la conferma, None prima.
+        /// </summary>
+        public DialogResult Result { get; private set; } = DialogResult.None;
+
+        /// <summary>
+        /// Le misure sono già scritte nella zona a ogni spunta; la conferma ne registra l'esito.
+        /// </summary>
+        public override void Commit()
+        {
+            Result = DialogResult.OK;
+            base.Commit();
         }
 
         public void UpdateTotale()
@@ -339,7 +349,7 @@ namespace Applicazione.UserControls.V7
             // 
             // btnDeselezionaTutto
             // 
-            this.btnDeselezionaTutto.ImageOptions.Image = Applicazione.Common.ResComuni.Uncheck;
+            this.btnDeselezionaTutto.ImageOptions.Image = global::Applicazione.ResComuni.Uncheck;
             this.btnDeselezionaTutto.Location = new System.Drawing.Point(640, 4);
             this.btnDeselezionaTutto.Name = "btnDeselezionaTutto";
             this.btnDeselezionaTutto.Size = new System.Drawing.Size(90, 22);
@@ -349,7 +359,7 @@ namespace Applicazione.UserControls.V7
             // 
             // btnSelezionaTutto
             // 
-            this.btnSelezionaTutto.ImageOptions.Image = Applicazione.Common.ResComuni.Check;
+            this.btnSelezionaTutto.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSelezionaTutto.Location = new System.Drawing.Point(550, 4);
             this.btnSelezionaTutto.Name = "btnSelezionaTutto";
             this.btnSelezionaTutto.Size = new System.Drawing.Size(85, 22);
@@ -405,8 +415,8 @@ namespace Applicazione.UserControls.V7
             // repSelezionato
             // 
             this.repSelezionato.AutoHeight = false;
-            this.repSelezionato.ImageOptions.ImageChecked = global::Applicazione.Common.ResComuni.Check;
-            this.repSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.Common.ResComuni.Uncheck;
+            this.repSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.repSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.repSelezionato.Name = "repSelezionato";
             this.repSelezionato.CheckedChanged += new System.EventHandler(this.repSelezionato_CheckedChanged);
             // 

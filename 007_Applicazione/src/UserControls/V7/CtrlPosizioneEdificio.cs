@@ -1,6 +1,5 @@
 using Solrozo.ControlStyles.Editors;
 using DevExpress.XtraEditors;
-using FiguraCalcoli;
 using System.ComponentModel;
 
 namespace Applicazione.UserControls.V7

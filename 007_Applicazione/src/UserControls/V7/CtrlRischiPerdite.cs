@@ -1,11 +1,11 @@
 using System;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
 using System.Linq;
 using Applicazione.Common.V7;
 using Solrozo.Base;
-using Solrozo.Base.Dialogs;
 using Solrozo.Base.Events;
 using Applicazione.Resources;
 using Applicazione.Interface;

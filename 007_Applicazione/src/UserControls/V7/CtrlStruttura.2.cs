@@ -8,13 +8,12 @@ using Solrozo.ControlStyles;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using Applicazione.Biz;
-using Applicazione.Common.V7.Struttura;
-using Applicazione.Common.Enums;
+using static Applicazione.Common.V7.Struttura;
+using static Applicazione.Common.Enums;
 using Solrozo.Base.UI.Utility;
 using Applicazione.Language;
 using Applicazione.Language.UserControls;
 using Solrozo.TORVIDEX.Prodis;
-using Solrozo.TORVIDEX.Prodis.Clients;
 using Applicazione.Interface;
 using Applicazione.Utility;
 
@@ -94,7 +93,7 @@ namespace Applicazione.UserControls.V7
 
         /// <summary>
         /// Rebuilds the AD/AM editors from strutturaClone. The Redo button is added only under
-        /// FORMULE_CEI_203_1, so the buttons are cleared first; otherwise each reload would add
+        /// STRUTTURA_REGOLARE, so the buttons are cleared first; otherwise each reload would add
         /// another button.
         /// </summary>
         private void LoadRisultati()
@@ -102,7 +101,7 @@ namespace Applicazione.UserControls.V7
             seAD.Properties.Buttons.Clear();
             seAM.Properties.Buttons.Clear();
 
-            if (strutturaClone.MetodoCalcolo == MetodiCalcolo.FORMULE_CEI_203_1)
+            if (strutturaClone.MetodoCalcolo == MetodiCalcolo.STRUTTURA_REGOLARE)
             {
 
                 btnCalcola.Visible = AppInformations.AllowEditing;
@@ -193,7 +192,7 @@ namespace Applicazione.UserControls.V7
             seLatoMagliatura.EditValueChanged -= new EventHandler(seLatoMagliatura_EditValueChanged);
             // With no shielding or natural shielding, the mesh side is shown empty and the stored
             // LatoMagliatura is not displayed.
-            if (strutturaClone.Schermatura.TipoSchermatura == Enums.TipiSchermatura.Assente || strutturaClone.Schermatura.TipoSchermatura == Enums.TipiSchermatura.SchermaturaNaturale)
+            if (strutturaClone.Schermatura.TipoSchermatura == Enums.TipiSchermatura.NESSUNA || strutturaClone.Schermatura.TipoSchermatura == Enums.TipiSchermatura.CONTINUA)
             {
                 seLatoMagliatura.Properties.ReadOnly = AppInformations.GestioneModificheUtente;
                 seLatoMagliatura.EditValue = null;
@@ -219,7 +218,7 @@ namespace Applicazione.UserControls.V7
         private void RefreshNG_CEI()
         {
 
-            if (strutturaClone.OrigineNG == Enums.OrigineDensitaFulmini.NG)
+            if (strutturaClone.OrigineNG == OriginiNG.MANUALE)
             {
                 seNG_CEI.Properties.ReadOnly = AppInformations.GestioneModificheUtente;
                 seNSG_CEI.Properties.ReadOnly = AppInformations.GestioneModificheUtente;
@@ -358,7 +357,7 @@ namespace Applicazione.UserControls.V7
 
             // This branch tests struttura, not strutturaClone, so it uses the method held there
             // rather than the one just selected in the combo.
-            if (struttura.MetodoCalcolo == MetodiCalcolo.DISEGNO_PROGETTO)
+            if (struttura.MetodoCalcolo == MetodiCalcolo.DISEGNO)
             {
                 disegnoHelper.CalcolaAreeDaDisegnoStruttura();
             }
@@ -382,7 +381,7 @@ namespace Applicazione.UserControls.V7
 
         private void btnCalcola_Click(object sender, EventArgs e)
         {
-            if (strutturaClone.MetodoCalcolo == MetodiCalcolo.FORMULE_CEI_203_1)
+            if (strutturaClone.MetodoCalcolo == MetodiCalcolo.STRUTTURA_REGOLARE)
             {
                 using (CtrlCalcoloStrutturaRettangolare ctrl = new CtrlCalcoloStrutturaRettangolare())
                 {

@@ -1,11 +1,7 @@
-using Solrozo.Base.Promemoria;
-using Solrozo.TORVIDEX.ControlStyles;
 using Solrozo.ControlStyles;
-using Solrozo.GeoPoint;
 using Applicazione.Biz;
 using Applicazione.Common.V7;
 using Applicazione.Interface;
-using Applicazione.Localization;
 using Applicazione.PRODIS;
 using Applicazione.PRODIS.UserControls;
 using DevExpress.XtraEditors;
@@ -15,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.UserControls.V7
 {
-	public partial class CtrlStruttura : UserControls.V7.CtrlBaseDocHeader, ITreeViewModified
+	public partial class CtrlStruttura : UserControls.CtrlBaseDocHeader, ITreeViewModified
 	{
 		private void txtFonteDati_EditValueChanged(object sender, EventArgs e)
 		{
@@ -122,7 +118,7 @@ namespace Applicazione.UserControls.V7
 							// The municipality is taken from the archive's ISTAT code only when NG
 							// comes from ProDiS. If no municipality matches that code, the current
 							// selection is kept.
-							if (this.strutturaClone.OrigineNG == Struttura.OriginiNG.ProDiS)
+							if (this.strutturaClone.OrigineNG == Struttura.OriginiNG.DA_PRODIS)
 							{
 								var comune = DataStoreManager.Comuni.Find(x => x.CodiceIstat == this.strutturaClone.ProdisData.globalData.istatCode);
 								if (comune != null)

@@ -1,11 +1,8 @@
-using Solrozo.Base.Validazione;
 using Solrozo.TORVIDEX;
 using Solrozo.TORVIDEX.Prodis;
 using Solrozo.ControlStyles;
-using Solrozo.Netease.Base;
 using Solrozo.TEControl;
 using Applicazione.Common.V7;
-using Applicazione.UserControls.GridUtility;
 using Applicazione.Utility;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -15,7 +12,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using Applicazione.Common;
-using ClipperLib;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -24,25 +20,17 @@ using DevExpress.XtraBars;
 using DevExpress.Data;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Solrozo.Geometry.RCPessima;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using WritingSystem;
 using Applicazione.UserControls.V7;
 using Solrozo.Stampa;
-using Applicazione.Utility.Salvataggi;
-using Applicazione.Common.V7.StrutturaModel;
 
 namespace Applicazione.UserControls.V7
 {
     public partial class CtrlStruttura : CtrlBaseDocHeader, Interface.ITreeViewModified
     {
-        /// <summary>
-        /// Working copy edited by this control; the municipality check reads its risk data.
-        /// </summary>
-        private Struttura strutturaClone;
 
         /// <summary>
         /// Compares by ISTAT code only, so a municipality counts as the structure's own even if its
@@ -51,5 +39,10 @@ namespace Applicazione.UserControls.V7
         /// type throws InvalidCastException.
         /// </summary>
         private bool IsComuneStruttura(Comune x) => x.CodiceIstat == ((NgData)strutturaClone.ProdisData.globalData).istatCode;
+
+        /// <summary>
+        /// Argomenti dell'avviso di modifica dei dati della struttura (dati modificati).
+        /// </summary>
+        private Solrozo.Base.Events.ModifiedDataEventArgs ModifiedDataArgs => new Solrozo.Base.Events.ModifiedDataEventArgs(true);
     }
 }

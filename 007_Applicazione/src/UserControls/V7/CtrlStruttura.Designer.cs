@@ -348,7 +348,7 @@ namespace Applicazione.UserControls.V7
             this.lblHelpAreaDaConsiderare.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.lblHelpAreaDaConsiderare, "lblHelpAreaDaConsiderare");
             this.lblHelpAreaDaConsiderare.Cursor = global::System.Windows.Forms.Cursors.Hand;
-            this.lblHelpAreaDaConsiderare.ImageOptions.Image = global::Impiantus.Properties.ResComuni.Info;
+            this.lblHelpAreaDaConsiderare.ImageOptions.Image = global::Applicazione.ResComuni.Info;
             this.lblHelpAreaDaConsiderare.Name = "lblHelpAreaDaConsiderare";
             this.lblHelpAreaDaConsiderare.StyleController = this.styleLabelStandard;
             this.lblHelpAreaDaConsiderare.Click += new global::System.EventHandler(this.lblHelpAreaDaConsiderare_Click);
@@ -587,7 +587,7 @@ namespace Applicazione.UserControls.V7
             // 
             // btnProDiS
             // 
-            this.btnProDiS.ImageOptions.Image = global::Impiantus.Properties.ResMainMenu.Archivio;
+            this.btnProDiS.ImageOptions.Image = global::Applicazione.UserControls.V7.CtrlBaseResources.ResMainMenu.Archivio;
             this.btnProDiS.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             resources.ApplyResources(this.btnProDiS, "btnProDiS");
             this.btnProDiS.Name = "btnProDiS";
@@ -595,7 +595,7 @@ namespace Applicazione.UserControls.V7
             // 
             // btnVisualizzaDettagli
             // 
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Impiantus.Properties.ResVarie.VisualizzaDettagli;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResVarie.VisualizzaDettagli;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             resources.ApplyResources(this.btnVisualizzaDettagli, "btnVisualizzaDettagli");
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";
@@ -1123,7 +1123,7 @@ namespace Applicazione.UserControls.V7
             this.lblWarningUw.Appearance.Options.UseImage = true;
             this.lblWarningUw.Appearance.Options.UseTextOptions = true;
             this.lblWarningUw.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.lblWarningUw.ImageOptions.Image = global::Impiantus.Properties.ResVarie.Warning;
+            this.lblWarningUw.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
             this.lblWarningUw.Name = "lblWarningUw";
             this.lblWarningUw.StyleController = this.styleLabelStandard;
             this.lblWarningUw.ToolTipController = this.toolTipController1;
@@ -1315,7 +1315,7 @@ namespace Applicazione.UserControls.V7
             // lblSopraelevato
             // 
             resources.ApplyResources(this.lblSopraelevato, "lblSopraelevato");
-            this.lblSopraelevato.Appearance.Image = global::Impiantus.Properties.ResVarie.OggettoSopraelevato;
+            this.lblSopraelevato.Appearance.Image = global::Applicazione.ResVarie.OggettoSopraelevato;
             this.lblSopraelevato.Appearance.Options.UseImage = true;
             this.lblSopraelevato.Name = "lblSopraelevato";
             this.lblSopraelevato.StyleController = this.styleLabelStandard;
@@ -1325,7 +1325,7 @@ namespace Applicazione.UserControls.V7
             // lblIsolato
             // 
             resources.ApplyResources(this.lblIsolato, "lblIsolato");
-            this.lblIsolato.Appearance.Image = global::Impiantus.Properties.ResVarie.OggettoIsolato;
+            this.lblIsolato.Appearance.Image = global::Applicazione.ResVarie.OggettoIsolato;
             this.lblIsolato.Appearance.Options.UseImage = true;
             this.lblIsolato.Name = "lblIsolato";
             this.lblIsolato.StyleController = this.styleLabelStandard;
@@ -1335,7 +1335,7 @@ namespace Applicazione.UserControls.V7
             // lblAlto
             // 
             resources.ApplyResources(this.lblAlto, "lblAlto");
-            this.lblAlto.Appearance.Image = global::Impiantus.Properties.ResVarie.OggettoAlto;
+            this.lblAlto.Appearance.Image = global::Applicazione.ResVarie.OggettoAlto;
             this.lblAlto.Appearance.Options.UseImage = true;
             this.lblAlto.Name = "lblAlto";
             this.lblAlto.StyleController = this.styleLabelStandard;
@@ -1345,7 +1345,7 @@ namespace Applicazione.UserControls.V7
             // lblBasso
             // 
             resources.ApplyResources(this.lblBasso, "lblBasso");
-            this.lblBasso.Appearance.Image = global::Impiantus.Properties.ResVarie.OggettoBasso;
+            this.lblBasso.Appearance.Image = global::Applicazione.ResVarie.OggettoBasso;
             this.lblBasso.Appearance.Options.UseImage = true;
             this.lblBasso.Name = "lblBasso";
             this.lblBasso.StyleController = this.styleLabelStandard;

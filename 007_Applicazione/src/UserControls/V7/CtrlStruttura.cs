@@ -20,7 +20,6 @@ using Applicazione.Common.V7;
 using Applicazione.Event;
 
 using Applicazione.Global;
-using Applicazione.Global.CEI;
 
 using Applicazione.Helpers;
 
@@ -29,10 +28,7 @@ using Applicazione.Language.UserControls;
 
 using Applicazione.Resources;
 
-using Applicazione.UserControls.Helpers;
 
-using Applicazione.WebServices.PRODIS;
-using Applicazione.WebServices.PRODIS.Responses;
 
 namespace Applicazione.UserControls.V7
 {
@@ -52,7 +48,6 @@ namespace Applicazione.UserControls.V7
 
         #region Controls
 
-        private System.ComponentModel.IContainer components;
         private ComboBoxEdit cmbDistanzaImpiantiInferioreLatoMagliatura;
         private PanelControl pnlCenter;
         private StyleLabelNotice styleLabelNotice;

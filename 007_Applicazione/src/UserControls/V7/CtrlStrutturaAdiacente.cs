@@ -8,7 +8,6 @@ using Applicazione.Resources;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Applicazione.Elettrico.V5;
 
 namespace Applicazione.UserControls.V7
 {

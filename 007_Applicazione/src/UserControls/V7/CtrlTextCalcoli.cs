@@ -1,6 +1,5 @@
 namespace Applicazione.UserControls.V7
 {
-    using Cad;
     using Common.V7;
     using DevExpress.XtraBars;
     using Properties;
@@ -107,27 +106,27 @@ namespace Applicazione.UserControls.V7
                 this.risultati = (Risultati)obj;
                 // Each buffer is composed from the same results object, so all reports describe
                 // one assessment. Calling SetData again replaces them all together.
-                this.bufferRAD = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.AD);
-                this.bufferRAT = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.AT);
-                this.bufferRB = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.B);
-                this.bufferRB1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.B1);
-                this.bufferRB2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.B2);
-                this.bufferRC = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.C);
-                this.bufferRC1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.C1);
-                this.bufferRC2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.C2);
-                this.bufferRM = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.M);
-                this.bufferRM1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.M1);
-                this.bufferRM2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.M2);
-                this.bufferRU = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.U);
-                this.bufferRV = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.V);
-                this.bufferRV1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.V1);
-                this.bufferRV2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.V2);
-                this.bufferRW = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.W);
-                this.bufferRW1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.W1);
-                this.bufferRW2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.W2);
-                this.bufferRZ = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.Z);
-                this.bufferRZ1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.Z1);
-                this.bufferRZ2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.Z2);
+                this.bufferRAD = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RAD);
+                this.bufferRAT = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RAT);
+                this.bufferRB = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RB);
+                this.bufferRB1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RB1);
+                this.bufferRB2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RB2);
+                this.bufferRC = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RC);
+                this.bufferRC1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RC1);
+                this.bufferRC2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RC2);
+                this.bufferRM = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RM);
+                this.bufferRM1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RM1);
+                this.bufferRM2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RM2);
+                this.bufferRU = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RU);
+                this.bufferRV = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RV);
+                this.bufferRV1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RV1);
+                this.bufferRV2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RV2);
+                this.bufferRW = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RW);
+                this.bufferRW1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RW1);
+                this.bufferRW2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RW2);
+                this.bufferRZ = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RZ);
+                this.bufferRZ1 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RZ1);
+                this.bufferRZ2 = RTFManagerDettaglioCalcoli.Componi(this.risultati, Risultati.ComponentiRischio.RZ2);
             }
         }
 

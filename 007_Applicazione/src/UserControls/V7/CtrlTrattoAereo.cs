@@ -8,6 +8,7 @@ using Applicazione.Event;
 using Applicazione.Forms;
 using static Applicazione.Global.Core;
 using Applicazione.Language;
+using Applicazione.Language.UserControls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

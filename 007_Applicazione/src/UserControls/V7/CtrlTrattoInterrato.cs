@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using Applicazione.Resources;
 using Applicazione.Language;
+using Applicazione.Language.UserControls;
 using Solrozo.Base.Interfaces;
 using Solrozo.Base.Events;
 using Applicazione.Event;

@@ -16,11 +16,11 @@ namespace Applicazione.UserControls.V7
         {
             #region Perdite dirette
 
-            // Each preset pairs a localized caption with an icon; CreateButtons puts the caption
+            // Each preset pairs a localized caption with its value; CreateButtons puts the caption
             // on the menu item and writes the preset's Value into the editor when the item is
             // clicked. The Lt menu has a single preset.
             PerditeButtonsLink[] buttonLinksLtL = new[] {
-                new PerditeButtonsLink(Applicazione.Language.UserControls.ResCtrlZona.S01_Tutti_LT, Icon.Edit_24)
+                new PerditeButtonsLink(Applicazione.Language.UserControls.ResCtrlZona.S01_Tutti_LT, 0.3)
             };
 
             this.CreateButtons(buttonLinksLtL, this.popupLtL, this.txtLt, (Perdite)zonaClone.Perdite);
@@ -28,34 +28,34 @@ namespace Applicazione.UserControls.V7
             // The direct and indirect loss menus are built the same way, each attached to its own
             // popup and ButtonEdit.
             PerditeButtonsLink[] buttonLinksLdL = new[] {
-                new PerditeButtonsLink(Applicazione.Language.UserControls.ResCtrlZona.S02_Tutti_LD_Min, Icon.ArrowDown_24),
-                new PerditeButtonsLink(Applicazione.Language.UserControls.ResCtrlZona.S03_Tutti_LD_Max, Icon.Delete_24),
+                new PerditeButtonsLink(Applicazione.Language.UserControls.ResCtrlZona.S02_Tutti_LD_Min, 0.1),
+                new PerditeButtonsLink(Applicazione.Language.UserControls.ResCtrlZona.S03_Tutti_LD_Max, 0.5),
             };
 
             this.CreateButtons(buttonLinksLdL, this.popupLdL, this.txtLd, (Perdite)zonaClone.Perdite);
 
             PerditeButtonsLink[] buttonLinksLf1L = new[] {
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S04_StruttureEssenziali_LF1_Min         , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S05_StruttureEssenziali_LF1_Max         , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S06_StruttureRischioAlto_LF1_Min        , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S07_StruttureRischioAlto_LF1_Min        , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S08_StruttureRischioNormale_LF1_Min      , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S09_StruttureRischioNormale_LF1_Max      , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S10_StruttureRischioBasso_LF1_Min       , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S11_StruttureRischioBasso_LF1_Min       , Icon.BoxDelete_24  ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S04_StruttureEssenziali_LF1_Min         , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S05_StruttureEssenziali_LF1_Max         , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S06_StruttureRischioAlto_LF1_Min        , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S07_StruttureRischioAlto_LF1_Min        , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S08_StruttureRischioNormale_LF1_Min      , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S09_StruttureRischioNormale_LF1_Max      , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S10_StruttureRischioBasso_LF1_Min       , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S11_StruttureRischioBasso_LF1_Min       , 0.50 ) ,
             };
 
             this.CreateButtons(buttonLinksLf1L, this.popupLf1L, this.txtLf1, (Perdite)zonaClone.Perdite);
 
             PerditeButtonsLink[] buttonLinksLf2L = new[] {
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S12_StruttureEssenziali_LF2_Min         , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S13_StruttureEssenziali_LF2_Max         , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S14_StruttureRischioAlto_LF2_Min        , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S15_StruttureRischioAlto_LF2_Min        , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S16_StruttureRischioNormale_LF2_Min      , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S17_StruttureRischioNormale_LF2_Max      , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S18_StruttureRischioBasso_LF2_Min       , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S19_StruttureRischioBasso_LF2_Min       , Icon.BoxDelete_24  ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S12_StruttureEssenziali_LF2_Min         , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S13_StruttureEssenziali_LF2_Max         , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S14_StruttureRischioAlto_LF2_Min        , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S15_StruttureRischioAlto_LF2_Min        , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S16_StruttureRischioNormale_LF2_Min      , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S17_StruttureRischioNormale_LF2_Max      , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S18_StruttureRischioBasso_LF2_Min       , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S19_StruttureRischioBasso_LF2_Min       , 0.50 ) ,
             };
 
             this.CreateButtons(buttonLinksLf2L, this.popupLf2L, this.txtLf2, (Perdite)zonaClone.Perdite);
@@ -65,27 +65,27 @@ namespace Applicazione.UserControls.V7
             #region Perdite indirette
 
             PerditeButtonsLink[] buttonLinksLo1L = new[] {
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S20_StruttureEssenziali_LO1_Min         , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S21_StruttureEssenziali_LO1_Max         , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S22_StruttureRischioAlto_LO1_Min        , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S23_StruttureRischioAlto_LO1_Min        , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S24_StruttureRischioNormale_LO1_Min      , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S25_StruttureRischioNormale_LO1_Max      , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S26_StruttureRischioBasso_LO1_Min       , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S27_StruttureRischioBasso_LO1_Min       , Icon.BoxDelete_24  ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S20_StruttureEssenziali_LO1_Min         , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S21_StruttureEssenziali_LO1_Max         , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S22_StruttureRischioAlto_LO1_Min        , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S23_StruttureRischioAlto_LO1_Min        , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S24_StruttureRischioNormale_LO1_Min      , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S25_StruttureRischioNormale_LO1_Max      , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S26_StruttureRischioBasso_LO1_Min       , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S27_StruttureRischioBasso_LO1_Min       , 0.50 ) ,
             };
 
             this.CreateButtons(buttonLinksLo1L, this.popupLo1L, this.txtLo1, (Perdite)zonaClone.Perdite);
 
             PerditeButtonsLink[] buttonLinksLo2L = new[] {
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S28_StruttureEssenziali_LO2_Min         , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S29_StruttureEssenziali_LO2_Max         , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S30_StruttureRischioAlto_LO2_Min        , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S31_StruttureRischioAlto_LO2_Min        , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S32_StruttureRischioNormale_LO2_Min      , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S33_StruttureRischioNormale_LO2_Max      , Icon.BoxDelete_24  ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S34_StruttureRischioBasso_LO2_Min       , Icon.BoxRefresh_24 ) ,
-                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S35_StruttureRischioBasso_LO2_Min       , Icon.BoxDelete_24  ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S28_StruttureEssenziali_LO2_Min         , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S29_StruttureEssenziali_LO2_Max         , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S30_StruttureRischioAlto_LO2_Min        , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S31_StruttureRischioAlto_LO2_Min        , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S32_StruttureRischioNormale_LO2_Min      , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S33_StruttureRischioNormale_LO2_Max      , 0.50 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S34_StruttureRischioBasso_LO2_Min       , 0.30 ) ,
+                new PerditeButtonsLink( Applicazione.Language.UserControls.ResCtrlZona.S35_StruttureRischioBasso_LO2_Min       , 0.50 ) ,
             };
 
             this.CreateButtons(buttonLinksLo2L, this.popupLo2L, this.txtLo2, (Perdite)zonaClone.Perdite);
@@ -121,10 +121,6 @@ namespace Applicazione.UserControls.V7
 
         #region Properties
 
-        /// <summary>
-        /// Get della zona in modifica
-        /// </summary>
-        public Common.V7.Zona Zona { get { return zona; } }
 
         #endregion Properties
 
@@ -215,7 +211,7 @@ namespace Applicazione.UserControls.V7
             {
                 // CtrlPam receives the working copy zonaClone, not zona.
                 ctrlPam.SetData(this.zonaClone);
-                using (Forms.FrmBaseDialogCtrl baseDialog = new Forms.FrmBaseDialogCtrl(ctrlPam, add: false))
+                using (Forms.FrmBaseDialogCtrl baseDialog = new Forms.FrmBaseDialogCtrl(ctrlPam, true, true, true))
                 {
                     // The zone is reloaded and marked modified only when both the dialog and
                     // CtrlPam report OK; any other result leaves the panel untouched.

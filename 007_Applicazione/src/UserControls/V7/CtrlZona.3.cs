@@ -1,27 +1,16 @@
 using Solrozo.Base;
-using Solrozo.Base.Comandi.DocumentFragment;
-using Solrozo.Base.Controls.V7;
 using Solrozo.Base.Events;
-using Solrozo.Base.Events.Perdite;
-using Solrozo.Base.Events.Utenze;
-using Solrozo.Base.Events.Zone;
-using Solrozo.Base.Forms.V7;
 using Solrozo.Base.Interfaces;
-using Solrozo.Base.UI.Collections;
-using Solrozo.TORVIDEX.DocumentController;
 using Solrozo.TORVIDEX.UserControls;
 using Solrozo.Stampa;
 using Applicazione.Common;
 using Applicazione.Common.V7;
 using Applicazione.Forms;
-using Applicazione.GlobalObject;
-using Applicazione.Tipology.v6;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
-using FormatoInfocad.V3;
 using System;
 using System.Windows.Forms;
 
@@ -34,7 +23,7 @@ namespace Applicazione.UserControls.V7
             // The combo item order must match the numeric order of PerditeZona.ProvenienzeL,
             // because the index is cast straight to the enum. With no selection, the index is -1.
             zonaClone.Perdite.ProvenienzaLd = (PerditeZona.ProvenienzeL)cmbProvenienzaLd.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -43,7 +32,7 @@ namespace Applicazione.UserControls.V7
             // double.Parse uses the current culture. If the text does not parse, it throws before
             // the model is written, the change is flagged or the panel is refreshed.
             zonaClone.Perdite.Ld = double.Parse(txtLd.Text);
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -75,14 +64,14 @@ namespace Applicazione.UserControls.V7
         private void cmbProvenienzaLf1L_SelectedIndexChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.ProvenienzaLf1 = (PerditeZona.ProvenienzeL)cmbProvenienzaLf1.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
         private void txtLf1L_EditValueChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.Lf1 = double.Parse(txtLf1.Text);
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -107,14 +96,14 @@ namespace Applicazione.UserControls.V7
         private void cmbProvenienzaLf2L_SelectedIndexChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.ProvenienzaLf2 = (PerditeZona.ProvenienzeL)cmbProvenienzaLf2.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
         private void txtLf2L_EditValueChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.Lf2 = double.Parse(txtLf2.Text);
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -139,14 +128,14 @@ namespace Applicazione.UserControls.V7
         private void cmbProvenienzaLo1L_SelectedIndexChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.ProvenienzaLo1 = (PerditeZona.ProvenienzeL)cmbProvenienzaLo1.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
         private void txtLo1L_EditValueChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.Lo1 = double.Parse(txtLo1.Text);
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -171,14 +160,14 @@ namespace Applicazione.UserControls.V7
         private void cmbProvenienzaLo2L_SelectedIndexChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.ProvenienzaLo2 = (PerditeZona.ProvenienzeL)cmbProvenienzaLo2.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
         private void txtLo2L_EditValueChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.Lo2 = double.Parse(txtLo2.Text);
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -203,14 +192,14 @@ namespace Applicazione.UserControls.V7
         {
             // The cast truncates toward zero, so a spinner value of 2.9 is stored as 2.
             zonaClone.Perdite.Tz = (int)seTz.Value;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
         private void seTeL_EditValueChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.Te = (int)seTe.Value;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -220,14 +209,14 @@ namespace Applicazione.UserControls.V7
             // The combo item order must match the values of
             // TipiRischioStruttureCircostantiAmbiente, because the index is cast directly.
             zonaClone.Perdite.TipoRischioStruttureCircostanti = (PerditeZona.TipiRischioStruttureCircostantiAmbiente)cmbTipoRischioStruttureCircostanti.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
         private void cmbTipoStruttureCircostanti_EditValueChangedChanged(object sender, EventArgs e)
         {
             // "as" yields null when the edit value is not a Tipologia, and that null is stored.
             zonaClone.Perdite.TipoStruttureCircostanti = cmbTipoStruttureCircostanti.EditValue as Applicazione.Common.Tipologia;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
         }
@@ -236,25 +225,25 @@ namespace Applicazione.UserControls.V7
             // The first item means true. Any other index, including -1 for no selection, gives
             // false.
             zonaClone.Perdite.EstensionePericoloFuoriSito = cmbPericoloEsteso.SelectedIndex == 0;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
         private void cmbTipoRischioAmbiente_SelectedIndexChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.TipoRischioAmbiente = (PerditeZona.TipiRischioStruttureCircostantiAmbiente)cmbTipoRischioAmbiente.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
         private void cmbPericoloGuastoImpianti_SelectedIndexChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.PericoloGuastoImpianti = cmbPericoloGuastoImpianti.SelectedIndex == 0;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
         private void cmbDannoMaterialeGuastoImpianti_SelectedIndexChanged(object sender, EventArgs e)
         {
             zonaClone.Perdite.DannoMaterialeGuastoImpianti = cmbDannoMaterialeGuastoImpianti.SelectedIndex == 0;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
@@ -263,7 +252,7 @@ namespace Applicazione.UserControls.V7
             // This handler flags the change but does not call LoadData, unlike the other field
             // handlers.
             zonaClone.FrequenzaDannoTollerabile = (double)seFT.Value;
-            OnModifiedData(new ModifiedDataEventArgs());
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void seFT_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {

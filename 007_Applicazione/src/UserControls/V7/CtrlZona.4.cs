@@ -1,14 +1,4 @@
-using Solrozo.Base.DBConnection;
-using Solrozo.Base.DBConnection.DataBaseRecord;
-using Solrozo.Base.OldUtils;
-using Solrozo.TORVIDEX.Documenti;
-using Solrozo.TORVIDEX.EditorNews;
-using Solrozo.TORVIDEX.Enums;
-using Solrozo.TORVIDEX.Stampa;
 using Solrozo.ControlStyles;
-using Solrozo.Base.MemoryStream;
-using ImpiantusFULMINI.Documenti;
-using ImpiantusFULMINI.DropDowns;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,29 +8,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using System.IO;
 using Solrozo.TEControl;
-using Solrozo.Base.UI.Viste;
-using Solrozo.Base.UI.Util;
 using PRODIS;
-using Solrozo.Base.UI.Viste.OrdFilModB;
-using Solrozo.Base.UI.Viste.Ordinamento;
-using Solrozo.Base.Localization;
-using Solrozo.ControlStyles.Picker;
-using Solrozo.Base.Configurazione;
-using Solrozo.Base.DBConnection.TableViewInfo;
-using Solrozo.Stampa.Progettazione;
-using Solrozo.Base.GeneraCodice;
-using Solrozo.ControlStyles.Picker.GesOpz;
-using FI = ImpiantusFULMINI.Documenti.FParent;
-using SPCEIViewDoc = ImpiantusFULMINI.Documenti.SPCEIViewDoc;
-using TEvClear = Solrozo.Base.MemoryStream.TEvClear;
-using xUtil = ImpiantusFULMINI.xUtil;
-using VDrawBaseControl;
-using Solrozo.Base.UI.Viste.RicercaRiferimenti;
 using Solrozo.TORVIDEX;
 using Solrozo.Base.UI;
-using Solrozo.Base.UI.Viste.RicercaCodici;
-using Solrozo.ControlStyles.ComboSubst;
-using ImpiantusFULMINI.Documenti.Dimensionamento;
 
 namespace Applicazione.UserControls.V7
 {

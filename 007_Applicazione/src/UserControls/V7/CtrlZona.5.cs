@@ -5,22 +5,16 @@ using System.IO.Compression;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using Solrozo.TEControl.Classes;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid.Rows;
-using Solrozo.TEControl.Classes.TypedLists;
 using Solrozo.Base.Interfaces;
 
 using System.ComponentModel;
-using WindData.Exceptions;
-using CalcoloFulmini;
 using System.Drawing.Printing;
 using System.Net.Http;
-using Solrozo.Stampa.Print;
-using CablaggioConfinamento;
 
 namespace Applicazione.UserControls.V7
 {

@@ -7,10 +7,7 @@ using Solrozo.Base;
 using Solrozo.Base.UI;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdPrimaries;
-using ProdisUtil;
-using Applicazione.MyCommands;
 using Solrozo.ControlStyles;
-using Solrozo.Base.Objects;
 
 namespace Applicazione.UserControls.V7
 {

@@ -6,17 +6,11 @@ namespace Applicazione.UserControls.V7
     using System.Collections.Generic;
     using System.Windows.Forms;
     using Solrozo.Base;
-    using Solrozo.Base.Data.Ado;
-    using Solrozo.Base.Managers;
-    using Solrozo.Base.Managers.Interfaces;
-    using Applicazione.DataHandlers.V7;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using CtrlBaseDocHeader = Solrozo.Base.UI.CtrlBaseDocHeader;
     using Solrozo.Base.Interfaces;
     using Solrozo;
-    using Solrozo.Env.Licensing;
 
     public partial class CtrlZona : CtrlBaseDocHeader, IName
     {
@@ -102,7 +96,7 @@ namespace Applicazione.UserControls.V7
             buttonEdit.EditValueChanged += new EventHandler(HandleButtonEditEditValueChanged);
         }
 
-        protected override void UpdateEditorButtons()
+        protected void UpdateEditorButtons()
         {
             List<PerditeButtonsLink> arrayList = new List<PerditeButtonsLink>();
 
@@ -276,10 +270,5 @@ namespace Applicazione.UserControls.V7
                 return null;
             }
         }
-
-        /// <summary>
-        /// This explicit implementation exposes the control's Name through IName.
-        /// </summary>
-        string IName.Name => base.Name;
     }
 }

@@ -414,11 +414,11 @@ namespace Applicazione.UserControls.V7
 			// labelControl20
 			// 
 			resources.ApplyResources(this.labelControl20, "labelControl20");
-			this.labelControl20.Appearance.Image = global::Applicazione.Properties.ResComuni.Informazione;
+			this.labelControl20.Appearance.Image = global::Applicazione.ResComuni.Informazione;
 			this.labelControl20.Appearance.Options.UseImage = true;
 			this.labelControl20.Appearance.Options.UseTextOptions = true;
 			this.labelControl20.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.labelControl20.ImageOptions.Image = global::Applicazione.Properties.ResVarie.Help;
+			this.labelControl20.ImageOptions.Image = global::Applicazione.ResVarie.Help;
 			this.labelControl20.Name = "labelControl20";
 			this.labelControl20.StyleController = this.styleLabelStandard;
 			this.labelControl20.ToolTipController = this.toolTipControllerDelay10;

@@ -1,10 +1,8 @@
 using Solrozo.Base;
 using Solrozo.Base.UI.UserControls;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.ControlStyles.Grid;
 using Applicazione.Common.V7;
 using Applicazione.Event;
-using Applicazione.FormEditors.V7;
 using Applicazione.Interface;
 using Applicazione.Resources;
 using System;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Solrozo.Base.UI;
 using Solrozo.Base.UI.Utility;
 using Solrozo.Stampa;
-using Applicazione.Common.UI.V7;
 using Applicazione.Common.V7;
 using Applicazione.Common.V7.Soluzioni;
 using Applicazione.Language;

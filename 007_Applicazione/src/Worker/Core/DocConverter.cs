@@ -1,7 +1,6 @@
 using System.Linq;
+using Applicazione.Biz;
 using static Applicazione.Global.Core;
-using Applicazione.Global.Functions.Data;
-using Applicazione.Worker.DLL;
 
 namespace Applicazione.Worker.Core
 {

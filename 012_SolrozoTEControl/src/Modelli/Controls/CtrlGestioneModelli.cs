@@ -531,6 +531,60 @@ namespace Solrozo.TEControl.Modelli.Controls
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="System.ComponentModel.CancelEventArgs"/> instance containing the event data.</param>
+        /// <summary>
+        /// Mostra nella scrivania l'editor del modello del nodo corrente (creandolo la prima
+        /// volta) o, per una cartella, lo sfondo.
+        /// </summary>
+        private void tvModelli_FocusedNodeChanged(object sender, FocusedNodeChangedEventArgs e)
+        {
+            BaseNode baseNode = e.Node != null ? TreeListManager.GetBaseNode(e.Node) : null;
+            bool modello = baseNode != null && !baseNode.IsCartella && System.IO.File.Exists(baseNode.Path);
+
+            if (modello && baseNode.CtrlTextEditor == null)
+            {
+                AggiungiTextEditorNodo(baseNode);
+            }
+
+            foreach (Control ctrl in pnlScrivania.Controls)
+            {
+                if (ctrl is CtrlBaseTE)
+                {
+                    ctrl.Visible = modello && ctrl == baseNode.CtrlTextEditor;
+                }
+            }
+            pbMain.Visible = !modello;
+            if (modello)
+            {
+                baseNode.CtrlTextEditor.BringToFront();
+            }
+
+            bool editabile = baseNode != null && baseNode.IsEditable;
+            btnElimina.Enabled = editabile;
+            btnRinomina.Enabled = editabile;
+            btnSpostaIn.Enabled = editabile;
+            btnDuplicaModello.Enabled = modello;
+            btnProprieta.Enabled = modello;
+        }
+
+        /// <summary>Crea l'editor del modello del nodo, lo legge dal file e lo mette nella scrivania.</summary>
+        private void AggiungiTextEditorNodo(BaseNode baseNode)
+        {
+            CtrlRibbonTextEditor ctrlTextEditor = new CtrlRibbonTextEditor
+            {
+                Dock = DockStyle.Fill,
+                FilePathVariabili = filePathVariabili
+            };
+            ctrlTextEditor.ShowBtnInserisciVariabile = ShowBtnGestioneVariabili;
+            ctrlTextEditor.ShowBtnEsportaVariabili = ShowBtnGestioneVariabili;
+            ctrlTextEditor.ShowBtnSalva = baseNode.IsEditable;
+            ctrlTextEditor.Titolo = baseNode.Name;
+            ctrlTextEditor.LoadFile(baseNode.Path);
+            ctrlTextEditor.ReadOnly = teAlwaysReadOnly && !baseNode.IsEditable;
+            ctrlTextEditor.ModifiedEvent += ctrlTextEditor_ModifiedEvent;
+            baseNode.CtrlTextEditor = ctrlTextEditor;
+            pnlScrivania.Controls.Add(ctrlTextEditor);
+        }
+
         private void tvModelli_ShowingEditor(object sender, CancelEventArgs e)
         {
             // Renaming is allowed only after the Rinomina button has set enableRename. Every other

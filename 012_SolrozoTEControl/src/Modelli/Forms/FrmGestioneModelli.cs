@@ -115,7 +115,7 @@ namespace Solrozo.TEControl.Modelli.Forms
         {
             // Read-only mode leaves only Close, so nothing can be confirmed. Every other mode
             // shows Cancel, Confirm and Close. Close is visible in every mode.
-            if (mode == CtrlGestioneModelli.Mode.MRReadOnly)
+            if (mode == CtrlGestioneModelli.Mode.GESTIONE)
             {
                 this.pnlAnnulla.Visible = false;
                 this.pnlConferma.Visible = false;

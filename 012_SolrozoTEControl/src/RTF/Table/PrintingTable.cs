@@ -26,7 +26,7 @@ namespace Solrozo.TEControl.RTF.Table
 
                 retVal = RTFComposer.InserisciImmagine(
                     (System.Drawing.Image)value, default(System.Drawing.Size),
-                    Stampa.HorizontalAlignment.Center);
+                    Stampa.HorizontalAlignment.CENTER);
             }
             else if (value != null)
             {

@@ -92,10 +92,10 @@ namespace Solrozo.TEControl.Styles.Controls
             this.btnUnderlined.Checked = styleCloned.Carattere.Underline;
             this.btnBarrato.Checked = styleCloned.Carattere.Strikeout;
             // Exactly one alignment button ends up checked, the one matching PosizioneTesto.
-            this.chkPosLeft.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.Sinistra;
-            this.chkPosCenter.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.Centrale;
-            this.chkPosRight.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.DestraJustify;
-            this.chkPosJustify.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.DestraTusch;
+            this.chkPosLeft.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.LEFT;
+            this.chkPosCenter.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.CENTER;
+            this.chkPosRight.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.RIGHT;
+            this.chkPosJustify.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.JUSTIFY;
             // Handlers are attached only after every control holds the copy's values.
             EnableEvent(true);           
         }
@@ -143,7 +143,7 @@ namespace Solrozo.TEControl.Styles.Controls
             // one alignment is always selected, like a radio group.
             if (chkPosJustify.Checked)
             {
-                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.DestraTusch;
+                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.JUSTIFY;
             }
             RefreshChekAllineamento();
         }
@@ -153,16 +153,16 @@ namespace Solrozo.TEControl.Styles.Controls
         /// </summary>
         private void RefreshChekAllineamento()
         {
-            chkPosLeft.Checked = styleCloned.PosizioneTesto ==Style.StylePosizioniTesto.Sinistra;
-            chkPosCenter.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.Centrale;
-            chkPosRight.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.DestraJustify;
-            chkPosJustify.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.DestraTusch;
+            chkPosLeft.Checked = styleCloned.PosizioneTesto ==Style.StylePosizioniTesto.LEFT;
+            chkPosCenter.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.CENTER;
+            chkPosRight.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.RIGHT;
+            chkPosJustify.Checked = styleCloned.PosizioneTesto == Style.StylePosizioniTesto.JUSTIFY;
         }
         private void ChkPosRight_CheckedChanged(object sender, EventArgs e)
         {
             if (chkPosRight.Checked)
             {
-                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.DestraJustify;
+                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.RIGHT;
             }
             RefreshChekAllineamento();
         }
@@ -170,7 +170,7 @@ namespace Solrozo.TEControl.Styles.Controls
         {
             if (chkPosCenter.Checked)
             {
-                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.Centrale;
+                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.CENTER;
             }
             RefreshChekAllineamento();
         }
@@ -178,7 +178,7 @@ namespace Solrozo.TEControl.Styles.Controls
         {
             if (chkPosLeft.Checked)
             {
-                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.Sinistra;
+                styleCloned.PosizioneTesto = Style.StylePosizioniTesto.LEFT;
             }            
             RefreshChekAllineamento();
         }
@@ -476,56 +476,56 @@ namespace Solrozo.TEControl.Styles.Controls
             // 
             // btnBold
             // 
-            this.btnBold.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.Bold;
+            this.btnBold.ImageOptions.Image = Solrozo.TEControl.SmallIcon.Bold;
             this.btnBold.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.btnBold, "btnBold");
             this.btnBold.Name = "btnBold";
             // 
             // btnItalic
             // 
-            this.btnItalic.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.Italic;
+            this.btnItalic.ImageOptions.Image = Solrozo.TEControl.SmallIcon.Italic;
             this.btnItalic.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.btnItalic, "btnItalic");
             this.btnItalic.Name = "btnItalic";
             // 
             // btnUnderlined
             // 
-            this.btnUnderlined.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.Sottolineato;
+            this.btnUnderlined.ImageOptions.Image = Solrozo.TEControl.SmallIcon.Sottolineato;
             this.btnUnderlined.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.btnUnderlined, "btnUnderlined");
             this.btnUnderlined.Name = "btnUnderlined";
             // 
             // btnBarrato
             // 
-            this.btnBarrato.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.Barrato;
+            this.btnBarrato.ImageOptions.Image = Solrozo.TEControl.SmallIcon.Barrato;
             this.btnBarrato.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.btnBarrato, "btnBarrato");
             this.btnBarrato.Name = "btnBarrato";
             // 
             // chkPosJustify
             // 
-            this.chkPosJustify.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.AlignJustify;
+            this.chkPosJustify.ImageOptions.Image = Solrozo.TEControl.SmallIcon.AlignJustify;
             this.chkPosJustify.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.chkPosJustify, "chkPosJustify");
             this.chkPosJustify.Name = "chkPosJustify";
             // 
             // chkPosRight
             // 
-            this.chkPosRight.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.AlignRight;
+            this.chkPosRight.ImageOptions.Image = Solrozo.TEControl.SmallIcon.AlignRight;
             this.chkPosRight.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.chkPosRight, "chkPosRight");
             this.chkPosRight.Name = "chkPosRight";
             // 
             // chkPosCenter
             // 
-            this.chkPosCenter.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.AlignCenter;
+            this.chkPosCenter.ImageOptions.Image = Solrozo.TEControl.SmallIcon.AlignCenter;
             this.chkPosCenter.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.chkPosCenter, "chkPosCenter");
             this.chkPosCenter.Name = "chkPosCenter";
             // 
             // chkPosLeft
             // 
-            this.chkPosLeft.ImageOptions.Image = Solrozo.TEControl.Styles.Controls.SmallIcon.AlignLeft;
+            this.chkPosLeft.ImageOptions.Image = Solrozo.TEControl.SmallIcon.AlignLeft;
             this.chkPosLeft.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             resources.ApplyResources(this.chkPosLeft, "chkPosLeft");
             this.chkPosLeft.Name = "chkPosLeft";

@@ -107,7 +107,7 @@ namespace Solrozo.TEControl.Styles.Controls
             this.btnTxtFont.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
             this.btnTxtFont.Properties.Appearance.Options.UseFont = true;
             editorButtonImageOptions5.EnableTransparency = false;
-            editorButtonImageOptions5.Image = global::Solrozo.TEControl.Resources.SmallIcon.Font;
+            editorButtonImageOptions5.Image = global::Solrozo.TEControl.SmallIcon.Font;
             this.btnTxtFont.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("btnTxtFont.Properties.Buttons"))), resources.GetString("btnTxtFont.Properties.Buttons1"), ((int)(resources.GetObject("btnTxtFont.Properties.Buttons2"))), ((bool)(resources.GetObject("btnTxtFont.Properties.Buttons3"))), ((bool)(resources.GetObject("btnTxtFont.Properties.Buttons4"))), ((bool)(resources.GetObject("btnTxtFont.Properties.Buttons5"))), editorButtonImageOptions5, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject17, serializableAppearanceObject18, serializableAppearanceObject19, serializableAppearanceObject20, resources.GetString("btnTxtFont.Properties.Buttons6"), resources.GetObject("btnTxtFont.Properties.Buttons7"), ((DevExpress.Utils.SuperToolTip)(resources.GetObject("btnTxtFont.Properties.Buttons8"))), ((DevExpress.Utils.ToolTipAnchor)(resources.GetObject("btnTxtFont.Properties.Buttons9")))),
             new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject("btnTxtFont.Properties.Buttons10"))))});

@@ -200,6 +200,9 @@ namespace DevExpress.XtraBars.Ribbon
             if (minimized) CreateMinimizedRibbonPopupForm().ShowPopup(headers);
         }
 
+        public void ShowApplicationButtonContentControl() { ShowApplicationButtonContent(); }
+        public void HideApplicationButtonContentControl() { (applicationButtonDropDownControl as BackstageViewControl)?.CloseView(); }
+
         void ShowApplicationButtonContent()
         {
             BeforeApplicationButtonContentControlShow?.Invoke(this, EventArgs.Empty);

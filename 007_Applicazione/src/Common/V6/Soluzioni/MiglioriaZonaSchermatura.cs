@@ -25,12 +25,12 @@ namespace Applicazione.Common.V6.Soluzioni {
         }
 
         /// <summary>
-        /// Text used in Descrizione: a fixed label for the TESTATA shielding type, otherwise the KS
+        /// Text used in Descrizione: a fixed label for the continuous (CONTINUA) shielding type, otherwise the KS
         /// value inserted into a format string.
         /// </summary>
         public string SchermaturaTxt {
             get {
-                if (schermatura.TipoSchermatura == Schermatura.TipiSchermatura.TESTATA) {
+                if (schermatura.TipoSchermatura == Enums.TipiSchermatura.CONTINUA) {
                     return Applicazione.Language.ResStringhe.KS2Continuo;
                 }
                 else {

@@ -16,7 +16,7 @@ namespace Applicazione.Common.V7.Soluzioni
 		private Tipologia tipoSPD = FulminiTipologie.TipiSPDImpiantoV7.FirstOrDefault();
 
 		/// <summary>
-		/// These four probabilities are used only when the SPD type is SPD_COORDINATI; otherwise
+		/// These four probabilities are used only when the SPD type is SPD_VALORI_PERSONALIZZATI; otherwise
 		/// they are still saved and copied but not applied.
 		/// </summary>
 		private double pspd_PC;
@@ -104,7 +104,7 @@ namespace Applicazione.Common.V7.Soluzioni
 			{
 				// HTML fragment; the probability lines are listed only for coordinated SPDs.
 				string descrizione = base.Descrizione + string.Format(ResMigliorie.SPD, tipoSPD.Descrizione);
-				if (tipoSPD.Codice == FulminiTipologie.SPD_COORDINATI)
+				if (tipoSPD.Codice == ImpiantoZona.SPD_VALORI_PERSONALIZZATI)
 				{
 					descrizione += "<br>";
 					descrizione += string.Format("<b>PC</b> = {0}<br>", pspd_PC);
@@ -124,7 +124,7 @@ namespace Applicazione.Common.V7.Soluzioni
                 // Plain-text variant: values separated by \r instead of HTML tags; built from
                 // base.Descrizione, not from this class's HTML text.
                 string descrizione = base.Descrizione + string.Format(ResMigliorie.SPD, tipoSPD.Descrizione);
-                if (tipoSPD.Codice == FulminiTipologie.SPD_COORDINATI)
+                if (tipoSPD.Codice == ImpiantoZona.SPD_VALORI_PERSONALIZZATI)
                 {
                     descrizione += "<br>";
                     descrizione += string.Format("PC = {0}\r", pspd_PC);
@@ -153,7 +153,7 @@ namespace Applicazione.Common.V7.Soluzioni
                 }
                 // Tests the system's resulting type, so the probabilities are also written when
                 // the system already had coordinated SPDs.
-                if (impiantoZona.TipoSPDImpianto.Codice == FulminiTipologie.SPD_COORDINATI)
+                if (impiantoZona.TipoSPDImpianto.Codice == ImpiantoZona.SPD_VALORI_PERSONALIZZATI)
                 {
                     impiantoZona.PSPD_PC = pspd_PC;
                     impiantoZona.PSPD_PM = pspd_PM;

@@ -351,7 +351,7 @@ namespace Applicazione.SPD.Common.V6
 			if (upf <= upfMinimo)  e.Esito = EsitoVerifica.Esiti.Soddisfatta;
 			else e.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
 
-			e.DescVerifica = string.Format(Res.ValoriUpfCircMaggiore10,
+			e.DescVerifica = string.Format(ResSPD.ValoriUpfCircMaggiore10,
 				upf.ToString(SkConfig.CULTURE),
 				upfMinimo.ToString(SkConfig.CULTURE));
 			return e;
@@ -417,6 +417,15 @@ namespace Applicazione.SPD.Common.V6
 			EsitoVerifica eGenerale= GetEsitoVerificaGenerale();
 			eUpf.Esito = eGenerale.Esito;
 			return eUpf;
+		}
+
+		/// <summary>
+		/// Indica se i dati del circuito (schermo, cablaggio) contano: non per il circuito
+		/// trascurabile, e solo se la tensione indotta è rilevante.
+		/// </summary>
+		public bool IsDatiCircuitoEnabled()
+		{
+			return (TipoLunghezzaCircuito.Codice == ConstTipi.SPD_LUNGHEZZA_CIRCUITO_TRASCURABILE) ? false : tensioneIndottaRilevante;
 		}
 
 		/// <summary>
@@ -641,7 +650,7 @@ namespace Applicazione.SPD.Common.V6
 
 		private string GetDescVerifica(string valoreDaVerificare, string valoreMinimo)
 		{
-			return string.Format(Res.ValoriUpfCircMaggiore10, valoreDaVerificare, valoreMinimo);
+			return string.Format(ResSPD.ValoriUpfCircMaggiore10, valoreDaVerificare, valoreMinimo);
 		}
 
 		#endregion

@@ -371,15 +371,15 @@ namespace Applicazione.SPD.Common.V6
          switch (ClasseLPSEffettiva)
          {
             case ClassiLPS.ClasseI:
-               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_I);
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == CostantiSPD.TIPO_LPL_I);
             case ClassiLPS.ClasseII:
-               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_II);
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == CostantiSPD.TIPO_LPL_II);
             case ClassiLPS.ClasseIII:
-               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_III);
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == CostantiSPD.TIPO_LPL_III);
             case ClassiLPS.ClasseIV:
-               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_IV);
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == CostantiSPD.TIPO_LPL_IV);
             default:
-               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_NONPROTETTO);
+               return Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == CostantiSPD.TIPO_LPL_NONPROTETTO);
          }
       }
       #endregion
@@ -389,18 +389,18 @@ namespace Applicazione.SPD.Common.V6
       {
          // Starts from the unprotected level, so TipoLPLEffettivo has a value before any Load or
          // Copy.
-         tipoLPL = Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == Global.TIPO_LPL_NONPROTETTO);
+         tipoLPL = Biz.FulminiTipologie.TipiLPL.Find(item => item.Codice == CostantiSPD.TIPO_LPL_NONPROTETTO);
 
-         livelloProtezioneDaLPS = Global.DEFAULT_LIVELLO_PROTEZIONE_DA_LPS != 0;
+         livelloProtezioneDaLPS = CostantiSPD.DEFAULT_LIVELLO_PROTEZIONE_DA_LPS != 0;
          classeLPS = ClassiLPS.Assente;
          classeLPSStruttura = ClassiLPS.Assente;
-         classeLPSDaStruttura = Global.DEFAULT_CLASSELPS_DAL_LPS != 0;
-         numLineeInterrate = Global.DEFAULT_NUM_LINEEINTERR;
-         numLineeAeree = Global.DEFAULT_NUM_LINEEAEREE;
-         n1 = Global.DEFAULT_N1;
-         n2 = Global.DEFAULT_N2;
-         lunghInterrati = Global.DEFAULT_LUNGHEZZA_INTERRATI;
-         resistivitaTerreno = Global.DEFAULT_RESISTIVITA_TERRENO;
+         classeLPSDaStruttura = CostantiSPD.DEFAULT_CLASSELPS_DAL_LPS != 0;
+         numLineeInterrate = CostantiSPD.DEFAULT_NUM_LINEEINTERR;
+         numLineeAeree = CostantiSPD.DEFAULT_NUM_LINEEAEREE;
+         n1 = CostantiSPD.DEFAULT_N1;
+         n2 = CostantiSPD.DEFAULT_N2;
+         lunghInterrati = CostantiSPD.DEFAULT_LUNGHEZZA_INTERRATI;
+         resistivitaTerreno = CostantiSPD.DEFAULT_RESISTIVITA_TERRENO;
       }
 
       /// <summary>

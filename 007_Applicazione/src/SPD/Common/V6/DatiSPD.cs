@@ -1,6 +1,6 @@
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Common.Enums;
+using static Applicazione.Common.Enums;
 using Applicazione.Common.V6;
 using Applicazione.SPD.Language;
 using Applicazione.Utility;
@@ -273,7 +273,7 @@ namespace Applicazione.SPD.Common.V6
 			attivo = true;
 			datiCorrenteFulmine = new DatiCorrenteFulmine();
 			coefficienteCalateLPS = FulminiTipologie.CoefficientiCalateLPS.Find((Tipologia item) => item.Codice == 3);
-			tipoSchermatura = TipiSchermatura.NonSchermata;
+			tipoSchermatura = TipiSchermatura.NESSUNA;
 			materialeIsolante = FulminiTipologie.MaterialiIsolanti.Find((Tipologia item) => item.Codice == 1);
 			lunghezzaCalata = 1.0;
 			distanza = 0.5;
@@ -293,9 +293,9 @@ namespace Applicazione.SPD.Common.V6
 			{
 				IdLinea = linea.Id
 			};
-			if (linea.TipoLinea == TipoLinea.Aerea)
+			if (linea.TipoLinea == TipiLinea.ENERGIA)
 			{
-				// Only overhead lines get a ground voltage of 600 here; other line types keep the
+				// Only energy lines get a ground voltage of 600 here; other line types keep the
 				// DatiSPDLinea default.
 				datiSPDLinea.TensioneTerra = 600.0;
 			}

@@ -2,7 +2,6 @@ using Solrozo.Base.Events;
 using Solrozo.Base.Interfaces;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Common.V6.Base;
 using Applicazione.SPD.Language;
 using Applicazione.Utility;
 using System;

@@ -3,7 +3,7 @@ namespace Applicazione.SPD.Common.V6 {
     using Solrozo.Base.Interfaces;
     using Applicazione.Biz;
     using Applicazione.Common;
-    using Applicazione.Common.Enums;
+    using static Applicazione.Common.Enums;
     using Applicazione.Common.V6;
     using Applicazione.Language;
     using Applicazione.SPD.Language;
@@ -11,7 +11,6 @@ namespace Applicazione.SPD.Common.V6 {
     using System;
     using System.Collections.Generic;
     using System.Xml;
-    using Ubicazioni = Applicazione.Common.V6.Ubicazioni;
 
     public class DatiSPDLinea : IName {
         private readonly DatiSPD datiSPD;
@@ -38,14 +37,14 @@ namespace Applicazione.SPD.Common.V6 {
             idLinea = string.Empty;
             denominazioneLinea = string.Empty;
             ndnl = 1;
-            tipoLinea = TipiLinea.Energia;
+            tipoLinea = TipiLinea.ENERGIA;
             schermaturaTratto = new SchermaturaTratto();
             this.datiSPD = datiSPD;
             numConduttoriAttivi = 2;
             tensioneTerra = 230;
             // Default system type; null if no entry with this code exists in TipiSistema.
             tipoSistema = FulminiTipologie.TipiSistema.Find(item => item.Codice == Ubicazioni.FotovoltaicoTensioneSuperiore50V);
-            installazioneSPD1 = new InstallazioneSPD(this, UbicazioniSPD.PannelliPvCampo);
+            installazioneSPD1 = new InstallazioneSPD(this, UbicazioniSPD.SPD1_IngressoLinea);
             impianti = new List<DatiSPDImpianto>();
         }
 
@@ -115,7 +114,7 @@ namespace Applicazione.SPD.Common.V6 {
                 tipoLinea = value;
                 // Choosing a signal line also resets the system type to the telecom one; switching
                 // back to energy keeps whatever was set.
-                if (tipoLinea == TipiLinea.Segnale) {
+                if (tipoLinea == TipiLinea.SEGNALE) {
                     tipoSistema = FulminiTipologie.TipiSistema.Find(item => item.Codice == Ubicazioni.TelecomunicazioniStrumentaliPersonaliDatiTermini);
                 }
             }
@@ -139,25 +138,25 @@ namespace Applicazione.SPD.Common.V6 {
         /// Partial currents Is1..Is4 are chosen by two flags: signal or energy line, and whether
         /// the shield is present.
         /// </summary>
-        public double Is1 => tipoLinea == TipiLinea.Segnale
+        public double Is1 => tipoLinea == TipiLinea.SEGNALE
             ? schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS1LineaTlcSchermata()
             : datiSPD.DatiCorrenteFulmine.GetIS1LineaTlc()
             : schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS1LineaEnergiaSchermata()
               : datiSPD.DatiCorrenteFulmine.GetIS1LineaEnergia();
 
-        public double Is2 => tipoLinea == TipiLinea.Segnale
+        public double Is2 => tipoLinea == TipiLinea.SEGNALE
             ? schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS2LineaTlcSchermata()
             : datiSPD.DatiCorrenteFulmine.GetIS2LineaTlc()
             : schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS2LineaEnergiaSchermata()
               : datiSPD.DatiCorrenteFulmine.GetIS2LineaEnergia();
 
-        public double Is3 => tipoLinea == TipiLinea.Segnale
+        public double Is3 => tipoLinea == TipiLinea.SEGNALE
             ? schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS3LineaTlcSchermata()
             : datiSPD.DatiCorrenteFulmine.GetIS3LineaTlc()
             : schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS3LineaEnergiaSchermata()
               : datiSPD.DatiCorrenteFulmine.GetIS3LineaEnergia();
 
-        public double Is4 => tipoLinea == TipiLinea.Segnale
+        public double Is4 => tipoLinea == TipiLinea.SEGNALE
             ? schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS4LineaTlcSchermata()
             : datiSPD.DatiCorrenteFulmine.GetIS4LineaTlc()
             : schermaturaTratto.Presente ? datiSPD.DatiCorrenteFulmine.GetIS4LineaEnergiaSchermata()

@@ -1,6 +1,4 @@
 using System;
-using Applicazione.Common.SPD.Dati;
-using Applicazione.Common.SPD.Verifiche;
 using Applicazione.SPD.Language;
 using Applicazione.Utility;
 
@@ -204,8 +202,8 @@ namespace Applicazione.SPD.Common.V6
             {
                 // 1.3.10 come calc. 
                 double upStart = lunghezzaConnessioni * 1.0 / 1000.0; // 1.3.12 come calc. 
-                if (spdArchivio.FunzionamentoSPD.Codice == (int)SPDArchivio.FunzionamentoSPDEnum.Prearcing ||
-                    spdArchivio.FunzionamentoSPD.Codice == (int)SPDArchivio.FunzionamentoSPDEnum.Altro)
+                if (spdArchivio.FunzionamentoSPD.Codice == (int)SPDArchivio.FunzionamentoSPDEnum.Cortocircuito ||
+                    spdArchivio.FunzionamentoSPD.Codice == (int)SPDArchivio.FunzionamentoSPDEnum.SPDAdinserzioneVariabile)
                     upf = Math.Max(spdArchivio.LivelloProtezioneUp, upStart);
                 else
                     upf = spdArchivio.LivelloProtezioneUp + upStart;
@@ -229,7 +227,7 @@ namespace Applicazione.SPD.Common.V6
                             if (spdArchivio.IsClasseI || spdArchivio.IsClasseII)
                                 esitoVerifica.Esito = EsitoVerifica.Esiti.Soddisfatta;
                             else
-                                esitoVerifica.Esito = EsitoVerifica.Esiti.Errato;
+                                esitoVerifica.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                         }
                         else
                         {
@@ -238,7 +236,7 @@ namespace Applicazione.SPD.Common.V6
                             if (spdArchivio.IsClasseI)
                                 esitoVerifica.Esito = EsitoVerifica.Esiti.Soddisfatta;
                             else
-                                esitoVerifica.Esito = EsitoVerifica.Esiti.Errato;
+                                esitoVerifica.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                         }
                         break;
                     case UbicazioniSPD.SPD2_QuadriSecondari:
@@ -247,7 +245,7 @@ namespace Applicazione.SPD.Common.V6
                         if (spdArchivio.IsClasseI || spdArchivio.IsClasseII)
                             esitoVerifica.Esito = EsitoVerifica.Esiti.Soddisfatta;
                         else
-                            esitoVerifica.Esito = EsitoVerifica.Esiti.Errato;
+                            esitoVerifica.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                         break;
                     case UbicazioniSPD.SPD3_SuApparecchiatura:
                         esitoVerifica.Descrizione    = ResSPD.InstallareSPDIIoIII;
@@ -255,7 +253,7 @@ namespace Applicazione.SPD.Common.V6
                         if (spdArchivio.IsClasseII || spdArchivio.IsClasseIII)
                             esitoVerifica.Esito = EsitoVerifica.Esiti.Soddisfatta;
                         else
-                            esitoVerifica.Esito = EsitoVerifica.Esiti.Errato;
+                            esitoVerifica.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                         break;
                 }
                 esitoVerifica.DescVerifica = spdArchivio.ClasseSPDTxt;
@@ -497,7 +495,7 @@ namespace Applicazione.SPD.Common.V6
                 if (valoreDaVerificare >= valoreMinimo)
                     esito = EsitoVerifica.Esiti.Soddisfatta;
                 else
-                    esito = EsitoVerifica.Esiti.Errato;
+                    esito = EsitoVerifica.Esiti.NonSoddisfatta;
             }
             else
                 esito = EsitoVerifica.Esiti.NonApplicabile;

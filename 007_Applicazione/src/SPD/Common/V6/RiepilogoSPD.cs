@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Applicazione.Common.Enums;
-using Applicazione.Common.SPD.Dati;
-using Applicazione.Common.SPD.Verifiche;
+using static Applicazione.Common.Enums;
 using Applicazione.SPD.Language;
 
 namespace Applicazione.SPD.Common.V6

@@ -7,7 +7,7 @@ using Solrozo.Base.Interfaces;
 using Solrozo.Base.Events;
 
 using Applicazione.Common;
-using Applicazione.Common.Enums;
+using static Applicazione.Common.Enums;
 using Applicazione.Common.V7;
 using Applicazione.Biz;
 using Applicazione.Utility;
@@ -25,7 +25,7 @@ namespace Applicazione.SPD.Common.V7
 
         private double ndnlndj = 0;
 
-        private TipiLinea tipoLinea = TipiLinea.BidirezionaleEnergia;
+        private TipiLinea tipoLinea = TipiLinea.ENERGIA;
         
         private double lunghezzaTratto = 0;
 
@@ -94,8 +94,8 @@ namespace Applicazione.SPD.Common.V7
         {
             this.datiSPD = datiSPD;
 
-            // Each line starts with one installation placed outside the structure.
-            installazioneSPD1 = new InstallazioneSPD(this, UbicazioniSPD.InstallazioneEsternoStrutturaSovraTensione);
+            // Each line starts with one installation placed at the line entrance.
+            installazioneSPD1 = new InstallazioneSPD(this, UbicazioniSPD.SPD1_IngressoLinea);
 
             impianti = new List<DatiSPDImpianto>();
         }
@@ -170,9 +170,9 @@ namespace Applicazione.SPD.Common.V7
             {
                 tipoLinea = value;
 
-                // Choosing a one-way energy line forces the system type to code 6. Switching back
+                // Choosing a signal line forces the system type to code 6. Switching back
                 // to another line type does not restore the previous system type.
-                if (tipoLinea == TipiLinea.MonodirezionaleEnergia)
+                if (tipoLinea == TipiLinea.SEGNALE)
                 {
                     tipoSistema = FulminiTipologie.TipiSistema.Find(item => item.Codice == 6);
                 }
@@ -197,8 +197,8 @@ namespace Applicazione.SPD.Common.V7
 
 
         /// <summary>
-        /// All Is* properties choose between energy and TLC formulas by line type. Both energy
-        /// types share the energy branch, and every other type falls to TLC. The shielded variant
+        /// All Is* properties choose between energy and TLC formulas by line type. The energy type
+        /// takes the energy branch, and every other type falls to TLC. The shielded variant
         /// is used when a shield is present.
         /// </summary>
         public double Is1ind
@@ -208,8 +208,7 @@ namespace Applicazione.SPD.Common.V7
                 double result;
                 switch (tipoLinea)
                 {
-                    case TipiLinea.BidirezionaleEnergia:
-                    case TipiLinea.MonodirezionaleEnergia:
+                    case TipiLinea.ENERGIA:
                         if (schermaturaTratto.Presente)
                             result = datiSPD.DatiCorrenteFulmine.GetIS1indLineaEnergiaSchermata();
                         else
@@ -234,8 +233,7 @@ namespace Applicazione.SPD.Common.V7
                 double result;
                 switch (tipoLinea)
                 {
-                    case TipiLinea.BidirezionaleEnergia:
-                    case TipiLinea.MonodirezionaleEnergia:
+                    case TipiLinea.ENERGIA:
                         if (schermaturaTratto.Presente)
                             result = datiSPD.DatiCorrenteFulmine.GetIS1resLineaEnergiaSchermata();
 
@@ -265,8 +263,7 @@ namespace Applicazione.SPD.Common.V7
                 double result;
                 switch (tipoLinea)
                 {
-                    case TipiLinea.BidirezionaleEnergia:
-                    case TipiLinea.MonodirezionaleEnergia:
+                    case TipiLinea.ENERGIA:
                         if (schermaturaTratto.Presente)
                             result = datiSPD.DatiCorrenteFulmine.GetIS2LineaEnergiaSchermata();
 
@@ -295,8 +292,7 @@ namespace Applicazione.SPD.Common.V7
                 double result;
                 switch (tipoLinea)
                 {
-                    case TipiLinea.BidirezionaleEnergia:
-                    case TipiLinea.MonodirezionaleEnergia:
+                    case TipiLinea.ENERGIA:
                         if (schermaturaTratto.Presente)
                         {
                             result = datiSPD.DatiCorrenteFulmine.GetIS3LineaEnergiaSchermata();
@@ -332,8 +328,7 @@ namespace Applicazione.SPD.Common.V7
                 double result;
                 switch (tipoLinea)
                 {
-                    case TipiLinea.BidirezionaleEnergia:
-                    case TipiLinea.MonodirezionaleEnergia:
+                    case TipiLinea.ENERGIA:
                         if (schermaturaTratto.Presente)
                             result = datiSPD.DatiCorrenteFulmine.GetIS4LineaEnergiaSchermata();
 

@@ -1,8 +1,8 @@
 using System;
 using System.Xml;
-using Solrozo.Stampa.Private;
 using Applicazione.Biz;
 using Applicazione.Common;
+using static Applicazione.Common.Enums;
 using Applicazione.SPD.Language;
 using Applicazione.Utility;
 
@@ -409,7 +409,7 @@ namespace Applicazione.SPD.Common.V7
 			var kc = datiSPD.KcDistanza;
 			// With any screen present the factor comes from KS1, scaled by 1000, instead of the
 			// distance-based factor.
-			if (datiSPD.TipoSchermatura != TipiSchermatura.NessunoSchermo)
+			if (datiSPD.TipoSchermatura != TipiSchermatura.NESSUNA)
 			{
 				kc = datiSPD.KS1 / 1000;
 			}

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Applicazione.SPD.Properties;
 using Applicazione.Common;
 using Applicazione.Common.V7;
-using Applicazione.Common.Enums;
+using static Applicazione.Common.Enums;
 using Applicazione.Biz;
 using Applicazione.Utility;
 using Applicazione.SPD.Language;
+using Applicazione.Properties;
 
 namespace Applicazione.SPD.Common.V7
 {
@@ -122,7 +122,7 @@ namespace Applicazione.SPD.Common.V7
                 if (IsLineeManuale)
                     return NumLineeManuale;
                 // Telecommunication and other non-power lines are not counted.
-                return Linee.Count(item => item.TipoLinea == TipoLineaV7.Potenza);
+                return Linee.Count(item => item.TipoLinea == TipiLinea.ENERGIA);
             }
         }
 
@@ -284,7 +284,7 @@ namespace Applicazione.SPD.Common.V7
             DatiSPDLinea datiSPDLinea = new DatiSPDLinea(this);
             datiSPDLinea.IdLinea = linea.Id;
             // Only power lines get a default earth voltage from the settings.
-            if (linea.TipoLinea == TipoLineaV7.Potenza)
+            if (linea.TipoLinea == TipiLinea.ENERGIA)
                 datiSPDLinea.TensioneTerra = Settings.Default.SPD_Linea_TensioneTerra;
 
             linee.Add(datiSPDLinea);

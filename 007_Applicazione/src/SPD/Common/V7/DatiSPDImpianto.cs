@@ -43,17 +43,17 @@ namespace Applicazione.SPD.Common.V7
 
             installazioneSPD2 = new InstallazioneSPD(this.datiSPDLinea, UbicazioniSPD.SPD2_QuadriSecondari);
             // Find returns null when no class has this code, leaving ClasseSPD null.
-            installazioneSPD2.SPDArchivio.ClasseSPD = FulminiTipologie.ClassiSPD.Find((item) => item.Codice == "SPD-2A");
+            installazioneSPD2.SPDArchivio.ClasseSPD = FulminiTipologie.ClassiSPD.Find((item) => item.Codice == Const.IdClasseSPD_Classe2);
             // The installation must exist before the circuit is built, because the circuit
             // receives it through the property.
             circuito2 = new CircuitoProtettoSPD(this.datiSPDLinea.DatiSPD, this, InstallazioneSPD2);
 
 
             installazioneSPD3 = new InstallazioneSPD(this.datiSPDLinea, UbicazioniSPD.SPD3_SuApparecchiatura);
-            installazioneSPD3.SPDArchivio.ClasseSPD = FulminiTipologie.ClassiSPD.Find((item) => item.Codice == "SPD-2A");
+            installazioneSPD3.SPDArchivio.ClasseSPD = FulminiTipologie.ClassiSPD.Find((item) => item.Codice == Const.IdClasseSPD_Classe2);
             // Only the equipment circuit starts with the "less than 10 m" length type; the other
             // circuits keep their own default.
-            circuito3 = new CircuitoProtettoSPD(this.datiSPDLinea.DatiSPD, this, InstallazioneSPD3 ) { TipoLunghezzaCircuito = FulminiTipologie.TipiLunghezzaCircuitoV7.Find((item) => item.Codice == "SPD-LESS-THAN-10M") };
+            circuito3 = new CircuitoProtettoSPD(this.datiSPDLinea.DatiSPD, this, InstallazioneSPD3 ) { TipoLunghezzaCircuito = FulminiTipologie.TipiLunghezzaCircuitoV7.Find((item) => item.Codice == Const.IdTipoLunghezzaCircuito_Minore10) };
         }
 
         #region IName + Event

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Xml;
-using Applicazione.EsitoVerifiche;
 using Applicazione.SPD.Language;
 using Applicazione.Utility;
 
@@ -13,6 +12,11 @@ namespace Applicazione.SPD.Common.V7
     /// </summary>
     public class InstallazioneSPD
     {
+        /// <summary>
+        /// Caduta di tensione per ampere e per metro di connessione (come nella versione 6, 1 V al metro
+        /// per kA).
+        /// </summary>
+        private const double SPD_Delta_U_K = 1.0 / 1000.0;
         private readonly DatiSPDLinea datiSPDLinea;
         private bool presente = false;
         private double lunghezzaConnessioni;
@@ -29,8 +33,8 @@ namespace Applicazione.SPD.Common.V7
             this.presente = false;
             // Default connection length used in GetDeltaU until one is set or loaded.
             this.lunghezzaConnessioni = 0.5;
-            this.correnteIimpMin = SPDArchivio.IImp_ClasseI_6_10;
-            this.correnteInMin = SPDArchivio.IImp_ClasseI_6_10;
+            this.correnteIimpMin = 0;
+            this.correnteInMin = 0;
             this.ubicazioneSPD = ubicazioneSPD;
             this.spdArchivio = new SPDArchivio();
             // Changes inside the archive are forwarded as this object's ModifiedData. A
@@ -230,7 +234,7 @@ namespace Applicazione.SPD.Common.V7
             // The drop grows linearly with both the current through the device and the connection
             // length. Both factors are 0 when the device is absent, because GetCorrenteSPD then
             // returns 0.
-            return ResSPD.SPD_Delta_U_K * GetCorrenteSPD() * LunghezzaConnessioni;
+            return SPD_Delta_U_K * GetCorrenteSPD() * LunghezzaConnessioni;
         }
         /// <summary>
         /// Restituisce il valore del livello di protezione della tensione (Up) comprensivo della caduta di tensione (deltaU).
@@ -242,7 +246,7 @@ namespace Applicazione.SPD.Common.V7
             // Short-circuit and variable-insertion devices take the larger of Up and deltaU. All
             // other types add the two. For example, with Up = 1.5 and deltaU = 0.4, the first
             // group gives 1.5 and the others give 1.9.
-            if (spdArchivio.FunzionamentoSPD.Codice == FunzionamentoSPD.Cortocircuito || spdArchivio.FunzionamentoSPD.Codice == FunzionamentoSPD.SPDAdinserzioneVariabile)
+            if (spdArchivio.FunzionamentoSPD.Codice == (int)SPDArchivio.FunzionamentoSPDEnum.Cortocircuito || spdArchivio.FunzionamentoSPD.Codice == (int)SPDArchivio.FunzionamentoSPDEnum.SPDAdinserzioneVariabile)
             {
                 //OR
                 upf = Math.Max(spdArchivio.LivelloProtezioneUp, deltaU);
@@ -276,7 +280,7 @@ namespace Applicazione.SPD.Common.V7
                                 ret.Esito = EsitoVerifica.Esiti.Soddisfatta;
                             else
                             {
-                                ret.Esito = EsitoVerifica.Esiti.Alert;
+                                ret.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                                 ret.Descrizione = ResSPD.InstallareSPDI;
                                 ret.DescrizioneRTF = ResSPD.InstallareSPDI;
                             }
@@ -287,7 +291,7 @@ namespace Applicazione.SPD.Common.V7
                                 ret.Esito = EsitoVerifica.GetEsitoPeggiore(ret.Esito, EsitoVerifica.Esiti.Soddisfatta);
                             else
                             {
-                                ret.Esito = EsitoVerifica.Esiti.Alert;
+                                ret.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                                 ret.Descrizione = ResSPD.InstallareSPDII;
                                 ret.DescrizioneRTF = ResSPD.InstallareSPDII;
                             }
@@ -299,7 +303,7 @@ namespace Applicazione.SPD.Common.V7
                         if (spdArchivio.IsClasseII)
                             ret.Esito = EsitoVerifica.Esiti.Soddisfatta;
                         else
-                            ret.Esito = EsitoVerifica.Esiti.Alert;
+                            ret.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                         break;
                     case UbicazioniSPD.SPD3_SuApparecchiatura:
                         ret.Descrizione = ResSPD.InstallareSPDIIoIII;
@@ -307,7 +311,7 @@ namespace Applicazione.SPD.Common.V7
                         if (spdArchivio.IsClasseII || spdArchivio.IsClasseIII)
                             ret.Esito = EsitoVerifica.Esiti.Soddisfatta;
                         else
-                            ret.Esito = EsitoVerifica.Esiti.Alert;
+                            ret.Esito = EsitoVerifica.Esiti.NonSoddisfatta;
                         break;
                 }
                 // Filled in for every location, even when no case matched.

@@ -36,9 +36,9 @@ namespace Applicazione.SPD.Common.V7
         this.AddVerificheLinea(datiSpdLinea);
         foreach (var datiSpdImpianto in datiSpdLinea.Impianti)
         {
-          this.AddVerificheImpianto(datiSpdLinea, datiSpdImpianto, UbicazioniSPD.SPDbt);
-          // Each installation is checked at the SPDbt location first, then at Nessuna.
-          this.AddVerificheImpianto(datiSpdLinea, datiSpdImpianto, UbicazioniSPD.Nessuna);
+          this.AddVerificheImpianto(datiSpdLinea, datiSpdImpianto, UbicazioniSPD.SPD3_SuApparecchiatura);
+          // Each installation is checked on the equipment first, then on the secondary boards.
+          this.AddVerificheImpianto(datiSpdLinea, datiSpdImpianto, UbicazioniSPD.SPD2_QuadriSecondari);
         }
       }
       return this.verifiche;
@@ -51,11 +51,11 @@ namespace Applicazione.SPD.Common.V7
       // installations are added.
       if (!installazione.Presente) return;
       // An empty installation name marks entries that belong to the line itself.
-      this.AddVerificheInstallazione(datiSPDLinea, string.Empty, UbicazioniSPD.Nessuna, installazione);
+      this.AddVerificheInstallazione(datiSPDLinea, string.Empty, UbicazioniSPD.SPD1_IngressoLinea, installazione);
       foreach (var datiSpdImpianto in datiSPDLinea.Impianti)
       {
         var note = datiSpdImpianto.Circuito1.GetEsitoVerificaGenerale().Descrizione;
-        this.AddVerifica(datiSPDLinea, datiSpdImpianto.DenominazioneImpianto, UbicazioniSPD.Nessuna, datiSpdImpianto.Circuito1.GetEsitoVerificaUpfGenerale(), note);
+        this.AddVerifica(datiSPDLinea, datiSpdImpianto.DenominazioneImpianto, UbicazioniSPD.SPD1_IngressoLinea, datiSpdImpianto.Circuito1.GetEsitoVerificaUpfGenerale(), note);
       }
     }
 
@@ -88,8 +88,8 @@ namespace Applicazione.SPD.Common.V7
       EsitoVerifica esitoVerifica,
       string note)
     {
-      // Checks with no outcome (Nd) are left out of the summary.
-      if (esitoVerifica.Esito == EsitoVerificaType.Nd) return;
+      // Checks with no outcome (NonApplicabile) are left out of the summary.
+      if (esitoVerifica.Esito == EsitoVerifica.Esiti.NonApplicabile) return;
       var nomeLinea = datiSPDLinea.DenominazioneLinea;
       var tipoLinea = datiSPDLinea.TipoLinea;
       var verificaIimp = new VerificaSPD(nomeLinea, tipoLinea, descImpianto, ubicazioneSPD, esitoVerifica, note);

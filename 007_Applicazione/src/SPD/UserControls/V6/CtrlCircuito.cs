@@ -168,7 +168,7 @@ namespace Applicazione.SPD.UserControls.V6
                 circuito.SchermoImpianto = cmbSchermatura.EditValue as Applicazione.Common.Tipologia;
 
                 // abilito/disabilito il campo lato magliatura a seconda della tipologia di schermatura scelta
-                this.seLatoMagliatura.Enabled = (circuito.SchermoImpianto.Codice == "MAG");
+                this.seLatoMagliatura.Enabled = (circuito.SchermoImpianto.Codice == Applicazione.SPD.Common.V6.ConstTipi.SPD_TIPO_Schermo_CON_MAGLIATURA);
 
                 LoadDatiCalcolati();
                 OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(true));

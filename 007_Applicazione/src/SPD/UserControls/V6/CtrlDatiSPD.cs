@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Applicazione.UserControls;
-using Applicazione.Windows;
 using Applicazione.Resources;
 using Applicazione.Interface;
 using Applicazione.Biz;

@@ -7,14 +7,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraTab;
 using Applicazione.Common;
-using Applicazione.Common.V4;
 using Applicazione.SPD.Common.V6;
 using Applicazione.Resources;
 using Applicazione.Language;
 using Applicazione.Biz;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.Base.Utility;
-using Solrozo.Base.Errore;
 using Solrozo.ControlStyles;
 using Applicazione.Biz;
 using Applicazione.SPD.Language;
@@ -162,8 +159,8 @@ namespace Applicazione.SPD.UserControls.V6
             seNumConduttoriAttivi.EditValue = datiSPDLineaClone.NumConduttoriAttivi;
             cmbTensioneVersoTerra.EditValue = datiSPDLineaClone.TensioneTerra;
             cmbTipoSistema.EditValue = datiSPDLineaClone.TipoSistema;
-            // The system type can be edited only for external lines.
-            cmbTipoSistema.Enabled = ((TipoLinea)datiSPDLineaClone.TipoLinea == TipoLinea.Esterna);
+            // The system type can be edited only for energy lines.
+            cmbTipoSistema.Enabled = (datiSPDLineaClone.TipoLinea == Enums.TipiLinea.ENERGIA);
 
             seNumConduttoriAttivi.EditValueChanged += seNumConduttoriAttivi_EditValueChanged;
             cmbTensioneVersoTerra.EditValueChanged += cmbTensioneVersoTerra_EditValueChanged;
@@ -762,7 +759,7 @@ namespace Applicazione.SPD.UserControls.V6
             // 
             // labelControl5
             // 
-            this.labelControl5.Appearance.Image = global::Applicazione.Resources.ResVarie.SPDTensioneIndotta;
+            this.labelControl5.Appearance.Image = global::Applicazione.ResVarie.SPDTensioneIndotta;
             this.labelControl5.Appearance.Options.UseImage = true;
             this.labelControl5.Appearance.Options.UseTextOptions = true;
             this.labelControl5.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
@@ -771,7 +768,7 @@ namespace Applicazione.SPD.UserControls.V6
             // 
             // labelControl7
             // 
-            this.labelControl7.Appearance.Image = global::Applicazione.Resources.ResVarie.SPD1;
+            this.labelControl7.Appearance.Image = global::Applicazione.ResVarie.SPD1;
             this.labelControl7.Appearance.Options.UseImage = true;
             this.labelControl7.Appearance.Options.UseTextOptions = true;
             this.labelControl7.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
@@ -804,7 +801,7 @@ namespace Applicazione.SPD.UserControls.V6
             // 
             // labelControl9
             // 
-            this.labelControl9.Appearance.Image = global::Applicazione.Resources.ResVarie.TabellaClassiSPD;
+            this.labelControl9.Appearance.Image = global::Applicazione.ResVarie.TabellaClassiSPD;
             this.labelControl9.Appearance.Options.UseImage = true;
             resources.ApplyResources(this.labelControl9, "labelControl9");
             this.labelControl9.Name = "labelControl9";

@@ -4,7 +4,6 @@ using Applicazione.Forms;
 using Applicazione.SPD.Common;
 using Applicazione.SPD.Common.V6;
 using Applicazione.SPD.Language.UserControls;
-using Applicazione.SPD.Logics.Services;
 using Applicazione.UserControls;
 using System;
 using System.Drawing;
@@ -12,7 +11,6 @@ using System.Windows.Forms;
 using Solrozo.ControlStyles.Editors;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Applicazione.SPD.FinestreNuove.FrmScegliCercaSPD;
 
 
 
@@ -618,7 +616,7 @@ namespace Applicazione.SPD.UserControls.V6
             // 
             // labelControl8
             // 
-            this.labelControl8.Appearance.Image = global::Applicazione.Res.ResComuni.Informazione;
+            this.labelControl8.Appearance.Image = global::Applicazione.ResComuni.Informazione;
             this.labelControl8.Appearance.Options.UseImage = true;
             this.labelControl8.Appearance.Options.UseTextOptions = true;
             this.labelControl8.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -628,7 +626,7 @@ namespace Applicazione.SPD.UserControls.V6
             // 
             // labelControl3
             // 
-            this.labelControl3.Appearance.Image = global::Applicazione.Res.ResComuni.Informazione;
+            this.labelControl3.Appearance.Image = global::Applicazione.ResComuni.Informazione;
             this.labelControl3.Appearance.Options.UseImage = true;
             this.labelControl3.Appearance.Options.UseTextOptions = true;
             this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -761,7 +759,7 @@ namespace Applicazione.SPD.UserControls.V6
             // 
             // btnCaricaDaArchivio
             // 
-            this.btnCaricaDaArchivio.ImageOptions.Image = global::Applicazione.Res.ResComuni.ArchivioProgramma;
+            this.btnCaricaDaArchivio.ImageOptions.Image = global::Applicazione.ResComuni.ArchivioProgramma;
             resources.ApplyResources(this.btnCaricaDaArchivio, "btnCaricaDaArchivio");
             this.btnCaricaDaArchivio.Name = "btnCaricaDaArchivio";
             this.btnCaricaDaArchivio.Click += new System.EventHandler(this.btnCaricaDaArchivio_Click);

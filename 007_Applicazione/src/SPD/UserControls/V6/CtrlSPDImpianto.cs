@@ -1,14 +1,8 @@
 using Solrozo.Base;
 using Solrozo.Base.Events;
 using Solrozo.Base.UI;
-using Solrozo.Base.UI.Progress;
-using Solrozo.Base.Utilita;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.Stampa.UI;
-using Applicazione.Acque_di_scarichi.Language;
 using Applicazione.Language;
-using Applicazione.Progetto.Common;
-using Applicazione.Progetto.Language;
 using Applicazione.Resources;
 using Applicazione.SPD.Common.V6;
 using Applicazione.SPD.Language;

@@ -1,16 +1,10 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Solrozo.TORVIDEX.MaterialiElettrici;
-using Applicazione.SpdCommon;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.SPD.Validation;
-using Applicazione.SPD.Calcoli;
-using Applicazione.SPD.ApplicationSettings;
 using Applicazione.SPD.Common;
 using Applicazione.SPD.Language;
-using Applicazione.SpdCommon.Interfaces;
 using Solrozo.Base.Events;
 using Applicazione.SPD.Common.V7;
 

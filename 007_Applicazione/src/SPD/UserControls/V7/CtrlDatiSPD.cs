@@ -1,7 +1,6 @@
 using System;
 using Applicazione.Common;
 using Applicazione.Interface;
-using Applicazione.SPD.Agenti.Common;
 using Applicazione.SPD.Common;
 using Applicazione.SPD.Common.V7;
 using DevExpress.XtraEditors;
@@ -244,11 +243,11 @@ namespace Applicazione.SPD.UserControls.V7
             Applicazione.Biz.ComboFiller.FillComboTipologia(cmbNumCalate, Applicazione.Biz.FulminiTipologie.CoefficientiCalateLPSV7);
             Applicazione.Biz.ComboFiller.FillComboTipologia(cmbMaterialeIsolante, Applicazione.Biz.FulminiTipologie.MaterialiIsolanti);
 
-            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.Assente, ClassiLPS.L0, -1));
-            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseI, ClassiLPS.LI, -1));
-            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseII, ClassiLPS.LII, -1));
-            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseIII, ClassiLPS.LIII, -1));
-            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseIV, ClassiLPS.LIV, -1));
+            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.Assente, ClassiLPS.Assente, -1));
+            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseI, ClassiLPS.ClasseI, -1));
+            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseII, ClassiLPS.ClasseII, -1));
+            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseIII, ClassiLPS.ClasseIII, -1));
+            this.cmbClasseLPS.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.SPD.Language.ResSPD.ClasseIV, ClassiLPS.ClasseIV, -1));
 
             //  ** Style
             this.lblSorgentiAssenti.StyleController = styleLabelWarning;
@@ -280,10 +279,10 @@ namespace Applicazione.SPD.UserControls.V7
 
         private void LoadImgSorgentiDiDanno()
         {
-            lblS1Img.ImageOptions.Image = datiSPDClone.S1Presente ? Applicazione.SPD.Resources.ResVarie.S1 : Applicazione.SPD.Resources.ResVarie.S1Off;
-            lblS2Img.ImageOptions.Image = datiSPDClone.S2Presente ? Applicazione.SPD.Resources.ResVarie.S2 : Applicazione.SPD.Resources.ResVarie.S2Off;
-            lblS3Img.ImageOptions.Image = datiSPDClone.S3Presente ? Applicazione.SPD.Resources.ResVarie.S3 : Applicazione.SPD.Resources.ResVarie.S3Off;
-            lblS4Img.ImageOptions.Image = datiSPDClone.S4Presente ? Applicazione.SPD.Resources.ResVarie.S4 : Applicazione.SPD.Resources.ResVarie.S4Off;
+            lblS1Img.ImageOptions.Image = datiSPDClone.S1Presente ? Applicazione.ResVarie.S1 : Applicazione.ResVarie.S1Off;
+            lblS2Img.ImageOptions.Image = datiSPDClone.S2Presente ? Applicazione.ResVarie.S2 : Applicazione.ResVarie.S2Off;
+            lblS3Img.ImageOptions.Image = datiSPDClone.S3Presente ? Applicazione.ResVarie.S3 : Applicazione.ResVarie.S3Off;
+            lblS4Img.ImageOptions.Image = datiSPDClone.S4Presente ? Applicazione.ResVarie.S4 : Applicazione.ResVarie.S4Off;
 
             this.txtSorgentiConsiderate.Text = datiSPDClone.SorgentiDiDannoTxt;
 
@@ -360,13 +359,13 @@ namespace Applicazione.SPD.UserControls.V7
             if (datiSPDClone.IsLineeManuale)
             {
                 this.seNumLinee.Properties.ReadOnly = false;
-                this.lblIsNumLineeManuale.ImageOptions.Image = Applicazione.SPD.Resources.ResComuni.AbilitaModifiche;
+                this.lblIsNumLineeManuale.ImageOptions.Image = Applicazione.ResComuni.AbilitaModifiche;
                 this.lblIsNumLineeManuale.ToolTip = Applicazione.SPD.Language.UserControls.ResCtrlDatiSPD.CliccaDisabilitare;
             }
             else
             {
                 this.seNumLinee.Properties.ReadOnly = true;
-                this.lblIsNumLineeManuale.ImageOptions.Image = Applicazione.SPD.Resources.ResComuni.DisabilitaModifiche;
+                this.lblIsNumLineeManuale.ImageOptions.Image = Applicazione.ResComuni.DisabilitaModifiche;
                 this.lblIsNumLineeManuale.ToolTip = Applicazione.SPD.Language.UserControls.ResCtrlDatiSPD.CliccaAbilitare;
             }
         }

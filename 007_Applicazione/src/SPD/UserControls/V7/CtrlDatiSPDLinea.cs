@@ -150,8 +150,8 @@ namespace Applicazione.SPD.UserControls.V7
             seNumConduttoriAttivi.EditValue = datiSPDLineaClone.NumConduttoriAttivi;
             cmbTensioneVersoTerra.EditValue = datiSPDLineaClone.TensioneTerra;
             cmbTipoSistema.EditValue = datiSPDLineaClone.TipoSistema;
-            // The system type can be edited only for overhead lines.
-            cmbTipoSistema.Enabled = datiSPDLineaClone.TipoLinea == TipoLinea.Aerea;
+            // The system type can be edited only for energy lines.
+            cmbTipoSistema.Enabled = datiSPDLineaClone.TipoLinea == Enums.TipiLinea.ENERGIA;
 
             seNumConduttoriAttivi.EditValueChanged += seNumConduttoriAttivi_EditValueChanged;
             cmbTensioneVersoTerra.EditValueChanged += cmbTensioneVersoTerra_EditValueChanged;

@@ -7,11 +7,8 @@ using Applicazione.SPD.Common;
 using Solrozo.Base.Events;
 using System.ComponentModel;
 using Applicazione.Forms;
-using Solrozo.Base.Controller;
 using Applicazione.Biz;
-using Applicazione.SPD.Biz.V7;
 using Applicazione.Common;
-using Impiantus.Controller.Biz.CEI;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
@@ -779,7 +776,7 @@ namespace Applicazione.SPD.UserControls.V7
       // 
       // btnCaricaDaArchivio
       // 
-      this.btnCaricaDaArchivio.ImageOptions.Image = global::Applicazione.SPD.ResComuni.ArchivioProgramma;
+      this.btnCaricaDaArchivio.ImageOptions.Image = global::Applicazione.ResComuni.ArchivioProgramma;
       resources.ApplyResources(this.btnCaricaDaArchivio, "btnCaricaDaArchivio");
       this.btnCaricaDaArchivio.Name = "btnCaricaDaArchivio";
       this.btnCaricaDaArchivio.Click += new EventHandler(this.btnCaricaDaArchivio_Click);
@@ -1074,7 +1071,7 @@ namespace Applicazione.SPD.UserControls.V7
       // 
       // labelControl8
       // 
-      this.labelControl8.Appearance.Image = global::Applicazione.SPD.ResComuni.Informazione;
+      this.labelControl8.Appearance.Image = global::Applicazione.ResComuni.Informazione;
       this.labelControl8.Appearance.Options.UseImage = true;
       this.labelControl8.Appearance.Options.UseTextOptions = true;
       this.labelControl8.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
@@ -1157,7 +1154,7 @@ namespace Applicazione.SPD.UserControls.V7
       // 
       // labelControl10
       // 
-      this.labelControl10.Appearance.Image = global::Applicazione.SPD.ResComuni.Informazione;
+      this.labelControl10.Appearance.Image = global::Applicazione.ResComuni.Informazione;
       this.labelControl10.Appearance.Options.UseImage = true;
       this.labelControl10.Appearance.Options.UseTextOptions = true;
       this.labelControl10.Appearance.TextOptions.HAlignment = HorzAlignment.Center;

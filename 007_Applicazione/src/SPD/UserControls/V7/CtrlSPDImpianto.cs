@@ -6,19 +6,12 @@ using DevExpress.XtraTreeList.Nodes;
 using Solrozo.Base;
 using Solrozo.Base.Events;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.ControlStyles.Editors.Grid;
-using Solrozo.ControlStyles.Editors.Repository;
-using Solrozo.ControlStyles.Editors.TreeList;
-using Solrozo.Base.Ini;
 
 using Applicazione.Common;
-using Applicazione.Common.Projects;
-using Applicazione.Common.Events;
 using Applicazione.Language;
 using Applicazione.Resources;
 using Applicazione.SPD.Common.V7;
 using Applicazione.SPD.Language;
-using Applicazione.SPD.Resources;
 using Applicazione.UserControls;
 
 namespace Applicazione.SPD.UserControls.V7
@@ -387,7 +380,7 @@ namespace Applicazione.SPD.UserControls.V7
             // 
             // pictureEdit1
             // 
-            this.pictureEdit1.EditValue = global::Applicazione.Resources.ResVarie.SPDTensioneIndottaH1;
+            this.pictureEdit1.EditValue = global::Applicazione.ResVarie.SPDTensioneIndottaH1;
             resources.ApplyResources(this.pictureEdit1, "pictureEdit1");
             this.pictureEdit1.Name = "pictureEdit1";
             this.pictureEdit1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -397,7 +390,7 @@ namespace Applicazione.SPD.UserControls.V7
             // 
             // labelControl1
             // 
-            this.labelControl1.Appearance.Image = global::Applicazione.Resources.ResVarie.SPD2;
+            this.labelControl1.Appearance.Image = global::Applicazione.ResVarie.SPD2;
             this.labelControl1.Appearance.Options.UseImage = true;
             this.labelControl1.Appearance.Options.UseTextOptions = true;
             this.labelControl1.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
@@ -416,7 +409,7 @@ namespace Applicazione.SPD.UserControls.V7
             // 
             // pictureEdit2
             // 
-            this.pictureEdit2.EditValue = global::Applicazione.Resources.ResVarie.SPDTensioneIndottaH1;
+            this.pictureEdit2.EditValue = global::Applicazione.ResVarie.SPDTensioneIndottaH1;
             resources.ApplyResources(this.pictureEdit2, "pictureEdit2");
             this.pictureEdit2.Name = "pictureEdit2";
             this.pictureEdit2.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -426,7 +419,7 @@ namespace Applicazione.SPD.UserControls.V7
             // 
             // labelControl2
             // 
-            this.labelControl2.Appearance.Image = global::Applicazione.Resources.ResVarie.SPD3;
+            this.labelControl2.Appearance.Image = global::Applicazione.ResVarie.SPD3;
             this.labelControl2.Appearance.Options.UseImage = true;
             this.labelControl2.Appearance.Options.UseTextOptions = true;
             this.labelControl2.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;

@@ -94,9 +94,9 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             {
                 struttura = r1p.Struttura;
 
-                // The fire-risk warning is shown only when NG equals the N_G value of
-                // ValoriRischioIncendio; for any other value it is hidden on every SetData call.
-                lblNg.Visible = struttura.NG == (int)Struttura.ValoriRischioIncendio.N_G;
+                // The NG warning is shown only when NG is zero; for any other value it is hidden
+                // on every SetData call.
+                lblNg.Visible = struttura.NG == 0;
 
                 // Both grids are bound to the same R1 list. The visible grid shows the RA..Totale
                 // fields, while the export grid shows the matching Valore* fields.

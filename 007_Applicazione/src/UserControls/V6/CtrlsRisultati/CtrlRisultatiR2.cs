@@ -1,6 +1,4 @@
-using Solrozo.TORVIDEX.Functions;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.ControlStyles.Grid;
 using Solrozo.Stampa;
 using Solrozo.TEControl;
 using Applicazione.Biz;
@@ -47,8 +45,8 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             {
                 struttura = risR2.Struttura;
 
-                // A null NG also hides the warning.
-                lblNg.Visible = struttura.NG == true;
+                // The NG warning is shown only when NG is zero.
+                lblNg.Visible = struttura.NG == 0;
                 gridCtrlRisultati.DataSource = struttura.R2;
                 // The hidden export grid shares the same list. Its columns read the text member of
                 // each component rather than the rich-text value shown.
@@ -107,7 +105,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.lblNg = new DevExpress.XtraEditors.LabelControl();
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlDettagliRisultato = new Applicazione.UserControls.V6.CtrlsRisultati.CtrlDettagliRisultato();
+            this.ctrlDettagliRisultato = new Applicazione.UserControls.V6.CtrlDettagliRisultato();
             this.gridCtrlRisultati = new DevExpress.XtraGrid.GridControl();
             this.gridViewRisultati = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();

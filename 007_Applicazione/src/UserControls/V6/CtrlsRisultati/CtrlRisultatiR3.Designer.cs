@@ -47,7 +47,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             {
                 struttura = risultatiR3.Struttura;
 
-                lblNg.Visible = struttura.NG == 1;
+                lblNg.Visible = struttura.NG == 0;
 
                 // 1) Grid di visualizzazione
                 gridCtrlRisultati.DataSource = struttura.R3;
@@ -127,7 +127,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.lblNg = new DevExpress.XtraEditors.LabelControl();
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlDettagliRisultato = new Applicazione.UserControls.V6.CtrlsRisultati.CtrlDettagliRisultato();
+            this.ctrlDettagliRisultato = new Applicazione.UserControls.V6.CtrlDettagliRisultato();
             this.gridCtrlRisultati = new DevExpress.XtraGrid.GridControl();
             this.gridViewRisultati = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -263,7 +263,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             // lblNg
             // 
             this.lblNg.AllowHtmlString = false;
-            this.lblNg.Appearance.Image = global::Applicazione.Resources.ResVarie.Warning;
+            this.lblNg.Appearance.Image = global::Applicazione.ResVarie.Warning;
             this.lblNg.Appearance.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNg.Appearance.Options.UseImage = true;
             this.lblNg.Appearance.Options.UseImageAlign = true;
@@ -277,7 +277,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);

@@ -13,7 +13,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 		private DevExpress.XtraEditors.SimpleButton btnStampa;
 		private DevExpress.XtraEditors.SimpleButton btnSalva;
 		private Solrozo.ControlStyles.Editors.PanelControlEx panelControlEx1;
-		private Applicazione.UserControls.V6.CtrlsRisultati.CtrlDettagliRisultato ctrlDettagliRisultato;
+		private Applicazione.UserControls.V6.CtrlDettagliRisultato ctrlDettagliRisultato;
 		private DevExpress.XtraGrid.GridControl gridCtrlRisultati;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridViewRisultati;
 		private DevExpress.XtraGrid.Columns.GridColumn gcDescrizione;
@@ -133,7 +133,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.lblNg = new DevExpress.XtraEditors.LabelControl();
 			this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
 			this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
-			this.ctrlDettagliRisultato = new Applicazione.UserControls.V6.CtrlsRisultati.CtrlDettagliRisultato();
+			this.ctrlDettagliRisultato = new Applicazione.UserControls.V6.CtrlDettagliRisultato();
 			this.gridCtrlRisultati = new DevExpress.XtraGrid.GridControl();
 			this.gridViewRisultati = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.gcDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -5,18 +5,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Solrozo.Base;
-using Solrozo.Base.Controls;
 using Solrozo.Base.Events;
-using Solrozo.Base.Globals;
-using Solrozo.Base.Util;
-using Solrozo.ControlStyles.Global;
 using Solrozo.Stampa;
 using Applicazione.Biz;
 using Applicazione.Biz.V6;
 using static Applicazione.Biz.V6.MiglioriaFactory;
 using Applicazione.Global;
 using Applicazione.Resources;
-using Applicazione.UserControls.Globals;
 using Applicazione.Common.V6;
 using Applicazione.Common.V6.Soluzioni;
 
@@ -36,7 +31,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             ctrlGridMigliorie.RefreshMigliorie += ctrlGridMigliorie_RefreshMigliorie;
         }
 
-        ComponentiRischio componenteSelezionata = ComponentiRischio.Nessuno;
+        ComponentiRischio componenteSelezionata = ComponentiRischio.NESSUNA;
             
         Applicazione.Common.V6.Soluzioni.Soluzione soluzione;
         Applicazione.Common.V6.Soluzioni.Soluzione soluzioneClone;
@@ -56,7 +51,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
                 soluzioneClone.Copy(soluzione);
                 // Syncs the clone with the document's current structure before the first load.
                 // RefreshMigliorie repeats this on every refresh.
-                soluzioneClone.UpdateStruttura(((V6.Documento)baseDocument).DatiV6.Struttura);                
+                soluzioneClone.UpdateStruttura(((Applicazione.Documento)baseDocument).DatiV6.Struttura);                
                 LoadData();
             }
         }
@@ -101,7 +96,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 
         private void RefreshMigliorie()
         {
-            soluzioneClone.UpdateStruttura(((V6.Documento)baseDocument).DatiV6.Struttura);
+            soluzioneClone.UpdateStruttura(((Applicazione.Documento)baseDocument).DatiV6.Struttura);
 
             // Setting the source to null first forces the grid to rebind even when the same
             // Impianti collection is assigned again.
@@ -110,8 +105,8 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             ctrlGridMigliorie.DataSource = soluzioneClone.Migliorie;
 
 
-            // Marks the document as modified only when Kmtrl + Km is greater than zero.
-            OnModifiedData(new ModifiedDataEventArgs(Struttura.Kmtrl + Struttura.Km > 0));
+            // Marks the document as modified, as the other solution pages do.
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
 
@@ -150,15 +145,15 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             // Maps each frequency column to its risk component. Any other column resets the
             // selection to Nessuno.
             if (e.Column == gcFS1)
-                componenteSelezionata = ComponentiRischio.FrequenzaScarica;
+                componenteSelezionata = ComponentiRischio.FS1;
             else if (e.Column == gcFS2)
-                componenteSelezionata = ComponentiRischio.FrequenzaTrasmissione;
+                componenteSelezionata = ComponentiRischio.FS2;
             else if (e.Column == gcFS3)
-                componenteSelezionata = ComponentiRischio.Distribuzione;
+                componenteSelezionata = ComponentiRischio.FS3;
             else if (e.Column == gcFS4)
-                componenteSelezionata = ComponentiRischio.TrasformatoreAT_BT;
+                componenteSelezionata = ComponentiRischio.FS4;
             else
-                componenteSelezionata = ComponentiRischio.Nessuno;
+                componenteSelezionata = ComponentiRischio.NESSUNA;
         }
 
         private void ctrlGridMigliorie_RefreshMigliorie(object sender, EventArgs e)
@@ -221,7 +216,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.styleLabelNotice = new Solrozo.ControlStyles.StyleLabelNotice();
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlGridMigliorie = new Applicazione.UserControls.V6.CtrlsRisultati.CtrlGridMigliorie();
+            this.ctrlGridMigliorie = new Applicazione.UserControls.V6.CtrlGridMigliorie();
             this.gcDenominazione = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
@@ -555,7 +550,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);

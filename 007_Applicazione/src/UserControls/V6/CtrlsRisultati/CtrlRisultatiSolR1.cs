@@ -32,7 +32,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         private DevExpress.XtraEditors.LabelControl lblAvviso;
         private DevExpress.XtraEditors.SimpleButton btnStampa;
         private DevExpress.XtraEditors.SimpleButton btnSalva;
-        private Ap.UserControls.V6.CtrlsRisultati.CtrlGridMigliorieGrafico ctrlGridMigliorie;
+        private Ap.UserControls.V6.CtrlGridMigliorieGrafico ctrlGridMigliorie;
         private DevExpress.XtraGrid.GridControl gridCtrlRisultati;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewRisultati;
         private DevExpress.XtraGrid.Columns.GridColumn gcDescrizione;
@@ -258,7 +258,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             else if (e.Column == gcRz)
                 componenteSelezionata = MiglioriaFactory.ComponentiRischio.RZ;
             else
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.RT;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.NESSUNA;
         }
 
         private void ctrlGridMigliorie_RefreshMigliorie(object sender, EventArgs e)

@@ -50,7 +50,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.styleLabelNotice = new Solrozo.ControlStyles.StyleLabelNotice();
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlGridMigliorie = new Applicazione.UserControls.V6.CtrlsRisultati.CtrlGridMigliorieGrafico();
+            this.ctrlGridMigliorie = new Applicazione.UserControls.V6.CtrlGridMigliorieGrafico();
             this.gridCtrlRisultati = new DevExpress.XtraGrid.GridControl();
             this.gridViewRisultati = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -401,7 +401,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Solrozo.Base.Collections;
 using Solrozo.Base.Events;
 using Applicazione.Biz.V6;
 using Applicazione.Common.V6;
@@ -23,7 +22,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         private Soluzione soluzione;
         private Soluzione soluzioneClone;
         private Zona zonaSelezionata;
-        private MiglioriaFactory.ComponentiRischio componenteSelezionata = MiglioriaFactory.ComponentiRischio.Standard;
+        private MiglioriaFactory.ComponentiRischio componenteSelezionata = MiglioriaFactory.ComponentiRischio.NESSUNA;
 
         public CtrlRisultatiSolR2()
         {
@@ -134,8 +133,8 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         {
             // Uses the component from the last clicked column (Standard outside the component
             // columns) and the zone of the focused row, which may be null. The grids refresh only
-            // when data changed.
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, componenteSelezionata, zonaSelezionata, null) == Risultato.DataChanged)
+            // when the dialog returns OK.
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, componenteSelezionata, zonaSelezionata, null) == DialogResult.OK)
             {
                 RefreshMigliorie();
             }
@@ -145,31 +144,31 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         {
             if (e.Column == gcRB)
             {
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.R2B;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.RB;
             }
             else if (e.Column == gcRC)
             {
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.R2C;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.RC;
             }
             else if (e.Column == gcRM)
             {
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.R2M;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.RM;
             }
             else if (e.Column == gcRV)
             {
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.R2V;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.RV;
             }
             else if (e.Column == gcRW)
             {
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.R2W;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.RW;
             }
             else if (e.Column == gcRz)
             {
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.R2Z;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.RZ;
             }
             else
             {
-                componenteSelezionata = MiglioriaFactory.ComponentiRischio.Standard;
+                componenteSelezionata = MiglioriaFactory.ComponentiRischio.NESSUNA;
             }
         }
 

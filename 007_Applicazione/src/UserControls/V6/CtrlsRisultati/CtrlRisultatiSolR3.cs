@@ -5,17 +5,17 @@ using System.Drawing.Design;
 using System.Linq;
 using Solrozo.Base.Events;
 using Solrozo.Base.UI;
+using Solrozo.ControlStyles;
 using Solrozo.ControlStyles.Editors;
 using Applicazione.Biz.V6;
-using Applicazione.Biz.V6.MiglioriaFactory;
+using static Applicazione.Biz.V6.MiglioriaFactory;
 using Applicazione.Common.V6;
 using Applicazione.Common.V6.Soluzioni;
 using Applicazione.Global;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.Sintonizzazione;
 using DevExpress.XtraGrid.Columns;
-using Documento = Applicazione.Biz.Documento;
+using Documento = Applicazione.Documento;
 
 namespace Applicazione.UserControls.V6.CtrlsRisultati
 {
@@ -23,7 +23,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
     {
         private Soluzione soluzione;
         private Soluzione soluzioneClone;
-        private ComponentiRischio componenteSelezionata = ComponentiRischio.Nessuno;
+        private ComponentiRischio componenteSelezionata = ComponentiRischio.NESSUNA;
         private Zona zonaSelezionata;
 
         public CtrlRisultatiSolR3()
@@ -131,8 +131,8 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         private void gridViewRisultati_DoubleClick(object sender, EventArgs e)
         {
             // Works on the component and zone saved by the last cell click and focus change. The
-            // grids refresh only when the factory reports a change to the solution.
-            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, componenteSelezionata, zonaSelezionata, null) == EnumClickOn.Soluzione)
+            // grids refresh only when the dialog returns OK.
+            if (MiglioriaFactory.GestisciSoluzione(soluzioneClone, componenteSelezionata, zonaSelezionata, null) == System.Windows.Forms.DialogResult.OK)
             {
                 RefreshMigliorie();
             }
@@ -144,14 +144,14 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             // Nessuno.
             if (e.Column == gcRB)
             {
-                componenteSelezionata = ComponentiRischio.Rischio;
+                componenteSelezionata = ComponentiRischio.RB;
             }
             else if (e.Column == gcRV)
             {
-                componenteSelezionata = ComponentiRischio.Vulnerabilità;
+                componenteSelezionata = ComponentiRischio.RV;
             }
             else
-                componenteSelezionata = ComponentiRischio.Nessuno;
+                componenteSelezionata = ComponentiRischio.NESSUNA;
         }
 
         void ctrlGridMigliorie_RefreshMigliorie(object sender, EventArgs e)
@@ -207,7 +207,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.styleLabelNotice = new Solrozo.ControlStyles.StyleLabelNotice();
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlGridMigliorie = new Applicazione.UserControls.V6.CtrlsRisultati.CtrlGridMigliorieGrafico();
+            this.ctrlGridMigliorie = new Applicazione.UserControls.V6.CtrlGridMigliorieGrafico();
             this.gridCtrlRisultati = new DevExpress.XtraGrid.GridControl();
             this.gridViewRisultati = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -486,7 +486,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);
@@ -782,7 +782,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         private DevExpress.XtraEditors.LabelControl lblAvviso;
         private DevExpress.XtraEditors.SimpleButton btnStampa;
         private DevExpress.XtraEditors.SimpleButton btnSalva;
-        private Applicazione.UserControls.V6.CtrlsRisultati.CtrlGridMigliorieGrafico ctrlGridMigliorie;
+        private Applicazione.UserControls.V6.CtrlGridMigliorieGrafico ctrlGridMigliorie;
         private DevExpress.XtraGrid.GridControl gridCtrlRisultati;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewRisultati;
         private DevExpress.XtraGrid.Columns.GridColumn gcDescrizione;

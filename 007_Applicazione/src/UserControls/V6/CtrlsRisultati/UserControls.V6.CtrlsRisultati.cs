@@ -11,14 +11,11 @@ using DevExpress.XtraGrid.Views.Base;
 using Solrozo.Base.UI;
 using Solrozo.Base.Events;
 using Solrozo.Base.Interfaces;
-using Solrozo.Base.Misc;
 
 using Applicazione.Common.V6;
-using Applicazione.Biz.OutXls;
 using Applicazione.Biz.V6;
 using static Applicazione.Biz.V6.MiglioriaFactory;
 using Applicazione.Global;
-using SkinCEI.Utils;
 using Applicazione.Language;
 using Applicazione.Biz;
 using Solrozo.Stampa;
@@ -51,7 +48,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         /// <summary>
         /// Componente di rischio selezionata per le migliorie
         /// </summary>
-        private ComponentiRischio componenteSelezionata = ComponentiRischio.SOLUZIONE;
+        private ComponentiRischio componenteSelezionata = ComponentiRischio.NESSUNA;
 
         #endregion
 
@@ -232,8 +229,8 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
         private void gridViewRisultati_DoubleClick(object sender, EventArgs e)
         {           
             // Uses the component from the last cell click and the zone of the focused row. The
-            // results are redrawn only when the factory returns CAMBIO_ZONA_COMP.
-            if (MiglioriaFactory.GestisciSoluzione(this.soluzioneClone, this.componenteSelezionata, this.zonaSelezionata, null) == MiglioriaFactory.Ritorna.CAMBIO_ZONA_COMP)
+            // results are redrawn only when the dialog returns OK.
+            if (MiglioriaFactory.GestisciSoluzione(this.soluzioneClone, this.componenteSelezionata, this.zonaSelezionata, null) == DialogResult.OK)
             {
                 this.RefreshMigliorie();
             }
@@ -283,7 +280,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             }
             // Any other column, such as the description or the total, selects the whole solution.
             // Columns are matched by grid column object, not by bound field name.
-            this.componenteSelezionata = ComponentiRischio.SOLUZIONE;
+            this.componenteSelezionata = ComponentiRischio.NESSUNA;
         }
 
 

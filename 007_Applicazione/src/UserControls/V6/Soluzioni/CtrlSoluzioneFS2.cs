@@ -1,12 +1,10 @@
-using Applicazione.Common.Enums;
+using static Applicazione.Common.Enums;
 using Applicazione.Common.V6;
 using Applicazione.Common.V6.Soluzioni;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.UserControls.V6.Soluzioni.StatiSoluzioni;
 using Applicazione.Utility;
 using Solrozo.Base.Events;
-using Solrozo.Base.Types;
 using Solrozo.Base.UI.UserControls;
 using Solrozo.ControlStyles.Editors;
 using System;
@@ -93,7 +91,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
                 { //Esiste almeno una differenza
                     // One improvement per zone: an existing ZonaSchermatura improvement is matched
                     // by zone Id and reused, so repeated edits overwrite it instead of piling up.
-                    MiglioriaZonaSchermatura miglioria = (MiglioriaZonaSchermatura)soluzione.Migliorie.Find(x => ((x.TipoMiglioria == TipiMiglioria.ZonaSchermatura) && (((MiglioriaZonaSchermatura)x).Zona.Id == zonaCorrente.Id)));
+                    MiglioriaZonaSchermatura miglioria = (MiglioriaZonaSchermatura)soluzione.Migliorie.Find(x => ((x.TipoMiglioria == Miglioria.TipiMiglioria.ZONA_SCHERMATURA) && (((MiglioriaZonaSchermatura)x).Zona.Id == zonaCorrente.Id)));
                     if (miglioria == null)
                     {
                         miglioria = new MiglioriaZonaSchermatura() { Zona = zonaCorrente };

@@ -60,7 +60,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
             // Touch and step voltage measures are editable only for open areas. Other zone types
             // show an empty, disabled field.
-            if (zona.TipoZona == TipoZona.AreaAperta)
+            if (zona.TipoZona == Zona.TipiZona.ESTERNA)
             {
                 beElencoMisure.Enabled = true;
                 // The text is read from the clone so that it reflects edits made in the dialog but
@@ -96,7 +96,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             {
                 MiglioriaZonaPavimentazione miglioriaZonaPavimentazione = this.soluzione.AddMiglioriaZona(
                     zona,
-                    Miglioria.TipiMiglioria.Pavimentazione) as MiglioriaZonaPavimentazione;
+                    Miglioria.TipiMiglioria.ZONA_TIPOSUOLO) as MiglioriaZonaPavimentazione;
 
                 miglioriaZonaPavimentazione.TipoSuolo = tipoSuolo;
                 zona.TipoSuolo = miglioriaZonaPavimentazione.TipoSuolo;
@@ -116,7 +116,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             {
                 MiglioriaZonaMisureProtezioneEsterne miglioriaZonaMisureProtezioneEsterne = this.soluzione.AddMiglioriaZona(
                     zona,
-                    Miglioria.TipiMiglioria.MisureProtezioneEsterne) as MiglioriaZonaMisureProtezioneEsterne;
+                    Miglioria.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne;
 
                 // Values go from the copy into the improvement first, and the zone is then updated
                 // from the improvement, so the zone matches what was recorded.

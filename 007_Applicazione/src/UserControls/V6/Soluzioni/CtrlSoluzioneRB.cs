@@ -71,7 +71,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
             // For other zone types the measure is shown read-only with the zone's current value.
             // For a SelezioneZonaASupporto zone the combo is editable but left as it is.
-            if (zona.TipoZona == TipoZona.SelezioneZonaASupporto)
+            if (zona.TipoZona == Zona.TipiZona.INTERNA)
             {
                 cmbMisuraAntincendio.Enabled = true;
             }
@@ -104,7 +104,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             // measure differs from the zone's current one.
             if (this.zona.MisuraAntincendio != tipoMisuraAntincendio)
             {
-                MiglioriaZonaMisuraAntincendio miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZonaMisuraAntincendio) as MiglioriaZonaMisuraAntincendio;
+                MiglioriaZonaMisuraAntincendio miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO) as MiglioriaZonaMisuraAntincendio;
                 miglioria.MisuraAntincendio = tipoMisuraAntincendio;
 
                 this.zona.MisuraAntincendio = miglioria.MisuraAntincendio;
@@ -249,7 +249,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             // 
             // labelControl4
             // 
-            this.labelControl4.Appearance.Image = global::Applicazione.Resources.ResComuni.Informazione;
+            this.labelControl4.Appearance.Image = global::Applicazione.ResComuni.Informazione;
             this.labelControl4.Appearance.Options.UseImage = true;
             this.labelControl4.Appearance.Options.UseTextOptions = true;
             this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;

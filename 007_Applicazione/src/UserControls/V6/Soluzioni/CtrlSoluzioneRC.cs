@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Solrozo.Base.UI.Components.Abstract;
 using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls.V6.Soluzioni

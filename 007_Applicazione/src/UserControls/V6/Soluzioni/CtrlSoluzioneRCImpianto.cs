@@ -155,7 +155,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
             if (impianto.CaviSchermati != s)
             {
-                MiglioriaImpiantoCaviSchermati m4 = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_CAVI_SCHERMATI) as MiglioriaImpiantoCaviSchermati;
+                MiglioriaImpiantoCaviSchermati m4 = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_CAVISCHERMATI) as MiglioriaImpiantoCaviSchermati;
                 m4.CaviSchermati = s;
                 impianto.CaviSchermati = m4.CaviSchermati;
             }

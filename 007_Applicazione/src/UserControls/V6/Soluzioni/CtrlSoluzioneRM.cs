@@ -5,7 +5,6 @@ using Applicazione.Common.V6;
 using Applicazione.Common.V6.Soluzioni;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.Utility.Struct;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -100,8 +99,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
         private void InitializeComboBoxItems()
         {
-            Utility.AssignComboItems(cmbSchermatura, ResStringhe.Schermature, styleEditStandard);
-            Utility.AssignComboItems(cmbDistanzaImpiantiInferioreLatoMagliatura, ResStringhe.AssentiPresenti, styleEditStandard);
+            Utility.Utilities.AssignComboItems(cmbSchermatura, ResStringhe.Schermature, styleEditStandard);
+            Utility.Utilities.AssignComboItems(cmbDistanzaImpiantiInferioreLatoMagliatura, ResStringhe.AssentiPresenti, styleEditStandard);
         }
 
         private void SelezionaImpianto()
@@ -216,7 +215,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
         private bool IsMiglioriaSchermaturaZona(Miglioria miglioria)
         {
-            if (miglioria.TipoMiglioria == Common.Enums.TipiMiglioria.ZONA_SCHERMATURA)
+            if (miglioria.TipoMiglioria == Miglioria.TipiMiglioria.ZONA_SCHERMATURA)
             {
                 // Only improvements of type ZONA_SCHERMATURA are cast, so the cast cannot fail for
                 // other kinds.

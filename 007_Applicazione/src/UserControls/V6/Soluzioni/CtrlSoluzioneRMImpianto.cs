@@ -92,7 +92,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
                 // The returned improvement is cast to the matching subtype; if
                 // AddMiglioriaImpianto returns another type for this kind, m is null and the next
                 // line throws.
-                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.CaviSchermati) as Common.V6.Soluzioni.MiglioriaImpiantoCaviSchermati;
+                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_CAVISCHERMATI) as Common.V6.Soluzioni.MiglioriaImpiantoCaviSchermati;
                 m.CaviSchermati = caviSchermati;
                 // The installation takes its value from the improvement just recorded, so the two
                 // stay equal.
@@ -101,7 +101,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             bool schermiCondottiConnessiBarraEquipotenziale = (bool)cmbConnessioneBarraEquipotenziale.EditValue;
             if (impianto.SchermiCondottiConnessiBarraEquipotenziale != schermiCondottiConnessiBarraEquipotenziale)
             {
-                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.ConnessioneBarraEquipotenziale) as Common.V6.Soluzioni.MiglioriaImpiantoConnessioneBarraEq;
+                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_CONNESSIONEBARRAEQUIPOTENZIALE) as Common.V6.Soluzioni.MiglioriaImpiantoConnessioneBarraEq;
                 m.SchermiCondottiConnessiBarraEquipotenziale = schermiCondottiConnessiBarraEquipotenziale;
                 impianto.SchermiCondottiConnessiBarraEquipotenziale = m.SchermiCondottiConnessiBarraEquipotenziale;
             }    
@@ -111,21 +111,21 @@ namespace Applicazione.UserControls.V6.Soluzioni
             // improvement.
             if ((object)impianto.CablaggioInterno != (object)cablaggio)
             {
-                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.CablaggioInterno) as Common.V6.Soluzioni.MiglioriaImpiantoCablaggioInterno;
+                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_CABLAGGIOINTERNO) as Common.V6.Soluzioni.MiglioriaImpiantoCablaggioInterno;
                 m.Cablaggio = cablaggio;
                 impianto.CablaggioInterno = m.Cablaggio;
             }
             var tensioneTenuta = cmbTensioneTenuta.EditValue as Common.Tipologia;
             if ((object)impianto.TensioneTenuta != (object)tensioneTenuta)
             {
-                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.TensioneTenuta) as Common.V6.Soluzioni.MiglioriaImpiantoTensioneTenuta;
+                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as Common.V6.Soluzioni.MiglioriaImpiantoTensioneTenuta;
                 m.TensioneTenuta = tensioneTenuta;
                 impianto.TensioneTenuta = m.TensioneTenuta;
             }
             var tipoSPD = cmbTipoSPD.EditValue as Common.Tipologia;
             if ((object)impianto.TipoSPD != (object)tipoSPD)
             {
-                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.TipoSPD) as Common.V6.Soluzioni.MiglioriaImpiantoSPD;
+                var m = soluzione.AddMiglioriaImpianto(impianto, Common.V6.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_SPD) as Common.V6.Soluzioni.MiglioriaImpiantoSPD;
                 m.TipoSPD = tipoSPD;
                 impianto.TipoSPD = m.TipoSPD;
             }

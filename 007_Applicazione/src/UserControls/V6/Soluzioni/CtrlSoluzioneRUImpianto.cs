@@ -167,7 +167,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             if (this.impianto.TipoSPD != tipoSPDImpianto)
             {
                 miglioraSPDImpianto =
-                    this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.ImpiantoTipoSPD) as MiglioriaImpiantoSPD;
+                    this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
                 miglioraSPDImpianto.TipoSPD = tipoSPDImpianto;
 
                 this.impianto.TipoSPD = miglioraSPDImpianto.TipoSPD;
@@ -177,7 +177,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             if (this.impianto.TensioneTenuta != tensioneTenutaImpianto)
             {
                 miglioraTensioneTenuta =
-                    this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.ImpiantoTensioneTenuta) as MiglioriaImpiantoTensioneTenuta;
+                    this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta;
                 miglioraTensioneTenuta.TensioneTenuta = tensioneTenutaImpianto;
 
                 this.impianto.TensioneTenuta = miglioraTensioneTenuta.TensioneTenuta;
@@ -188,7 +188,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
                 // At most one line improvement per installation is kept. An existing one is reused
                 // by installation Id, and a new one is created only when none exists.
                 miglioraLineaImpianto =
-                    this.soluzione.Migliorie.FindAll((x => x.TipoMiglioria == Miglioria.TipiMiglioria.LineaImpianto)).ConvertAll(x => (MiglioriaImpiantoLinea)x).Find((x => x.Impianto.Id == this.impianto.Id));
+                    this.soluzione.Migliorie.FindAll((x => x.TipoMiglioria == Miglioria.TipiMiglioria.IMPIANTO_LINEA)).ConvertAll(x => (MiglioriaImpiantoLinea)x).Find((x => x.Impianto.Id == this.impianto.Id));
                 if (miglioraLineaImpianto == null)
                 {
                     miglioraLineaImpianto = new MiglioriaImpiantoLinea() { Impianto = this.impianto };
@@ -211,7 +211,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
                 if (this.lineaCorrente.TipoSPD != this.tipoSPDLinea)
                 {
                     miglioraLineaSPD =
-                        this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.LineaTipoSPD) as MiglioriaLineaSPD;
+                        this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD;
                     miglioraLineaSPD.TipoSPD = this.tipoSPDLinea;
                     this.lineaCorrente.TipoSPD = this.tipoSPDLinea;
                 }
@@ -223,7 +223,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
                 if (this.lineaCorrente.Protezione != tipoProtezioneLinea)
                 {
                     miglioraLineaProtezioni =
-                        this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.LineaProtezioni) as MiglioriaLineaProtezioni;
+                        this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.LINEA_PROTEZIONI) as MiglioriaLineaProtezioni;
                     miglioraLineaProtezioni.Protezione = tipoProtezioneLinea;
                     this.lineaCorrente.Protezione = miglioraLineaProtezioni.Protezione;
                 }
@@ -236,7 +236,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
                 // As with the line improvement, a single measures improvement is kept per line,
                 // matched by line Id.
                 miglioraMisureLineaProtezioni =
-                    this.soluzione.Migliorie.FindAll((x => x.TipoMiglioria == Miglioria.TipiMiglioria.LineaProtezioniMisure)).ConvertAll(x => (MiglioriaLineaMisureProtezioni)x).Find((x => x.Linea.Id == this.lineaCorrente.Id));
+                    this.soluzione.Migliorie.FindAll((x => x.TipoMiglioria == Miglioria.TipiMiglioria.LINEA_MISUREPROTEZIONE)).ConvertAll(x => (MiglioriaLineaMisureProtezioni)x).Find((x => x.Linea.Id == this.lineaCorrente.Id));
                 if (miglioraMisureLineaProtezioni == null)
                 {
                     miglioraMisureLineaProtezioni = new MiglioriaLineaMisureProtezioni() { Linea = this.lineaCorrente };

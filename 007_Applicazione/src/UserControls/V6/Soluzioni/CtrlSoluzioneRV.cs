@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Applicazione.UserControls.V6.Soluzioni {
-	public partial class CtrlSoluzioneRV : Solrozo.Base.UI.CtrlBaseDoc, ITitle {
+	public partial class CtrlSoluzioneRV : Applicazione.UserControls.CtrlBaseDoc, ITitle {
 
 		#region Costruttori
 

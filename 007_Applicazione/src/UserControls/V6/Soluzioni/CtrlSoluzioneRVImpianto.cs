@@ -155,7 +155,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 			// an improvement.
 			if(impianto.TensioneTenuta != ten)
 			{
-				var tensTenuta = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.TensioneTenutaImpianto) as MiglioriaImpiantoTensioneTenuta;
+				var tensTenuta = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta;
 				tensTenuta.TensioneTenuta = ten;
 
 				impianto.TensioneTenuta = tensTenuta.TensioneTenuta;
@@ -165,7 +165,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 			{
 				// At most one line improvement per installation is kept: an existing one for this
 				// Impianto Id is reused, otherwise one is added.
-				var miglioriaImpLinea = soluzione.Migliorie.FindAll(x => x.TipoMiglioria == Miglioria.TipiMiglioria.ImpiantoLinea)
+				var miglioriaImpLinea = soluzione.Migliorie.FindAll(x => x.TipoMiglioria == Miglioria.TipiMiglioria.IMPIANTO_LINEA)
 					.ConvertAll(x => (MiglioriaImpiantoLinea)x)
 					.Find(x => x.Impianto.Id == impianto.Id);
 
@@ -187,7 +187,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 			{
 				if (lineaCorrente.TipoSPD != tipoSPDLinea)
 				{
-					(soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.LineaSPD) as MiglioriaLineaSPD).TipoSPD = tipoSPDLinea;
+					(soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD).TipoSPD = tipoSPDLinea;
 					lineaCorrente.TipoSPD = tipoSPDLinea;
 				}
 			}
@@ -197,7 +197,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 			{
 				if (lineaCorrente.Protezione != protLinea)
 				{
-					MiglioriaLineaProtezioni miglioriaProtezioni = soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.LineaProtezioni) as MiglioriaLineaProtezioni;
+					MiglioriaLineaProtezioni miglioriaProtezioni = soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.LINEA_PROTEZIONI) as MiglioriaLineaProtezioni;
 
 					miglioriaProtezioni.Protezione = protLinea;
 					lineaCorrente.Protezione = miglioriaProtezioni.Protezione;
@@ -211,7 +211,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
 				if (!lineaCorrente.MisureProtezione.Equals(misureProtezioneClone))
 				{
 					// One measures improvement per line, found by line Id and reused if present.
-					var miglioriaMisure = soluzione.Migliorie.FindAll(x => x.TipoMiglioria == Miglioria.TipiMiglioria.LineaMisureProtezioni)
+					var miglioriaMisure = soluzione.Migliorie.FindAll(x => x.TipoMiglioria == Miglioria.TipiMiglioria.LINEA_MISUREPROTEZIONE)
 						.ConvertAll(x => (MiglioriaLineaMisureProtezioni)x)
 						.Find(x => x.Linea.Id == lineaCorrente.Id);
 

@@ -133,7 +133,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             Tipologia tensioneTenutaNew = this.cmbTensioneTenuta.EditValue as Tipologia;
             if (impianto.TensioneTenuta != tensioneTenutaNew)
             {
-                MiglioriaImpiantoTensioneTenuta miglioria = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.TensioneTenutaImpiantoDaElettronica) as MiglioriaImpiantoTensioneTenuta;
+                MiglioriaImpiantoTensioneTenuta miglioria = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta;
                 miglioria.TensioneTenuta = tensioneTenutaNew;
                 impianto.TensioneTenuta = miglioria.TensioneTenuta;
             }
@@ -142,7 +142,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             {
                 // Reuses an existing line-association improvement for this installation, found by
                 // Id, so repeated saves update one entry instead of adding duplicates.
-                MiglioriaImpiantoLinea miglioriaImpiantoLinea = soluzione.Migliorie.FindAll(delegate (Miglioria x) { return x.TipoMiglioria == Miglioria.TipiMiglioria.AssociazioneLineaImpianto; }).ConvertAll(delegate (Miglioria x) { return x as MiglioriaImpiantoLinea; }).Find(delegate (MiglioriaImpiantoLinea x) { return x.Impianto.Id == impianto.Id; });
+                MiglioriaImpiantoLinea miglioriaImpiantoLinea = soluzione.Migliorie.FindAll(delegate (Miglioria x) { return x.TipoMiglioria == Miglioria.TipiMiglioria.IMPIANTO_LINEA; }).ConvertAll(delegate (Miglioria x) { return x as MiglioriaImpiantoLinea; }).Find(delegate (MiglioriaImpiantoLinea x) { return x.Impianto.Id == impianto.Id; });
 
                 if(miglioriaImpiantoLinea == null)
                 {
@@ -164,7 +164,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             {
                 if (this.lineaCorrente.Protezione != tipoProtezioneLinea)
                 {
-                    MiglioriaLineaProtezioni miglioriaLineaProtezione = soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.ProtezioniLineaDaElettronica) as MiglioriaLineaProtezioni;
+                    MiglioriaLineaProtezioni miglioriaLineaProtezione = soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.LINEA_PROTEZIONI) as MiglioriaLineaProtezioni;
                     miglioriaLineaProtezione.Protezione = tipoProtezioneLinea;
                     lineaCorrente.Protezione = miglioriaLineaProtezione.Protezione;
                 }
@@ -177,7 +177,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
                 {
                     // Same lookup-or-create pattern as the line association, keyed on the line's
                     // Id.
-                    MiglioriaLineaMisureProtezioni miglioriaMisureProtezione = soluzione.Migliorie.FindAll(delegate (Miglioria x) { return x.TipoMiglioria == Miglioria.TipiMiglioria.ProtezioniLineaDaMisure; }).ConvertAll(delegate (Miglioria x) { return x as MiglioriaLineaMisureProtezioni; }).Find(delegate (MiglioriaLineaMisureProtezioni x) { return x.Linea.Id == this.lineaCorrente.Id; });
+                    MiglioriaLineaMisureProtezioni miglioriaMisureProtezione = soluzione.Migliorie.FindAll(delegate (Miglioria x) { return x.TipoMiglioria == Miglioria.TipiMiglioria.LINEA_MISUREPROTEZIONE; }).ConvertAll(delegate (Miglioria x) { return x as MiglioriaLineaMisureProtezioni; }).Find(delegate (MiglioriaLineaMisureProtezioni x) { return x.Linea.Id == this.lineaCorrente.Id; });
                     if (miglioriaMisureProtezione == null)
                     {
                         miglioriaMisureProtezione = new MiglioriaLineaMisureProtezioni() { Linea = this.lineaCorrente };
@@ -193,7 +193,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             Tipologia tipoSPDNew = this.cmbTipoSPD.EditValue as Tipologia;
             if (impianto.TipoSPD != tipoSPDNew)
             {
-                MiglioriaImpiantoSPD miglioriaImpiantoSPD = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.TipoSPDImpiantoDaElettronica) as MiglioriaImpiantoSPD;
+                MiglioriaImpiantoSPD miglioriaImpiantoSPD = soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
                 miglioriaImpiantoSPD.TipoSPD = tipoSPDNew;
                 impianto.TipoSPD = miglioriaImpiantoSPD.TipoSPD;
             }

@@ -10,7 +10,7 @@ using System.ComponentModel;
 
 namespace Applicazione.UserControls.V6.Soluzioni
 {
-  public class CtrlSoluzioneRZImpianto : Applicazione.UserControls.V6.CtrlBaseDoc
+  public class CtrlSoluzioneRZImpianto : Applicazione.UserControls.CtrlBaseDoc
   {
     private Soluzione soluzione;
     private Impianto impianto;
@@ -112,7 +112,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
       Tipologia editValue1 = this.cmbTensioneTenuta.EditValue as Tipologia;
       if (this.impianto.TensioneTenuta != editValue1)
       {
-        MiglioriaImpiantoTensioneTenuta impiantoTensioneTenuta = this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.MiglioriaImpiantoTensioneTenuta) as MiglioriaImpiantoTensioneTenuta;
+        MiglioriaImpiantoTensioneTenuta impiantoTensioneTenuta = this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta;
         impiantoTensioneTenuta.TensioneTenuta = editValue1;
         // The installation takes the value back from the improvement, so both always match.
         this.impianto.TensioneTenuta = impiantoTensioneTenuta.TensioneTenuta;
@@ -121,7 +121,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
       {
         // Reuse an existing line improvement for this installation, so each installation has at
         // most one.
-        MiglioriaImpiantoLinea miglioriaImpiantoLinea = this.soluzione.Migliorie.FindAll((Predicate<Miglioria>) (x => x.TipoMiglioria == Miglioria.TipiMiglioria.MiglioriaImpiantoLinea)).ConvertAll<MiglioriaImpiantoLinea>((Converter<Miglioria, MiglioriaImpiantoLinea>) (x => (MiglioriaImpiantoLinea) x)).Find((Predicate<MiglioriaImpiantoLinea>) (x => x.Impianto.Id == this.impianto.Id));
+        MiglioriaImpiantoLinea miglioriaImpiantoLinea = this.soluzione.Migliorie.FindAll((Predicate<Miglioria>) (x => x.TipoMiglioria == Miglioria.TipiMiglioria.IMPIANTO_LINEA)).ConvertAll<MiglioriaImpiantoLinea>((Converter<Miglioria, MiglioriaImpiantoLinea>) (x => (MiglioriaImpiantoLinea) x)).Find((Predicate<MiglioriaImpiantoLinea>) (x => x.Impianto.Id == this.impianto.Id));
         if (miglioriaImpiantoLinea == null)
         {
           miglioriaImpiantoLinea = new MiglioriaImpiantoLinea();
@@ -139,14 +139,14 @@ namespace Applicazione.UserControls.V6.Soluzioni
       // disabled.
       if (this.lineaCorrente != null && this.lineaCorrente.Protezione != editValue2)
       {
-        MiglioriaLineaProtezioni miglioriaLineaProtezioni = this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.MiglioriaLineaProtezione) as MiglioriaLineaProtezioni;
+        MiglioriaLineaProtezioni miglioriaLineaProtezioni = this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.LINEA_PROTEZIONI) as MiglioriaLineaProtezioni;
         miglioriaLineaProtezioni.Protezione = editValue2;
         this.lineaCorrente.Protezione = miglioriaLineaProtezioni.Protezione;
       }
       if (this.lineaCorrente != null && !this.lineaCorrente.MisureProtezione.Equals((object) this.misureProtezioneClone))
       {
         // One measures improvement is kept per line, matched by Id.
-        MiglioriaLineaMisureProtezioni misureProtezioniLinea = this.soluzione.Migliorie.FindAll((Predicate<Miglioria>) (x => x.TipoMiglioria == Miglioria.TipiMiglioria.MiglioriaLineaMisureProtezioni)).ConvertAll<MiglioriaLineaMisureProtezioni>((Converter<Miglioria, MiglioriaLineaMisureProtezioni>) (x => (MiglioriaLineaMisureProtezioni) x)).Find((Predicate<MiglioriaLineaMisureProtezioni>) (x => x.Linea.Id == this.lineaCorrente.Id));
+        MiglioriaLineaMisureProtezioni misureProtezioniLinea = this.soluzione.Migliorie.FindAll((Predicate<Miglioria>) (x => x.TipoMiglioria == Miglioria.TipiMiglioria.LINEA_MISUREPROTEZIONE)).ConvertAll<MiglioriaLineaMisureProtezioni>((Converter<Miglioria, MiglioriaLineaMisureProtezioni>) (x => (MiglioriaLineaMisureProtezioni) x)).Find((Predicate<MiglioriaLineaMisureProtezioni>) (x => x.Linea.Id == this.lineaCorrente.Id));
         if (misureProtezioniLinea == null)
         {
           misureProtezioniLinea = new MiglioriaLineaMisureProtezioni();
@@ -161,7 +161,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
       Tipologia editValue3 = this.cmbTipoSPD.EditValue as Tipologia;
       if (this.impianto.TipoSPD != editValue3)
       {
-        MiglioriaImpiantoSPD miglioriaImpiantoSpd = this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.MiglioriaImpiantoSPD) as MiglioriaImpiantoSPD;
+        MiglioriaImpiantoSPD miglioriaImpiantoSpd = this.soluzione.AddMiglioriaImpianto(this.impianto, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
         miglioriaImpiantoSpd.TipoSPD = editValue3;
         this.impianto.TipoSPD = miglioriaImpiantoSpd.TipoSPD;
       }

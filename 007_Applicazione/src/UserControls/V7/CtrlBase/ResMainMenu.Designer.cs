@@ -1,4 +1,4 @@
-namespace Applicazione.UserControls.V7.CtrlBase {
+namespace Applicazione.UserControls.V7.CtrlBaseResources {
     /// <summary>
     ///   Classe di risorsa fortemente tipizzata per la ricerca di stringhe localizzate e così via.
     /// </summary>
@@ -44,6 +44,16 @@ namespace Applicazione.UserControls.V7.CtrlBase {
             }
             set {
                 resourceCulture = value;
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Archivio {
+            get {
+                object obj = ResourceManager.GetObject("Archivio", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         

@@ -1,4 +1,4 @@
-namespace Applicazione.UserControls.V7.CtrlBase {
+namespace Applicazione.UserControls.V7.CtrlBaseResources {
     /// <summary>
     ///   Classe di risorsa fortemente tipizzata per la ricerca di stringhe localizzate e così via.
     /// </summary>

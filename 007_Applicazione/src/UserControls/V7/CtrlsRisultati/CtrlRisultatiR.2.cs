@@ -1,23 +1,13 @@
-using Solrozo.Base.BaseUI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using Solrozo.Base.Utility;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Solrozo.PrintingNoAdd;
-using Solrozo.TORVIDEX.Amministrazione;
-using Solrozo.TORVIDEX.Risultati.Formule;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using Applicazione.Common.V7;
-using Applicazione.Common.V7.Tipi;
 using Solrozo.TORVIDEX;
-using Solrozo.TORVIDEX.Edificio.Conduttore;
 using DevExpress.XtraRichEdit.API.Native;
-using Solrozo.TORVIDEX.BD;
-using Solrozo.TORVIDEX.Risultati;
-using Applicazione.Common.V7.Risultati;
 
 namespace Applicazione.UserControls.V7.CtrlsRisultati
 {

@@ -1,6 +1,6 @@
 namespace Applicazione.UserControls.V7.CtrlsRisultati {
     using Applicazione.UserControls.ImpiantoFulmini.V7.CAD;
-    using Applicazione.UserControls.V7.CtrlBase;
+    using Applicazione.UserControls.V7.CtrlBaseResources;
 
 
     public partial class CtrlRisultatiR : CtrlBaseDocHeader {

@@ -38,7 +38,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
 		Soluzione soluzione; 
 		Soluzione soluzioneClone;
 
-		ComponentiRischio componenteSelezionata = ComponentiRischio.Generale;
+		ComponentiRischio componenteSelezionata = ComponentiRischio.NESSUNA;
 		Zona zonaSelezionata;
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
 		{
 			// In Analisi view the total band has no caption; otherwise it shows the caption for
 			// the other value view.
-			gbTotale.Caption = soluzioneClone.StrutturaOrigine.OpzioniRischi.VistaValori == VistaValori.Analisi ? string.Empty : ResStringhe.CaptionValoriEMeno5;
+			gbTotale.Caption = soluzioneClone.StrutturaOrigine.OpzioniRischi.VistaValori == OpzioniRischi.VisteValori.ASSOLUTI ? string.Empty : ResStringhe.CaptionValoriEMeno5;
 
 			RefreshMigliorie();
 		}
@@ -141,7 +141,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
                         RefreshMigliorie();
                         // The flag passed is true only when the whole row was picked, not a single
                         // damage column.
-                        OnModifiedData(new ModifiedDataEventArgs(componenteSelezionata == ComponentiRischio.Generale));
+                        OnModifiedData(new ModifiedDataEventArgs(componenteSelezionata == ComponentiRischio.NESSUNA));
                     }
                 }
             }
@@ -154,23 +154,23 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             // whole row.
             if (e.Column == gcFC)
             {
-                componenteSelezionata = ComponentiRischio.SolaFc;
+                componenteSelezionata = ComponentiRischio.FC;
             }
             else if (e.Column == gcFM)
             {
-                componenteSelezionata = ComponentiRischio.SolaFm;
+                componenteSelezionata = ComponentiRischio.FM;
             }
             else if (e.Column == gcFW)
             {
-                componenteSelezionata = ComponentiRischio.SolaFw;
+                componenteSelezionata = ComponentiRischio.FW;
             }
             else if (e.Column == gcFZ)
             {
-                componenteSelezionata = ComponentiRischio.SolaFz;
+                componenteSelezionata = ComponentiRischio.FZ;
             }
             else
             {
-                componenteSelezionata = ComponentiRischio.Generale;
+                componenteSelezionata = ComponentiRischio.NESSUNA;
             }
         }
 
@@ -178,7 +178,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
 		{
 			RefreshMigliorie();
 
-            OnModifiedData(new ModifiedDataEventArgs(componenteSelezionata == ComponentiRischio.Generale));
+            OnModifiedData(new ModifiedDataEventArgs(componenteSelezionata == ComponentiRischio.NESSUNA));
 		}
 
 		private void gridViewRisultati_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
@@ -250,7 +250,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.styleLabelNotice = new Solrozo.ControlStyles.StyleLabelNotice();
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnSalva = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlGridMigliorie = new Applicazione.UserControls.V7.CtrlsRisultati.CtrlGridMigliorie();
+            this.ctrlGridMigliorie = new Applicazione.UserControls.V7.CtrlGridMigliorie();
             this.gcDenominazione = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
@@ -515,7 +515,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.gridBand2, "gridBand2");
             this.gridBand2.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand3});
-            this.gridBand2.ImageOptions.Image = global::Applicazione.Resources.ResVarie.S1;
+            this.gridBand2.ImageOptions.Image = global::Applicazione.ResVarie.S1;
             this.gridBand2.VisibleIndex = 1;
             // 
             // gridBand3
@@ -524,7 +524,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gridBand3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand3, "gridBand3");
             this.gridBand3.Columns.Add(this.gcFC);
-            this.gridBand3.ImageOptions.Image = global::Applicazione.Resources.ResVarie.D3;
+            this.gridBand3.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand3.VisibleIndex = 0;
             this.gcFC.AppearanceCell.Options.UseTextOptions = true;
             this.gcFC.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -550,7 +550,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.gridBand8, "gridBand8");
             this.gridBand8.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand4});
-            this.gridBand8.ImageOptions.Image = global::Applicazione.Resources.ResVarie.S2;
+            this.gridBand8.ImageOptions.Image = global::Applicazione.ResVarie.S2;
             this.gridBand8.VisibleIndex = 2;
             // 
             // gridBand4
@@ -559,7 +559,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gridBand4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand4, "gridBand4");
             this.gridBand4.Columns.Add(this.gcFM);
-            this.gridBand4.ImageOptions.Image = global::Applicazione.Resources.ResVarie.D3;
+            this.gridBand4.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand4.VisibleIndex = 0;
             this.gcFM.AppearanceCell.Options.UseTextOptions = true;
             this.gcFM.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -580,7 +580,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.gridBand9, "gridBand9");
             this.gridBand9.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand5});
-            this.gridBand9.ImageOptions.Image = global::Applicazione.Resources.ResVarie.S3;
+            this.gridBand9.ImageOptions.Image = global::Applicazione.ResVarie.S3;
             this.gridBand9.VisibleIndex = 3;
             // 
             // gridBand5
@@ -589,7 +589,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gridBand5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand5, "gridBand5");
             this.gridBand5.Columns.Add(this.gcFW);
-            this.gridBand5.ImageOptions.Image = global::Applicazione.Resources.ResVarie.D3;
+            this.gridBand5.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand5.VisibleIndex = 0;
             this.gcFW.AppearanceCell.Options.UseTextOptions = true;
             this.gcFW.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -610,7 +610,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.gridBand10, "gridBand10");
             this.gridBand10.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gridBand6});
-            this.gridBand10.ImageOptions.Image = global::Applicazione.Resources.ResVarie.S4;
+            this.gridBand10.ImageOptions.Image = global::Applicazione.ResVarie.S4;
             this.gridBand10.VisibleIndex = 4;
             // 
             // gridBand6
@@ -619,7 +619,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gridBand6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridBand6, "gridBand6");
             this.gridBand6.Columns.Add(this.gcFZ);
-            this.gridBand6.ImageOptions.Image = global::Applicazione.Resources.ResVarie.D3;
+            this.gridBand6.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gridBand6.VisibleIndex = 0;
             this.gcFZ.AppearanceCell.Options.UseTextOptions = true;
             this.gcFZ.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -689,7 +689,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Resources.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);
@@ -697,7 +697,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             // btnSalva
             // 
             resources.ApplyResources(this.btnSalva, "btnSalva");
-            this.btnSalva.ImageOptions.Image = global::Applicazione.Resources.ResMainMenu.Salva;
+            this.btnSalva.ImageOptions.Image = global::Applicazione.UserControls.V7.CtrlBaseResources.ResMainMenu.Salva;
             this.btnSalva.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSalva.Name = "btnSalva";
             this.btnSalva.StyleController = this.styleEditStandard;

@@ -10,7 +10,7 @@ using CEI = Applicazione.Common.V7;
 
 namespace Applicazione.UserControls.V7.CtrlsRisultati
 {
-    public partial class CtrlRisultatiSolRischio : UserControls.V7.CtrlBaseDocHeader
+    public partial class CtrlRisultatiSolRischio : UserControls.CtrlBaseDocHeader
     {
         #region Properties
 
@@ -93,7 +93,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             {
                 // Works on the clone, so the change stays pending until Commit copies it back; the
                 // view refreshes and the change is signalled only when the result is Migliorata.
-                if (Biz.V7.MiglioriaFactory.GestisciSoluzione(soluzioneClone, componenteSelezionata, zonaSelezionata) == Riscontro.Migliorata)
+                if (Biz.V7.MiglioriaFactory.GestisciSoluzione(soluzioneClone, componenteSelezionata, zonaSelezionata) == DialogResult.OK)
                 {
                     RefreshMigliorie();
                     OnModifiedData(new ModifiedDataEventArgs(true));
@@ -108,23 +108,23 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
         {
             // Any column not mapped to a component, including the total columns, selects Total.
             if (e.Column == gcRAD || e.Column == gcRAT)
-                componenteSelezionata = ComponentiRischio.Ad;
+                componenteSelezionata = ComponentiRischio.RA;
             else if (e.Column == gcRB || e.Column == gcRB1 || e.Column == gcRB2)
-                componenteSelezionata = ComponentiRischio.B;
+                componenteSelezionata = ComponentiRischio.RB;
             else if (e.Column == gcRC || e.Column == gcRC1 || e.Column == gcRC2)
-                componenteSelezionata = ComponentiRischio.C;
+                componenteSelezionata = ComponentiRischio.RC;
             else if (e.Column == gcRM || e.Column == gcRM1 || e.Column == gcRM2)
-                componenteSelezionata = ComponentiRischio.M;
+                componenteSelezionata = ComponentiRischio.RM;
             else if (e.Column == gcRU)
-                componenteSelezionata = ComponentiRischio.U;
+                componenteSelezionata = ComponentiRischio.RU;
             else if (e.Column == gcRV || e.Column == gcRV1 || e.Column == gcRV2)
-                componenteSelezionata = ComponentiRischio.V;
+                componenteSelezionata = ComponentiRischio.RV;
             else if (e.Column == gcRW || e.Column == gcRW1 || e.Column == gcRW2)
-                componenteSelezionata = ComponentiRischio.W;
+                componenteSelezionata = ComponentiRischio.RW;
             else if (e.Column == gcRZ || e.Column == gcRz1 || e.Column == gcRz2)
-                componenteSelezionata = ComponentiRischio.Z;
+                componenteSelezionata = ComponentiRischio.RZ;
             else
-                componenteSelezionata = ComponentiRischio.Total;
+                componenteSelezionata = ComponentiRischio.NESSUNA;
         }
 
         private void ctrlGridMigliorie_RefreshMigliorie(object sender, EventArgs e)

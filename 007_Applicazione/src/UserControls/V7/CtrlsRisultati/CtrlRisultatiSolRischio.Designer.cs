@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.btnStampa, "btnStampa");
             this.btnStampa.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnStampa.Appearance.Font")));
             this.btnStampa.Appearance.Options.UseFont = true;
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Properties.ResCAD.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResCAD.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
             this.btnStampa.Name = "btnStampa";
             this.btnStampa.Click += new System.EventHandler(this.btnStampa_Click);
@@ -291,7 +291,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             // btnSalva
             // 
             resources.ApplyResources(this.btnSalva, "btnSalva");
-            this.btnSalva.ImageOptions.Image = global::Applicazione.Properties.ResMainMenu.Salva;
+            this.btnSalva.ImageOptions.Image = global::Applicazione.UserControls.V7.CtrlBaseResources.ResMainMenu.Salva;
             this.btnSalva.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
             this.btnSalva.Name = "btnSalva";
             this.btnSalva.StyleController = this.styleEditStandard;
@@ -432,7 +432,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD1TS1,
             this.gbD2S1,
             this.gbD3S1});
-            this.gbS1.ImageOptions.Image = global::Applicazione.Properties.ResVarie.S1;
+            this.gbS1.ImageOptions.Image = global::Applicazione.ResVarie.S1;
             this.gbS1.VisibleIndex = 2;
             // 
             // gbD1DS1
@@ -441,7 +441,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD1DS1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gbD1DS1, "gbD1DS1");
             this.gbD1DS1.Columns.Add(this.gcRAD);
-            this.gbD1DS1.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D1D;
+            this.gbD1DS1.ImageOptions.Image = global::Applicazione.ResVarie.D1D;
             this.gbD1DS1.VisibleIndex = 0;
             // 
             // gcRAD
@@ -470,7 +470,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD1TS1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gbD1TS1, "gbD1TS1");
             this.gbD1TS1.Columns.Add(this.gcRAT);
-            this.gbD1TS1.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D1T;
+            this.gbD1TS1.ImageOptions.Image = global::Applicazione.ResVarie.D1T;
             this.gbD1TS1.VisibleIndex = 1;
             // 
             // gcRAT
@@ -495,7 +495,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD2S1.Columns.Add(this.gcRB);
             this.gbD2S1.Columns.Add(this.gcRB1);
             this.gbD2S1.Columns.Add(this.gcRB2);
-            this.gbD2S1.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D2;
+            this.gbD2S1.ImageOptions.Image = global::Applicazione.ResVarie.D2;
             this.gbD2S1.VisibleIndex = 2;
             // 
             // gcRB
@@ -548,7 +548,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD3S1.Columns.Add(this.gcRC);
             this.gbD3S1.Columns.Add(this.gcRC1);
             this.gbD3S1.Columns.Add(this.gcRC2);
-            this.gbD3S1.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D3;
+            this.gbD3S1.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gbD3S1.VisibleIndex = 3;
             // 
             // gcRC
@@ -600,7 +600,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.gbS2, "gbS2");
             this.gbS2.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gbD3S2});
-            this.gbS2.ImageOptions.Image = global::Applicazione.Properties.ResVarie.S2;
+            this.gbS2.ImageOptions.Image = global::Applicazione.ResVarie.S2;
             this.gbS2.VisibleIndex = 3;
             // 
             // gbD3S2
@@ -611,7 +611,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD3S2.Columns.Add(this.gcRM);
             this.gbD3S2.Columns.Add(this.gcRM1);
             this.gbD3S2.Columns.Add(this.gcRM2);
-            this.gbD3S2.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D3;
+            this.gbD3S2.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gbD3S2.VisibleIndex = 0;
             // 
             // gcRM
@@ -665,7 +665,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD1TS3,
             this.gbD2S3,
             this.gbD3S3});
-            this.gbS3.ImageOptions.Image = global::Applicazione.Properties.ResVarie.S3;
+            this.gbS3.ImageOptions.Image = global::Applicazione.ResVarie.S3;
             this.gbS3.VisibleIndex = 4;
             // 
             // gbD1TS3
@@ -674,7 +674,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD1TS3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gbD1TS3, "gbD1TS3");
             this.gbD1TS3.Columns.Add(this.gcRU);
-            this.gbD1TS3.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D1T;
+            this.gbD1TS3.ImageOptions.Image = global::Applicazione.ResVarie.D1T;
             this.gbD1TS3.VisibleIndex = 0;
             // 
             // gcRU
@@ -699,7 +699,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD2S3.Columns.Add(this.gcRV);
             this.gbD2S3.Columns.Add(this.gcRV1);
             this.gbD2S3.Columns.Add(this.gcRV2);
-            this.gbD2S3.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D2;
+            this.gbD2S3.ImageOptions.Image = global::Applicazione.ResVarie.D2;
             this.gbD2S3.VisibleIndex = 1;
             // 
             // gcRV
@@ -752,7 +752,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD3S3.Columns.Add(this.gcRW);
             this.gbD3S3.Columns.Add(this.gcRW1);
             this.gbD3S3.Columns.Add(this.gcRW2);
-            this.gbD3S3.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D3;
+            this.gbD3S3.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gbD3S3.VisibleIndex = 2;
             // 
             // gcRW
@@ -804,7 +804,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             resources.ApplyResources(this.gbS4, "gbS4");
             this.gbS4.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.gbD3S4});
-            this.gbS4.ImageOptions.Image = global::Applicazione.Properties.ResVarie.S4;
+            this.gbS4.ImageOptions.Image = global::Applicazione.ResVarie.S4;
             this.gbS4.VisibleIndex = 5;
             // 
             // gbD3S4
@@ -815,7 +815,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gbD3S4.Columns.Add(this.gcRZ);
             this.gbD3S4.Columns.Add(this.gcRz1);
             this.gbD3S4.Columns.Add(this.gcRz2);
-            this.gbD3S4.ImageOptions.Image = global::Applicazione.Properties.ResVarie.D3;
+            this.gbD3S4.ImageOptions.Image = global::Applicazione.ResVarie.D3;
             this.gbD3S4.VisibleIndex = 0;
             // 
             // gcRZ

@@ -9,11 +9,8 @@ using DevExpress.XtraEditors.Repository;
 using Applicazione.Utility;
 using Applicazione.Language;
 using Applicazione.Biz.V7;
-using Applicazione.Biz.V7.GestioneIesimaCategoriaImpiantoNoPoint;
 using Applicazione.Common.V7;
-using Applicazione.Common.V7.CategorieImpianto;
 using Applicazione.Common.V7.Soluzioni;
-using Applicazione.Biz.V7.OpzioniPrinter.GestioneProtezioni;
 using System.ComponentModel;
 #endregion using
 
@@ -29,7 +26,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
 
         Soluzione soluzione;
         Zona zonaSelezionata;
-        MiglioriaFactory.ComponentiRischio componenteSelezionata = MiglioriaFactory.ComponentiRischio.None;
+        MiglioriaFactory.ComponentiRischio componenteSelezionata = MiglioriaFactory.ComponentiRischio.NESSUNA;
 
         #region VS Generated Code
         private IContainer components;

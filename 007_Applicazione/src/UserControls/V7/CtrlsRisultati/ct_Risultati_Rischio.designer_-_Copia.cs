@@ -15,8 +15,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Web;
 using DateTime = System.DateTime;
 using Applicazione.Common.V7;
-using Applicazione.Common.V7.Commands;
-using Crea_tabella = Solrozo.Common.V7.ELETTRICO.CONTROLLO.RISCHIO.Crea_tabella;
 
 namespace Applicazione.UserControls.V7.CtrlsRisultati
 {

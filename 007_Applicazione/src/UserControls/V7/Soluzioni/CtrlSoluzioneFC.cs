@@ -178,7 +178,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             bool readOnly = true;
             Applicazione.Common.Tipologia tipoSPDZ0 = this.cmbTipoSPD.EditValue as Applicazione.Common.Tipologia;
             if (tipoSPDZ0 != null)
-                readOnly = tipoSPDZ0.Codice == FulminiTipologie.TipiSPDImpiantoV7.SPT_S1_C_SumP.Codice ? true : false;
+                readOnly = tipoSPDZ0.Codice != Applicazione.Common.V7.ImpiantoZona.SPD_VALORI_PERSONALIZZATI ? true : false;
 
             this.sePSPD_PC.Properties.ReadOnly = readOnly;
             this.sePSPD_PM.Properties.ReadOnly = readOnly;
@@ -204,7 +204,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 {
                     // The new values are written back to the plant after the improvement is
                     // recorded, so a second commit with the same values adds nothing.
-                    Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoSPD miglioria = this.soluzione.AddMiglioriaImpiantoZona(this.impiantoCorrente, Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.ModifyImpiantoSPDFE) as Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoSPD;
+                    Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoSPD miglioria = this.soluzione.AddMiglioriaImpiantoZona(this.impiantoCorrente, Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_SPD) as Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoSPD;
                     miglioria.TipoSPD = this.cmbTipoSPD.EditValue as Applicazione.Common.Tipologia;
                     miglioria.PSPD_PC = (double)this.sePSPD_PC.Value;
                     miglioria.PSPD_PM = (double)this.sePSPD_PM.Value;

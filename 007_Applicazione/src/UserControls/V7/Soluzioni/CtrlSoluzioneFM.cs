@@ -3,7 +3,7 @@ using Solrozo.Base.Events;
 using Solrozo.Base.UI.UserControls;
 using Applicazione.Utility;
 using Applicazione.Common.V7;
-using Applicazione.Common.Enums;
+using static Applicazione.Common.Enums;
 using Applicazione.UserControls.V7.Soluzioni;
 using Applicazione.Resources;
 using Applicazione.Common.V7.Soluzioni;
@@ -14,7 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Language;
 using System.Collections.Generic;
-using Applicazione.Utility.V7;
 
 namespace Applicazione.UserControls.V7.Soluzioni
 {
@@ -225,7 +224,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 		/// </summary>
 		private bool IsMiglioriaSchermaturaZona(Applicazione.Common.V7.Soluzioni.Miglioria x)
 		{
-			if (x.TipoMiglioria == TipiMiglioria.ZONA_SCHERMATURA)
+			if (x.TipoMiglioria == Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.ZONA_SCHERMATURA)
 			{
 				return ((MiglioriaZonaSchermatura)x).Zona.Id == zona.Id;
 			}

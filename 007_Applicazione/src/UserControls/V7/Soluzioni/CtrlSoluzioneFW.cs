@@ -4,7 +4,7 @@ using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.V7;
 using Applicazione.Common.V7.Soluzioni;
-using Applicazione.Common.V7.Soluzioni.Miglioria;
+using static Applicazione.Common.V7.Soluzioni.Miglioria;
 using Applicazione.Language;
 using Applicazione.Resources;
 using Applicazione.Utility;
@@ -13,7 +13,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Prodis.POI.Data.Enum;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -179,19 +178,19 @@ namespace Applicazione.UserControls.V7.Soluzioni
             }
             else
             {
-                seFTWREvacuazione.ReadOnly = ReadOnly;
-                sePODXEvacuazione.ReadOnly = ReadOnly;
+                seFTWREvacuazione.ReadOnly = readOnly;
+                sePODXEvacuazione.ReadOnly = readOnly;
             }
 
             if (TWSPresente)
             {
-                sePTWS.ReadOnly = ReadOnly;
+                sePTWS.ReadOnly = readOnly;
                 cmbDisconnessionePrevista.ReadOnly = zona.PrevistaDisconnessioneImpianti;
             }
             else
             {
-                cmbDisconnessionePrevista.ReadOnly = ReadOnly;
-                sePTWS.ReadOnly = ReadOnly;
+                cmbDisconnessionePrevista.ReadOnly = readOnly;
+                sePTWS.ReadOnly = readOnly;
             }
         }
 
@@ -225,7 +224,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             if (cmbDisconnessionePrevista.Enabled && zona.PrevistaDisconnessioneImpianti != disconnessione)
             {
                 MiglioriaZonaDisconnessione miglioriaZonaDisconnessione =
-                    soluzione.AddMiglioriaZona(zona, TipiMiglioria.Variato_disconnessione_impianti_nota) as
+                    soluzione.AddMiglioriaZona(zona, TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE) as
                         MiglioriaZonaDisconnessione;
 
                 miglioriaZonaDisconnessione.PrevistaDisconnessione = disconnessione;
@@ -333,7 +332,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
             if (tipoSPD != null)
             {
-                editable = tipoSPD.Codice != (int)TipoSPDClasseIEC.Manuale;
+                editable = tipoSPD.Codice != ImpiantoZona.SPD_VALORI_PERSONALIZZATI;
             }
 
             sePSPD_PC.Properties.ReadOnly = editable;
@@ -362,7 +361,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                     || (double)sePSPD_PW.Value != impiantoCorrente.PSPD_PW
                     || (double)sePSPD_PZ.Value != impiantoCorrente.PSPD_PZ)
                 {
-                    var miglioriaImpiantoSPD = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente, TipiMiglioria.Variazione_SPD_nota) as MiglioriaImpiantoSPD;
+                    var miglioriaImpiantoSPD = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente, TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
                     miglioriaImpiantoSPD.TipoSPD = cmbTipoSPD.EditValue as Tipologia;
                     miglioriaImpiantoSPD.PSPD_PC = (double)sePSPD_PC.Value;
                     miglioriaImpiantoSPD.PSPD_PM = (double)sePSPD_PM.Value;

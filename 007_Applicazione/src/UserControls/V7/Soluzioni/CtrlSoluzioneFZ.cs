@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Resources;
 using DevExpress.XtraEditors.Controls;
-using Solrozo.Base.Exceptions;         // Exceptions
 using Solrozo.Base.Events;             // ModifiedDataEventArgs
 using Solrozo.Base.UI.UserControls;    // ITitle
 using Solrozo.Base.UI;
@@ -239,7 +238,7 @@ namespace Applicazione.UserControls.V7.Soluzioni {
       // "planned".
       if (cmbDisconnessionePrevista.Enabled) {
         if (zona.PrevistaDisconnessioneImpianti != previstaDisconnessione) {
-          MiglioriaZonaDisconnessione miglioriaZona = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZonaDisconnessionePrevista) as MiglioriaZonaDisconnessione;
+          MiglioriaZonaDisconnessione miglioriaZona = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE) as MiglioriaZonaDisconnessione;
           miglioriaZona.PrevistaDisconnessione = previstaDisconnessione;
           zona.PrevistaDisconnessioneImpianti = miglioriaZona.PrevistaDisconnessione;
         }
@@ -397,7 +396,7 @@ namespace Applicazione.UserControls.V7.Soluzioni {
           // An improvement is recorded only when the type or one of the four probabilities
           // differs. The type is compared by reference. The same values are then written back to
           // impiantoCorrente, so a second commit of an unchanged row adds nothing.
-          MiglioriaImpiantoSPD miglioriaSPD = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente, Miglioria.TipiMiglioria.ImpiantoProtezioneSPD) as MiglioriaImpiantoSPD;
+          MiglioriaImpiantoSPD miglioriaSPD = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
 
           miglioriaSPD.TipoSPD = cmbTipoSPD.EditValue as Tipologia;
           miglioriaSPD.PSPD_PC = (double)sePSPD_PC.Value;
@@ -417,7 +416,7 @@ namespace Applicazione.UserControls.V7.Soluzioni {
         // This is a reference comparison on Tipologia. A null selection counts as a change
         // whenever the impianto has a withstand voltage.
         if (impiantoCorrente.Impianto.TensioneTenuta != TRT) {
-          MiglioriaImpiantoTensioneTenuta miglioriaTensioneTenuta = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente, Miglioria.TipiMiglioria.ImpiantoTensioneTenuta) as MiglioriaImpiantoTensioneTenuta;
+          MiglioriaImpiantoTensioneTenuta miglioriaTensioneTenuta = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta;
           miglioriaTensioneTenuta.TensioneTenuta = TRT;
           impiantoCorrente.Impianto.TensioneTenuta = miglioriaTensioneTenuta.TensioneTenuta;
         }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Applicazione.Common;
 using Applicazione.Common.V7;
 using Applicazione.Common.V7.Soluzioni;
+using Applicazione.Language;
 using Applicazione.Biz;
 using Solrozo.Base.UI;
 using Solrozo.Base.UI.UserControls;
@@ -177,7 +178,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             Tipologia tipoSuolo = cmbTipiSuolo.EditValue as Tipologia;
             if (zona.TipoSuolo != tipoSuolo)
             {
-                MiglioriaZonaPavimentazione miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.Pavimentazione) as MiglioriaZonaPavimentazione;
+                MiglioriaZonaPavimentazione miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_TIPOSUOLO) as MiglioriaZonaPavimentazione;
                 miglioria.TipoSuolo = tipoSuolo;
                 zona.TipoSuolo = miglioria.TipoSuolo;
             }
@@ -185,7 +186,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
             if (zonaClone.PamData.Equals(zona.PamData) == false)
             {
-                MiglioriaZonaMisureProtezioneEsterne miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.MisureProtezioneEsterne) as MiglioriaZonaMisureProtezioneEsterne;
+                MiglioriaZonaMisureProtezioneEsterne miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne;
                 miglioria.PresenteIsolamentoElettrico = zonaClone.PamData.PresenteIsolamentoElettrico;
                 miglioria.PresenteIsolamentoEquipotenziale = zonaClone.PamData.PresenteIsolamentoEquipotenziale;
                 miglioria.PresenteLPSNaturale = zonaClone.PamData.PresenteLPSNaturale;
@@ -207,7 +208,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaEvacuazione != previstaEvacuazione)
                 {
-                    MiglioriaZonaEvacuazione miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.Evacuazione) as MiglioriaZonaEvacuazione;
+                    MiglioriaZonaEvacuazione miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
                     miglioria.PrevistaEvacuazione = previstaEvacuazione;
                     zona.PrevistaEvacuazione = miglioria.PrevistaEvacuazione;
                 }
@@ -218,7 +219,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaEvacuazioneZoneEsposte != previstaEvacuazioneZoneEsposte)
                 {
-                    MiglioriaZonaEvacuazioneZonaEsposta miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.EvacuazioneZonaEsposta) as MiglioriaZonaEvacuazioneZonaEsposta;
+                    MiglioriaZonaEvacuazioneZonaEsposta miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE_ZONA_ESPOSTA) as MiglioriaZonaEvacuazioneZonaEsposta;
                     miglioria.PrevistaEvacuazione = previstaEvacuazioneZoneEsposte;
                     zona.PrevistaEvacuazioneZoneEsposte = miglioria.PrevistaEvacuazione;
                 }
@@ -230,7 +231,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaDisconnessioneImpianti != previstaDisconnessioneImpianti)
                 {
-                    MiglioriaZonaDisconnessione miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.Disconnessione) as MiglioriaZonaDisconnessione;
+                    MiglioriaZonaDisconnessione miglioria = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE) as MiglioriaZonaDisconnessione;
                     miglioria.PrevistaDisconnessione = previstaDisconnessioneImpianti;
                     zona.PrevistaDisconnessioneImpianti = miglioria.PrevistaDisconnessione;
                 }

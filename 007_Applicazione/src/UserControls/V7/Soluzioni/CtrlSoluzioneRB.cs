@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Solrozo.Base.UI.UserControls;
+using Applicazione.Common;
 using Applicazione.Common.V7;
 using Applicazione.Common.V7.Soluzioni;
 using Applicazione.Language;
@@ -168,7 +169,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             tipo = cmbMisuraAntincendio.EditValue as Tipologia;
             if ((zona.MisuraAntincendio != tipo))
             {
-                MiglioriaZonaMisuraAntincendio mz = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_ANTINCENDIO) as MiglioriaZonaMisuraAntincendio;
+                MiglioriaZonaMisuraAntincendio mz = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO) as MiglioriaZonaMisuraAntincendio;
                 mz.MisuraAntincendio = tipo;
                 zona.MisuraAntincendio = mz.MisuraAntincendio;
             }
@@ -178,7 +179,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaEvacuazione != previsto)
                 {
-                    MiglioriaZonaEvacuazione ze = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
+                    MiglioriaZonaEvacuazione ze = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
                     ze.PrevistaEvacuazione = previsto;
                     zona.PrevistaEvacuazione = ze.PrevistaEvacuazione;
                 }
@@ -189,7 +190,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaDisconnessioneImpianti != previsto)
                 {
-                    MiglioriaZonaDisconnessione mzd = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_DISCONNESSIONE) as MiglioriaZonaDisconnessione;
+                    MiglioriaZonaDisconnessione mzd = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE) as MiglioriaZonaDisconnessione;
                     mzd.PrevistaDisconnessione = previsto;
                     zona.PrevistaDisconnessioneImpianti = mzd.PrevistaDisconnessione;
                 }

@@ -15,7 +15,6 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 	using Applicazione.Common;
 	using Applicazione.Common.V7;
 	using Applicazione.Common.V7.Soluzioni;
-	using Applicazione.Common.V7.SPD;
 	using Applicazione.Language;
 	using Applicazione.Biz;
 	using Applicazione.Utility;
@@ -185,7 +184,7 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 			bool previstaevacuazione = cmbEvacuazionePrevista.SelectedIndex == 0;
 			// The evacuation value is ignored while its combo is disabled.
 			if(cmbEvacuazionePrevista.Enabled && zona.PrevistaEvacuazione != previstaevacuazione) {
-				MiglioriaZonaEvacuazione m = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.Evacuazione) as MiglioriaZonaEvacuazione;
+				MiglioriaZonaEvacuazione m = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
 				m.PrevistaEvacuazione = previstaevacuazione;
 				zona.PrevistaEvacuazione = m.PrevistaEvacuazione;
 			}
@@ -220,8 +219,8 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 			// Only LPS types whose Codice is lower than the type of the original structure are
 			// offered.
 			Applicazione.Biz.ComboFiller.FillComboTipologia(this.cmbTipoLPS, FulminiTipologie.TipiLPS7.FindAll(x => x.Codice < soluzione.StrutturaOrigine.TipoLPS.Codice));
-			cmbTWS.AssignComboItems(ResStringhe.DescrizioneNoSi, styleEditStandard);
-			cmbEvacuazionePrevista.AssignComboItems(ResStringhe.DescrizioneNoSi, styleEditStandard);
+			Applicazione.Utility.Utilities.AssignComboItems(cmbTWS, ResStringhe.DescrizioneNoSi, styleEditStandard);
+			Applicazione.Utility.Utilities.AssignComboItems(cmbEvacuazionePrevista, ResStringhe.DescrizioneNoSi, styleEditStandard);
 		}
 
 		private void cmbTipoLPS_SelectedIndexChanged(object sender, System.EventArgs e) {

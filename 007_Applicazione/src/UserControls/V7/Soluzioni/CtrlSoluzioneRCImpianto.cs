@@ -106,7 +106,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				(double)sePSPD_PW.Value != impianto.PSPD_PW ||
 				(double)sePSPD_PZ.Value != impianto.PSPD_PZ)
 			{
-                var miglioria = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.RCImpiantoSPD) as MiglioriaImpiantoSPD;
+                var miglioria = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
 				miglioria.TipoSPD = cmbTipoSPD.EditValue as Tipologia;
 				miglioria.PSPD_PC = (double)sePSPD_PC.Value;
 				miglioria.PSPD_PM = (double)sePSPD_PM.Value;
@@ -123,14 +123,14 @@ namespace Applicazione.UserControls.V7.Soluzioni
 			// Cablaggio
 			if (cablaggioInterno != impianto.CablaggioInterno)
 			{
-                var miglioria = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.RCImpiantoCablaggioInt) as MiglioriaImpiantoCablaggioInterno;
+                var miglioria = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.IMPIANTO_CABLAGGIOINTERNO) as MiglioriaImpiantoCablaggioInterno;
 				miglioria.Cablaggio = cablaggioInterno;
 				impianto.CablaggioInterno = miglioria.Cablaggio;
 			}
 			// Apparecchiatura non conforme L.D. 37/2008
 			if (apparecchiaturaNonConforme != impianto.ApparecchiaturaNonConforme)
 			{
-                var miglioria = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.RCApparecchiaturaNonConforme) as MiglioriaImpiantoApparecchiaturaNonConforme;
+                var miglioria = soluzione.AddMiglioriaImpiantoZona(impianto, Miglioria.TipiMiglioria.IMPIANTO_APPARECCHIATURA_NON_CONFORME) as MiglioriaImpiantoApparecchiaturaNonConforme;
 				miglioria.ApparecchiaturaNonConforme = apparecchiaturaNonConforme;
 				impianto.ApparecchiaturaNonConforme = miglioria.ApparecchiaturaNonConforme;
 			}

@@ -210,7 +210,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaEvacuazione != evacuazionePrevista)
                 {
-                    MiglioriaZonaEvacuazione miglioriaZonaEvacuazione = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.MODIFICA_STATO_EVACUAZIONE) as MiglioriaZonaEvacuazione;
+                    MiglioriaZonaEvacuazione miglioriaZonaEvacuazione = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
                     miglioriaZonaEvacuazione.PrevistaEvacuazione = evacuazionePrevista;
                     zona.PrevistaEvacuazione = miglioriaZonaEvacuazione.PrevistaEvacuazione;
                 }
@@ -221,7 +221,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 // One shielding improvement per zone. The cast runs only after the type check has
                 // matched, because && stops at the first false.
-                MiglioriaZonaSchermatura miglioriaZonaSchermatura = soluzione.Migliorie.Find(x => (x.TipoMiglioria == Miglioria.TipiMiglioria.AGGIUNGI_PROTEZIONE_1KV) && ((MiglioriaZonaSchermatura)x).Zona.Id == zona.Id) as MiglioriaZonaSchermatura;
+                MiglioriaZonaSchermatura miglioriaZonaSchermatura = soluzione.Migliorie.Find(x => (x.TipoMiglioria == Miglioria.TipiMiglioria.ZONA_SCHERMATURA) && ((MiglioriaZonaSchermatura)x).Zona.Id == zona.Id) as MiglioriaZonaSchermatura;
 
                 if (miglioriaZonaSchermatura == null)
                 {

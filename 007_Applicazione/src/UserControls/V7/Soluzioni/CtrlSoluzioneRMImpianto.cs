@@ -1,5 +1,3 @@
-using Solrozo.Base.Bizs;
-using Solrozo.Base.Combos;
 using Solrozo.Base.Constants;
 using DevExpress.XtraEditors;
 using System;
@@ -7,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Applicazione.Common;
 using Applicazione.Biz;
-using Applicazione.Bizs;
 using Solrozo.Base.Events;
 using System.Data.SqlClient;
 using Applicazione.Common.V7.Soluzioni;
@@ -98,7 +95,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // to any one of them stores all five values.
             if(cmbTipoSPD.EditValue != impiantoZona.TipoSPDImpianto || (double)sePSPD_PC.Value != impiantoZona.PSPD_PC || (double)sePSPD_PM.Value != impiantoZona.PSPD_PM || (double)sePSPD_PW.Value != impiantoZona.PSPD_PW || (double)sePSPD_PZ.Value != impiantoZona.PSPD_PZ)
             {
-               MiglioriaImpiantoSPD migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.ImpiantoSPD) as MiglioriaImpiantoSPD;
+               MiglioriaImpiantoSPD migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
 
                 migliora.TipoSPD = cmbTipoSPD.EditValue as Applicazione.Common.Tipologia;
                 migliora.PSPD_PC = (double)sePSPD_PC.Value;
@@ -119,7 +116,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // only after the user picks a wiring type.
             if (cablaggioInterno != impiantoZona.CablaggioInterno)
             {
-                MiglioriaImpiantoCablaggioInterno migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.ImpiantoCablaggioInterno) as MiglioriaImpiantoCablaggioInterno;
+                MiglioriaImpiantoCablaggioInterno migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.IMPIANTO_CABLAGGIOINTERNO) as MiglioriaImpiantoCablaggioInterno;
                 migliora.Cablaggio = cablaggioInterno;
                
                 impiantoZona.CablaggioInterno = migliora.Cablaggio;
@@ -129,7 +126,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // edits made on this panel.
             if(apparecchiaturaNonConforme != impiantoZona.ApparecchiaturaNonConforme)
             {
-                MiglioriaImpiantoApparecchiaturaNonConforme migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.ImpiantoApparecchiaturaNonConforme) as MiglioriaImpiantoApparecchiaturaNonConforme;
+                MiglioriaImpiantoApparecchiaturaNonConforme migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.IMPIANTO_APPARECCHIATURA_NON_CONFORME) as MiglioriaImpiantoApparecchiaturaNonConforme;
                 migliora.ApparecchiaturaNonConforme = apparecchiaturaNonConforme;
               
                 impiantoZona.ApparecchiaturaNonConforme = migliora.ApparecchiaturaNonConforme;
@@ -138,7 +135,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             Tipologia tensione = cmbTensioneTenuta.EditValue as Applicazione.Common.Tipologia;
             if(impiantoZona.Impianto.TensioneTenuta != tensione)
             {
-                MiglioriaImpiantoTensioneTenuta migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.ImpiantoTensioneTenuta) as MiglioriaImpiantoTensioneTenuta;
+                MiglioriaImpiantoTensioneTenuta migliora = soluzione.AddMiglioriaImpiantoZona(impiantoZona, Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as MiglioriaImpiantoTensioneTenuta;
                 migliora.TensioneTenuta = tensione;
               
                 impiantoZona.Impianto.TensioneTenuta = migliora.TensioneTenuta;
@@ -177,7 +174,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             Applicazione.Common.Tipologia t = cmbTipoSPD.EditValue as Applicazione.Common.Tipologia;
             if(t != null)
             {
-                readOnly = t.Codice != FulminiTipologie.TipoSPDImpiantoDaValutare.Codice;
+                readOnly = t.Codice != ImpiantoZona.SPD_VALORI_PERSONALIZZATI;
             }
             sePSPD_PC.Properties.ReadOnly = readOnly;
             sePSPD_PM.Properties.ReadOnly = readOnly;

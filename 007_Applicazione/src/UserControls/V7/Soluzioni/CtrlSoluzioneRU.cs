@@ -7,8 +7,6 @@ namespace Applicazione.UserControls.V7.Soluzioni
      using System.ComponentModel;
      using System.Linq;
 
-     using Solrozo.Base.UI.Styles;
-     using Solrozo.Base.Utility;
      using Solrozo.ControlStyles.Editors;
      using DevExpress.XtraEditors.Controls;
      using DevExpress.XtraEditors.Repository;
@@ -16,14 +14,11 @@ namespace Applicazione.UserControls.V7.Soluzioni
      using DevExpress.XtraGrid.Views.Base;
      using DevExpress.XtraGrid.Views.Grid;
 
-     using Applicazione.Base.UI.Components;
-     using Applicazione.Base.UI.Styles;
      using Applicazione.Biz;
      using Applicazione.Common;
      using Applicazione.Common.V7;
      using Applicazione.Common.V7.Soluzioni;
      using Applicazione.Resources;
-     using Applicazione.UserControls.V7.Soluzioni.Pam;
      using Applicazione.Utility;
 
      public class CtrlSoluzioneRU : CtrlBaseDoc, Solrozo.Base.UI.UserControls.ITitle
@@ -205,7 +200,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                // Tipologia instance is selected.
                if (this.zona.TipoSuolo != tipoSuolo)
                {
-                    MiglioriaZonaPavimentazione miglioria = this.soluzione.AddMiglioriaZona(this.zona, MiglioriaZona.TipiMiglioria.PavimentazioneZona) as MiglioriaZonaPavimentazione;
+                    MiglioriaZonaPavimentazione miglioria = this.soluzione.AddMiglioriaZona(this.zona, MiglioriaZona.TipiMiglioria.ZONA_TIPOSUOLO) as MiglioriaZonaPavimentazione;
 
                     miglioria.TipoSuolo = tipoSuolo;
                     this.zona.TipoSuolo = miglioria.TipoSuolo;
@@ -214,7 +209,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                //Mette in struttura oggetto: PamData                
                if (this.zonaClone.PamData.Equals(this.zona.PamData) == false)
                {
-                    MiglioriaZonaMisureProtezioneEsterne miglioria = this.soluzione.AddMiglioriaZona(this.zona, MiglioriaZona.TipiMiglioria.MisureProtezioneEsterne) as MiglioriaZonaMisureProtezioneEsterne;
+                    MiglioriaZonaMisureProtezioneEsterne miglioria = this.soluzione.AddMiglioriaZona(this.zona, MiglioriaZona.TipiMiglioria.ZONA_MISUREPROTEZIONIESTERNE) as MiglioriaZonaMisureProtezioneEsterne;
 
                     miglioria.PresenteIsolamentoElettrico = this.zonaClone.PamData.PresenteIsolamentoElettrico;
                     miglioria.PresenteIsolamentoEquipotenziale = this.zonaClone.PamData.PresenteIsolamentoEquipotenziale;
@@ -237,7 +232,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                {
                     if (this.zona.PrevistaEvacuazione != previstaEvacuazione)
                     {
-                         MiglioriaZonaEvacuazione miglioria = this.soluzione.AddMiglioriaZona(this.zona, MiglioriaZona.TipiMiglioria.EvacuazioneZona) as MiglioriaZonaEvacuazione;
+                         MiglioriaZonaEvacuazione miglioria = this.soluzione.AddMiglioriaZona(this.zona, MiglioriaZona.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
                          miglioria.PrevistaEvacuazione = previstaEvacuazione;
                          this.zona.PrevistaEvacuazione = miglioria.PrevistaEvacuazione;
                     }
@@ -347,7 +342,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                     //Mette in struttura oggetto: modifica SPD presente nella linea
                    if (this.cmbSPDIngressoLinea.EditValue != this.lineaCorrente.TipoSPD)
                     {
-                         MiglioriaLineaSPD miglioria = this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.SPDLinea) as MiglioriaLineaSPD;
+                         MiglioriaLineaSPD miglioria = this.soluzione.AddMiglioriaLinea(this.lineaCorrente, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD;
 
                          miglioria.TipoSPD = this.cmbSPDIngressoLinea.EditValue as Tipologia;
                          this.lineaCorrente.TipoSPD = miglioria.TipoSPD;

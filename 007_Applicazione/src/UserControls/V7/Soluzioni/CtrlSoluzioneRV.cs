@@ -193,7 +193,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaDisconnessioneImpianti != previstaDisconnessione)
                 {
-                    MiglioriaZonaDisconnessione miglioriaZona = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.Disconnessione) as MiglioriaZonaDisconnessione;
+                    MiglioriaZonaDisconnessione miglioriaZona = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE) as MiglioriaZonaDisconnessione;
                     miglioriaZona.PrevistaDisconnessione = previstaDisconnessione;
                     zona.PrevistaDisconnessioneImpianti = miglioriaZona.PrevistaDisconnessione;
                 }
@@ -204,7 +204,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
             if (zona.MisuraAntincendio != misuraAntincendio)
             {
-                MiglioriaZonaMisuraAntincendio miglioriaZona = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.MisuraAntincendio) as MiglioriaZonaMisuraAntincendio;
+                MiglioriaZonaMisuraAntincendio miglioriaZona = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_MISURAANTINCENDIO) as MiglioriaZonaMisuraAntincendio;
                 miglioriaZona.MisuraAntincendio = misuraAntincendio;
                 zona.MisuraAntincendio = miglioriaZona.MisuraAntincendio;
             }
@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 // instance as the line's value to count as unchanged.
                 if (cmbSPDIngressoLinea.EditValue != lineaCorrente.TipoSPD)
                 {
-                    MiglioriaLineaSPD miglioriaLinea = soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.LineaSPDIngresso) as MiglioriaLineaSPD;
+                    MiglioriaLineaSPD miglioriaLinea = soluzione.AddMiglioriaLinea(lineaCorrente, Miglioria.TipiMiglioria.LINEA_SPD) as MiglioriaLineaSPD;
                     miglioriaLinea.TipoSPD = cmbSPDIngressoLinea.EditValue as Common.Tipologia;
 
                     lineaCorrente.TipoSPD = miglioriaLinea.TipoSPD;

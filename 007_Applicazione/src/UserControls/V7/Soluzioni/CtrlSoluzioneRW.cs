@@ -4,7 +4,7 @@ using System.Linq;
 using Applicazione.Resources;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Language;
-using Applicazione.Common.V7.Struttura;
+using static Applicazione.Common.V7.Struttura;
 using Applicazione.Utility;
 using Applicazione.Common.V7.Soluzioni;
 using Applicazione.Common.V7;
@@ -217,7 +217,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 if (zona.PrevistaEvacuazione != valConnessionePrevistaEvacuazione)
                 {
-                    MiglioriaZonaEvacuazione miglioriaZonaEvacuazione = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.CambioConnessioneImpiantiZona) as MiglioriaZonaEvacuazione;
+                    MiglioriaZonaEvacuazione miglioriaZonaEvacuazione = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
                     miglioriaZonaEvacuazione.PrevistaEvacuazione = valConnessionePrevistaEvacuazione;
                     zona.PrevistaEvacuazione = miglioriaZonaEvacuazione.PrevistaEvacuazione;
                 }
@@ -226,7 +226,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             bool valDisconnessionePrevista = (this.cmbDisconnessionePrevista.SelectedIndex == Costanti.YES);
             if (cmbDisconnessionePrevista.Enabled && (zona.PrevistaDisconnessioneImpianti != valDisconnessionePrevista))
             {
-                MiglioriaZonaDisconnessione miglioriaZonaDisconnessione = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.DisconnessioneImpiantoZona) as MiglioriaZonaDisconnessione;
+                MiglioriaZonaDisconnessione miglioriaZonaDisconnessione = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE) as MiglioriaZonaDisconnessione;
                 miglioriaZonaDisconnessione.PrevistaDisconnessione = valDisconnessionePrevista;
                 zona.PrevistaDisconnessioneImpianti = miglioriaZonaDisconnessione.PrevistaDisconnessione;
             }
@@ -326,9 +326,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
             Tipologia tipoSPD = this.cmbTipoSPD.EditValue as Tipologia;
             if (tipoSPD != null)
             {
-                // The four probabilities are read-only only for TipoSPDImpianto_2; a null or any
-                // other type leaves them editable.
-                isReadOnly = (tipoSPD.Codice == FulminiTipologie.TipoSPDImpianto_2.Codice);
+                // The four probabilities are editable only for SPD_VALORI_PERSONALIZZATI; a null
+                // leaves them editable.
+                isReadOnly = (tipoSPD.Codice != ImpiantoZona.SPD_VALORI_PERSONALIZZATI);
             }
 
 
@@ -360,7 +360,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 {
                     // The improvement is recorded first and the installation is then updated from
                     // it, so the two always hold the same values.
-                    MiglioriaImpiantoSPD miglioria = this.soluzione.AddMiglioriaImpiantoZona(this.impiantoCorrente, Miglioria.TipiMiglioria.TipoSPDImpianto) as MiglioriaImpiantoSPD;
+                    MiglioriaImpiantoSPD miglioria = this.soluzione.AddMiglioriaImpiantoZona(this.impiantoCorrente, Miglioria.TipiMiglioria.IMPIANTO_SPD) as MiglioriaImpiantoSPD;
                     miglioria.TipoSPD = this.cmbTipoSPD.EditValue as Common.Tipologia;
                     miglioria.PSPD_PC = (double)this.sePSPD_PC.Value;
                     miglioria.PSPD_PM = (double)this.sePSPD_PM.Value;

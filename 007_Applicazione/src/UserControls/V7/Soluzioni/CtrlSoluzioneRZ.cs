@@ -7,12 +7,8 @@ using Applicazione.Common;
 using Applicazione.Common.V6;
 using Applicazione.Common.V7.Soluzioni;
 using Applicazione.Language;
-using Applicazione.Layers;
 using Applicazione.UserControls;
-using Solrozo.Utility;
-using Solrozo.Base.Exceptions;
 using Applicazione.Utility;
-using Applicazione.C_Grafico;
 using Applicazione.Resources;
 using Solrozo.ControlStyles;
 using DevExpress.XtraEditors;
@@ -123,9 +119,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
 			sePODXEvacuazione.EditValue = podx;
 
 			cmbTWS.SelectedIndex = TWSPresente ? 1 : 0;
-			// The shown value is never below LUNGHEZZA_MINIMA_TWS minus podx; for example, with a
-			// minimum of 10, podx 3 and ftwr 5, it shows 7.
-			sePTWS.EditValue = Math.Max(ftwr, Soluzione.LUNGHEZZA_MINIMA_TWS - podx);
+			// The shown value is never below COD_PTWS_STANDARD minus podx; for example, with the
+			// standard 1, podx 0.9 and ftwr 0.2, it shows 0.2.
+			sePTWS.EditValue = Math.Max(ftwr, Conf.COD_PTWS_STANDARD - podx);
 
 			cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione == true ? 1 : 0;
 			cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti == true ? 1 : 0;
@@ -223,7 +219,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				if (zona.PrevistaEvacuazione != previsione)
 				{
 					Applicazione.Common.V7.Soluzioni.MiglioriaZonaEvacuazione miZEvac = soluzione.AddMiglioriaZona(zona,
-									 Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.CambioPrevistaEvacuazione) as MiglioriaZonaEvacuazione;
+									 Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
 					miZEvac.PrevistaEvacuazione = previsione;
 					zona.PrevistaEvacuazione = miZEvac.PrevistaEvacuazione;
 				}
@@ -236,7 +232,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				if (zona.PrevistaDisconnessioneImpianti != disconnessione)
 				{
 					Applicazione.Common.V7.Soluzioni.MiglioriaZonaDisconnessione miZDis = soluzione.AddMiglioriaZona(zona,
-								Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.CambioPrevistaDisconnessioneImpianti) as MiglioriaZonaDisconnessione;
+								Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.ZONA_PREVISTA_DISCONNESSIONE) as MiglioriaZonaDisconnessione;
 					miZDis.PrevistaDisconnessione = disconnessione;
 					zona.PrevistaDisconnessioneImpianti = miZDis.PrevistaDisconnessione;
 				}
@@ -345,9 +341,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
 			if (tipoSPD != null) {
 				// The probability fields are editable only when the type code equals
-				// TIPO_SPD_NESSUNO; any other type, or no selection, leaves them read-only with
+				// SPD_VALORI_PERSONALIZZATI; any other type, or no selection, leaves them read-only with
 				// values taken from the type.
-				roSPD = (tipoSPD.Codice != Applicazione.Common.V7.ImpiantoZona.TIPO_SPD_NESSUNO);	
+				roSPD = (tipoSPD.Codice != Applicazione.Common.V7.ImpiantoZona.SPD_VALORI_PERSONALIZZATI);	
 			}
 	
 			sePSPD_PC.Properties.ReadOnly = roSPD;
@@ -376,7 +372,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				    (double)sePSPD_PZ.Value != impiantoCorrente.PSPD_PZ) {
 
 					Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoSPD mi = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente,
-						Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.CambioSPD) as Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoSPD;
+						Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_SPD) as Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoSPD;
 						
 					mi.TipoSPD = cmbTipoSPD.EditValue as Applicazione.Common.Tipologia;
 					mi.PSPD_PC = (double)sePSPD_PC.Value;
@@ -399,7 +395,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				if (impiantoCorrente.Impianto.TensioneTenuta != tString)
 				{
 					Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoTensioneTenuta mi = soluzione.AddMiglioriaImpiantoZona(impiantoCorrente,
-						Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.CambioTensioneTenuta) as Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoTensioneTenuta;
+						Applicazione.Common.V7.Soluzioni.Miglioria.TipiMiglioria.IMPIANTO_TENSIONETENUTA) as Applicazione.Common.V7.Soluzioni.MiglioriaImpiantoTensioneTenuta;
 					mi.TensioneTenuta = tString;
 					impiantoCorrente.Impianto.TensioneTenuta = mi.TensioneTenuta;
 				}

@@ -1,0 +1,50 @@
+namespace Applicazione.SPD.Language.UserControls {
+    /// <summary>
+    ///   Classe di risorse fortemente tipizzata per la ricerca di stringhe localizzate e così via.
+    /// </summary>
+    internal class ResCtrlDatiSPD {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        internal ResCtrlDatiSPD() {
+        }
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Applicazione.SPD.Language.UserControls.ResCtrlDatiSPD", typeof(ResCtrlDatiSPD).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        internal static string CliccaAbilitare {
+            get {
+                return ResourceManager.GetString("CliccaAbilitare", resourceCulture);
+            }
+        }
+
+        internal static string CliccaDisabilitare {
+            get {
+                return ResourceManager.GetString("CliccaDisabilitare", resourceCulture);
+            }
+        }
+
+        internal static string Struttura {
+            get {
+                return ResourceManager.GetString("Struttura", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Applicazione.Language.UserControls.Soluzioni {
+    /// <summary>
+    ///   Classe di risorse fortemente tipizzata per la ricerca di stringhe localizzate e così via.
+    /// </summary>
+    internal class ResCtrlMiglioriaPriority {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        internal ResCtrlMiglioriaPriority() {
+        }
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Applicazione.Language.UserControls.Soluzioni.ResCtrlMiglioriaPriority", typeof(ResCtrlMiglioriaPriority).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        internal static string GenerazioneAutomaticaMigliorie {
+            get {
+                return ResourceManager.GetString("GenerazioneAutomaticaMigliorie", resourceCulture);
+            }
+        }
+    }
+}
