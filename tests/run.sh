@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=$(mktemp)
-xvfb-run -a mono "$runner" tests/Program.Tests/bin/Debug/Program.Tests.dll -noappdomain 2>&1 | tee "$out"
+timeout 1500 xvfb-run -a mono "$runner" tests/Program.Tests/bin/Debug/Program.Tests.dll -noappdomain 2>&1 | tee "$out"
 line=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$out" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line"); errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$line")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$line"); skipped=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$line")

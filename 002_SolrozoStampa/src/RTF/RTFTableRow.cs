@@ -62,6 +62,20 @@ namespace Solrozo.Stampa.RTF
 		}
 
 		/// <summary>
+		/// Costruttore di una riga con una cella per ogni larghezza (in twips) elencata nella
+		/// stringa, separate da spazi: "520 3600 800" crea tre celle larghe 520, 3600 e 800.
+		/// </summary>
+		/// <param name="larghezze">Larghezze delle celle separate da spazi</param>
+		public RTFTableRow(string larghezze) {
+			string[] valori = larghezze.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			celle = new RTFTableCell[valori.Length];
+			for (int i = 0; i < celle.Length; i++) {
+				celle[i] = new RTFTableCell();
+				celle[i].Width = int.Parse(valori[i]);
+			}
+		}
+
+		/// <summary>
 		/// Costruttore di una riga con un numero di celle passato come parametro
 		/// </summary>
 		/// <param name="cellNumber">Numero di celle da creare</param>

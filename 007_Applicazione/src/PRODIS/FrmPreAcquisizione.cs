@@ -9,6 +9,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Solrozo.Base.UI.Forms;
 using Solrozo.Base;
+using Applicazione.PRODIS.Properties;
+using Point = System.Drawing.Point;
 
 namespace Applicazione.PRODIS
 {
@@ -58,7 +60,7 @@ namespace Applicazione.PRODIS
                 // Only the availableTokens field of the reply is used. Any failure of the request,
                 // including a null reply, goes to LibBase.ManageErr and leaves the warning text
                 // unset.
-                int crediti = (await new ProdisManager().GetCreditiResiduiAsync(utente, password)).availableTokens;
+                int crediti = (await new Solrozo.TORVIDEX.Prodis.ProdisManager().GetCreditiResiduiAsync(utente, password)).availableTokens;
                 // The format receives the user as {0} and the remaining credits as {1}. HTML is
                 // enabled so that any markup in the resource text is rendered.
                 lblAvviso.Text = string.Format(ResProDiS.TextAvviso, utente, crediti);

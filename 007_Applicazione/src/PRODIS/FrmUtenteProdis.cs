@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using Solrozo.Base.UI.Forms;
-using Solrozo.TORVIDEX.Utility;
+using Solrozo.Base.UI.Utility;
 
 namespace Applicazione.PRODIS
 {

@@ -1,4 +1,5 @@
-// Stand-in for the DevExpress look-and-feel settings (LookAndFeelStyle, UserLookAndFeel, DefaultLookAndFeel),
+// Stand-in for the DevExpress look-and-feel settings (LookAndFeelStyle, UserLookAndFeel, DefaultLookAndFeel,
+// WindowsFormsSettings),
 // built on WinForms: the settings are kept so controls can read them; painting stays WinForms'.
 using System;
 using System.ComponentModel;
@@ -32,5 +33,17 @@ namespace DevExpress.LookAndFeel
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Application-wide defaults: the fonts of controls that set none, the registered skin assemblies.</summary>
+    public static class WindowsFormsSettings
+    {
+        static readonly System.Collections.Generic.List<System.Reflection.Assembly> userSkins = new System.Collections.Generic.List<System.Reflection.Assembly>();
+        public static System.Drawing.Font DefaultFont { get { return DevExpress.Utils.AppearanceObject.DefaultFont; } set { DevExpress.Utils.AppearanceObject.DefaultFont = value; } }
+        public static System.Drawing.Font DefaultMenuFont { get; set; }
+        public static void RegisterUserSkins(System.Reflection.Assembly assembly) { if (!userSkins.Contains(assembly)) userSkins.Add(assembly); }
     }
 }

@@ -119,6 +119,8 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarDockControls(BarManager manager) { this.manager = manager; }
+        /// <summary>Adds the dock control (once) and returns its index, as the Designer code reads it.</summary>
+        public new int Add(BarDockControl item) { base.Add(item); return IndexOf(item); }
         protected override void InsertItem(int index, BarDockControl item)
         {
             if (Contains(item)) return;

@@ -12,6 +12,7 @@ namespace Applicazione.PRODIS.UserControls
     using Solrozo.Base.UI.Utility;
     using Solrozo.TORVIDEX.Prodis;
     using System.Collections.Generic;
+    using Applicazione.PRODIS.Properties;
 
     public class CtrlElencoConsultazioni : CtrlBaseHeader, ITitle
     {
@@ -306,7 +307,7 @@ namespace Applicazione.PRODIS.UserControls
 
         private async void btnAcquisisciConsultazione_Click(object sender, EventArgs e)
         {
-            ProdisData info = await ProdisManager.GetProdisDataPerArchivio("SPD");
+            ProdisData info = await Applicazione.PRODIS.ProdisManager.GetProdisDataPerArchivio("SPD");
             if (info != null)
             {
                 DataStoreManager.ArchivioUtente.ListaConsultazioni.Add(info);

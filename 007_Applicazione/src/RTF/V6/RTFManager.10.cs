@@ -17,19 +17,19 @@ namespace Applicazione.RTF.V6
         {
             // The heading is one cell 9306 wide, twice the 4653 used by the separator and by the
             // two data columns below.
-            RTFTableRow tableRow = new RTFTableRow("Tbl_IntestazioneParagONORMALE")
+            RTFTableRow tableRow = new RTFTableRow(1)
             { Intestazione = true };
 
             tableRow.Cell(0).Width = 9306;
             tableRow.Cell(0).Text = Applicazione.Language.ResStringheRelazione.DatiGenerali;
-            tableRow.Cell(0).TextAlignment = HorizontalAlignment.Centre;
+            tableRow.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             buffer.Append(tableRow);
 
-            RTFTableRow rigaSeparatore = new RTFTableRow("Tbl_Generico");
+            RTFTableRow rigaSeparatore = new RTFTableRow(1);
             rigaSeparatore.Cell(0).Width = 4653;
             buffer.Append(rigaSeparatore);
 
-            tableRow = new RTFTableRow("Tbl_Generico");
+            tableRow = new RTFTableRow(2);
             tableRow.Cell(0).Bold = false;
             // The two data columns add up to 4653 (2766 + 1887), the same width as the separator
             // row and half of the 9306 heading width.
@@ -46,7 +46,7 @@ namespace Applicazione.RTF.V6
 
             // Only Zona0 zones list hazards, fire and explosion risk, shielding, fire measures and
             // rp. Every other zone type gets only the touch and step voltage protection line.
-            if (zonaCorrente.TipoZona == TipoZona.Zona0)
+            if (zonaCorrente.TipoZona == Applicazione.Common.V6.Zona.TipiZona.INTERNA)
             {
                 tableRow.CellsText(Language.ResStringheRelazione.PericoliParticolari, zonaCorrente.PericoliParticolariRelazione);
                 buffer.Append(tableRow);
@@ -82,19 +82,19 @@ namespace Applicazione.RTF.V6
         /// </summary>
         private void StrutturaTabellaDatiGenerali(StringBuilder buffer)
         {
-            RTFTableRow tableRow = new RTFTableRow("Tbl_IntestazioneParagONORMALE")
+            RTFTableRow tableRow = new RTFTableRow(1)
             { Intestazione = true };
 
             tableRow.Cell(0).Width = 9306;
             tableRow.Cell(0).Text = Applicazione.Language.ResStringheRelazione.DatiGenerali;
-            tableRow.Cell(0).TextAlignment = HorizontalAlignment.Centre;
+            tableRow.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             buffer.Append(tableRow);
 
-            RTFTableRow rigaSeparatore = new RTFTableRow("Tbl_Generico");
+            RTFTableRow rigaSeparatore = new RTFTableRow(1);
             rigaSeparatore.Cell(0).Width = 4653;
             _ = buffer.Append(rigaSeparatore);
 
-            tableRow = new RTFTableRow("Tbl_Generico");
+            tableRow = new RTFTableRow(2);
             tableRow.Cell(0).Bold = false;
             int totaleLarghezza = tableRow.CellsWidth(2766, 1887);
             tableRow.CellsText(Language.ResStringheRelazione.Denominazione, Documento.DatiV6.Struttura.Denominazione);
@@ -124,21 +124,21 @@ namespace Applicazione.RTF.V6
         /// </summary>
         private void StrutturaCaratteristiche(StringBuilder buffer)
         {
-            RTFTableRow tableRow = new RTFTableRow("Tbl_IntestazioneParagONORMALE")
+            RTFTableRow tableRow = new RTFTableRow(1)
             { Intestazione = true };
 
             tableRow.Cell(0).Width = 9306;
             tableRow.Cell(0).Text = Applicazione.Language.ResStringheRelazione.CaratteristicheStruttura;
-            tableRow.Cell(0).TextAlignment = HorizontalAlignment.Centre;
+            tableRow.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             _ = buffer.Append(tableRow);
 
-            RTFTableRow rigaSeparatore = new RTFTableRow("Tbl_Generico");
+            RTFTableRow rigaSeparatore = new RTFTableRow(1);
             rigaSeparatore.Cell(0).Width = 4653;
             _ = buffer.Append(rigaSeparatore);
 
             // Bottom alignment keeps the short value cell level with the last line when a long
             // label wraps.
-            tableRow = new RTFTableRow("Tbl_Generico") { VerticalRowAlignment = VerticalAlignment.Bottom };
+            tableRow = new RTFTableRow(2) { VerticalRowAlignment = VerticalAlignment.BOTTOM };
             tableRow.Cell(0).Bold = false;
             int totaleLarghezza = tableRow.CellsWidth(2766, 1887);
             tableRow.CellsText(Language.ResStringheRelazione.Ubicazione, Documento.DatiV6.Struttura.UbicazioneRelazione);

@@ -27,7 +27,7 @@ namespace Applicazione.RTF.V6
                 RTFTableRow tabella = new RTFTableRow(2) { Intestazione = true };
                 // A single width covers the whole row, so the title spans the full table width.
                 _ = tabella.CellsWidth(new[] { 5 });
-                _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.Center);
+                _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.CENTER);
                 _ = tabella.CellsText(ResStringheRelazione.DistanzaSicurezza);
 
                 _ = buffer.Append(tabella);
@@ -79,7 +79,7 @@ namespace Applicazione.RTF.V6
                     // The non-compliant message is wrapped in a red colour run in a separate
                     // builder first, so the cell receives already formatted RTF text rather than
                     // plain text.
-                    _ = RTFComposerBase.ColorText(s, ResStringheRelazione.DistanzaNonVerificataRTF, System.Drawing.Color.Red);
+                    RTFComposerBase.ColorText(s, ResStringheRelazione.DistanzaNonVerificataRTF, System.Drawing.Color.Red);
                     _ = Tabella2.CellsText(s.ToString());
                 }
                 _ = buffer.Append(Tabella2);
@@ -99,7 +99,7 @@ namespace Applicazione.RTF.V6
             DatiSPD DatiSPD = Documento.DatiV6.Struttura.DatiSPD;
             RTFTableRow tabella = new RTFTableRow(2) { Intestazione = true };
             _ = tabella.CellsWidth(new[] { 5 });
-            _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.Center);
+            _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.CENTER);
             _ = tabella.CellsText(ResStringheRelazione.LPS);
 
             _ = buffer.Append(tabella);
@@ -147,7 +147,7 @@ namespace Applicazione.RTF.V6
             RTFTableRow tabella = new RTFTableRow(2) { Intestazione = true };
 
             _ = tabella.CellsWidth(new[] { 5 });
-            _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.Center);
+            _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.CENTER);
             _ = tabella.CellsText(ResStringheRelazione.CaratteristicheLinea);
 
             _ = buffer.Append(tabella);

@@ -30,7 +30,7 @@ namespace Applicazione.RTF.V6
                     Intestazione = true
                 };
                 _ = rtfRowInstallazioneSPDArchivio.CellsWidth(new int[] { 5500 });
-                _ = rtfRowInstallazioneSPDArchivio.CellsTextAlignment(new HorizontalAlignment[] { HorizontalAlignment.Centered });
+                _ = rtfRowInstallazioneSPDArchivio.CellsTextAlignment(new HorizontalAlignment[] { HorizontalAlignment.CENTER });
                 _ = rtfRowInstallazioneSPDArchivio.CellsText(installazione.UbicazioneSPDTxt);
 
                 _ = buffer.Append(rtfRowInstallazioneSPDArchivio);
@@ -134,7 +134,7 @@ namespace Applicazione.RTF.V6
                     Intestazione = true
                 };
                 int cWidth = rtfRowHeader.CellsWidth(new int[] { 5500 });
-                _ = rtfRowHeader.CellsTextAlignment(new HorizontalAlignment[] { HorizontalAlignment.Centered });
+                _ = rtfRowHeader.CellsTextAlignment(new HorizontalAlignment[] { HorizontalAlignment.CENTER });
                 if (!string.IsNullOrEmpty(nomeImpianto))
                 {
                     int cs = rtfRowHeader.CellsText(string.Format(ResStringheRelazione.TensioneIndottaCircuitoFormat, nomeImpianto));

@@ -36,12 +36,12 @@ namespace Applicazione.RTF.V6
             // Header row for the installation title. The widths are 5800, 100, 100 and 100, so
             // nearly all the space goes to the first cell, where the installation name is the only
             // text set.
-            Solrozo.Stampa.RTF.RTFTableRow rigaTabellaTitoloImpianto = new Solrozo.Stampa.RTF.RTFTableRow(4743)
+            Solrozo.Stampa.RTF.RTFTableRow rigaTabellaTitoloImpianto = new Solrozo.Stampa.RTF.RTFTableRow(1)
             {
                 Intestazione = true
             };
             rigaTabellaTitoloImpianto.CellsWidth(5800, 100, 100, 100);
-            rigaTabellaTitoloImpianto.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.Center, Solrozo.Stampa.HorizontalAlignment.Center, Solrozo.Stampa.HorizontalAlignment.Center);
+            rigaTabellaTitoloImpianto.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.CENTER, Solrozo.Stampa.HorizontalAlignment.CENTER, Solrozo.Stampa.HorizontalAlignment.CENTER);
             rigaTabellaTitoloImpianto.CellsText(descImpianto);
             buffer.Append(rigaTabellaTitoloImpianto);
             // Devices are listed in order of first appearance, with one sub-table each.
@@ -51,7 +51,7 @@ namespace Applicazione.RTF.V6
             }
             // Closing row one cell wide (10300) that ends the installation block before the next
             // one is appended.
-            Solrozo.Stampa.RTF.RTFTableRow rigaFine = new Solrozo.Stampa.RTF.RTFTableRow(420);
+            Solrozo.Stampa.RTF.RTFTableRow rigaFine = new Solrozo.Stampa.RTF.RTFTableRow(1);
             rigaFine.CellsWidth(10300);
             buffer.Append(rigaFine);
         }

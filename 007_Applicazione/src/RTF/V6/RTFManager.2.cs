@@ -7,6 +7,7 @@ using Applicazione.Helpers;
 using Applicazione.Common.V6.Soluzioni;
 using Applicazione.Language;
 using OutZone = Applicazione.Common.V6;
+using Helper = Applicazione.Helpers.Helper;
 
 namespace Applicazione.RTF.V6
 {
@@ -41,7 +42,7 @@ namespace Applicazione.RTF.V6
                 };
                 int test;
                 test = intest.CellsWidth(width2);
-                intest.RowAlignment = HorizontalAlignment.Center;
+                intest.RowAlignment = HorizontalAlignment.CENTER;
                 intest.CellsText(ResStringheRelazione.IntestazioneTabFrequenzaDanno);
                 buffer.Append(intest);
 
@@ -60,7 +61,7 @@ namespace Applicazione.RTF.V6
                 };
                 int test2;
                 test2 = rig.CellsWidth(width);
-                rig.RowAlignment = HorizontalAlignment.Center;
+                rig.RowAlignment = HorizontalAlignment.CENTER;
 
 
                 // The same row object is refilled and appended for each installation.
@@ -121,7 +122,7 @@ namespace Applicazione.RTF.V6
                 };
                 int test;
                 test = intest.CellsWidth(width2);
-                intest.RowAlignment = HorizontalAlignment.Center;
+                intest.RowAlignment = HorizontalAlignment.CENTER;
                 intest.CellsText(ResStringheRelazione.IntestazioneTabFrequenzaDanno);
                 buffer.Append(intest);
 
@@ -140,7 +141,7 @@ namespace Applicazione.RTF.V6
                 };
                 int test2;
                 test2 = rig.CellsWidth(width);
-                rig.RowAlignment = HorizontalAlignment.Center;
+                rig.RowAlignment = HorizontalAlignment.CENTER;
 
 
                 foreach (OutZone.Impianto impianto in soluzioneCorrente.Struttura.Impianti)
@@ -191,7 +192,7 @@ namespace Applicazione.RTF.V6
             };
             int test;
             test = intest.CellsWidth(width2);
-            intest.RowAlignment = HorizontalAlignment.Center;
+            intest.RowAlignment = HorizontalAlignment.CENTER;
             int h = intest.CellsText(ResStringheRelazione.IntestazioneTabellaRXR1);
             buffer.Append(intest);
 
@@ -212,10 +213,10 @@ namespace Applicazione.RTF.V6
             };
             int test2;
             test2 = rig.CellsWidth(width);
-            rig.RowAlignment = HorizontalAlignment.Center;
+            rig.RowAlignment = HorizontalAlignment.CENTER;
             // Set once on the reusable data row, so every zone row gets this cell alignment. The
             // header row keeps centred alignment throughout.
-            rig.Cell(1).TextAlignment = HorizontalAlignment.Left;
+            rig.Cell(1).TextAlignment = HorizontalAlignment.LEFT;
 
             // Each component is shown plain when its Verifica flag is true and in red otherwise.
             // All eight red strings are built for every row whether or not they are used.
@@ -290,7 +291,7 @@ namespace Applicazione.RTF.V6
             };
             int test;
             test = intest.CellsWidth(width2);
-            intest.RowAlignment = HorizontalAlignment.Center;
+            intest.RowAlignment = HorizontalAlignment.CENTER;
             int h = intest.CellsText(ResStringheRelazione.IntestazioneTabellaRXR2);
             buffer.Append(intest);
 
@@ -311,8 +312,8 @@ namespace Applicazione.RTF.V6
             };
             int test2;
             test2 = rig.CellsWidth(width);
-            rig.RowAlignment = HorizontalAlignment.Center;
-            rig.Cell(1).TextAlignment = HorizontalAlignment.Left;
+            rig.RowAlignment = HorizontalAlignment.CENTER;
+            rig.Cell(1).TextAlignment = HorizontalAlignment.LEFT;
 
             foreach (OutZone.Risultati risultati in struttura.R2)
             {
@@ -377,7 +378,7 @@ namespace Applicazione.RTF.V6
             };
             int test;
             test = intest.CellsWidth(width2);
-            intest.RowAlignment = HorizontalAlignment.Center;
+            intest.RowAlignment = HorizontalAlignment.CENTER;
             int h = intest.CellsText(ResStringheRelazione.IntestazioneTabellaRXR3);
             buffer.Append(intest);
 
@@ -398,8 +399,8 @@ namespace Applicazione.RTF.V6
             };
             int test2;
             test2 = rig.CellsWidth(width);
-            rig.RowAlignment = HorizontalAlignment.Center;
-            rig.Cell(1).TextAlignment = HorizontalAlignment.Left;
+            rig.RowAlignment = HorizontalAlignment.CENTER;
+            rig.Cell(1).TextAlignment = HorizontalAlignment.LEFT;
 
             foreach (OutZone.Risultati risultati in struttura.R3)
             {

@@ -24,7 +24,7 @@ namespace Applicazione.RTF.V6
             // The header row is built once and appended once. The data row below is one object
             // that is reused, with its text reset for every result, so each append writes that
             // row's current state.
-            RTFTableRow riga = new RTFTableRow(Colore.Nero) { Intestazione = true, };
+            RTFTableRow riga = new RTFTableRow(9) { Intestazione = true, };
            
             //Intestazione
             int[] widths = new int[]
@@ -33,18 +33,18 @@ namespace Applicazione.RTF.V6
                     200
                 };
             int total_width = riga.CellsWidth(widths);
-            riga.RowAlignment = HorizontalAlignment.Left;
+            riga.RowAlignment = HorizontalAlignment.LEFT;
             int num_col = riga.CellsText(
                                 ResStringheRelazione.IntestazioneTabellaRxR4
                                 );
             buffer.Append(riga);
             // Dati
-            RTFTableRow risultati = new RTFTableRow(Colore.Nero);
+            RTFTableRow risultati = new RTFTableRow(9);
             // Both rows take the same widths array, so the data columns line up under the header
             // columns.
             total_width = risultati.CellsWidth(widths);
-            risultati.RowAlignment = HorizontalAlignment.Left;
-            risultati.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            risultati.RowAlignment = HorizontalAlignment.LEFT;
+            risultati.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
 
 
 
@@ -107,7 +107,7 @@ namespace Applicazione.RTF.V6
         private void ComponiTabellaLXR1(System.Text.StringBuilder buffer)
         {
 
-            RTFTableRow riga = new RTFTableRow(Colore.Nero) { Intestazione = true, };
+            RTFTableRow riga = new RTFTableRow(9) { Intestazione = true, };
             //Intestazione
             int[] widths = new int[]
                 {
@@ -119,16 +119,16 @@ namespace Applicazione.RTF.V6
                 };
             int total_width = riga.CellsWidth(widths);
             int num_col;
-            riga.RowAlignment = HorizontalAlignment.Left;
+            riga.RowAlignment = HorizontalAlignment.LEFT;
             num_col = riga.CellsText(
                                 ResStringheRelazione.IntestazioneTabellaLXR1
                                 );
             buffer.Append(riga);
             // Dati
-            RTFTableRow risultati = new RTFTableRow(Colore.Nero);
+            RTFTableRow risultati = new RTFTableRow(9);
             total_width = risultati.CellsWidth(widths);
-            risultati.RowAlignment = HorizontalAlignment.Left;
-            risultati.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            risultati.RowAlignment = HorizontalAlignment.LEFT;
+            risultati.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             foreach (Zona zona in this.Documento.DatiV6.Struttura.Zone)
             {
                 if (zona.Perdite.CalcoloR1)
@@ -161,7 +161,7 @@ namespace Applicazione.RTF.V6
         /// </summary>
         private void ComponiTabellaLXR2(System.Text.StringBuilder buffer)
         {
-            RTFTableRow riga = new RTFTableRow(Colore.Nero) { Intestazione = true, };
+            RTFTableRow riga = new RTFTableRow(7) { Intestazione = true, };
             //Intestazione
             int[] widths = new int[]
                 {
@@ -173,16 +173,16 @@ namespace Applicazione.RTF.V6
                 };
             int total_width = riga.CellsWidth(widths);
             int num_col;
-            riga.RowAlignment = HorizontalAlignment.Left;
+            riga.RowAlignment = HorizontalAlignment.LEFT;
             num_col = riga.CellsText(
                                 ResStringheRelazione.IntestazioneTabellaLXR2
                                 );
             buffer.Append(riga);
             // Dati
-            RTFTableRow risultati = new RTFTableRow(Colore.Nero);
+            RTFTableRow risultati = new RTFTableRow(7);
             total_width = risultati.CellsWidth(widths);
-            risultati.RowAlignment = HorizontalAlignment.Left;
-            risultati.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            risultati.RowAlignment = HorizontalAlignment.LEFT;
+            risultati.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             foreach (Zona zona in this.Documento.DatiV6.Struttura.Zone)
             {
                 if (zona.Perdite.CalcoloR2)
@@ -208,7 +208,7 @@ namespace Applicazione.RTF.V6
         /// </summary>
         private void ComponiTabellaLXR3(System.Text.StringBuilder buffer)
         {
-            RTFTableRow riga = new RTFTableRow(Colore.Nero) { Intestazione = true, };
+            RTFTableRow riga = new RTFTableRow(3) { Intestazione = true, };
             //Intestazione
             int[] widths = new int[]
                 {
@@ -219,16 +219,16 @@ namespace Applicazione.RTF.V6
                      300
                 };
             int total_width = riga.CellsWidth(widths);
-            riga.RowAlignment = HorizontalAlignment.Left;
+            riga.RowAlignment = HorizontalAlignment.LEFT;
             int num_col = riga.CellsText(
                                 ResStringheRelazione.IntestazioneTabellaLXR3
                                 );
             buffer.Append(riga);
             // Dati
-            RTFTableRow risultati = new RTFTableRow(Colore.Nero);
+            RTFTableRow risultati = new RTFTableRow(3);
             total_width = risultati.CellsWidth(widths);
-            risultati.RowAlignment = HorizontalAlignment.Left;
-            risultati.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            risultati.RowAlignment = HorizontalAlignment.LEFT;
+            risultati.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             foreach (Zona zona in this.Documento.DatiV6.Struttura.Zone)
             {
                 if (zona.Perdite.CalcoloR3)
@@ -253,7 +253,7 @@ namespace Applicazione.RTF.V6
             // This table lists nine widths, with the fifth and sixth entries at 300 and 400. The
             // first four widths repeat after the fifth one, which matches the two halves of the
             // data row.
-            RTFTableRow riga = new RTFTableRow(Colore.Nero) { Intestazione = true, };
+            RTFTableRow riga = new RTFTableRow(9) { Intestazione = true, };
             //Intestazione
             int[] widths = new int[]
                 {
@@ -268,16 +268,16 @@ namespace Applicazione.RTF.V6
                     300
                 };
             int total_width = riga.CellsWidth(widths);
-            riga.RowAlignment = HorizontalAlignment.Left;
+            riga.RowAlignment = HorizontalAlignment.LEFT;
             int num_col = riga.CellsText(
                                 ResStringheRelazione.IntestazioneTabellaLXR4
                                 );
             buffer.Append(riga);
             // Dati
-            RTFTableRow risultati = new RTFTableRow(Colore.Nero);
+            RTFTableRow risultati = new RTFTableRow(9);
             total_width = risultati.CellsWidth(widths);
-            risultati.RowAlignment = HorizontalAlignment.Left;
-            risultati.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            risultati.RowAlignment = HorizontalAlignment.LEFT;
+            risultati.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
 
 
             foreach (Applicazione.Common.V6.Zona z in this.Documento.DatiV6.Struttura.Zone)

@@ -21,7 +21,7 @@ namespace Applicazione.RTF.V6
         {
             RTFTableRow header = new RTFTableRow(9) { Intestazione = true };
             header.CellsWidth(2000, 1000, 1000, 1000, 1000, 1000, 1000, 1000, 1000);
-            header.RowAlignment = HorizontalAlignment.Center;
+            header.RowAlignment = HorizontalAlignment.CENTER;
             int i = header.CellsText(ResStringheRelazione.IntestazioneTabellaPXR1);
             buffer.Append(header);
 
@@ -29,8 +29,8 @@ namespace Applicazione.RTF.V6
             // must set all nine cells or text from the previous row stays.
             RTFTableRow row = new RTFTableRow(9);
             int j = row.CellsWidth(2000, 1000, 1000, 1000, 1000, 1000, 1000, 1000, 1000);
-            row.RowAlignment = HorizontalAlignment.Center;
-            row.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            row.RowAlignment = HorizontalAlignment.CENTER;
+            row.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
 
             foreach (Zona zona in this.Documento.DatiV6.Struttura.Zone)
             {
@@ -88,15 +88,15 @@ namespace Applicazione.RTF.V6
         {
             RTFTableRow header = new RTFTableRow(7) { Intestazione = true };
             int i = header.CellsWidth(2000, 1000, 1000, 1000, 1000, 1000, 1000);
-            header.RowAlignment = HorizontalAlignment.Center;
+            header.RowAlignment = HorizontalAlignment.CENTER;
             string szIntestazioneTabellaPXR2 = ResStringheRelazione.IntestazioneTabellaPXR2;
             int j = header.CellsText(szIntestazioneTabellaPXR2);
             buffer.Append(header);
 
             RTFTableRow row = new RTFTableRow(7);
             int k = row.CellsWidth(2000, 1000, 1000, 1000, 1000, 1000, 1000);
-            row.RowAlignment = HorizontalAlignment.Center;
-            row.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            row.RowAlignment = HorizontalAlignment.CENTER;
+            row.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
 
             foreach (Zona zona in this.Documento.DatiV6.Struttura.Zone)
             {
@@ -144,15 +144,15 @@ namespace Applicazione.RTF.V6
         {
             RTFTableRow header = new RTFTableRow(3) { Intestazione = true };
             int i = header.CellsWidth(2000, 1000, 1000);
-            header.RowAlignment = HorizontalAlignment.Center;
+            header.RowAlignment = HorizontalAlignment.CENTER;
             string szIntestazioneTabellaPXR3 = ResStringheRelazione.IntestazioneTabellaPXR3;
             int j = header.CellsText(szIntestazioneTabellaPXR3);
             buffer.Append(header);
 
             RTFTableRow row = new RTFTableRow(3);
             int k = row.CellsWidth(2000, 1000, 1000);
-            row.RowAlignment = HorizontalAlignment.Center;
-            row.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            row.RowAlignment = HorizontalAlignment.CENTER;
+            row.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
 
             foreach (Zona zona in this.Documento.DatiV6.Struttura.Zone)
             {

@@ -25,7 +25,7 @@ namespace Applicazione.RTF.V6
 			RTFTableRow header = new RTFTableRow(1);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 700, 1200, 701, 700, 700});
-			header.RowAlignment = HorizontalAlignment.Center;
+			header.RowAlignment = HorizontalAlignment.CENTER;
 			header.CellsText(Language.ResStringheRelazione.IntestazioneTabellaPXR4);
 			buffer.Append(header);
 
@@ -33,8 +33,8 @@ namespace Applicazione.RTF.V6
 			// Append writes the current state, so the settings here apply to all rows.
 			RTFTableRow row = new RTFTableRow(2);
 			row.CellsWidth(new int[] { 700, 1200, 701, 700, 700});
-			row.RowAlignment = HorizontalAlignment.Center;
-			row.Cell(2).TextAlignment = HorizontalAlignment.Left;
+			row.RowAlignment = HorizontalAlignment.CENTER;
+			row.Cell(2).TextAlignment = HorizontalAlignment.LEFT;
 
 			#region Zone e Linee
 
@@ -132,7 +132,7 @@ namespace Applicazione.RTF.V6
 			#endregion
 
 			// Closes the table; every table method ends with this append.
-			buffer.Append(Solrozo.Stampa.RTF.RTF.DocFine);
+			buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
 		}
 
 		/// <summary>
@@ -143,13 +143,13 @@ namespace Applicazione.RTF.V6
 			RTFTableRow header = new RTFTableRow(1);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 3000, 3000 });
-			header.RowAlignment = HorizontalAlignment.Center;
+			header.RowAlignment = HorizontalAlignment.CENTER;
 			header.CellsText(Language.ResStringheRelazione.IntestazioneTabellaNXR1);
 			buffer.Append(header);
 
 			RTFTableRow row = new RTFTableRow(2);
 			row.CellsWidth(new int[] { 3000, 3000 });
-			row.RowAlignment = HorizontalAlignment.Center;
+			row.RowAlignment = HorizontalAlignment.CENTER;
 			row.CellsText(Language.ResStringheRelazione.Struttura, Documento.DatiV6.Struttura.ND_RTF, Documento.DatiV6.Struttura.NM_RTF, "", "");
 			buffer.Append(row);
 			
@@ -168,7 +168,7 @@ namespace Applicazione.RTF.V6
 					buffer.Append(row);
 			}
 
-			buffer.Append(Solrozo.Stampa.RTF.RTF.DocFine);
+			buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
 		}
 
 		/// <summary>
@@ -179,13 +179,13 @@ namespace Applicazione.RTF.V6
 			RTFTableRow header = new RTFTableRow(1);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 2000, 2000, 2000 });
-			header.RowAlignment = HorizontalAlignment.Center;
+			header.RowAlignment = HorizontalAlignment.CENTER;
 			header.CellsText(Language.ResStringheRelazione.IntestazioneTabellaNXR2);
 			buffer.Append(header);
 
 			RTFTableRow row = new RTFTableRow(2);
 			row.CellsWidth(new int[] { 2000, 2000, 2000 });
-			row.RowAlignment = HorizontalAlignment.Center;
+			row.RowAlignment = HorizontalAlignment.CENTER;
 			row.CellsText(Language.ResStringheRelazione.Struttura, Documento.DatiV6.Struttura.ND_RTF, Documento.DatiV6.Struttura.NM_RTF, "", "");
 			buffer.Append(row);
 
@@ -203,7 +203,7 @@ namespace Applicazione.RTF.V6
 					buffer.Append(row);
 			}
 
-			buffer.Append(Solrozo.Stampa.RTF.RTF.DocFine);
+			buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
 		}
 
 		/// <summary>
@@ -214,13 +214,13 @@ namespace Applicazione.RTF.V6
 			RTFTableRow header = new RTFTableRow(1);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 3000, 3000 });
-			header.RowAlignment = HorizontalAlignment.Center;
+			header.RowAlignment = HorizontalAlignment.CENTER;
 			header.CellsText(Language.ResStringheRelazione.IntestazioneTabellaNXR3);
 			buffer.Append(header);
 
 			RTFTableRow row = new RTFTableRow(2);
 			row.CellsWidth(new int[] { 3000, 3000 });
-			row.RowAlignment = HorizontalAlignment.Center;
+			row.RowAlignment = HorizontalAlignment.CENTER;
 			// This table has fewer cells than the others: structure gives ND only, each line NLNDJ
 			// only.
 			row.CellsText(Language.ResStringheRelazione.Struttura, Documento.DatiV6.Struttura.ND_RTF, "");
@@ -238,7 +238,7 @@ namespace Applicazione.RTF.V6
 					buffer.Append(row);
 			}
 
-			buffer.Append(Solrozo.Stampa.RTF.RTF.DocFine);
+			buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
 		}
 
 		#endregion

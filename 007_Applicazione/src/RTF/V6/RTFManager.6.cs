@@ -23,8 +23,8 @@ namespace Applicazione.RTF.V6
         {
             // Builds the event-count table: one row for the structure, then one row per line, all
             // under a single header row.
-            var intestazione = new RTFTableRow(20534) { Intestazione = true };
-            intestazione.RowAlignment = HorizontalAlignment.Left;
+            var intestazione = new RTFTableRow(5) { Intestazione = true };
+            intestazione.RowAlignment = HorizontalAlignment.LEFT;
 
             var widths = new int[4];
             FillTableWidhts(widths, 20535);
@@ -33,8 +33,8 @@ namespace Applicazione.RTF.V6
             var intestazioniRTF = intestazione.CellsText(ResStringheRelazione.IntestazioneTabellaNXR4);
             buffer.Append(intestazione);
 
-            var buffy = new RTFTableRow(20534);
-            buffy.RowAlignment = HorizontalAlignment.Left;
+            var buffy = new RTFTableRow(5);
+            buffy.RowAlignment = HorizontalAlignment.LEFT;
 
             var widths2 = new int[4];
             FillTableWidhts(widths2, 20535);
@@ -64,7 +64,7 @@ namespace Applicazione.RTF.V6
                 buffer.Append(buffy);
             }
             // Closes the table so that following text does not join its last row.
-            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.ParagraphEnd);
+            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
         }
 
         /// <summary>
@@ -75,25 +75,25 @@ namespace Applicazione.RTF.V6
         {
             // Builds the R4 table: a header of component symbols, then one right-aligned row per
             // R4 result.
-            var row1 = new RTFTableRow(11700) { Intestazione = true };
+            var row1 = new RTFTableRow(10) { Intestazione = true };
 
             var widths = new int[10];
             FillTableWidhts(widths, 11701);
             row1.CellsWidth(widths);
 
-            row1.RowAlignment = HorizontalAlignment.Center;
+            row1.RowAlignment = HorizontalAlignment.CENTER;
             var titoli = row1.CellsText(new string[] { String.Empty,
                                                        ResSigle.SiglaRA, ResSigle.SiglaRB, ResSigle.SiglaRC, 
                                                        ResSigle.SiglaRM, ResSigle.SiglaRU, ResSigle.SiglaRV, 
                                                        ResSigle.SiglaRW, ResSigle.SiglaRZ, ResStringhe.R4 });
             buffer.Append(row1);
 
-            var buffy = new RTFTableRow(11700);
+            var buffy = new RTFTableRow(10);
             // The description takes 4450 and each of the nine value cells takes 580, for a total
             // of 4450 + 9 × 580 = 9670. The header row gets its widths from FillTableWidhts, so
             // the two must be kept in step by hand.
             var fake = buffy.CellsWidth(new int[] { 4450, 580, 580, 580, 580, 580, 580, 580, 580, 580 });
-            buffy.RowAlignment = HorizontalAlignment.Right;
+            buffy.RowAlignment = HorizontalAlignment.RIGHT;
 
 
             foreach (var risultati in Documento.DatiV6.Struttura.R4)
@@ -110,7 +110,7 @@ namespace Applicazione.RTF.V6
                 buffer.Append(buffy);
             }
             // Closes the table so that following text does not join its last row.
-            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.ParagraphEnd);
+            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
 
         }
         /// <summary>
@@ -121,24 +121,24 @@ namespace Applicazione.RTF.V6
         {
             // Builds the R3 table with columns RB, RV and the total. Values whose check fails are
             // shown in red.
-            var row1 = new RTFTableRow(9500) { Intestazione = true };
+            var row1 = new RTFTableRow(4) { Intestazione = true };
 
             var widths = new int[4];
             FillTableWidhts(widths, 9501);
             row1.CellsWidth(widths);
 
-            row1.RowAlignment = HorizontalAlignment.Center;
+            row1.RowAlignment = HorizontalAlignment.CENTER;
             var titoli = row1.CellsText(new string[] { String.Empty,
                                                        ResSigle.SiglaRB, 
                                                        ResSigle.SiglaRV,
                                                        ResStringhe.R3 });
             buffer.Append(row1);
 
-            var buffy = new RTFTableRow(9500);
+            var buffy = new RTFTableRow(4);
             // The description takes 4450 and the three value cells take 580 each, for a total of
             // 6190. Header widths come separately from FillTableWidhts.
             var fake = buffy.CellsWidth(new int[] { 4450, 580, 580, 580 });
-            buffy.RowAlignment = HorizontalAlignment.Right;
+            buffy.RowAlignment = HorizontalAlignment.RIGHT;
 
             foreach (var risultati in Documento.DatiV6.Struttura.R3)
             {
@@ -157,7 +157,7 @@ namespace Applicazione.RTF.V6
                 buffer.Append(buffy);
             }
             // Closes the table so that following text does not join its last row.
-            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.ParagraphEnd);
+            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
 
         }
         /// <summary>
@@ -168,12 +168,12 @@ namespace Applicazione.RTF.V6
         {
             // Builds the R2 table with columns RB, RC, RM, RV, RW, RZ and the total. Values whose
             // check fails are shown in red.
-            var row1 = new RTFTableRow(11700) { Intestazione = true };
+            var row1 = new RTFTableRow(8) { Intestazione = true };
 
             var widths = new int[8];
             FillTableWidhts(widths, 11501);
 
-            row1.RowAlignment = HorizontalAlignment.Center;
+            row1.RowAlignment = HorizontalAlignment.CENTER;
             var titoli = row1.CellsWidth(widths);
             var titoli2 = row1.CellsText(new string[] { String.Empty,
                                                        ResSigle.SiglaRB, 
@@ -186,12 +186,12 @@ namespace Applicazione.RTF.V6
 
             buffer.Append(row1);
 
-            var buffy = new RTFTableRow(11700);
+            var buffy = new RTFTableRow(8);
             // The fourth cell (RM) is twice the standard width: 4450 + 2 × 580 + 1160 + 4 × 580 =
             // 9090. The header widths come from FillTableWidhts instead, so changing either side
             // can misalign header and data columns.
             var fake = buffy.CellsWidth(new int[] { 4450, 580, 580, 1160, 580, 580, 580, 580 });
-            buffy.RowAlignment = HorizontalAlignment.Right;
+            buffy.RowAlignment = HorizontalAlignment.RIGHT;
 
 
             foreach (var risultati in Documento.DatiV6.Struttura.R2)
@@ -225,7 +225,7 @@ namespace Applicazione.RTF.V6
                 buffer.Append(buffy);
             }
             // Closes the table so that following text does not join its last row.
-            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.ParagraphEnd);
+            buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
         }
     }
 }

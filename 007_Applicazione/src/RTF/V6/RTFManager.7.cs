@@ -13,23 +13,23 @@ namespace Applicazione.RTF.V6
     {
         private void RisultatiTabellaR1(StringBuilder buffer)
         {
-            // The header row uses the R1b style, while the data rows use R1a.
-            RTFTableRow row = new RTFTableRow(ResRTF.R1b) {
+            // The header row and the data rows have the same ten columns.
+            RTFTableRow row = new RTFTableRow(10) {
                 Intestazione = true
             };
             int[] cellsWidth1 = new int[] { 0x950, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x77d, 0xb88 };
             int num = row.CellsWidth(cellsWidth1);
-            row.RowAlignment = HorizontalAlignment.Center;
+            row.RowAlignment = HorizontalAlignment.CENTER;
             string[] cells = new string[] { string.Empty, ResSigle.SiglaRA, ResSigle.SiglaRB, ResSigle.SiglaRC, ResSigle.SiglaRM, ResSigle.SiglaRU, ResSigle.SiglaRV, ResSigle.SiglaRW, ResSigle.SiglaRZ, ResStringhe.R1 };
             int num2 = row.CellsText(cells);
             buffer.Append(row);
-            RTFTableRow row2 = new RTFTableRow(ResRTF.R1a);
+            RTFTableRow row2 = new RTFTableRow(10);
             // The first column is wider than the header's, 0xa8c = 2700 against 0x950 = 2384. The
             // other columns repeat the header widths, for example 0x72c = 1836 for each of the
             // eight component columns.
             int[] cellsWidth = new int[] { 0xa8c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x77d, 0xb88 };
             int num3 = row2.CellsWidth(cellsWidth);
-            row2.RowAlignment = HorizontalAlignment.Center;
+            row2.RowAlignment = HorizontalAlignment.CENTER;
             // One row object is reused for every result. CellsText overwrites the texts, so each
             // row must be appended before the next iteration. Rows keep the order of R1, and an
             // empty list leaves only the header row.
@@ -70,21 +70,21 @@ namespace Applicazione.RTF.V6
 
         private void ImpiantoTabellaDatiGenerali(StringBuilder buffer)
         {
-            RTFTableRow row = new RTFTableRow(ResRTF.DatiGenerali) {
+            RTFTableRow row = new RTFTableRow(1) {
                 Intestazione = true
             };
             // The title cell spans 0x1068 = 4200, the same width as the value column below it.
-            row.Cell(ResRTF.NomeTabellaImpianto).Width = 0x1068;
-            row.Cell(ResRTF.NomeTabellaImpianto).Text = ResStringheRelazione.DatiGenerali;
-            row.Cell(ResRTF.NomeTabellaImpianto).TextAlignment = HorizontalAlignment.Center;
+            row.Cell(0).Width = 0x1068;
+            row.Cell(0).Text = ResStringheRelazione.DatiGenerali;
+            row.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             buffer.Append(row);
-            RTFTableRow row2 = new RTFTableRow(ResRTF.Paragrafo);
-            row2.Cell(ResRTF.Paragrafo).Width = 200;
+            RTFTableRow row2 = new RTFTableRow(1);
+            row2.Cell(0).Width = 200;
             buffer.Append(row2);
             // The same row object serves every general-data line. Widths and the bold cell are set
             // once, and each following block only replaces the two texts before appending.
-            RTFTableRow row3 = new RTFTableRow(@"\f1");
-            row3.Cell(@"\b").Bold = true;
+            RTFTableRow row3 = new RTFTableRow(2);
+            row3.Cell(0).Bold = true;
             int[] cellsWidth = new int[] { 0xc80, 0x1068 };
             int num = row3.CellsWidth(cellsWidth);
             string[] cells = new string[] { ResStringheRelazione.Denominazione, this.impiantoCorrente.Denominazione };

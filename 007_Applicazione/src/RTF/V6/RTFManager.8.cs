@@ -18,23 +18,23 @@ namespace Applicazione.RTF.V6
             foreach (Tratto tratto in lineaCorrente.Tratti)
             {
                 string posa = tratto is TrattoAereo ? ResStringheRelazione.TrattoAereo : ResStringheRelazione.TrattoInterrato;
-                Solrozo.Stampa.RTF.RTFTableRow row1 = new Solrozo.Stampa.RTF.RTFTableRow(9828)
+                Solrozo.Stampa.RTF.RTFTableRow row1 = new Solrozo.Stampa.RTF.RTFTableRow(1)
                 {
                     Intestazione = true
                 };
                 row1.Cell(0).Width = 9828;
-                row1.Cell(1).Text = posa;
-                row1.Cell(1).TextAlignment = Solrozo.Stampa.HorizontalAlignment.Left;
+                row1.Cell(0).Text = posa;
+                row1.Cell(0).TextAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
                 buffer.Append(row1);
 
 
                 // The 500-wide spacer row goes both before and after the data rows, closing the
                 // block the same way it opens.
-                Solrozo.Stampa.RTF.RTFTableRow rowS = new Solrozo.Stampa.RTF.RTFTableRow(0);
+                Solrozo.Stampa.RTF.RTFTableRow rowS = new Solrozo.Stampa.RTF.RTFTableRow(1);
                 rowS.Cell(0).Width = 500;
                 buffer.Append(rowS);
 
-                Solrozo.Stampa.RTF.RTFTableRow row2 = new Solrozo.Stampa.RTF.RTFTableRow(1);
+                Solrozo.Stampa.RTF.RTFTableRow row2 = new Solrozo.Stampa.RTF.RTFTableRow(2);
                 row2.Cell(0).Bold = true;
                 int widthCell = row2.CellsWidth(2700, 5428);
                 // The one row2 object is reused. CellsText replaces the two cell texts, and Append
@@ -60,26 +60,26 @@ namespace Applicazione.RTF.V6
 
 
                 buffer.Append(rowS);
-                buffer.Append(Solrozo.TEControl.RTF.Tavole.LineBreak);
+                buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
             }
 
             // With no adjacent structure, this whole table is left out.
             if (lineaCorrente.StrutturaAdiacente != null)
             {
-                Solrozo.Stampa.RTF.RTFTableRow row1 = new Solrozo.Stampa.RTF.RTFTableRow(9828)
+                Solrozo.Stampa.RTF.RTFTableRow row1 = new Solrozo.Stampa.RTF.RTFTableRow(1)
                 {
                     Intestazione = true
                 };
                 row1.Cell(0).Width = 9828;
-                row1.Cell(1).Text = ResStringheRelazione.StrutturaAdiacente;
-                row1.Cell(1).TextAlignment = Solrozo.Stampa.HorizontalAlignment.Left;
+                row1.Cell(0).Text = ResStringheRelazione.StrutturaAdiacente;
+                row1.Cell(0).TextAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
                 StringBuilder row1x = buffer.Append(row1);
 
-                Solrozo.Stampa.RTF.RTFTableRow rowS = new Solrozo.Stampa.RTF.RTFTableRow(0);
+                Solrozo.Stampa.RTF.RTFTableRow rowS = new Solrozo.Stampa.RTF.RTFTableRow(1);
                 rowS.Cell(0).Width = 500;
                 StringBuilder rowSx = buffer.Append(rowS);
 
-                Solrozo.Stampa.RTF.RTFTableRow row2 = new Solrozo.Stampa.RTF.RTFTableRow(1);
+                Solrozo.Stampa.RTF.RTFTableRow row2 = new Solrozo.Stampa.RTF.RTFTableRow(2);
                 row2.Cell(0).Bold = true;
                 int widthCell = row2.CellsWidth(2700, 5428);
                 int x = row2.CellsText(ResStringheRelazione.Denominazione, lineaCorrente.StrutturaAdiacente.Denominazione);
@@ -100,7 +100,7 @@ namespace Applicazione.RTF.V6
                 StringBuilder row2xxxxx = buffer.Append(row2);
 
                 StringBuilder rowSxx = buffer.Append(rowS);
-                StringBuilder buffery = buffer.Append(Solrozo.TEControl.RTF.Tavole.LineBreak);
+                StringBuilder buffery = buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
             }
         }
 
@@ -113,32 +113,32 @@ namespace Applicazione.RTF.V6
             // Image.FromFile keeps the file open until the image is disposed. The image must stay
             // alive until the RTF insertion below has used it.
             Image peS = Image.FromFile(ne);
-            StringBuilder buffer1 = buffer.Append(Solrozo.TEControl.RTF.RTFComposer.InserisciImmagine(peS, 46, Solrozo.Stampa.HorizontalAlignment.Center));
+            StringBuilder buffer1 = buffer.Append(Solrozo.TEControl.RTF.RTFComposer.InserisciImmagine(peS, 46, Solrozo.Stampa.HorizontalAlignment.CENTER));
 
             // Disposing here releases both the image and its file handle. It must come after the
             // insertion.
             peS.Dispose();
 
 
-            StringBuilder bufferSx = buffer.Append(Solrozo.TEControl.RTF.Tavole.EmptyLine);
+            StringBuilder bufferSx = buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
 
 
             // This header is 9826 wide, and its data columns are 2700 and 5426. The segment tables
             // use 9828 with 2700 and 5428.
-            Solrozo.Stampa.RTF.RTFTableRow row1 = new Solrozo.Stampa.RTF.RTFTableRow(9826)
+            Solrozo.Stampa.RTF.RTFTableRow row1 = new Solrozo.Stampa.RTF.RTFTableRow(1)
             {
                 Intestazione = true
             };
             row1.Cell(0).Width = 9826;
-            row1.Cell(1).Text = ResStringheRelazione.DatiGenerali;
-            row1.Cell(1).TextAlignment = Solrozo.Stampa.HorizontalAlignment.Left;
+            row1.Cell(0).Text = ResStringheRelazione.DatiGenerali;
+            row1.Cell(0).TextAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
             StringBuilder rowx = buffer.Append(row1);
 
-            Solrozo.Stampa.RTF.RTFTableRow rowS = new Solrozo.Stampa.RTF.RTFTableRow(0);
+            Solrozo.Stampa.RTF.RTFTableRow rowS = new Solrozo.Stampa.RTF.RTFTableRow(1);
             rowS.Cell(0).Width = 500;
             StringBuilder cellx = buffer.Append(rowS);
 
-            Solrozo.Stampa.RTF.RTFTableRow row2 = new Solrozo.Stampa.RTF.RTFTableRow(1);
+            Solrozo.Stampa.RTF.RTFTableRow row2 = new Solrozo.Stampa.RTF.RTFTableRow(2);
             row2.Cell(0).Bold = true;
             int widthCell = row2.CellsWidth(2700, 5426);
             int x = row2.CellsText(ResStringheRelazione.Denominazione, lineaCorrente.Denominazione);
@@ -163,7 +163,7 @@ namespace Applicazione.RTF.V6
 
             StringBuilder cell1x = buffer.Append(rowS);
 
-            StringBuilder buffery = buffer.Append(Solrozo.TEControl.RTF.Tavole.LineBreak);
+            StringBuilder buffery = buffer.Append(Solrozo.Stampa.RTF.RTFComposerBase.EnterString);
         }
     }
 }

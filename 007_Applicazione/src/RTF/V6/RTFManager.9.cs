@@ -38,7 +38,7 @@ namespace Applicazione.RTF.V6
 					// the label column of the data rows below.
 					tableCaption.Cell(0).Width = 800;
 					tableCaption.Cell(0).Text = ResStringheRelazione.PerditaL1;
-					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.Right;
+					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.RIGHT;
 					buffer.Append(tableCaption);
 
 					RTFTableRow tableTitle = new RTFTableRow(2);
@@ -114,7 +114,7 @@ namespace Applicazione.RTF.V6
 					RTFTableRow tableCaption = new RTFTableRow(2){Intestazione = true};
 					tableCaption.Cell(0).Width = 800;
 					tableCaption.Cell(0).Text = ResStringheRelazione.PerditaL2;
-					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.Right;
+					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.RIGHT;
 					buffer.Append(tableCaption);
 
 					RTFTableRow tableTitle = new RTFTableRow(2);
@@ -143,7 +143,7 @@ namespace Applicazione.RTF.V6
 					RTFTableRow tableCaption = new RTFTableRow(2){Intestazione = true};
 					tableCaption.Cell(0).Width = 800;
 					tableCaption.Cell(0).Text = ResStringheRelazione.PerditaL3;
-					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.Right;
+					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.RIGHT;
 					buffer.Append(tableCaption);
 
 					RTFTableRow tableTitle = new RTFTableRow(2);
@@ -173,7 +173,7 @@ namespace Applicazione.RTF.V6
 					RTFTableRow tableCaption = new RTFTableRow(2){Intestazione = true};
 					tableCaption.Cell(0).Width = 800;
 					tableCaption.Cell(0).Text = ResStringheRelazione.PerditaL4;
-					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.Right;
+					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.RIGHT;
 					buffer.Append(tableCaption);
 
 					RTFTableRow tableTitle = new RTFTableRow(2);

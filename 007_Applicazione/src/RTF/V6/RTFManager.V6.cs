@@ -71,7 +71,7 @@ namespace Applicazione.RTF.V6
 							// The VAT number is printed only for a natural person. For any other
 							// type the empty result is accepted.
 							allowEmptyString = true;
-							if (this.Documento.Committente.TipoPersona == TipoPersona.Personafisica)
+							if (this.Documento.Committente.TipoPersona == Committente.TipiPersona.FISICA)
 								buffer.Append(Documento.Committente.PartitaIVA);
 							break;
 						case "ProgettistaIndirizzo":
@@ -110,27 +110,27 @@ namespace Applicazione.RTF.V6
 							break;
 						case "ProgettistaInformazioni":
 							allowEmptyString = true;
-							if (Documento.Committente.TipoPersona == TipoPersona.Personafisica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.FISICA)
 								buffer = ComponiBlocco(variable);
 							break;
 						case "ProgettistaRuolo":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.Ruolo);
 							break;
 						case "ProgettistaRagioneSociale":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.RagioneSociale);
 							break;
 						case "ProgettistaRecapitoIndirizzo":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.RecapitoGiuridica.Indirizzo);
 							break;
 						case "ProgettistaRecapitoCap":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.RecapitoGiuridica.Cap);
 							break;
 						case "ProgettistaRecapitoComune":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 							{
 								comuneCorrente = DataStoreManager.Comuni.Find(item => item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune);
 								if (comuneCorrente != null)
@@ -138,7 +138,7 @@ namespace Applicazione.RTF.V6
 							}
 							break;
 						case "ProgettistaRecapitoProvincia":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 							{
 								comuneCorrente = DataStoreManager.Comuni.Find(item => item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune);
 								if (comuneCorrente != null)
@@ -146,23 +146,23 @@ namespace Applicazione.RTF.V6
 							}
 							break;
 						case "ProgettistaRecapitoTelefono":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.ContattiGiuridica.NumeroTelefono);
 							break;
 						case "ProgettistaRecapitoFax":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.ContattiGiuridica.NumeroFax);
 							break;
 						case "ProgettistaRecapitoMail":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.ContattiGiuridica.Email);
 							break;
 						case "ProgettistaRecapitoPartitaIva":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.CodiceFiscaleGiuridica);
 							break;
 						case "ProgettistaRecapitoCodiceFiscale":
-							if (Documento.Committente.TipoPersona == TipoPersona.PersonaGiuridica)
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
 								buffer.Append(Documento.Committente.PartitaIVAGiuridica);
 							break;
 						#endregion
@@ -229,7 +229,7 @@ namespace Applicazione.RTF.V6
 						case "TecnicoFirma":
 							allowEmptyString = true;
 							if (Documento.Tecnico.Immagine != null)
-								buffer.Append(RTFComposer.InserisciImmagine(Documento.Tecnico.Immagine, new Size(200, 120), HorizontalAlignment.Left));
+								buffer.Append(RTFComposer.InserisciImmagine(Documento.Tecnico.Immagine, new Size(200, 120), HorizontalAlignment.LEFT));
 							break;
 						#endregion
 
@@ -258,9 +258,9 @@ namespace Applicazione.RTF.V6
 							break;
 						case "StrutturaSoluzioni":
 							allowEmptyString = true;
-							// The solutions block is only included for the CEI_0_21 calculation
+							// The solutions block is only included for the drawing-based calculation
 							// method. Otherwise the placeholder stays empty.
-							if (Documento.DatiV6.Struttura.MetodoCalcolo == EMetodoCalcoloCEI.CEI_0_21)
+							if (Documento.DatiV6.Struttura.MetodoCalcolo == Applicazione.Common.V6.Struttura.MetodiCalcolo.DISEGNO)
 								buffer = ComponiBlocco(variable);
 							break;
 						case "StrutturaVista":
@@ -268,13 +268,13 @@ namespace Applicazione.RTF.V6
 							// after insertion. A missing or unreadable file throws and the view is
 							// omitted.
 							Image im = Image.FromFile(Documento.FileDisegnoStruttura);
-							buffer.Append(RTFComposer.InserisciImmagine(im, 700, HorizontalAlignment.Left));
+							buffer.Append(RTFComposer.InserisciImmagine(im, 700, HorizontalAlignment.LEFT));
 							im.Dispose();
 							// Two line breaks separate the structure drawing from the colour
 							// legend below it.
 							buffer.Append("\n");
 							buffer.Append("\n");
-							buffer.Append(RTFComposer.InserisciImmagine(Applicazione.ResVarie.LegendaColoriDisegno, 175, HorizontalAlignment.Center));
+							buffer.Append(RTFComposer.InserisciImmagine(Applicazione.ResVarie.LegendaColoriDisegno, 175, HorizontalAlignment.CENTER));
 							break;
                         #endregion
 
@@ -461,7 +461,7 @@ namespace Applicazione.RTF.V6
 								// RTF has been appended, because the RTF text no longer needs the
 								// Image object.
 								im = Image.FromFile(fileName);
-								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.Left));
+								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.LEFT));
                                 im.Dispose();
                             }
                             break;
@@ -471,7 +471,7 @@ namespace Applicazione.RTF.V6
 								string fileName = Path.Combine(TempPathManager.FolderPathTemp, $"Chart_{Guid.NewGuid()}.png");
 								chart.EsportaGrafico(fileName, Documento.DatiV6.Struttura.R2[Documento.DatiV6.Struttura.R2.Count - 1]);
 								im = Image.FromFile(fileName);
-								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.Left));
+								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.LEFT));
                                 im.Dispose();
                             }
                             break;
@@ -481,7 +481,7 @@ namespace Applicazione.RTF.V6
 								string fileName = Path.Combine(TempPathManager.FolderPathTemp, $"Chart_{Guid.NewGuid()}.png");
 								chart.EsportaGrafico(fileName, Documento.DatiV6.Struttura.R3[Documento.DatiV6.Struttura.R3.Count - 1]);
 								im = Image.FromFile(fileName);
-								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.Left));
+								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.LEFT));
                                 im.Dispose();
                             }
                             break;
@@ -491,7 +491,7 @@ namespace Applicazione.RTF.V6
 								string fileName = Path.Combine(TempPathManager.FolderPathTemp, $"Chart_{Guid.NewGuid()}.png");
 								chart.EsportaGrafico(fileName, Documento.DatiV6.Struttura.R4[Documento.DatiV6.Struttura.R4.Count - 1]);
 								im = Image.FromFile(fileName);
-								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.Left));
+								buffer.Append(RTFComposer.InserisciImmagine(im, 750, HorizontalAlignment.LEFT));
                                 im.Dispose();
                             }
                             break;
@@ -744,9 +744,9 @@ namespace Applicazione.RTF.V6
 							// Only a strictly positive saving counts as worthwhile. A saving of
 							// zero or less prints the not-worthwhile text.
 							if (soluzioneTemp.Risparmio > 0)
-								sb.Bold(Applicazione.Language.ResStringheRelazione.Conveniente);
+								RTFComposerBase.Bold(sb, Applicazione.Language.ResStringheRelazione.Conveniente);
 							else
-								sb.Bold(Applicazione.Language.ResStringheRelazione.NonConveniente);
+								RTFComposerBase.Bold(sb, Applicazione.Language.ResStringheRelazione.NonConveniente);
 							// The bold verdict is formatted into the outcome sentence. For
 							// example, a saving of 150 gives the worthwhile wording in bold inside
 							// EsitoSoluzione.
@@ -879,7 +879,7 @@ namespace Applicazione.RTF.V6
 							if (Documento.DatiV6.Struttura.FTVerificato == true)
 								buffer.Append(Applicazione.Language.ResStringheRelazione.Rispettata);
 							else
-								buffer.Append(Applicazione.Language.ResStringheRelazione.NonRispettata.ColorText(Color.Red));
+								buffer.Append(RTFComposerBase.ColorText(Applicazione.Language.ResStringheRelazione.NonRispettata, Color.Red));
 							break;
                         #endregion
 
@@ -891,7 +891,7 @@ namespace Applicazione.RTF.V6
 							if (soluzioneCorrente.Struttura.FTVerificato == true)
 								buffer.Append(Applicazione.Language.ResStringheRelazione.Rispettata);
 							else
-								buffer.Append(Applicazione.Language.ResStringheRelazione.NonRispettata.ColorText(Color.Red));
+								buffer.Append(RTFComposerBase.ColorText(Applicazione.Language.ResStringheRelazione.NonRispettata, Color.Red));
 							break;
 							#endregion
 

@@ -4,9 +4,9 @@ namespace Applicazione.RTF.V6
 {
     public partial class RTFManager : Solrozo.TEControl.RTF.RTFManager, Applicazione.Interface.IRTFManager
     {
-        private static Solrozo.Stampa.HorizontalAlignment CENTER = Solrozo.Stampa.HorizontalAlignment.Center;
-        private static Solrozo.Stampa.HorizontalAlignment LEFT = Solrozo.Stampa.HorizontalAlignment.Left;
-        private static Solrozo.Stampa.HorizontalAlignment RIGHT = Solrozo.Stampa.HorizontalAlignment.Right;
+        private static Solrozo.Stampa.HorizontalAlignment CENTER = Solrozo.Stampa.HorizontalAlignment.CENTER;
+        private static Solrozo.Stampa.HorizontalAlignment LEFT = Solrozo.Stampa.HorizontalAlignment.LEFT;
+        private static Solrozo.Stampa.HorizontalAlignment RIGHT = Solrozo.Stampa.HorizontalAlignment.RIGHT;
 
         /// <summary>
         /// Format strings for values printed with one decimal and two decimals respectively.

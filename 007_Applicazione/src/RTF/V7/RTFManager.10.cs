@@ -26,7 +26,7 @@ namespace Applicazione.RTF.V7
                 SPDArchivio objSPD = installazione.SPDArchivio;
                 RTFTableRow rigaTitolo = new RTFTableRow(RTFTableCompositionConstants.SPD_INSTALLAZIONE_COLS) { Intestazione = false };
                 rigaTitolo.CellsWidth(RTFTableCompositionConstants.SPD_INSTALLAZIONE_COLS_WIDTHS[0], RTFTableCompositionConstants.SPD_INSTALLAZIONE_COLS_WIDTHS[1]);
-                rigaTitolo.CellsTextAlignment(new Solrozo.Stampa.HorizontalAlignment[] { Solrozo.Stampa.HorizontalAlignment.Center });
+                rigaTitolo.CellsTextAlignment(new Solrozo.Stampa.HorizontalAlignment[] { Solrozo.Stampa.HorizontalAlignment.CENTER });
                 rigaTitolo.CellsText(installazione.UbicazioneSPDTxt);
                 buffer.Append(rigaTitolo);
                 RTFTableRow rigaSeparatore = new RTFTableRow(RTFTableCompositionConstants.STANDARD_COLS);
@@ -95,7 +95,7 @@ namespace Applicazione.RTF.V7
             {
                 RTFTableRow rigaTitolo = new RTFTableRow(RTFTableCompositionConstants.INFO_INSTALLAZIONE_COLS) { Intestazione = false };
                 rigaTitolo.CellsWidth(RTFTableCompositionConstants.INFO_INSTALLAZIONE_COLS_WIDTHS[0], RTFTableCompositionConstants.INFO_INSTALLAZIONE_COLS_WIDTHS[1]);
-                rigaTitolo.CellsTextAlignment(new Solrozo.Stampa.HorizontalAlignment[] { Solrozo.Stampa.HorizontalAlignment.Center });
+                rigaTitolo.CellsTextAlignment(new Solrozo.Stampa.HorizontalAlignment[] { Solrozo.Stampa.HorizontalAlignment.CENTER });
                 rigaTitolo.CellsText(ResStringheRelazione.Installazione);
                 buffer.Append(rigaTitolo);
                 RTFTableRow rigaSeparatore = new RTFTableRow(RTFTableCompositionConstants.STANDARD_COLS);

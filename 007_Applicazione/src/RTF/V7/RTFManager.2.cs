@@ -88,7 +88,7 @@ namespace Applicazione.RTF.V7
                             // The personal tax number is written only for a natural person. For
                             // other person types the placeholder is flagged as handled and left
                             // empty.
-                            if (Documento.Committente.TipoPersona == TipoPersona.Fisica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.FISICA)
                             {
                                 buffer.Append(Documento.Committente.PartitaIVA);
                             }
@@ -149,7 +149,7 @@ namespace Applicazione.RTF.V7
                             impostataComponente = true;
                             // The inline block for a natural person is composed only when the
                             // client is of that type. Otherwise the flagged result is empty.
-                            if (Documento.Committente.TipoPersona == TipoPersona.Fisica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.FISICA)
                             {
                                 buffer = ComponiBlocco(variable);
                             }
@@ -158,31 +158,31 @@ namespace Applicazione.RTF.V7
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaRuolo:
                             // All the Giuridica placeholders write text only for a legal-entity
                             // client and stay empty otherwise.
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.Ruolo);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaRavione:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.RagioneSociale);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaIndirizzo:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.RecapitoGiuridica.Indirizzo);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaCap:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.RecapitoGiuridica.Cap);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaComune:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 // The lookup uses the legal-entity address, not the personal one.
                                 Comune comuneCorrente =
@@ -195,7 +195,7 @@ namespace Applicazione.RTF.V7
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaProvincia:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 Comune comuneCorrente =
                              DataStoreManager.Comuni.Find(item => item.Id ==
@@ -207,31 +207,31 @@ namespace Applicazione.RTF.V7
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaTelefono:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.ContattiGiuridica.NumeroTelefono);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaFax:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.ContattiGiuridica.NumeroFax);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaEmail:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.ContattiGiuridica.Email);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaCodiceFiscale:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.CodiceFiscaleGiuridica);
                             }
                             break;
                         case SolrozoV7RTFSchema.VarRTFCommittenteGiuridicaPartitaIva:
-                            if (Documento.Committente.TipoPersona == TipoPersona.Giuridica)
+                            if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
                             {
                                 buffer.Append(Documento.Committente.PartitaIVAGiuridica);
                             }
@@ -348,8 +348,8 @@ namespace Applicazione.RTF.V7
                         case SolrozoV7RTFSchema.VarRTFStrutturaMetodoCalcolo:
                             impostataComponente = true;
                             // The calculation-method block appears only for methods other than
-                            // Normale.
-                            if (Documento.DatiV7.Struttura.MetodoCalcolo != MetodoCalcolo.Normale)
+                            // the manual one.
+                            if (Documento.DatiV7.Struttura.MetodoCalcolo != Applicazione.Common.V7.Struttura.MetodiCalcolo.MANUALE)
                             {
                                 buffer = ComponiBlocco(variable);
                             }

@@ -35,10 +35,9 @@ namespace Applicazione.RTF.V7
 	    //Impianti
 	    if(struttura.Impianti.Count > 0)
 	    {
-		// The header row is flagged as a table heading only when the print settings enable
-		// IntestazioneCombinazioni.
-		var rtable = new RTFTableRow(Stampa.Formatter.WidthTable) { Intestazione = Stampa.IntestazioneCombinazioni ? true : false };
-		rtable.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+		// The header row is flagged as a table heading; its columns follow the data rows below.
+		var rtable = new RTFTableRow(8) { Intestazione = true };
+		rtable.RowAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 		rtable.CellsText(ResStringheRelazione.IntestazioneTabFrequenzaDannoV7);
 		buffer.Append(rtable);
 
@@ -49,18 +48,18 @@ namespace Applicazione.RTF.V7
 		    // A red copy of every value is built up front, but it is used only when that value's
 		    // check fails. Values that pass are printed as plain text.
 		    var tfc = new StringBuilder();
-		    RTFTableRow.ColorText(tfc, fd.TotaleFrequenzaDanno.ToRtf(), Color.Red);
+		    RTFComposerBase.ColorText(tfc, fd.TotaleFrequenzaDanno.ToRtf(), Color.Red);
 		    var fc = new StringBuilder();
-		    RTFTableRow.ColorText(fc, fd.FC.ToRtf(), Color.Red);
+		    RTFComposerBase.ColorText(fc, fd.FC.ToRtf(), Color.Red);
 		    var ffm = new StringBuilder();
-		    RTFTableRow.ColorText(ffm, fd.FM.ToRtf(), Color.Red);
+		    RTFComposerBase.ColorText(ffm, fd.FM.ToRtf(), Color.Red);
 		    var ffw = new StringBuilder();
-		    RTFTableRow.ColorText(ffw, fd.FW.ToRtf(), Color.Red);
+		    RTFComposerBase.ColorText(ffw, fd.FW.ToRtf(), Color.Red);
 		    var ffz = new StringBuilder();
-		    RTFTableRow.ColorText(ffz, fd.FZ.ToRtf(), Color.Red);
+		    RTFComposerBase.ColorText(ffz, fd.FZ.ToRtf(), Color.Red);
 
-		    var row = new RTFTableRow(Stampa.Formatter.WidthTable);
-		    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+		    var row = new RTFTableRow(8);
+		    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 		    // The order of these cells must match the columns of IntestazioneTabFrequenzaDannoV7.
 		    // FT has no check, so it is always shown uncoloured.
 		    row.CellsText(
@@ -85,12 +84,12 @@ namespace Applicazione.RTF.V7
 		    {
 			// This check keeps the Second mark on a middle row of a run of three or more. Without
 			// it, that row would be reset to First and the merge would split.
-			if(rtableList[i].Cell(0).MergePosition == MergeRangePosition.None)
+			if(rtableList[i].Cell(0).MergePosition == MergeRangePosition.NONE)
 			{
-			    rtableList[i].Cell(0).MergePosition = MergeRangePosition.First;
+			    rtableList[i].Cell(0).MergePosition = MergeRangePosition.FIRST_CELL;
 			}
 
-			rtableList[i + 1].Cell(0).MergePosition = MergeRangePosition.Second;
+			rtableList[i + 1].Cell(0).MergePosition = MergeRangePosition.LAST_CELL;
 		    }
 		}
 
@@ -111,41 +110,41 @@ namespace Applicazione.RTF.V7
 	/// </summary>
 	private void ComponiTabellaRL1(StringBuilder buffer, Struttura struttura)
 	{
-	    var interaTabella = new RTFTableRow(Stampa.Formatter.WidthTable) { Intestazione = Stampa.IntestazioneCombinazioni ? true : false };
-	    interaTabella.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+	    var interaTabella = new RTFTableRow(11) { Intestazione = true };
+	    interaTabella.RowAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 	    interaTabella.CellsText(ResStringheRelazione.IntestazioneTabellaRL1);
 	    buffer.Append(interaTabella);
 
 	    // One row object is refilled on every pass. StringBuilder.Append(object) calls ToString at
 	    // the moment of the call, so each result is rendered before the next CellsText overwrites
 	    // the cells.
-	    var row = new RTFTableRow(Stampa.Formatter.WidthTable);
-	    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Left;
-	    row.Cell(8).TextAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+	    var row = new RTFTableRow(11);
+	    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
+	    row.Cell(8).TextAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 
 	    // If struttura.R is empty, only the header and the trailing paragraph are written.
 	    foreach (Risultati risultati in struttura.R)
 	    {
 		var rad = new StringBuilder();
-		RTFTableRow.ColorText(rad, risultati.RadRelazione, Color.Red);
+		RTFComposerBase.ColorText(rad, risultati.RadRelazione, Color.Red);
 		var rat = new StringBuilder();
-		RTFTableRow.ColorText(rat, risultati.RatRelazione, Color.Red);
+		RTFComposerBase.ColorText(rat, risultati.RatRelazione, Color.Red);
 		var rb1 = new StringBuilder();
-		RTFTableRow.ColorText(rb1, risultati.Rb1Relazione, Color.Red);
+		RTFComposerBase.ColorText(rb1, risultati.Rb1Relazione, Color.Red);
 		var rc1 = new StringBuilder();
-		RTFTableRow.ColorText(rc1, risultati.Rc1Relazione, Color.Red);
+		RTFComposerBase.ColorText(rc1, risultati.Rc1Relazione, Color.Red);
 		var rm1 = new StringBuilder();
-		RTFTableRow.ColorText(rm1, risultati.Rm1Relazione, Color.Red);
+		RTFComposerBase.ColorText(rm1, risultati.Rm1Relazione, Color.Red);
 		var ru1 = new StringBuilder();
-		RTFTableRow.ColorText(ru1, risultati.RuRelazione, Color.Red);
+		RTFComposerBase.ColorText(ru1, risultati.RuRelazione, Color.Red);
 		var rv1 = new StringBuilder();
-		RTFTableRow.ColorText(rv1, risultati.Rv1Relazione, Color.Red);
+		RTFComposerBase.ColorText(rv1, risultati.Rv1Relazione, Color.Red);
 		var rw1 = new StringBuilder();
-		RTFTableRow.ColorText(rw1, risultati.Rw1Relazione, Color.Red);
+		RTFComposerBase.ColorText(rw1, risultati.Rw1Relazione, Color.Red);
 		var rz1 = new StringBuilder();
-		RTFTableRow.ColorText(rz1, risultati.Rz1Relazione, Color.Red);
+		RTFComposerBase.ColorText(rz1, risultati.Rz1Relazione, Color.Red);
 		var rL1= new StringBuilder();
-		RTFTableRow.ColorText(rL1, risultati.RL1Relazione, Color.Red);
+		RTFComposerBase.ColorText(rL1, risultati.RL1Relazione, Color.Red);
 
 		// The order of these cells must match the columns of IntestazioneTabellaRL1. Ru uses the
 		// same text and check as the one in the combined table.
@@ -174,31 +173,31 @@ namespace Applicazione.RTF.V7
 	/// </summary>
 	private void ComponiTabellaRL2(StringBuilder buffer, Struttura struttura)
 	{
-	    var interaTabella = new RTFTableRow(Stampa.Formatter.WidthTable) { Intestazione = Stampa.IntestazioneCombinazioni ? true : false };
-	    interaTabella.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+	    var interaTabella = new RTFTableRow(8) { Intestazione = true };
+	    interaTabella.RowAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 	    interaTabella.CellsText(ResStringheRelazione.IntestazioneTabellaRL2);
 	    buffer.Append(interaTabella);
 
-	    var row = new RTFTableRow(Stampa.Formatter.WidthTable);
-	    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Left;
-	    row.Cell(8).TextAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+	    var row = new RTFTableRow(8);
+	    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
+	    row.Cell(7).TextAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 
 	    foreach (Risultati risultati in struttura.R)
 	    {
 		var rb2 = new StringBuilder();
-		RTFTableRow.ColorText(rb2, risultati.Rb2Relazione, Color.Red);
+		RTFComposerBase.ColorText(rb2, risultati.Rb2Relazione, Color.Red);
 		var rc2 = new StringBuilder();
-		RTFTableRow.ColorText(rc2, risultati.Rc2Relazione, Color.Red);
+		RTFComposerBase.ColorText(rc2, risultati.Rc2Relazione, Color.Red);
 		var rm2 = new StringBuilder();
-		RTFTableRow.ColorText(rm2, risultati.Rm2Relazione, Color.Red);
+		RTFComposerBase.ColorText(rm2, risultati.Rm2Relazione, Color.Red);
 		var rv2 = new StringBuilder();
-		RTFTableRow.ColorText(rv2, risultati.Rv2Relazione, Color.Red);
+		RTFComposerBase.ColorText(rv2, risultati.Rv2Relazione, Color.Red);
 		var rw2 = new StringBuilder();
-		RTFTableRow.ColorText(rw2, risultati.Rw2Relazione, Color.Red);
+		RTFComposerBase.ColorText(rw2, risultati.Rw2Relazione, Color.Red);
 		var rz2 = new StringBuilder();
-		RTFTableRow.ColorText(rz2, risultati.Rz2Relazione, Color.Red);
+		RTFComposerBase.ColorText(rz2, risultati.Rz2Relazione, Color.Red);
 		var rL2 = new StringBuilder();
-		RTFTableRow.ColorText(rL2, risultati.RL2Relazione, Color.Red);
+		RTFComposerBase.ColorText(rL2, risultati.RL2Relazione, Color.Red);
 
 		// The order of these cells must match the columns of IntestazioneTabellaRL2.
 		row.CellsText(
@@ -224,39 +223,39 @@ namespace Applicazione.RTF.V7
 	private void ComponiTabellaRL1RL2(StringBuilder buffer, Struttura struttura)
 	{
 
-	    var interaTabella = new RTFTableRow(Stampa.Formatter.WidthTable) { Intestazione = Stampa.IntestazioneCombinazioni ? true : false };
-	    interaTabella.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+	    var interaTabella = new RTFTableRow(11) { Intestazione = true };
+	    interaTabella.RowAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 	    interaTabella.CellsText(ResStringheRelazione.IntestazioneTabellaRL1RL2);
 	    buffer.Append(interaTabella);
 
-	    var row = new RTFTableRow(Stampa.Formatter.WidthTable);
-	    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.Left;
+	    var row = new RTFTableRow(11);
+	    row.RowAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
 	    // The text alignment is set once, before the loop, so it holds for every result written
 	    // with this reused row.
-	    row.Cell(12).TextAlignment = Solrozo.Stampa.HorizontalAlignment.Center;
+	    row.Cell(10).TextAlignment = Solrozo.Stampa.HorizontalAlignment.CENTER;
 
 	    foreach (Risultati risultati in struttura.R)
 	    {
 		var rad = new StringBuilder();
-		RTFTableRow.ColorText(rad, risultati.RadRelazione, Color.Red);
+		RTFComposerBase.ColorText(rad, risultati.RadRelazione, Color.Red);
 		var rat = new StringBuilder();
-		RTFTableRow.ColorText(rat, risultati.RatRelazione, Color.Red);
+		RTFComposerBase.ColorText(rat, risultati.RatRelazione, Color.Red);
 		var rb = new StringBuilder();
-		RTFTableRow.ColorText(rb, risultati.RbRelazione, Color.Red);
+		RTFComposerBase.ColorText(rb, risultati.RbRelazione, Color.Red);
 		var rc = new StringBuilder();
-		RTFTableRow.ColorText(rc, risultati.RcRelazione, Color.Red);
+		RTFComposerBase.ColorText(rc, risultati.RcRelazione, Color.Red);
 		var rm = new StringBuilder();
-		RTFTableRow.ColorText(rm, risultati.RmRelazione, Color.Red);
+		RTFComposerBase.ColorText(rm, risultati.RmRelazione, Color.Red);
 		var ru = new StringBuilder();
-		RTFTableRow.ColorText(ru, risultati.RuRelazione, Color.Red);
+		RTFComposerBase.ColorText(ru, risultati.RuRelazione, Color.Red);
 		var rv = new StringBuilder();
-		RTFTableRow.ColorText(rv, risultati.RvRelazione, Color.Red);
+		RTFComposerBase.ColorText(rv, risultati.RvRelazione, Color.Red);
 		var rw = new StringBuilder();
-		RTFTableRow.ColorText(rw, risultati.RwRelazione, Color.Red);
+		RTFComposerBase.ColorText(rw, risultati.RwRelazione, Color.Red);
 		var rz = new StringBuilder();
-		RTFTableRow.ColorText(rz, risultati.RzRelazione, Color.Red);
+		RTFComposerBase.ColorText(rz, risultati.RzRelazione, Color.Red);
 		var rL = new StringBuilder();
-		RTFTableRow.ColorText(rL, risultati.TotaleRelazione, Color.Red);
+		RTFComposerBase.ColorText(rL, risultati.TotaleRelazione, Color.Red);
 
 		// The last column uses TotaleRelazione and VerificaTotale. The order must match the
 		// columns of IntestazioneTabellaRL1RL2.

@@ -22,15 +22,15 @@ namespace Applicazione.RTF.V7
             // The first column holds the zone number and is wider. The total is 500 + 11 × 200 =
             // 2700 twip, about 4.8 cm.
             tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableTitleRow.RowAlignment = HorizontalAlignment.Center;
+            tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
             int tableTitleRowIndex = tableTitleRow.CellsText(Applicazione.Language.ResStringheRelazione.IntestazioneTabellaL1XR);
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
             RTFTableRow tableDetailsRow = new RTFTableRow(12);
             tableDetailsRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableDetailsRow.RowAlignment = HorizontalAlignment.Center;
-            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
+            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             // The same row object is reused for every zone. CellsText overwrites the cell texts
             // before each Append, and StringBuilder.Append(object) writes the row's text as it is
             // at that moment.
@@ -67,15 +67,15 @@ namespace Applicazione.RTF.V7
             // Total width is 500 + 6 × 200 = 1700 twip. The title row and the detail row must use
             // the same widths so the columns line up.
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableTitleRow.RowAlignment = HorizontalAlignment.Center;
+            tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
             int tableTitleRowIndex = tableTitleRow.CellsText(Applicazione.Language.ResStringheRelazione.IntestazioneTabellaL2XR);
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
             RTFTableRow tableDetailsRow = new RTFTableRow(7);
             int widthSumU = tableDetailsRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableDetailsRow.RowAlignment = HorizontalAlignment.Center;
-            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
+            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             foreach (var zona in Documento.DatiV7.Struttura.Zone)
                 if (zona.Perdite.CalcoloR)
                 {
@@ -104,15 +104,15 @@ namespace Applicazione.RTF.V7
             RTFTableRow tableTitleRow = new RTFTableRow(2) { Intestazione = true };
             // Total width is 500 + 7 × 200 = 1900 twip.
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableTitleRow.RowAlignment = HorizontalAlignment.Center;
+            tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
             int tableTitleRowIndex = tableTitleRow.CellsText(Applicazione.Language.ResStringheRelazione.IntestazioneTabellaL1XER);
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
             RTFTableRow tableDetailsRow = new RTFTableRow(8);
             int widthSumU = tableDetailsRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableDetailsRow.RowAlignment = HorizontalAlignment.Center;
-            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
+            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             foreach (var zona in Documento.DatiV7.Struttura.Zone)
                 if (zona.Perdite.CalcoloR)
                 {
@@ -141,15 +141,15 @@ namespace Applicazione.RTF.V7
             // Crea una tabella
             RTFTableRow tableTitleRow = new RTFTableRow(2) { Intestazione = true };
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableTitleRow.RowAlignment = HorizontalAlignment.Center;
+            tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
             int tableTitleRowIndex = tableTitleRow.CellsText(Applicazione.Language.ResStringheRelazione.IntestazioneTabellaL2XER);
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
             RTFTableRow tableDetailsRow = new RTFTableRow(7);
             int widthSumU = tableDetailsRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
-            tableDetailsRow.RowAlignment = HorizontalAlignment.Center;
-            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
+            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             foreach (var zona in Documento.DatiV7.Struttura.Zone)
                 if (zona.Perdite.CalcoloR)
                 {
@@ -178,15 +178,15 @@ namespace Applicazione.RTF.V7
             RTFTableRow tableTitleRow = new RTFTableRow(5) { Intestazione = true };
             // Five columns of 500 twip each, 2500 twip in total.
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 500, 500, 500, 500 }); // Larghezze in twip
-            tableTitleRow.RowAlignment = HorizontalAlignment.Center;
+            tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
             int tableTitleRowIndex = tableTitleRow.CellsText(Applicazione.Language.ResStringheRelazione.IntestazioneTabellaPXR);
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
             RTFTableRow tableDetailsRow = new RTFTableRow(6);
             int widthSumU = tableDetailsRow.CellsWidth(new int[] { 500, 500, 500, 500, 500 }); // Larghezze in twip
-            tableDetailsRow.RowAlignment = HorizontalAlignment.Center;
-            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
+            tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             foreach (var zona in Documento.DatiV7.Struttura.Zone)
                 if (zona.Perdite.CalcoloR)
                 {

@@ -31,11 +31,11 @@ namespace Applicazione.RTF.V7
             //Riga di intestazione            
             RTFTableRow rowHeader = new RTFTableRow(4)
             {
-                Intestazione = booleanTrue
+                Intestazione = true
             };
             int[] array = new int[] { 458, 1038, 3720, 3504 }; 
             rowHeader.CellsWidth(array);
-            rowHeader.RowAlignment = HorizontalAlignment.Center;
+            rowHeader.RowAlignment = HorizontalAlignment.CENTER;
             int widthTitle = rowHeader.CellsText(ResStringheRelazione.IntestazioneTabellaNXR1);
             buffer.Append(rowHeader);
             
@@ -45,7 +45,7 @@ namespace Applicazione.RTF.V7
             // are laid out independently.
             array = new int[] { 546, 1260, 1767, 1631 };// dimensioni colonne            
             int widthHeader = rowColumns.CellsWidth(array);
-            rowColumns.RowAlignment = HorizontalAlignment.Center;
+            rowColumns.RowAlignment = HorizontalAlignment.CENTER;
             // The structure row fills only the first columns; the trailing empty strings keep the
             // line columns blank.
             int widthColumns = rowColumns.CellsText(ResStringheRelazione.Struttura, Documento.DatiV7.Struttura.ND_RTF, Documento.DatiV7.Struttura.NM_RTF, string.Empty, string.Empty);
@@ -81,10 +81,10 @@ namespace Applicazione.RTF.V7
         private void ImpiantoTabellaDatiGenerali(StringBuilder buffer)
         {
             // Intestazione delle coolonne
-            RTFTableRow rowHeader = new RTFTableRow(2) { Intestazione = booleanTrue };
+            RTFTableRow rowHeader = new RTFTableRow(2) { Intestazione = true };
             rowHeader.Cell(0).Width = 2600;
             rowHeader.Cell(0).Text = ResStringheRelazione.DatiGenerali;
-            rowHeader.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            rowHeader.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             buffer.Append(rowHeader);
 
             //Colonne delle descrizioi delle NXR
@@ -95,7 +95,7 @@ namespace Applicazione.RTF.V7
 
             //Riga dei Dati generali
             RTFTableRow rowDatiGenerali = new RTFTableRow(2);
-            rowDatiGenerali.Cell(0).Bold = booleanTrue;
+            rowDatiGenerali.Cell(0).Bold = true;
             int[] array = new int[] { 2747, 6993 };
             int intColumnsWidth = rowDatiGenerali.CellsWidth(array); 
             int intColumnsTextWidth = rowDatiGenerali.CellsText(ResStringheRelazione.Denominazione, impiantoCorrente.Denominazione);

@@ -29,21 +29,21 @@ public partial class RTFManager : global::Solrozo.TEControl.RTF.RTFManager, IRTF
             string titolo = item is TrattoAereo ? string.Format(ResStringheRelazione.SezioneAerea, item.Denominazione) : string.Format(ResStringheRelazione.SezioneInterrata, item.Denominazione);
             // Header row spanning the table width. It is re-appended later with new text for the
             // protection sub-heading.
-            RTFTableRow sezioneRow = new(25) { Intestazione = true };
+            RTFTableRow sezioneRow = new(1) { Intestazione = true };
             sezioneRow.Cell(0).Width = 250;
             sezioneRow.Cell(0).Text = titolo;
-            sezioneRow.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            sezioneRow.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             buffer.Append(sezioneRow);
 
             // Empty row used as a spacer before and after each group of values.
-            RTFTableRow valoriRow = new(5);
+            RTFTableRow valoriRow = new(1);
             valoriRow.Cell(0).Width = 250;
             buffer.Append(valoriRow);
 
             // One row object is refilled and appended for every label/value pair.
             // StringBuilder.Append(object) takes the row's ToString() at that moment, so each
             // append keeps its own text.
-            RTFTableRow dati = new(5);
+            RTFTableRow dati = new(2);
             dati.Cell(0).Bold = true;
             dati.CellsWidth(0, 250);
             // Length uses the one-decimal numeric format plus the metre unit.
@@ -108,17 +108,17 @@ public partial class RTFManager : global::Solrozo.TEControl.RTF.RTFManager, IRTF
         // same header, spacer and reused-row pattern.
         if (lineaCorrente.StrutturaAdiacente != null)
         {
-            RTFTableRow unitaAdiacenteHeader = new(25) { Intestazione = true };
+            RTFTableRow unitaAdiacenteHeader = new(1) { Intestazione = true };
             unitaAdiacenteHeader.Cell(0).Width = 250;
             unitaAdiacenteHeader.Cell(0).Text = ResStringheRelazione.StrutturaAdiacente;
-            unitaAdiacenteHeader.Cell(0).TextAlignment = HorizontalAlignment.Center;
+            unitaAdiacenteHeader.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
             buffer.Append(unitaAdiacenteHeader);
 
-            RTFTableRow valoriRow = new(5);
+            RTFTableRow valoriRow = new(1);
             valoriRow.Cell(0).Width = 250;
             buffer.Append(valoriRow);
 
-            RTFTableRow dati = new(5);
+            RTFTableRow dati = new(2);
             dati.Cell(0).Bold = true;
             dati.CellsWidth(0, 250);
             dati.CellsText(ResStringheRelazione.Denominazione, lineaCorrente.StrutturaAdiacente.Denominazione);
@@ -155,22 +155,22 @@ public partial class RTFManager : global::Solrozo.TEControl.RTF.RTFManager, IRTF
         // it is embedded in the RTF.
         Image img = Image.FromFile(path);
         // The image is inserted at a size of 400 and centred, ahead of the general data table.
-        buffer.Append(RTFComposer.InserisciImmagine(img, 400, HorizontalAlignment.Center));
+        buffer.Append(RTFComposer.InserisciImmagine(img, 400, HorizontalAlignment.CENTER));
         img.Dispose();
 
         buffer.Append(PageBreak);
 
-        RTFTableRow headerRow = new(25) { Intestazione = true };
+        RTFTableRow headerRow = new(1) { Intestazione = true };
         headerRow.Cell(0).Width = 250;
         headerRow.Cell(0).Text = ResStringheRelazione.DatiGenerali;
-        headerRow.Cell(0).TextAlignment = HorizontalAlignment.Center;
+        headerRow.Cell(0).TextAlignment = HorizontalAlignment.CENTER;
         buffer.Append(headerRow);
 
-        RTFTableRow valoriRow = new(5);
+        RTFTableRow valoriRow = new(1);
         valoriRow.Cell(0).Width = 250;
         buffer.Append(valoriRow);
 
-        RTFTableRow dati = new(5);
+        RTFTableRow dati = new(2);
         dati.Cell(0).Bold = true;
         dati.CellsWidth(0, 250);
         dati.CellsText(ResStringheRelazione.Denominazione, lineaCorrente.Denominazione);

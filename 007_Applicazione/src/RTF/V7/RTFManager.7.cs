@@ -22,18 +22,18 @@ namespace Applicazione.RTF.V7
 		{
 			if (zonaCorrente.Perdite.CalcoloR)
 			{
-				RTFTableRow rigaPerdite = new RTFTableRow(Language.ResStringheRelazione.TitoloTabellaPerdite)
+				RTFTableRow rigaPerdite = new RTFTableRow(1)
 				{ Intestazione = true};
 				rigaPerdite.Cell(currentColumn).Width = widthColumn1;
 				rigaPerdite.Cell(currentColumn).Text = Language.ResStringheRelazione.Perdite;
-				rigaPerdite.Cell(currentColumn).TextAlignment = HorizontalAlignment.Center;
+				rigaPerdite.Cell(currentColumn).TextAlignment = HorizontalAlignment.CENTER;
 				buffer.Append(rigaPerdite);
 				// A single spacer row is built once and appended between every section of the
 				// table.
-				RTFTableRow rigaSpazio = new RTFTableRow("");
+				RTFTableRow rigaSpazio = new RTFTableRow(1);
 				rigaSpazio.Cell(currentColumn).Width = cellSpace;
 				buffer.Append(rigaSpazio);
-				RTFTableRow row = new RTFTableRow(Language.ResStringheRelazione.VisualizzaDati);
+				RTFTableRow row = new RTFTableRow(2);
 				row.Cell(currentColumn).Bold = true;
 				row.CellsWidth(cellWidth, widthColumn2);
 				// The same row object is reused for every data row: CellsText overwrites its two
@@ -86,8 +86,8 @@ namespace Applicazione.RTF.V7
 				buffer.Append(row);
 				buffer.Append(rigaSpazio);
                 // The section for people in the surrounding environment is written only when its
-                // risk type is not Nessuno, and it ends with its own spacer row.
-                if (zonaCorrente.Perdite.TipoRischioStruttureCircostanti != TipoRischioIncendio.Nessuno)
+                // risk type is not NESSUNO, and it ends with its own spacer row.
+                if (zonaCorrente.Perdite.TipoRischioStruttureCircostanti != PerditeZona.TipiRischioStruttureCircostantiAmbiente.NESSUNO)
                 {
                     rigaPerdite.Cell(currentColumn).Text = Language.ResStringheRelazione.TitoloDanniPersoneAmbienteCircostante;
                     buffer.Append(rigaPerdite);
@@ -105,7 +105,7 @@ namespace Applicazione.RTF.V7
                 }
                 // This check uses TipoRischioAmbiente, not the surrounding-structures risk type
                 // tested above, so either section can appear without the other.
-                if (zonaCorrente.Perdite.TipoRischioAmbiente != TipoRischioIncendio.Nessuno)
+                if (zonaCorrente.Perdite.TipoRischioAmbiente != PerditeZona.TipiRischioStruttureCircostantiAmbiente.NESSUNO)
                 {
                     rigaPerdite.Cell(currentColumn).Text = Language.ResStringheRelazione.TitoloDanniMaterialiAmbienteCircostante;
                     buffer.Append(rigaPerdite);

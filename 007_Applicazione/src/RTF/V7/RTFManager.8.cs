@@ -31,7 +31,7 @@ namespace Applicazione.RTF.V7
             };
             rowIntDatiGenerali.Cell(0).Width = 10000;
             rowIntDatiGenerali.Cell(0).Text = ResStringheRelazione.DatiGenerali;
-            rowIntDatiGenerali.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            rowIntDatiGenerali.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             buffer.Append(rowIntDatiGenerali);
 
             RTFTableRow DisEmpty = new RTFTableRow(6);
@@ -119,9 +119,9 @@ namespace Applicazione.RTF.V7
             rowdatiGen7.CellsText(testo7);
             buffer.Append(heading);
 
-            // The shielding row appears only for volume zones; other zone types skip it, so their
+            // The shielding row appears only for internal zones; other zone types skip it, so their
             // tables are one row shorter.
-            if (zonaCorrente.TipoZona == ZonaTipoEnum.Volume)
+            if (zonaCorrente.TipoZona == Zona.TipiZona.INTERNA)
             {
                 var rowdatiGen8 = heading;
                 string[] testo8 =
@@ -173,7 +173,7 @@ namespace Applicazione.RTF.V7
             };
             rowIntDatiGenerali.Cell(0).Width = 10000;
             rowIntDatiGenerali.Cell(0).Text = ResStringheRelazione.DatiGenerali;
-            rowIntDatiGenerali.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            rowIntDatiGenerali.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             buffer.Append(rowIntDatiGenerali);
 
             RTFTableRow DisEmpty = new RTFTableRow(6);
@@ -301,7 +301,7 @@ namespace Applicazione.RTF.V7
             };
             rowIntCar.Cell(0).Width = 10000;
             rowIntCar.Cell(0).Text = ResStringheRelazione.CaratteristicheStruttura;
-            rowIntCar.Cell(0).TextAlignment = HorizontalAlignment.Left;
+            rowIntCar.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
             buffer.Append(rowIntCar);
 
             RTFTableRow DisEmpty = new RTFTableRow(6);
@@ -312,7 +312,7 @@ namespace Applicazione.RTF.V7
             // several lines in the wider column.
             RTFTableRow heading = new RTFTableRow(6)
             {
-                VerticalRowAlignment = VerticalAlignment.Center
+                VerticalRowAlignment = VerticalAlignment.CENTER
             };
             heading.Cell(0).Bold = 0 != 0;
             RTFTableRow rowdatiStru0 = heading;

@@ -35,7 +35,7 @@ namespace Applicazione.RTF.V7 {
                 RTFTableRow rigaTabella = new(2);
                 rigaTabella.Intestazione = true;
                 rigaTabella.CellsWidth(100);
-                rigaTabella.CellsTextAlignment(HorizontalAlignment.Left);
+                rigaTabella.CellsTextAlignment(HorizontalAlignment.LEFT);
                 rigaTabella.CellsText(ResStringheRelazione.DistanzaSicurezza);
 
                 buffer.Append(rigaTabella);
@@ -91,7 +91,7 @@ namespace Applicazione.RTF.V7 {
                     tr4.CellsText(ResStringheRelazione.DistanzaVerificataRTF);
                 } else {
                     StringBuilder sb = new();
-                    ColorText(sb, ResStringheRelazione.DistanzaNonVerificataRTF, Color.Red);
+                    RTFComposerBase.ColorText(sb, ResStringheRelazione.DistanzaNonVerificataRTF, Color.Red);
                     tr4.CellsText(sb.ToString());
                 }
                 buffer.Append(tr4);
@@ -113,7 +113,7 @@ namespace Applicazione.RTF.V7 {
             RTFTableRow rigaTabella = new(2);
             rigaTabella.Intestazione = true;
             rigaTabella.CellsWidth(100);
-            rigaTabella.CellsTextAlignment(HorizontalAlignment.Left);
+            rigaTabella.CellsTextAlignment(HorizontalAlignment.LEFT);
             rigaTabella.CellsText(ResStringheRelazione.CorrenteDiFulmineTitolo);
             buffer.Append(rigaTabella);
 
@@ -173,7 +173,7 @@ namespace Applicazione.RTF.V7 {
             RTFTableRow tridmls0 = new(1);
             tridmls0.Intestazione = true;
             tridmls0.CellsWidth(100);
-            tridmls0.CellsTextAlignment(HorizontalAlignment.Left);
+            tridmls0.CellsTextAlignment(HorizontalAlignment.LEFT);
             tridmls0.CellsText(ResStringheRelazione.CaratteristicheLinea);
             buffer.Append(tridmls0);
 

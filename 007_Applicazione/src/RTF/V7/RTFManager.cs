@@ -50,9 +50,9 @@ namespace Applicazione.RTF.V7
 		}
 		#endregion
 		
-		private static Solrozo.Stampa.HorizontalAlignment CENTER = Solrozo.Stampa.HorizontalAlignment.Center;
-		private static Solrozo.Stampa.HorizontalAlignment LEFT = Solrozo.Stampa.HorizontalAlignment.Left;
-		private static Solrozo.Stampa.HorizontalAlignment RIGHT = Solrozo.Stampa.HorizontalAlignment.Right;
+		private static Solrozo.Stampa.HorizontalAlignment CENTER = Solrozo.Stampa.HorizontalAlignment.CENTER;
+		private static Solrozo.Stampa.HorizontalAlignment LEFT = Solrozo.Stampa.HorizontalAlignment.LEFT;
+		private static Solrozo.Stampa.HorizontalAlignment RIGHT = Solrozo.Stampa.HorizontalAlignment.RIGHT;
 		/// <summary>
 		/// Number format with two decimal places, for example 3.14159 prints as "3.14".
 		/// </summary>

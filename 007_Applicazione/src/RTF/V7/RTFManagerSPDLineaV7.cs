@@ -50,7 +50,7 @@ namespace Applicazione.RTF.V7
                 RTFTableRow rowTensioneIndottaTitolo = new RTFTableRow(4);
                 rowTensioneIndottaTitolo.Intestazione = true;
                 int titolo = rowTensioneIndottaTitolo.CellsWidth(MaxWidth);
-                rowTensioneIndottaTitolo.CellsTextAlignment(HorizontalAlignment.Left);
+                rowTensioneIndottaTitolo.CellsTextAlignment(HorizontalAlignment.LEFT);
 
                 if (!string.IsNullOrEmpty(nomeImpianto))
                 {
@@ -212,7 +212,7 @@ namespace Applicazione.RTF.V7
             row.Intestazione = true;
             // The title cell spans the summed column widths, which total 12531.
             int titolo = row.CellsWidth(2171 + 2378 + 979 + 850 + 843 + 2792 + 1259 + 1259);
-            row.CellsTextAlignment(HorizontalAlignment.Center);
+            row.CellsTextAlignment(HorizontalAlignment.CENTER);
             row.CellsText(desc);
             buffer.Append(row);
 

@@ -65,9 +65,9 @@ namespace Applicazione.SPD.UserControls
 			if (obj is SPDArchivio)
 			{
 				spd = obj as SPDArchivio;
-                // The internal version can always edit; otherwise entries whose origin is RIBES
+                // The internal version can always edit; otherwise entries from the program's archive
                 // open read-only.
-                readOnly = Global.Core.ApplicationInfo.IsInternalVersion ? false : spd.ArchivioOrigine == SPDArchivio.OrigineArchivio.RIBES;
+                readOnly = Global.Core.ApplicationInfo.IsInternalVersion ? false : spd.ArchivioOrigine == Applicazione.Biz.ArchivioManager.ArchivioOrigine.Programma;
             }
 			else
 			{ 
@@ -105,6 +105,73 @@ namespace Applicazione.SPD.UserControls
             // NaN is also returned when cmb is null, which happens if the sender is not a
             // ComboBoxEdit; nothing is restored in that case.
             return double.NaN;
+        }
+
+        /// <summary>
+        /// Riporta nei controlli i dati dell'SPD con i gestori staccati, così il caricamento non
+        /// vale come modifica; senza SPD i campi restano vuoti. I gestori dei testi, dei poli e di
+        /// Imax vengono agganciati qui.
+        /// </summary>
+        public override void LoadData()
+        {
+            txtCodice.TextChanged -= new EventHandler(txtCodice_TextChanged);
+            txtMarca.TextChanged -= new EventHandler(txtMarca_TextChanged);
+            txtModello.TextChanged -= new EventHandler(txtModello_TextChanged);
+            cmbPoli.EditValueChanged -= new EventHandler(cmbPoli_EditValueChanged);
+            cmbSPDClasse.EditValueChanged -= new EventHandler(cmbSPDClasse_EditValueChanged);
+            cmbSPDFunzionamento.EditValueChanged -= new EventHandler(cmbSPDFunzionamento_EditValueChanged);
+            cmbSPDIimp.EditValueChanged -= new EventHandler(cmbSPDIimp_EditValueChanged);
+            cmbSPDIn.EditValueChanged -= new EventHandler(cmbSPDIn_EditValueChanged);
+            cmbSPDImax.EditValueChanged -= new EventHandler(cmbSPDImax_EditValueChanged);
+            cmbSPDUc.EditValueChanged -= new EventHandler(cmbSPDUc_EditValueChanged);
+            cmbSPDUp.EditValueChanged -= new EventHandler(cmbSPDUp_EditValueChanged);
+
+            txtCodice.Text = spd != null ? spd.Codice : string.Empty;
+            txtMarca.Text = spd != null ? spd.Marca : string.Empty;
+            txtModello.Text = spd != null ? spd.Modello : string.Empty;
+            cmbPoli.EditValue = spd?.TipoPoli;
+            cmbSPDClasse.EditValue = spd?.ClasseSPD;
+            cmbSPDFunzionamento.EditValue = spd?.FunzionamentoSPD;
+            cmbSPDIimp.EditValue = spd?.CorrenteImpulsoIimpTxt;
+            cmbSPDIn.EditValue = spd?.CorrenteNominaleInTxt;
+            cmbSPDImax.EditValue = spd?.CorrenteMassimaImaxTxt;
+            cmbSPDUc.EditValue = spd?.TensioneContinuativaUcTxt;
+            cmbSPDUp.EditValue = spd?.LivelloProtezioneUpTxt;
+
+            txtCodice.TextChanged += new EventHandler(txtCodice_TextChanged);
+            txtMarca.TextChanged += new EventHandler(txtMarca_TextChanged);
+            txtModello.TextChanged += new EventHandler(txtModello_TextChanged);
+            cmbPoli.EditValueChanged += new EventHandler(cmbPoli_EditValueChanged);
+            cmbSPDClasse.EditValueChanged += new EventHandler(cmbSPDClasse_EditValueChanged);
+            cmbSPDFunzionamento.EditValueChanged += new EventHandler(cmbSPDFunzionamento_EditValueChanged);
+            cmbSPDIimp.EditValueChanged += new EventHandler(cmbSPDIimp_EditValueChanged);
+            cmbSPDIn.EditValueChanged += new EventHandler(cmbSPDIn_EditValueChanged);
+            cmbSPDImax.EditValueChanged += new EventHandler(cmbSPDImax_EditValueChanged);
+            cmbSPDUc.EditValueChanged += new EventHandler(cmbSPDUc_EditValueChanged);
+            cmbSPDUp.EditValueChanged += new EventHandler(cmbSPDUp_EditValueChanged);
+
+            RefreshEnable();
+        }
+
+        /// <summary>
+        /// In sola lettura nessun campo è modificabile; altrimenti le correnti seguono la classe
+        /// dell'SPD: Iimp (10/350) per la classe I, In e Imax (8/20) per le classi II e III.
+        /// </summary>
+        private void RefreshEnable()
+        {
+            bool modificabile = spd != null && !readOnly;
+            bool classe = modificabile && spd.ClasseSPD != null;
+            txtCodice.Properties.ReadOnly = !modificabile;
+            txtMarca.Properties.ReadOnly = !modificabile;
+            txtModello.Properties.ReadOnly = !modificabile;
+            cmbPoli.Properties.ReadOnly = !modificabile;
+            cmbSPDClasse.Properties.ReadOnly = !modificabile;
+            cmbSPDFunzionamento.Properties.ReadOnly = !modificabile;
+            cmbSPDUc.Properties.ReadOnly = !modificabile;
+            cmbSPDUp.Properties.ReadOnly = !modificabile;
+            cmbSPDIimp.Properties.ReadOnly = !(classe && spd.IsClasseI);
+            cmbSPDIn.Properties.ReadOnly = !(classe && (spd.IsClasseII || spd.IsClasseIII));
+            cmbSPDImax.Properties.ReadOnly = !(classe && (spd.IsClasseII || spd.IsClasseIII));
         }
 
         public string GetTitle()

@@ -491,7 +491,7 @@ namespace Applicazione.UserControls.V6
 			// btnSalva
 			// 
 			resources.ApplyResources(this.btnSalva, "btnSalva");
-			this.btnSalva.ImageOptions.Image = global::Applicazione.Language.ResMainMenu.Salva;
+			this.btnSalva.ImageOptions.Image = global::Applicazione.ResMainMenu.Salva;
 			this.btnSalva.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
 			this.btnSalva.Name = "btnSalva";
 			this.btnSalva.StyleController = this.styleEditStandard;

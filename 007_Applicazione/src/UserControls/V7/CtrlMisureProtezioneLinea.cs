@@ -61,13 +61,14 @@ namespace Applicazione.UserControls.V7
             // Clears the rows and builds them again on every load, each with its own handler.
             // Reloading therefore never leaves duplicate rows or stale subscriptions on the grid.
             lista.Clear();
-            DescrizioneValore cartelli = new DescrizioneValore(misure.CartelliAmmonitori, ResCtrlMisureProtezioneLinea.CartelliAmmonitori, "");
+            // The third argument is the factor of the measure in PTU (see MisureProtezioneLinea.PTU).
+            DescrizioneValore cartelli = new DescrizioneValore(misure.CartelliAmmonitori, ResCtrlMisureProtezioneLinea.CartelliAmmonitori, 0.1);
             cartelli.ModifiedValue += cartelliAmmonitori_ModifiedValue;
             lista.Add(cartelli);
-            DescrizioneValore isolamento = new DescrizioneValore(misure.IsolamentoElettrico, ResCtrlMisureProtezioneLinea.IsolamentoElettrico, "");
+            DescrizioneValore isolamento = new DescrizioneValore(misure.IsolamentoElettrico, ResCtrlMisureProtezioneLinea.IsolamentoElettrico, 0.01);
             isolamento.ModifiedValue += isolamentoElettrico_ModifiedValue;
             lista.Add(isolamento);
-            DescrizioneValore barriere = new DescrizioneValore(misure.Barriere, ResCtrlMisureProtezioneLinea.Barriere, "");
+            DescrizioneValore barriere = new DescrizioneValore(misure.Barriere, ResCtrlMisureProtezioneLinea.Barriere, 0);
             barriere.ModifiedValue += barriere_ModifiedValue;
             lista.Add(barriere);
             // The data source is cleared before the same list is rebound. The grid gets the same
@@ -358,7 +359,7 @@ namespace Applicazione.UserControls.V7
             resources.ApplyResources(this.gcValore, "gcValore");
             this.gcValore.DisplayFormat.FormatString = "0.00";
             this.gcValore.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gcValore.FieldName = "ValoreString";
+            this.gcValore.FieldName = "Valore";
             this.gcValore.Name = "gcValore";
             this.gcValore.OptionsColumn.AllowEdit = false;
             this.gcValore.OptionsColumn.AllowFocus = false;

@@ -403,7 +403,7 @@ namespace Applicazione.UserControls.V7
             // 
             this.gcSelezionato.Caption = "✓";
             this.gcSelezionato.ColumnEdit = this.repSelezionato;
-            this.gcSelezionato.FieldName = "Check";
+            this.gcSelezionato.FieldName = "Selezionato";
             this.gcSelezionato.Name = "gcSelezionato";
             this.gcSelezionato.OptionsColumn.AllowMove = false;
             this.gcSelezionato.OptionsColumn.AllowSize = false;

@@ -93,7 +93,7 @@ namespace Applicazione.UserControls.V7
 		private void lblHelpAreaDaConsiderare_Click(object sender, EventArgs e)
 		{
 			using (CtrlPosizioneEdificio ctrl = new CtrlPosizioneEdificio())
-			using (Forms.FrmBaseDialogCtrl frm = new Forms.FrmBaseDialogCtrl(ctrl, true, false))
+			using (Forms.FrmBaseDialogCtrl frm = new Forms.FrmBaseDialogCtrl(ctrl, true, false, false))
 				frm.ShowDialog();
 		}
 

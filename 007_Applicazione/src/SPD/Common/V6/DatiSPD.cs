@@ -226,6 +226,11 @@ namespace Applicazione.SPD.Common.V6
 			}
 		}
 
+		/// <summary>
+		/// Vero quando la verifica è attiva e quindi i dati dell'LPS entrano nel calcolo.
+		/// </summary>
+		public bool CalcoloLPS => attivo;
+
 		public int NumLinee => datiCorrenteFulmine.NumLineeInterrate;
 
 		public int N1

@@ -26,7 +26,7 @@ namespace Applicazione.SPD.Common.V7
 	/// </summary>
 	internal static class FisicaConversioneUnita
 	{
-		/// <summary>Millimetri in un metro.</summary>
-		public const double ME = 1000;
+		/// <summary>Metri in un metro: la larghezza del circuito è già data in metri.</summary>
+		public const double ME = 1;
 	}
 }

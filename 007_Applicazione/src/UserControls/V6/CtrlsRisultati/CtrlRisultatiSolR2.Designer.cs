@@ -409,7 +409,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             // btnSalva
             // 
             resources.ApplyResources(this.btnSalva, "btnSalva");
-            this.btnSalva.ImageOptions.Image = global::Applicazione.Resources.ResMainMenu.Salva;
+            this.btnSalva.ImageOptions.Image = global::Applicazione.ResMainMenu.Salva;
             this.btnSalva.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSalva.Name = "btnSalva";
             this.btnSalva.StyleController = this.styleEditStandard;
