@@ -122,13 +122,13 @@ namespace Applicazione.SPD.Common
 		}
 
 		/// <summary>
-		/// Codici di FulminiTipologie.FunzionamentiSPD: a limitazione di tensione, a innesco
-		/// (cortocircuito) e a inserzione variabile.
+		/// Codici di FulminiTipologie.FunzionamentiSPD: a innesco (cortocircuito), a limitazione
+		/// di tensione e combinato (a inserzione variabile).
 		/// </summary>
 		public enum FunzionamentoSPDEnum
 		{
-			Limitazione = 0,
-			Cortocircuito = 1,
+			Cortocircuito = 0,
+			Limitazione = 1,
 			SPDAdinserzioneVariabile = 2
 		}
 

@@ -119,8 +119,8 @@ namespace Applicazione.SPD.Common.V6
 		public const int TIPO_LPL_II = 1;
 		public const int TIPO_LPL_III = 2;
 		public const int TIPO_LPL_IV = 3;
-		/// <summary>Struttura senza LPS: vale il livello usato senza protezione.</summary>
-		public const int TIPO_LPL_NONPROTETTO = 1;
+		/// <summary>Struttura non protetta.</summary>
+		public const int TIPO_LPL_NONPROTETTO = 4;
 		public const int DEFAULT_LIVELLO_PROTEZIONE_DA_LPS = 1;
 		public const int DEFAULT_CLASSELPS_DAL_LPS = 1;
 		public const int DEFAULT_NUM_LINEEINTERR = 1;
