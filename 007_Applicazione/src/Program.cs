@@ -35,9 +35,9 @@ namespace Applicazione
 
 
 			bool isNew;
-			// The mutex is named and owned from creation. When isNew is false another copy holds
+			// The named lock is owned from creation. When isNew is false another copy holds
 			// it, so this launch only forwards its arguments and ends.
-			using (Mutex mutex = new Mutex(true, Global.Core.ApplicationInfo.ApplicationNameForMutex, out isNew))
+			using (IstanzaUnica mutex = new IstanzaUnica(Global.Core.ApplicationInfo.ApplicationNameForMutex, out isNew))
 			{
 				if (!isNew)
 				{

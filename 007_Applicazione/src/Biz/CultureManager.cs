@@ -32,6 +32,8 @@ namespace Applicazione.Biz
             c.DateTimeFormat.LongTimePattern = "";
 
             Application.CurrentCulture = c;
+            // Su Mono Application.CurrentCulture non passa al thread come fa in .NET: lo si imposta qui.
+            Thread.CurrentThread.CurrentCulture = c;
             // The UI culture is given the same object as the current culture, so later separator
             // changes affect both.
             Thread.CurrentThread.CurrentUICulture = Application.CurrentCulture;

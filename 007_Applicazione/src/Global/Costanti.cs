@@ -171,9 +171,10 @@ namespace Applicazione
 		#endregion
 
 		#region Comunicazione tra istanze
-		internal const string CopyDataNuovaIstanza = "NuovaIstanza";
-		internal const string CopyDataOperazioneGiaAttiva = "OperazioneGiaAttiva";
-		internal const string PingMessage = "Ping";
+		// I canali e il messaggio su cui Program invia alla copia già avviata (CanaleDati, CanaleFinestra, "Attiva").
+		internal const string CopyDataNuovaIstanza = "CanaleDati";
+		internal const string CopyDataOperazioneGiaAttiva = "CanaleFinestra";
+		internal const string PingMessage = "Attiva";
 		#endregion
 
 		/// <summary>

@@ -6,8 +6,8 @@ namespace Applicazione.UserControls
 	using Solrozo.Base.UI.UserControls;
 
 	/// <summary>
-	/// Pagina di documento con barra del titolo: pnlMain riempie la pagina e contiene ctrlHeader
-	/// in alto e pnlCenter2, che riempie il resto e ospita i controlli della pagina.
+	/// Pagina di documento con barra del titolo: ctrlHeader in alto e pnlMain, che riempie il resto
+	/// e contiene pnlCenter2, dove stanno i controlli della pagina.
 	/// Dati, modifica, conferma e annullamento sono quelli di CtrlBaseDoc.
 	/// </summary>
 	public class CtrlBaseDocHeader : CtrlBaseDoc
@@ -40,7 +40,6 @@ namespace Applicazione.UserControls
 			// 
 			this.pnlMain.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.pnlMain.Controls.Add(this.pnlCenter2);
-			this.pnlMain.Controls.Add(this.ctrlHeader);
 			this.pnlMain.Dock = DockStyle.Fill;
 			this.pnlMain.Location = new Point(0, 0);
 			this.pnlMain.Name = "pnlMain";
@@ -70,6 +69,7 @@ namespace Applicazione.UserControls
 			// CtrlBaseDocHeader
 			// 
 			this.Controls.Add(this.pnlMain);
+			this.Controls.Add(this.ctrlHeader);
 			this.Name = "CtrlBaseDocHeader";
 			((System.ComponentModel.ISupportInitialize)(this.pnlMain)).EndInit();
 			this.pnlMain.ResumeLayout(false);

@@ -15,6 +15,10 @@ namespace Applicazione.Utility
     {
         public static string ConvertToLongPathName(string shortPathFileName)
         {
+            // Fuori da Windows non ci sono nomi brevi 8.3 (né kernel32): il nome è già quello lungo.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                return shortPathFileName;
+
             var longPath = new StringBuilder(256);
             var size = (uint)longPath.Capacity;
             var returnValue = NativeMethods.GetLongPathName(shortPathFileName, longPath, size);

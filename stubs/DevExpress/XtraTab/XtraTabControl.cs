@@ -10,7 +10,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         private readonly List<XtraTabPage> order = new List<XtraTabPage>();
 
@@ -19,6 +19,9 @@ namespace DevExpress.XtraTab
         public UserLookAndFeel LookAndFeel { get; }
 
         public XtraTabControl() => LookAndFeel = new UserLookAndFeel(this);
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public XtraTabPage SelectedTabPage
         {

@@ -977,7 +977,7 @@ namespace Applicazione.Common.V7
         }
 
         /// <summary>
-        /// A plain product, so any zero factor makes it 0. PTWSze is 0 unless a warning system
+        /// A plain product, so any zero factor makes it 0. PTWSze is 1 unless a warning system
         /// exists and evacuation of exposed zones is planned. PO is 0 unless people are exposed to
         /// direct strikes.
         /// </summary>
@@ -1430,14 +1430,14 @@ namespace Applicazione.Common.V7
         }
 
         /// <summary>
-        /// Nonzero only when the structure has a warning system and this zone plans evacuation.
-        /// PTWSze and PTWSd follow the same rule with their own flags.
+        /// The structure's PTWS when it has a warning system and this zone plans evacuation, else 1
+        /// (no reduction). PTWSze and PTWSd follow the same rule with their own flags.
         /// </summary>
         public double PTWSe
         {
             get
             {
-                return (struttura.TWSPresente && previstaEvacuazione) ? struttura.PTWS : 0.0;
+                return (struttura.TWSPresente && previstaEvacuazione) ? struttura.PTWS : 1.0;
             }
         }
         public string PTWSe_RTF
@@ -1458,7 +1458,7 @@ namespace Applicazione.Common.V7
         {
             get
             {
-                return (struttura.TWSPresente && previstaEvacuazioneZoneEsposte) ? struttura.PTWS : 0.0;
+                return (struttura.TWSPresente && previstaEvacuazioneZoneEsposte) ? struttura.PTWS : 1.0;
             }
         }
         public string PTWSze_RTF
@@ -1478,7 +1478,7 @@ namespace Applicazione.Common.V7
         {
             get
             {
-                return (struttura.TWSPresente && previstaDisconnessioneImpianti) ? struttura.PTWS : 0.0;
+                return (struttura.TWSPresente && previstaDisconnessioneImpianti) ? struttura.PTWS : 1.0;
             }
         }
         public string PTWSd_RTF
@@ -1496,8 +1496,8 @@ namespace Applicazione.Common.V7
         }
 
         /// <summary>
-        /// Because PTWSe is 0 without a warning system and evacuation, the people term of RB1, RC1
-        /// and RM1 then drops to 0. Only the PPE × "1E" term remains.
+        /// Without a warning system and evacuation PTWSe is 1, so the people term of RB1, RC1 and
+        /// RM1 is Pp unreduced.
         /// </summary>
         public double Pp_TWS
         {

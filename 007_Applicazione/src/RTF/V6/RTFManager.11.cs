@@ -24,7 +24,7 @@ namespace Applicazione.RTF.V6
             // present; otherwise nothing is added to the buffer.
             if (DatiSPD.IsLPSPresente())
             {
-                RTFTableRow tabella = new RTFTableRow(2) { Intestazione = true };
+                RTFTableRow tabella = new RTFTableRow(1) { Intestazione = true };
                 // A single width covers the whole row, so the title spans the full table width.
                 _ = tabella.CellsWidth(new[] { 5 });
                 _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.CENTER);
@@ -38,7 +38,7 @@ namespace Applicazione.RTF.V6
                 _ = buffer.Append(tabella5);
 
                 //numero calate
-                RTFTableRow tabella1 = new RTFTableRow(1);
+                RTFTableRow tabella1 = new RTFTableRow(2);
                 // One row object is reused for every label/value pair: bold and widths are set
                 // once, and each CellsText call overwrites the previous pair before the row is
                 // appended again, so the order of CellsText then Append must be kept.
@@ -97,7 +97,7 @@ namespace Applicazione.RTF.V6
         private void ComponiTabellaSPDLPS(StringBuilder buffer)
         {
             DatiSPD DatiSPD = Documento.DatiV6.Struttura.DatiSPD;
-            RTFTableRow tabella = new RTFTableRow(2) { Intestazione = true };
+            RTFTableRow tabella = new RTFTableRow(1) { Intestazione = true };
             _ = tabella.CellsWidth(new[] { 5 });
             _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.CENTER);
             _ = tabella.CellsText(ResStringheRelazione.LPS);
@@ -109,7 +109,7 @@ namespace Applicazione.RTF.V6
             _ = tabella5.CellsWidth(new[] { 5 });
             _ = buffer.Append(tabella5);
 
-            RTFTableRow tabella1 = new RTFTableRow(1);
+            RTFTableRow tabella1 = new RTFTableRow(2);
             tabella1.Cell(0).Bold = true;
             tabella1.Cell(1).Bold = true;
             _ = tabella1.CellsWidth(new[] { 3, 2 });
@@ -144,7 +144,7 @@ namespace Applicazione.RTF.V6
         /// </summary>
         private void ComponiTabellaSPDLineaCaratteristiche(StringBuilder buffer)
         {
-            RTFTableRow tabella = new RTFTableRow(2) { Intestazione = true };
+            RTFTableRow tabella = new RTFTableRow(1) { Intestazione = true };
 
             _ = tabella.CellsWidth(new[] { 5 });
             _ = tabella.CellsTextAlignment(Solrozo.Stampa.HorizontalAlignment.CENTER);
@@ -156,7 +156,7 @@ namespace Applicazione.RTF.V6
             _ = tabella5a.CellsWidth(new[] { 5 });
             _ = buffer.Append(tabella5a);
 
-            RTFTableRow tabella1 = new RTFTableRow(1);
+            RTFTableRow tabella1 = new RTFTableRow(2);
             tabella1.Cell(0).Bold = true;
             tabella1.Cell(1).Bold = true;
             _ = tabella1.CellsWidth(new[] { 3, 2 });

@@ -25,7 +25,7 @@ namespace Applicazione.RTF.V6
                 SPDArchivio archivio = installazione.SPDArchivio;
 
                 #region Header
-                RTFTableRow rtfRowInstallazioneSPDArchivio = new RTFTableRow(3)
+                RTFTableRow rtfRowInstallazioneSPDArchivio = new RTFTableRow(1)
                 {
                     Intestazione = true
                 };
@@ -129,7 +129,7 @@ namespace Applicazione.RTF.V6
             if (circuito.InstallazioneSPD.Presente)
             {
                 #region Header
-                RTFTableRow rtfRowHeader = new RTFTableRow(2)
+                RTFTableRow rtfRowHeader = new RTFTableRow(1)
                 {
                     Intestazione = true
                 };

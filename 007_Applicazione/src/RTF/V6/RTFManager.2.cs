@@ -273,7 +273,7 @@ namespace Applicazione.RTF.V6
         {
             #region intestazione
 
-            var intest = new RTFTableRow("1250 400 400 400 400 400 400 400 400")
+            var intest = new RTFTableRow("1250 400 400 400 400 400 400")
             {
                 Intestazione = true
             };
@@ -297,7 +297,7 @@ namespace Applicazione.RTF.V6
 
             #endregion
 
-            var rig = new RTFTableRow("1250 400 400 400 400 400 400 400 400");
+            var rig = new RTFTableRow("1250 400 400 400 400 400 400");
             int[] width = new int[]
             {
                 600,
@@ -360,7 +360,7 @@ namespace Applicazione.RTF.V6
         {
             #region intestazione
 
-            var intest = new RTFTableRow("1250 400 400 400 400 400 400 400 400")
+            var intest = new RTFTableRow("1250 400 400")
             {
                 Intestazione = true
             };
@@ -384,7 +384,7 @@ namespace Applicazione.RTF.V6
 
             #endregion
 
-            var rig = new RTFTableRow("1250 400 400 400 400 400 400 400 400");
+            var rig = new RTFTableRow("1250 400 400");
             int[] width = new int[]
             {
                 600,

@@ -22,7 +22,7 @@ namespace Applicazione.RTF.V6
 			// Shows PU, PV, PW and PZ of each protected zone, its installations and its incoming
 			// lines; zones with CalcoloR4 off are left out, and with none the table has only the
 			// header.
-			RTFTableRow header = new RTFTableRow(1);
+			RTFTableRow header = new RTFTableRow(9);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 700, 1200, 701, 700, 700});
 			header.RowAlignment = HorizontalAlignment.CENTER;
@@ -31,7 +31,7 @@ namespace Applicazione.RTF.V6
 
 			// One row object is reused for every row: each CellsText overwrites the text and each
 			// Append writes the current state, so the settings here apply to all rows.
-			RTFTableRow row = new RTFTableRow(2);
+			RTFTableRow row = new RTFTableRow(9);
 			row.CellsWidth(new int[] { 700, 1200, 701, 700, 700});
 			row.RowAlignment = HorizontalAlignment.CENTER;
 			row.Cell(2).TextAlignment = HorizontalAlignment.LEFT;
@@ -140,14 +140,14 @@ namespace Applicazione.RTF.V6
 		/// </summary>
 		private void ComponiTabellaNXR1(StringBuilder buffer)
 		{
-			RTFTableRow header = new RTFTableRow(1);
+			RTFTableRow header = new RTFTableRow(5);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 3000, 3000 });
 			header.RowAlignment = HorizontalAlignment.CENTER;
 			header.CellsText(Language.ResStringheRelazione.IntestazioneTabellaNXR1);
 			buffer.Append(header);
 
-			RTFTableRow row = new RTFTableRow(2);
+			RTFTableRow row = new RTFTableRow(5);
 			row.CellsWidth(new int[] { 3000, 3000 });
 			row.RowAlignment = HorizontalAlignment.CENTER;
 			row.CellsText(Language.ResStringheRelazione.Struttura, Documento.DatiV6.Struttura.ND_RTF, Documento.DatiV6.Struttura.NM_RTF, "", "");
@@ -176,14 +176,14 @@ namespace Applicazione.RTF.V6
 		/// </summary>
 		private void ComponiTabellaNXR2(StringBuilder buffer)
 		{
-			RTFTableRow header = new RTFTableRow(1);
+			RTFTableRow header = new RTFTableRow(5);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 2000, 2000, 2000 });
 			header.RowAlignment = HorizontalAlignment.CENTER;
 			header.CellsText(Language.ResStringheRelazione.IntestazioneTabellaNXR2);
 			buffer.Append(header);
 
-			RTFTableRow row = new RTFTableRow(2);
+			RTFTableRow row = new RTFTableRow(5);
 			row.CellsWidth(new int[] { 2000, 2000, 2000 });
 			row.RowAlignment = HorizontalAlignment.CENTER;
 			row.CellsText(Language.ResStringheRelazione.Struttura, Documento.DatiV6.Struttura.ND_RTF, Documento.DatiV6.Struttura.NM_RTF, "", "");
@@ -211,14 +211,14 @@ namespace Applicazione.RTF.V6
 		/// </summary>
 		private void ComponiTabellaNXR3(StringBuilder buffer)
 		{
-			RTFTableRow header = new RTFTableRow(1);
+			RTFTableRow header = new RTFTableRow(3);
 			header.Intestazione = true;
 			header.CellsWidth(new int[] { 3000, 3000 });
 			header.RowAlignment = HorizontalAlignment.CENTER;
 			header.CellsText(Language.ResStringheRelazione.IntestazioneTabellaNXR3);
 			buffer.Append(header);
 
-			RTFTableRow row = new RTFTableRow(2);
+			RTFTableRow row = new RTFTableRow(3);
 			row.CellsWidth(new int[] { 3000, 3000 });
 			row.RowAlignment = HorizontalAlignment.CENTER;
 			// This table has fewer cells than the others: structure gives ND only, each line NLNDJ

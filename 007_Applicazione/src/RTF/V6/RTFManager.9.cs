@@ -41,7 +41,7 @@ namespace Applicazione.RTF.V6
 					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.RIGHT;
 					buffer.Append(tableCaption);
 
-					RTFTableRow tableTitle = new RTFTableRow(2);
+					RTFTableRow tableTitle = new RTFTableRow(1);
 					tableTitle.Cell(0).Width = 800;
 					buffer.Append(tableTitle);
 
@@ -176,7 +176,7 @@ namespace Applicazione.RTF.V6
 					tableCaption.Cell(0).TextAlignment = HorizontalAlignment.RIGHT;
 					buffer.Append(tableCaption);
 
-					RTFTableRow tableTitle = new RTFTableRow(2);
+					RTFTableRow tableTitle = new RTFTableRow(1);
 					tableTitle.Cell(0).Width = 800;
 					buffer.Append(tableTitle);
 

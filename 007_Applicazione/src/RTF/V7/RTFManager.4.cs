@@ -18,7 +18,7 @@ namespace Applicazione.RTF.V7
         private void ComponiTabellaL1XR(StringBuilder buffer)
         {
             // Crea una tabella
-            RTFTableRow tableTitleRow = new RTFTableRow(2) { Intestazione = true };
+            RTFTableRow tableTitleRow = new RTFTableRow(10) { Intestazione = true };
             // The first column holds the zone number and is wider. The total is 500 + 11 × 200 =
             // 2700 twip, about 4.8 cm.
             tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
@@ -27,7 +27,7 @@ namespace Applicazione.RTF.V7
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
-            RTFTableRow tableDetailsRow = new RTFTableRow(12);
+            RTFTableRow tableDetailsRow = new RTFTableRow(10);
             tableDetailsRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
             tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
             tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
@@ -63,7 +63,7 @@ namespace Applicazione.RTF.V7
         private void ComponiTabellaL2XR(StringBuilder buffer)
         {
             // Crea una tabella
-            RTFTableRow tableTitleRow = new RTFTableRow(2) { Intestazione = true };
+            RTFTableRow tableTitleRow = new RTFTableRow(7) { Intestazione = true };
             // Total width is 500 + 6 × 200 = 1700 twip. The title row and the detail row must use
             // the same widths so the columns line up.
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
@@ -101,7 +101,7 @@ namespace Applicazione.RTF.V7
         private void ComponiTabellaL1XER(StringBuilder buffer)
         {
             // Crea una tabella
-            RTFTableRow tableTitleRow = new RTFTableRow(2) { Intestazione = true };
+            RTFTableRow tableTitleRow = new RTFTableRow(7) { Intestazione = true };
             // Total width is 500 + 7 × 200 = 1900 twip.
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
             tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
@@ -109,7 +109,7 @@ namespace Applicazione.RTF.V7
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
-            RTFTableRow tableDetailsRow = new RTFTableRow(8);
+            RTFTableRow tableDetailsRow = new RTFTableRow(7);
             int widthSumU = tableDetailsRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
             tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
             tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;
@@ -139,7 +139,7 @@ namespace Applicazione.RTF.V7
         private void ComponiTabellaL2XER(StringBuilder buffer)
         {
             // Crea una tabella
-            RTFTableRow tableTitleRow = new RTFTableRow(2) { Intestazione = true };
+            RTFTableRow tableTitleRow = new RTFTableRow(7) { Intestazione = true };
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 200, 200, 200, 200, 200, 200 }); // Larghezze in twip
             tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
             int tableTitleRowIndex = tableTitleRow.CellsText(Applicazione.Language.ResStringheRelazione.IntestazioneTabellaL2XER);
@@ -175,7 +175,7 @@ namespace Applicazione.RTF.V7
         private void ComponiTabellaPXR(StringBuilder buffer)
         {
             // Crea una tabella
-            RTFTableRow tableTitleRow = new RTFTableRow(5) { Intestazione = true };
+            RTFTableRow tableTitleRow = new RTFTableRow(10) { Intestazione = true };
             // Five columns of 500 twip each, 2500 twip in total.
             int widthSumR = tableTitleRow.CellsWidth(new int[] { 500, 500, 500, 500, 500 }); // Larghezze in twip
             tableTitleRow.RowAlignment = HorizontalAlignment.CENTER;
@@ -183,7 +183,7 @@ namespace Applicazione.RTF.V7
             buffer.Append(tableTitleRow);
 
             // Crea una riga di dettaglio
-            RTFTableRow tableDetailsRow = new RTFTableRow(6);
+            RTFTableRow tableDetailsRow = new RTFTableRow(10);
             int widthSumU = tableDetailsRow.CellsWidth(new int[] { 500, 500, 500, 500, 500 }); // Larghezze in twip
             tableDetailsRow.RowAlignment = HorizontalAlignment.CENTER;
             tableDetailsRow.Cell(0).TextAlignment = HorizontalAlignment.LEFT;

@@ -29,7 +29,7 @@ namespace Applicazione.RTF.V7
         private void ComponiTabellaNXR(StringBuilder buffer)
         {            
             //Riga di intestazione            
-            RTFTableRow rowHeader = new RTFTableRow(4)
+            RTFTableRow rowHeader = new RTFTableRow(5)
             {
                 Intestazione = true
             };
@@ -40,7 +40,7 @@ namespace Applicazione.RTF.V7
             buffer.Append(rowHeader);
             
             //Colonne di intestazione
-            RTFTableRow rowColumns = new RTFTableRow(4);
+            RTFTableRow rowColumns = new RTFTableRow(5);
             // Column widths here differ from the header row's widths above, so title and data rows
             // are laid out independently.
             array = new int[] { 546, 1260, 1767, 1631 };// dimensioni colonne            

@@ -48,9 +48,8 @@ namespace Applicazione.RTF.V7 {
                 buffer.Append(tr3);
 
                 // Dati LPS
-                RTFTableRow tr = new(4);
-                tr.Cell(2).Bold = true;
-                tr.Cell(3).Bold = true;
+                RTFTableRow tr = new(2);
+                tr.Cell(0).Bold = true;
                 tr.CellsWidth(20, 80);
                 tr.CellsText(ResStringheRelazione.NumeroCalate,
                     datiSpd.CoefficienteCalateLPS.Descrizione);
@@ -124,8 +123,7 @@ namespace Applicazione.RTF.V7 {
 
             // Scrittura dati
             RTFTableRow tr = new(2);
-            tr.Cell(2).Bold = true;
-            tr.Cell(3).Bold = true;
+            tr.Cell(0).Bold = true;
             tr.CellsWidth(20, 80);
 
             tr.CellsText(ResStringheRelazione.StrutturaRiferimento, Documento.DatiV7.Struttura.GetStrutturaRifSPDNome());
@@ -182,8 +180,7 @@ namespace Applicazione.RTF.V7 {
             buffer.Append(tr2);
 
             RTFTableRow tr = new(2);
-            tr.Cell(2).Bold = true;
-            tr.Cell(3).Bold = true;
+            tr.Cell(0).Bold = true;
             tr.CellsWidth(20, 80);
             // These values come from datiSPDLineaCorrente, not from the structure's DatiSPD, so
             // the table describes whichever line is current when it is called.

@@ -47,7 +47,7 @@ namespace Applicazione.RTF.V7
             if (circuito.InstallazioneSPD.Presente)
             {
                 //Tensione indotta
-                RTFTableRow rowTensioneIndottaTitolo = new RTFTableRow(4);
+                RTFTableRow rowTensioneIndottaTitolo = new RTFTableRow(1);
                 rowTensioneIndottaTitolo.Intestazione = true;
                 int titolo = rowTensioneIndottaTitolo.CellsWidth(MaxWidth);
                 rowTensioneIndottaTitolo.CellsTextAlignment(HorizontalAlignment.LEFT);
@@ -69,9 +69,8 @@ namespace Applicazione.RTF.V7
                                
 
                 //Lunghezza circuito
-                RTFTableRow row0 = new RTFTableRow(4);
+                RTFTableRow row0 = new RTFTableRow(2);
                 row0.Cell(1).Bold = true;
-                row0.Cell(3).Bold = true;
                 // The label column is 1423 wide and the value column takes the rest of MaxWidth.
                 // Every following row0 line reuses this layout.
                 int lCircuito = row0.CellsWidth(1423, MaxWidth - 1423);
@@ -124,7 +123,7 @@ namespace Applicazione.RTF.V7
 
                 //Verifica Generale 
 
-                RTFTableRow rowVerificaGenerale = new RTFTableRow(2);
+                RTFTableRow rowVerificaGenerale = new RTFTableRow(1);
                 int labelVerificaGenerale = rowVerificaGenerale.CellsWidth(1350);
                 EsitoVerifica esitoGenerale = circuito.GetEsitoVerificaGenerale();
                 StringBuilder verificaPdAIntensitaDescEsitoGenerale = new StringBuilder();

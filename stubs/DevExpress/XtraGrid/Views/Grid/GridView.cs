@@ -615,7 +615,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             AppearanceObject f = Appearance.FocusedRow;
             bool showFocus = OptionsSelection.EnableAppearanceFocusedRow;
             st.SelectionBackColor = !showFocus ? (st.BackColor.IsEmpty ? SystemColors.Window : st.BackColor) : f.Options.UseBackColor && !f.BackColor.IsEmpty ? f.BackColor : SystemColors.Highlight;
-            st.SelectionForeColor = !showFocus ? (st.ForeColor.IsEmpty ? SystemColors.WindowText : st.ForeColor) : f.Options.UseForeColor && !f.ForeColor.IsEmpty ? f.ForeColor : SystemColors.HighlightText;
+            st.SelectionForeColor = !showFocus ? (st.ForeColor.IsEmpty ? SystemColors.WindowText : st.ForeColor) : f.Options.UseForeColor && !f.ForeColor.IsEmpty ? f.ForeColor
+                : f.Options.UseBackColor && !f.BackColor.IsEmpty ? (st.ForeColor.IsEmpty ? SystemColors.WindowText : st.ForeColor) : SystemColors.HighlightText;
         }
 
         internal static void ApplyAppearance(AppearanceObject a, DataGridViewCellStyle st)
