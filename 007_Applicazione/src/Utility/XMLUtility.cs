@@ -20,6 +20,15 @@ namespace Applicazione.Utility
 		/// </summary>
 		static readonly string XmlDateFormat = "dd/MM/yyyy HH:mm:ss";
 
+		/// <summary>
+		/// Un nome di nodo che non è un nome XML valido (contiene spazi, come i testi nascosti) è
+		/// scritto e cercato nella forma codificata di XmlConvert, così il file resta XML valido.
+		/// </summary>
+		static string NomeNodo(string nome)
+		{
+			return nome != null && nome.IndexOf(' ') >= 0 ? XmlConvert.EncodeLocalName(nome) : nome;
+		}
+
 		#region Extract using XmlNode
 
 		/// <summary>
@@ -41,7 +50,7 @@ namespace Applicazione.Utility
 
 			// SelectSingleNode takes an XPath expression, so childNodeName is evaluated as a path
 			// relative to parentNode; only the first match is read.
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				ret = childNode.InnerText;
 
@@ -57,7 +66,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (childNode.InnerText != string.Empty)
 				{
@@ -93,7 +102,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (childNode.InnerText != string.Empty)
 				{
@@ -128,7 +137,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (childNode.InnerText != string.Empty)
 				{
@@ -157,7 +166,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (childNode.InnerText != string.Empty)
 				{
@@ -186,7 +195,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (childNode.InnerText != string.Empty)
 				{
@@ -223,7 +232,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (childNode.InnerText != string.Empty)
 				{
@@ -255,7 +264,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (childNode.InnerText != string.Empty)
 				{
@@ -297,7 +306,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 				if (!string.IsNullOrEmpty(childNode.InnerText))
 					ret = DateTime.ParseExact(childNode.InnerText, XmlDateFormat, CultureInfo.InvariantCulture);
@@ -314,7 +323,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 					ret = DateTime.ParseExact(childNode.InnerText, XmlDateFormat, CultureInfo.InvariantCulture);
 			return ret;
@@ -329,7 +338,7 @@ namespace Applicazione.Utility
 			if (parentNode == null)
 				throw new Exception(Language.ResUtility.ErrXmlNodeNull);
 
-			XmlNode childNode = parentNode.SelectSingleNode(childNodeName);
+			XmlNode childNode = parentNode.SelectSingleNode(NomeNodo(childNodeName));
 			if (childNode != null)
 					ret = DateTime.ParseExact(childNode.InnerText, XmlDateFormat, CultureInfo.InvariantCulture);
 			return ret;
@@ -492,7 +501,7 @@ namespace Applicazione.Utility
 			// The element is created by the owner document with no namespace, so it can be
 			// appended to any node of that document. A parent that is itself a document has a null
 			// OwnerDocument.
-			return xmlNodeParent.OwnerDocument.CreateNode(XmlNodeType.Element, xmlNodeName, "");
+			return xmlNodeParent.OwnerDocument.CreateNode(XmlNodeType.Element, NomeNodo(xmlNodeName), "");
 		}
 
 		/// <summary>

@@ -102,12 +102,13 @@ namespace Applicazione.UserControls.V7
     public static class TipologieLPSV7
     {
         /// <summary>
-        /// LPS di classe IV: con questo LPS la pagina dell'impianto avvisa, come fa la pagina V6
-        /// per lo stesso tipo. Null se l'elenco dei tipi non lo contiene.
+        /// LPS di classe IV (codice 1 della tabella TipiLPS7): con questo LPS la pagina
+        /// dell'impianto avvisa, come fa la pagina V6 per lo stesso tipo. Null se l'elenco dei tipi
+        /// non lo contiene.
         /// </summary>
         public static Tipologia LPSAutoIsolante
         {
-            get { return FulminiTipologie.TipiLPS7.Find(x => x.Descrizione == "IV"); }
+            get { return FulminiTipologie.TipiLPS7.Find(x => x.Codice == 1); }
         }
     }
 }
