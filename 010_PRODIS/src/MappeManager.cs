@@ -9,9 +9,9 @@ namespace PRODIS
     public class MappeManager
     {
         /// <summary>
-        /// The helper is expected in a PRODIS subfolder next to the host executable.
+        /// The helper is expected next to the host executable, where the build puts it.
         /// </summary>
-        private static string _mapBrowserPath = Path.Combine(Application.StartupPath, "PRODIS", "Prodis.exe");
+        private static string _mapBrowserPath = Path.Combine(Application.StartupPath, "PRODIS.exe");
 
         public static bool IsMapBrowserInstalled()
         {

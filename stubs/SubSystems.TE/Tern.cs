@@ -156,6 +156,13 @@ namespace SubSystems.TE
 			if (!SetTerCursorPos(line, column, repaint)) return false;
 			try
 			{
+				// RichTextBox (Mono) puts only the first paragraph at the caret and the others after
+				// the caret's line: at a line start an empty line opened first takes them in order.
+				if (column == 0 && rtf.Contains(@"\par"))
+				{
+					SelectedText = "\n";
+					Select(SelectionStart - 1, 0);
+				}
 				SelectedRtf = rtf;
 				return true;
 			}
@@ -197,7 +204,8 @@ namespace SubSystems.TE
 
 		public bool TerPageBreak(bool repaint)
 		{
-			SelectedRtf = @"{\rtf1\ansi \page\par}";
+			// The page break is kept as a paragraph end at the caret (RichTextBox has no pages).
+			SelectedText = "\n";
 			return true;
 		}
 

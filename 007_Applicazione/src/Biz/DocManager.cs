@@ -359,8 +359,8 @@ namespace Applicazione.Biz
             }
         }
         /// <summary>
-        /// Return value: false if the user declines to save or the save fails; true if the user
-        /// cancels. The success path also returns false because esito is never set to true.
+        /// Return value: true when the document was saved or the user declines to save (the caller
+        /// may go on, e.g. close); false when the user cancels or the save fails.
         /// </summary>
         public bool Save(bool bRichiestaConferma, bool bSalvaConNome)
         {
@@ -382,11 +382,11 @@ namespace Applicazione.Biz
                 DialogResult dr = WinMsg.MsgQuestionWithCancel(string.Format(ResQuestions.SalvareFile, fileName), false);
                 if (dr == DialogResult.No)
                 {
-                    return false;
+                    return true;
                 }
                 else if (dr == DialogResult.Cancel)
                 {
-                    return true;
+                    return false;
                 }
             }
 
@@ -418,7 +418,7 @@ namespace Applicazione.Biz
                     }
                     else
                     {
-                        return true;
+                        return false;
                     }
                 }
             }
@@ -474,6 +474,7 @@ namespace Applicazione.Biz
 
                 Applicazione.Global.ApplicationData.RecentFilesManager.AddRecentFile(FilePath);
                 Applicazione.Global.ApplicationData.RecentFoldersManager.AddRecentFolder(FolderPath);
+                esito = true;
             }
             catch (Exception ex)
             {

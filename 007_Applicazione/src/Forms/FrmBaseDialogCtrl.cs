@@ -223,7 +223,7 @@ namespace Applicazione.Forms
             resources.ApplyResources(this.btnConferma, "btnConferma");
             this.btnConferma.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("btnConferma.Appearance.Font")));
             this.btnConferma.Appearance.Options.UseFont = true;
-            this.btnConferma.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnConferma.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnConferma.Name = "btnConferma";
             this.btnConferma.Click += new System.EventHandler(this.btnConferma_Click);
             // 

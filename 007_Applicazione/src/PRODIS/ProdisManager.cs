@@ -27,27 +27,38 @@ namespace Applicazione.PRODIS
                 GPSLocalita gpsLocalita = MappeManager.GetGPSLocalita(searchAddress);
                 if ( gpsLocalita != null)
                 {
-                    using FrmPreAcquisizione frmPreAcquisizione = new FrmPreAcquisizione();
-                    // The dialog gets the current stored credentials, and the service call below
-                    // reads ProdisUser again after it closes, so changes made in the dialog take
-                    // effect.
-                    frmPreAcquisizione.SetData(Applicazione.Global.Core.ProdisUser.Utente, Applicazione.Global.Core.ProdisUser.Password);
-                    if (frmPreAcquisizione.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    {
-                        // Coordinates go out via ToString() with the current culture, so the
-                        // decimal separator depends on the machine's settings.
-                        prodisData = await new Solrozo.TORVIDEX.Prodis.ProdisManager().GetProdisGlobalDataAsync(gpsLocalita.Latitudine.ToString(), gpsLocalita.Longitudine.ToString(), Applicazione.Global.Core.ProdisUser.Utente, Applicazione.Global.Core.ProdisUser.Password);
-                        if (prodisData != null)
-                        {
-                            using CtrlConsultazioneAcquisita ctrlConsultazioneEdifici = new CtrlConsultazioneAcquisita();
-                            ctrlConsultazioneEdifici.SetData(Applicazione.Global.Core.ProdisUser.Utente);
-                            ctrlConsultazioneEdifici.SetData(prodisData);
-                            ctrlConsultazioneEdifici.LoadData();
-                            // The viewer's result is not used; it only shows the acquired values.
-                            using var ctrlDialog = new FrmBaseDialogCtrl(ctrlConsultazioneEdifici, true);
-                            System.Windows.Forms.DialogResult results = ctrlDialog.ShowDialog();
-                        }
-                    }
+                    prodisData = await GetProdisDataPerArchivio(gpsLocalita);
+                }
+            }
+            return prodisData;
+        }
+
+        /// <summary>
+        /// The part after the map: the login dialog, the service call for the chosen location and
+        /// the viewer of what it gave.
+        /// </summary>
+        internal async static Task<ProdisData> GetProdisDataPerArchivio(GPSLocalita gpsLocalita)
+        {
+            ProdisData prodisData = null;
+            using FrmPreAcquisizione frmPreAcquisizione = new FrmPreAcquisizione();
+            // The dialog gets the current stored credentials, and the service call below
+            // reads ProdisUser again after it closes, so changes made in the dialog take
+            // effect.
+            frmPreAcquisizione.SetData(Applicazione.Global.Core.ProdisUser.Utente, Applicazione.Global.Core.ProdisUser.Password);
+            if (frmPreAcquisizione.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                // Coordinates go out via ToString() with the current culture, so the
+                // decimal separator depends on the machine's settings.
+                prodisData = await new Solrozo.TORVIDEX.Prodis.ProdisManager().GetProdisGlobalDataAsync(gpsLocalita.Latitudine.ToString(), gpsLocalita.Longitudine.ToString(), Applicazione.Global.Core.ProdisUser.Utente, Applicazione.Global.Core.ProdisUser.Password);
+                if (prodisData != null)
+                {
+                    using CtrlConsultazioneAcquisita ctrlConsultazioneEdifici = new CtrlConsultazioneAcquisita();
+                    ctrlConsultazioneEdifici.SetData(Applicazione.Global.Core.ProdisUser.Utente);
+                    ctrlConsultazioneEdifici.SetData(prodisData);
+                    ctrlConsultazioneEdifici.LoadData();
+                    // The viewer's result is not used; it only shows the acquired values.
+                    using var ctrlDialog = new FrmBaseDialogCtrl(ctrlConsultazioneEdifici, true);
+                    System.Windows.Forms.DialogResult results = ctrlDialog.ShowDialog();
                 }
             }
             return prodisData;

@@ -136,9 +136,9 @@ namespace Applicazione.UserControls
                 {
                     if (!richiestaConferma)
                     {
-                        // When no confirmation is requested, the modified flag is cleared before
-                        // Save is called, so Save sees the document as unmodified.
-                        this.docManager1.Documento.IsModified = false;
+                        // An explicit save counts the document as modified, so a read-only
+                        // document goes on to "save as" instead of its own file.
+                        this.docManager1.Documento.IsModified = true;
                     }
                     retVal = this.docManager1.Save(richiestaConferma, false);
                 }
@@ -172,11 +172,11 @@ namespace Applicazione.UserControls
 
         public bool Closedown()
         {
-            bool retVal = false;
+            bool retVal = true;
 
             treeList.Focus();       // Perchè se c'è un controllo di edit e perdo focus, non chiama ValidateData()
-            // A document closes only when its page validates, SaveBeforeClose returns true and the
-            // save succeeds. In every other case it stays open and false is returned.
+            // A document closes when its page validates and, if it has something to save, the save
+            // succeeds or the user declines it; otherwise it stays open and false is returned.
             if (this.ValidateAndCommit())
             {
                 if (this.docManager1.SaveBeforeClose())

@@ -49,7 +49,7 @@ namespace Solrozo.Base.UI.HwInfo
 			sb.AppendLine("Sistema operativo: " + Environment.OSVersion.VersionString + (Environment.Is64BitOperatingSystem ? " (64 bit)" : " (32 bit)"));
 			sb.AppendLine("Processo a 64 bit: " + (Environment.Is64BitProcess ? "sì" : "no"));
 			sb.AppendLine("Processori: " + Environment.ProcessorCount);
-			sb.AppendLine("Memoria del processo: " + (Environment.WorkingSet / (1024 * 1024)) + " MB");
+			sb.AppendLine("Memoria del processo: " + (Process.GetCurrentProcess().WorkingSet64 / (1024 * 1024)) + " MB");
 			sb.AppendLine("Runtime: " + Environment.Version);
 			sb.AppendLine("Computer: " + Environment.MachineName);
 			foreach (Screen screen in Screen.AllScreens)

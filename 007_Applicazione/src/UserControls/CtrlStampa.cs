@@ -181,6 +181,7 @@ namespace Applicazione.UserControls
             else
                 Directory.CreateDirectory(Documento.FolderPathDocumentiRelazioneV7);
             Directory.CreateDirectory(Documento.FolderPathStampe);
+            Directory.CreateDirectory(Documento.FolderPathTestate);
 
             #region Stile Stampa
             if (Stampa.StileStampa != null)

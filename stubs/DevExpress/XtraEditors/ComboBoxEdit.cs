@@ -49,6 +49,9 @@ namespace DevExpress.XtraEditors
             {
                 OnPopupClosed(c);
                 if (dropDown == dd) dropDown = null;
+                // Mono's drop-down keeps the keyboard capture after Close; it is released before the
+                // drop-down is disposed, or the next key or click reaches a disposed control.
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dd, false);
                 BeginInvokeDispose(dd);
                 if (Visible && textBox.Visible && textBox.CanFocus) textBox.Focus();
             };

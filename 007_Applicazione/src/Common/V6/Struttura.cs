@@ -2042,7 +2042,7 @@ namespace Applicazione.Common.V6
                 UpdateDatiSPD();
             }
             // ProdisData
-            XmlNode prodisNode = xmlNode["ProdisData"];
+            XmlNode prodisNode = xmlNode["PRODIS_DATA"];
             if (prodisNode != null)
             {
                 ProdisData = new Solrozo.TORVIDEX.Prodis.ProdisData();

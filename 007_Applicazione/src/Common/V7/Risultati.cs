@@ -377,6 +377,10 @@ namespace Applicazione.Common.V7
 
         #region Componenti somma (L1 + L2)
 
+        /// <summary>
+        /// RA = RAD + RAT (pagina di riepilogo dei risultati).
+        /// </summary>
+        public double Ra { get { return rad + rat; } }
         public double Rb { get { return rb1 + rb2; } }
         public double Rc { get { return rc1 + rc2; } }
         public double Rm { get { return rm1 + rm2; } }

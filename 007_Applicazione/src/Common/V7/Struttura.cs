@@ -1837,7 +1837,7 @@ namespace Applicazione.Common.V7
                 this.UpdateDatiSPD();
             }
 
-            XmlNode prodNd = xmlNode["DatiProdis"];
+            XmlNode prodNd = xmlNode["PRODIS_DATA"];
             if (prodNd != null)
             {
                 this.ProdisData = new ProdisData();

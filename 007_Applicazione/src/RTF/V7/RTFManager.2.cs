@@ -915,9 +915,9 @@ namespace Applicazione.RTF.V7
                 }
             }
 
-            // The return value reflects only the cases that set impostataComponente before any
-            // exception. Text appended before an exception stays in buffer.
-            return impostataComponente;
+            // The base escapes \ { } of the value when this returns true: the values written here
+            // are RTF already (tables, blocks, pictures) or plain text, so none is escaped.
+            return false;
         }
   }
 }

@@ -38,7 +38,7 @@ namespace Applicazione.RTF.V7
             DisEmpty.Cell(0).Width = 10000;
             buffer.Append(DisEmpty);
 
-            RTFTableRow heading = new RTFTableRow(6);
+            RTFTableRow heading = new RTFTableRow(2);
             // Data rows are written without bold, unlike the header row flagged with Intestazione.
             heading.Cell(0).Bold = 0 != 0;
             // All the rowdatiGen variables alias the single heading row, so every data row reuses
@@ -182,7 +182,7 @@ namespace Applicazione.RTF.V7
 
 
             // As in the zone table, this one row object is reused for every data line below.
-            RTFTableRow heading = new RTFTableRow(6);
+            RTFTableRow heading = new RTFTableRow(2);
             heading.Cell(0).Bold = 0 != 0;
             RTFTableRow rowdatiGen0 = heading;
             // The label column is 1650 here and the value column 8350, again totalling 10000.
@@ -310,7 +310,7 @@ namespace Applicazione.RTF.V7
 
             // Centering vertically keeps short labels level with value texts that may wrap onto
             // several lines in the wider column.
-            RTFTableRow heading = new RTFTableRow(6)
+            RTFTableRow heading = new RTFTableRow(2)
             {
                 VerticalRowAlignment = VerticalAlignment.CENTER
             };

@@ -102,7 +102,7 @@ namespace Applicazione.SPD.UserControls
             // Detach the handler while setting the archive from code so it doesn't run LoadSPD.
             // The explicit LoadSPD call below then loads the list exactly once.
             this.cmbArchivi.EditValueChanged -= new EventHandler(this.cmbArchivi_EditValueChanged);
-            this.cmbArchivi.EditValue = (int)this.origine;
+            this.cmbArchivi.EditValue = (ArchivioOrigine)this.origine;
             this.cmbArchivi.EditValueChanged += new EventHandler(this.cmbArchivi_EditValueChanged);
 
             this.LoadSPD();
@@ -600,7 +600,7 @@ namespace Applicazione.SPD.UserControls
             this.colArchivioOrigine.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.colArchivioOrigine, "colArchivioOrigine");
             this.colArchivioOrigine.ColumnEdit = this.riCmbArchivioOrigine;
-            this.colArchivioOrigine.FieldName = "Origine";
+            this.colArchivioOrigine.FieldName = "TipoArchivioIx";
             this.colArchivioOrigine.MaxWidth = 60;
             this.colArchivioOrigine.MinWidth = 60;
             this.colArchivioOrigine.Name = "colArchivioOrigine";
@@ -639,19 +639,19 @@ namespace Applicazione.SPD.UserControls
             this.colPoli.AppearanceCell.Options.UseTextOptions = true;
             this.colPoli.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.colPoli, "colPoli");
-            this.colPoli.FieldName = "Tipo";
+            this.colPoli.FieldName = "TipoPoliTxt";
             this.colPoli.Name = "colPoli";
             // 
             // colClasseSPD
             // 
             resources.ApplyResources(this.colClasseSPD, "colClasseSPD");
-            this.colClasseSPD.FieldName = "ClasseSPD";
+            this.colClasseSPD.FieldName = "ClasseSPDTxt";
             this.colClasseSPD.Name = "colClasseSPD";
             // 
             // colFunzionamentoSPD
             // 
             resources.ApplyResources(this.colFunzionamentoSPD, "colFunzionamentoSPD");
-            this.colFunzionamentoSPD.FieldName = "FunzionamentoSPD";
+            this.colFunzionamentoSPD.FieldName = "FunzionamentoSPDTxt";
             this.colFunzionamentoSPD.Name = "colFunzionamentoSPD";
             // 
             // colCorrenteImpulsoIimp

@@ -346,19 +346,19 @@ namespace Applicazione.SPD.UserControls
             this.colPoli.AppearanceCell.Options.UseTextOptions = true;
             this.colPoli.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.colPoli, "colPoli");
-            this.colPoli.FieldName = "Poli";
+            this.colPoli.FieldName = "TipoPoliTxt";
             this.colPoli.Name = "colPoli";
             // 
             // colClasseSPD
             // 
             resources.ApplyResources(this.colClasseSPD, "colClasseSPD");
-            this.colClasseSPD.FieldName = "ClasseSPD";
+            this.colClasseSPD.FieldName = "ClasseSPDTxt";
             this.colClasseSPD.Name = "colClasseSPD";
             // 
             // colFunzionamentoSPD
             // 
             resources.ApplyResources(this.colFunzionamentoSPD, "colFunzionamentoSPD");
-            this.colFunzionamentoSPD.FieldName = "FunzionamentoSPD";
+            this.colFunzionamentoSPD.FieldName = "FunzionamentoSPDTxt";
             this.colFunzionamentoSPD.Name = "colFunzionamentoSPD";
             // 
             // colCorrenteImpulsoIimp
@@ -560,19 +560,19 @@ namespace Applicazione.SPD.UserControls
             this.gridColumn3.AppearanceCell.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "Poli";
+            this.gridColumn3.FieldName = "TipoPoliTxt";
             this.gridColumn3.Name = "gridColumn3";
             // 
             // gridColumn4
             // 
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
-            this.gridColumn4.FieldName = "ClasseSPD";
+            this.gridColumn4.FieldName = "ClasseSPDTxt";
             this.gridColumn4.Name = "gridColumn4";
             // 
             // gridColumn5
             // 
             resources.ApplyResources(this.gridColumn5, "gridColumn5");
-            this.gridColumn5.FieldName = "FunzionamentoSPD";
+            this.gridColumn5.FieldName = "FunzionamentoSPDTxt";
             this.gridColumn5.Name = "gridColumn5";
             // 
             // gridColumn6

@@ -117,6 +117,9 @@ namespace Applicazione.SPD.UserControls
                     // disables Delete and Duplicate.
                     gridViewArchivioUtente.FocusedRowHandle = -1;
                 }
+                // The focused handle may not change (the first row was removed), so the details
+                // are reloaded here rather than left to FocusedRowChanged.
+                LoadSPD();
             }
         }
 
@@ -161,6 +164,7 @@ namespace Applicazione.SPD.UserControls
                 {
                     gridViewArchivioProgramma.FocusedRowHandle = -1;
                 }
+                LoadSPD();
             }
         }
 

@@ -85,11 +85,11 @@ namespace Applicazione.UserControls.CtrlsHome
         public override void LoadData()
         {
             // Setting Checked raises chkBtnRecenti_CheckedChanged, which loads the
-            // recent-documents tab, so no direct call is needed on this branch.
+            // recent-documents tab; when it is already checked the tab is reloaded directly.
             if (!chkBtnRecenti.Checked)
                 chkBtnRecenti.Checked = true;                
             else
-                SetCercaTab(ImpiantiTab.Computer);
+                SetCercaTab(ImpiantiTab.Recenti);
         }
 
         #region Eventi Radio Button

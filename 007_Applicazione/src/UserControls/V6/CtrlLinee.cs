@@ -390,7 +390,7 @@ namespace Applicazione.UserControls.V6
             this.cgNumeroZona.AppearanceHeader.Options.UseTextOptions = true;
             this.cgNumeroZona.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.cgNumeroZona, "cgNumeroZona");
-            this.cgNumeroZona.FieldName = "NumeroZona";
+            this.cgNumeroZona.FieldName = "NumeroLinea";
             this.cgNumeroZona.MaxWidth = 50;
             this.cgNumeroZona.MinWidth = 100;
             this.cgNumeroZona.Name = "cgNumeroZona";
@@ -403,7 +403,7 @@ namespace Applicazione.UserControls.V6
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Descrizione";
+            this.gcDescrizione.FieldName = "Denominazione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;
@@ -423,7 +423,7 @@ namespace Applicazione.UserControls.V6
             this.gcProtezioni.AppearanceHeader.Options.UseTextOptions = true;
             this.gcProtezioni.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcProtezioni, "gcProtezioni");
-            this.gcProtezioni.FieldName = "ProtectiveSystem";
+            this.gcProtezioni.FieldName = "ProtezioneRelazione";
             this.gcProtezioni.Name = "gcProtezioni";
             this.gcProtezioni.OptionsColumn.AllowEdit = false;
             this.gcProtezioni.OptionsColumn.AllowFocus = false;
@@ -433,7 +433,7 @@ namespace Applicazione.UserControls.V6
             this.gcMisure.AppearanceHeader.Options.UseTextOptions = true;
             this.gcMisure.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcMisure, "gcMisure");
-            this.gcMisure.FieldName = "Measure";
+            this.gcMisure.FieldName = "MisureProtezioniTxt";
             this.gcMisure.Name = "gcMisure";
             this.gcMisure.OptionsColumn.AllowEdit = false;
             this.gcMisure.OptionsColumn.AllowFocus = false;
@@ -443,7 +443,7 @@ namespace Applicazione.UserControls.V6
             this.gcSPD.AppearanceHeader.Options.UseTextOptions = true;
             this.gcSPD.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcSPD, "gcSPD");
-            this.gcSPD.FieldName = "SPD";
+            this.gcSPD.FieldName = "SPDRelazione";
             this.gcSPD.Name = "gcSPD";
             this.gcSPD.OptionsColumn.AllowEdit = false;
             this.gcSPD.OptionsColumn.AllowFocus = false;
@@ -463,7 +463,7 @@ namespace Applicazione.UserControls.V6
             this.gcLunghezzaTotale.AppearanceHeader.Options.UseTextOptions = true;
             this.gcLunghezzaTotale.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcLunghezzaTotale, "gcLunghezzaTotale");
-            this.gcLunghezzaTotale.FieldName = "LenghtTotal";
+            this.gcLunghezzaTotale.FieldName = "LunghezzaTotale";
             this.gcLunghezzaTotale.Name = "gcLunghezzaTotale";
             this.gcLunghezzaTotale.OptionsColumn.AllowEdit = false;
             this.gcLunghezzaTotale.OptionsColumn.AllowFocus = false;
@@ -473,7 +473,7 @@ namespace Applicazione.UserControls.V6
             this.gcTrasformatorePresente.AppearanceHeader.Options.UseTextOptions = true;
             this.gcTrasformatorePresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcTrasformatorePresente, "gcTrasformatorePresente");
-            this.gcTrasformatorePresente.FieldName = "TranformerPresent";
+            this.gcTrasformatorePresente.FieldName = "TrasformatoreRelazione";
             this.gcTrasformatorePresente.Name = "gcTrasformatorePresente";
             this.gcTrasformatorePresente.OptionsColumn.AllowEdit = false;
             this.gcTrasformatorePresente.OptionsColumn.AllowFocus = false;
@@ -483,7 +483,7 @@ namespace Applicazione.UserControls.V6
             this.gcStrutturaAdiacentePresente.AppearanceHeader.Options.UseTextOptions = true;
             this.gcStrutturaAdiacentePresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcStrutturaAdiacentePresente, "gcStrutturaAdiacentePresente");
-            this.gcStrutturaAdiacentePresente.FieldName = "NearStructure";
+            this.gcStrutturaAdiacentePresente.FieldName = "StrutturaAdiacentePresenteTxt";
             this.gcStrutturaAdiacentePresente.Name = "gcStrutturaAdiacentePresente";
             this.gcStrutturaAdiacentePresente.OptionsColumn.AllowEdit = false;
             this.gcStrutturaAdiacentePresente.OptionsColumn.AllowFocus = false;
@@ -493,7 +493,7 @@ namespace Applicazione.UserControls.V6
             this.gcSchermaturaPresente.AppearanceHeader.Options.UseTextOptions = true;
             this.gcSchermaturaPresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcSchermaturaPresente, "gcSchermaturaPresente");
-            this.gcSchermaturaPresente.FieldName = "Shielding";
+            this.gcSchermaturaPresente.FieldName = "SchermaturaPresenteTxt";
             this.gcSchermaturaPresente.Name = "gcSchermaturaPresente";
             this.gcSchermaturaPresente.OptionsColumn.AllowEdit = false;
             this.gcSchermaturaPresente.OptionsColumn.AllowFocus = false;

@@ -441,7 +441,7 @@ namespace Applicazione.UserControls.V6
             // 
             this.gcSelezionato.Caption = " ";
             this.gcSelezionato.ColumnEdit = this.repSelezionato;
-            this.gcSelezionato.FieldName = "Value";
+            this.gcSelezionato.FieldName = "Selezionato";
             this.gcSelezionato.Name = "gcSelezionato";
             this.gcSelezionato.OptionsColumn.AllowMove = false;
             this.gcSelezionato.OptionsColumn.AllowSize = false;

@@ -420,7 +420,7 @@ namespace Applicazione.UserControls.V6
             this.gcDenominazione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDenominazione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Default;
             resources.ApplyResources(this.gcDenominazione, "gcDenominazione");
-            this.gcDenominazione.FieldName = "DenominazioneContatore";
+            this.gcDenominazione.FieldName = "Denominazione";
             this.gcDenominazione.Name = "gcDenominazione";
             this.gcDenominazione.OptionsColumn.AllowEdit = false;
             this.gcDenominazione.OptionsColumn.AllowMove = false;
@@ -433,7 +433,7 @@ namespace Applicazione.UserControls.V6
             this.gcLinea.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.gcLinea, "gcLinea");
             this.gcLinea.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcLinea.FieldName = "Linea";
+            this.gcLinea.FieldName = "LineaTxt";
             this.gcLinea.Name = "gcLinea";
             this.gcLinea.OptionsColumn.AllowEdit = false;
             this.gcLinea.OptionsColumn.AllowMove = false;
@@ -451,7 +451,7 @@ namespace Applicazione.UserControls.V6
             this.gcFS1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS1, "gcFS1");
             this.gcFS1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFS1.FieldName = "FrequenzaDistanza.Valore1";
+            this.gcFS1.FieldName = "FS1Grid";
             this.gcFS1.Name = "gcFS1";
             this.gcFS1.OptionsColumn.AllowEdit = false;
             this.gcFS1.OptionsColumn.AllowMove = false;
@@ -464,7 +464,7 @@ namespace Applicazione.UserControls.V6
             this.gcFS2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS2, "gcFS2");
             this.gcFS2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFS2.FieldName = "FrequenzaDistanza.Valore2";
+            this.gcFS2.FieldName = "FS2Grid";
             this.gcFS2.Name = "gcFS2";
             this.gcFS2.OptionsColumn.AllowEdit = false;
             this.gcFS2.OptionsColumn.AllowMove = false;
@@ -477,7 +477,7 @@ namespace Applicazione.UserControls.V6
             this.gcFS3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS3, "gcFS3");
             this.gcFS3.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFS3.FieldName = "FrequenzaDistanza.Valore3";
+            this.gcFS3.FieldName = "FS3Grid";
             this.gcFS3.Name = "gcFS3";
             this.gcFS3.OptionsColumn.AllowEdit = false;
             this.gcFS3.OptionsColumn.AllowMove = false;
@@ -490,7 +490,7 @@ namespace Applicazione.UserControls.V6
             this.gcFS4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS4, "gcFS4");
             this.gcFS4.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFS4.FieldName = "FrequenzaDistanza.Valore4";
+            this.gcFS4.FieldName = "FS4Grid";
             this.gcFS4.Name = "gcFS4";
             this.gcFS4.OptionsColumn.AllowEdit = false;
             this.gcFS4.OptionsColumn.AllowMove = false;
@@ -503,7 +503,7 @@ namespace Applicazione.UserControls.V6
             this.gcF.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.gcF, "gcF");
             this.gcF.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcF.FieldName = "FrequenzaDannoCalc.F";
+            this.gcF.FieldName = "FGrid";
             this.gcF.Name = "gcF";
             this.gcF.OptionsColumn.AllowEdit = false;
             this.gcF.OptionsColumn.AllowMove = false;
@@ -516,7 +516,7 @@ namespace Applicazione.UserControls.V6
             this.gcFT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.gcFT, "gcFT");
             this.gcFT.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFT.FieldName = "FrequenzaDannoCalc.FT";
+            this.gcFT.FieldName = "FTGrid";
             this.gcFT.Name = "gcFT";
             this.gcFT.OptionsColumn.AllowEdit = false;
             this.gcFT.OptionsColumn.AllowMove = false;
@@ -614,7 +614,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Default;
             resources.ApplyResources(this.gridColumn1, "gridColumn1");
-            this.gridColumn1.FieldName = "DenominazioneContatore";
+            this.gridColumn1.FieldName = "Denominazione";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.OptionsColumn.AllowEdit = false;
             this.gridColumn1.OptionsColumn.AllowMove = false;
@@ -624,7 +624,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "Linea";
+            this.gridColumn2.FieldName = "LineaTxt";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.OptionsColumn.AllowMove = false;
@@ -636,7 +636,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "FrequenzaDistanza.Valore1";
+            this.gridColumn3.FieldName = "FS1";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.OptionsColumn.AllowEdit = false;
             this.gridColumn3.OptionsColumn.AllowMove = false;
@@ -648,7 +648,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
-            this.gridColumn4.FieldName = "FrequenzaDistanza.Valore2";
+            this.gridColumn4.FieldName = "FS2";
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.OptionsColumn.AllowEdit = false;
             this.gridColumn4.OptionsColumn.AllowMove = false;
@@ -660,7 +660,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn5, "gridColumn5");
-            this.gridColumn5.FieldName = "FrequenzaDistanza.Valore3";
+            this.gridColumn5.FieldName = "FS3";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowEdit = false;
             this.gridColumn5.OptionsColumn.AllowMove = false;
@@ -672,7 +672,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn6.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn6, "gridColumn6");
-            this.gridColumn6.FieldName = "FrequenzaDistanza.Valore4";
+            this.gridColumn6.FieldName = "FS4";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.OptionsColumn.AllowEdit = false;
             this.gridColumn6.OptionsColumn.AllowMove = false;
@@ -684,7 +684,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn7.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.gridColumn7, "gridColumn7");
-            this.gridColumn7.FieldName = "FrequenzaDannoCalc.F";
+            this.gridColumn7.FieldName = "F";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.OptionsColumn.AllowEdit = false;
             this.gridColumn7.OptionsColumn.AllowMove = false;
@@ -696,7 +696,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn8.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.gridColumn8, "gridColumn8");
-            this.gridColumn8.FieldName = "FrequenzaDannoCalc.FT";
+            this.gridColumn8.FieldName = "FrequenzaDannoTollerabile";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.OptionsColumn.AllowEdit = false;
             this.gridColumn8.OptionsColumn.AllowMove = false;

@@ -401,7 +401,7 @@ namespace Applicazione.UserControls.V6
             this.gcRA.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRA, "gcRA");
             this.gcRA.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRA.FieldName = "RA";
+            this.gcRA.FieldName = "RaGrid";
             this.gcRA.Name = "gcRA";
             this.gcRA.OptionsColumn.AllowEdit = false;
             this.gcRA.OptionsColumn.AllowMove = false;
@@ -419,7 +419,7 @@ namespace Applicazione.UserControls.V6
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "RB";
+            this.gcRB.FieldName = "RbGrid";
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
             this.gcRB.OptionsColumn.AllowMove = false;
@@ -432,7 +432,7 @@ namespace Applicazione.UserControls.V6
             this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC, "gcRC");
             this.gcRC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC.FieldName = "RC";
+            this.gcRC.FieldName = "RcGrid";
             this.gcRC.Name = "gcRC";
             this.gcRC.OptionsColumn.AllowEdit = false;
             this.gcRC.OptionsColumn.AllowMove = false;
@@ -445,7 +445,7 @@ namespace Applicazione.UserControls.V6
             this.gcRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRM, "gcRM");
             this.gcRM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM.FieldName = "RM";
+            this.gcRM.FieldName = "RmGrid";
             this.gcRM.Name = "gcRM";
             this.gcRM.OptionsColumn.AllowEdit = false;
             this.gcRM.OptionsColumn.AllowMove = false;
@@ -458,7 +458,7 @@ namespace Applicazione.UserControls.V6
             this.gcRU.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRU, "gcRU");
             this.gcRU.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRU.FieldName = "RU";
+            this.gcRU.FieldName = "RuGrid";
             this.gcRU.Name = "gcRU";
             this.gcRU.OptionsColumn.AllowEdit = false;
             this.gcRU.OptionsColumn.AllowMove = false;
@@ -471,7 +471,7 @@ namespace Applicazione.UserControls.V6
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "RV";
+            this.gcRV.FieldName = "RvGrid";
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
             this.gcRV.OptionsColumn.AllowMove = false;
@@ -484,7 +484,7 @@ namespace Applicazione.UserControls.V6
             this.gcRW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRW, "gcRW");
             this.gcRW.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRW.FieldName = "RW";
+            this.gcRW.FieldName = "RwGrid";
             this.gcRW.Name = "gcRW";
             this.gcRW.OptionsColumn.AllowEdit = false;
             this.gcRW.OptionsColumn.AllowMove = false;
@@ -497,7 +497,7 @@ namespace Applicazione.UserControls.V6
             this.gcRz.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRz, "gcRz");
             this.gcRz.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRz.FieldName = "Rz";
+            this.gcRz.FieldName = "RzGrid";
             this.gcRz.Name = "gcRz";
             this.gcRz.OptionsColumn.AllowEdit = false;
             this.gcRz.OptionsColumn.AllowMove = false;
@@ -514,7 +514,7 @@ namespace Applicazione.UserControls.V6
             this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
             this.gcTotale.DisplayFormat.FormatString = "0.##E0";
             this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.gcTotale.FieldName = "Totale";
+            this.gcTotale.FieldName = "TotaleGrid";
             this.gcTotale.Name = "gcTotale";
             this.gcTotale.OptionsColumn.AllowEdit = false;
             this.gcTotale.OptionsColumn.AllowMove = false;
@@ -600,7 +600,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "RAexport";
+            this.gridColumn2.FieldName = "Ra";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.OptionsColumn.AllowMove = false;
@@ -612,7 +612,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "RBexport";
+            this.gridColumn3.FieldName = "Rb";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.OptionsColumn.AllowEdit = false;
             this.gridColumn3.OptionsColumn.AllowMove = false;
@@ -624,7 +624,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
-            this.gridColumn4.FieldName = "RCexport";
+            this.gridColumn4.FieldName = "Rc";
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.OptionsColumn.AllowEdit = false;
             this.gridColumn4.OptionsColumn.AllowMove = false;
@@ -636,7 +636,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn5, "gridColumn5");
-            this.gridColumn5.FieldName = "RMexport";
+            this.gridColumn5.FieldName = "Rm";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowEdit = false;
             this.gridColumn5.OptionsColumn.AllowMove = false;
@@ -648,7 +648,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn6.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn6, "gridColumn6");
-            this.gridColumn6.FieldName = "RUexport";
+            this.gridColumn6.FieldName = "Ru";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.OptionsColumn.AllowEdit = false;
             this.gridColumn6.OptionsColumn.AllowMove = false;
@@ -660,7 +660,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn7.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn7, "gridColumn7");
-            this.gridColumn7.FieldName = "RVexport";
+            this.gridColumn7.FieldName = "Rv";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.OptionsColumn.AllowEdit = false;
             this.gridColumn7.OptionsColumn.AllowMove = false;
@@ -672,7 +672,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn8.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn8, "gridColumn8");
-            this.gridColumn8.FieldName = "RWexport";
+            this.gridColumn8.FieldName = "Rw";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.OptionsColumn.AllowEdit = false;
             this.gridColumn8.OptionsColumn.AllowMove = false;
@@ -684,7 +684,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn9.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn9.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn9, "gridColumn9");
-            this.gridColumn9.FieldName = "Rzexport";
+            this.gridColumn9.FieldName = "Rz";
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.OptionsColumn.AllowEdit = false;
             this.gridColumn9.OptionsColumn.AllowMove = false;
@@ -698,7 +698,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn10.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn10.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn10, "gridColumn10");
-            this.gridColumn10.FieldName = "TotaleExport";
+            this.gridColumn10.FieldName = "Totale";
             this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.OptionsColumn.AllowEdit = false;
             this.gridColumn10.OptionsColumn.AllowMove = false;

@@ -253,7 +253,7 @@ namespace Applicazione.UserControls.V6
          this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
          this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
          resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-         this.gcDescrizione.FieldName = "Caption";
+         this.gcDescrizione.FieldName = "SoluzioneTxt";
          this.gcDescrizione.Name = "gcDescrizione";
          this.gcDescrizione.OptionsColumn.AllowEdit = false;
          this.gcDescrizione.OptionsColumn.AllowMove = false;
@@ -266,7 +266,7 @@ namespace Applicazione.UserControls.V6
          this.gcR1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
          resources.ApplyResources(this.gcR1, "gcR1");
          this.gcR1.ColumnEdit = this.repositoryItemRichTextEdit1;
-         this.gcR1.FieldName = "UtenzaConForaBT";
+         this.gcR1.FieldName = "R1Txt";
          this.gcR1.Name = "gcR1";
          this.gcR1.OptionsColumn.AllowEdit = false;
          this.gcR1.OptionsColumn.AllowMove = false;
@@ -279,7 +279,7 @@ namespace Applicazione.UserControls.V6
          this.gcR2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
          resources.ApplyResources(this.gcR2, "gcR2");
          this.gcR2.ColumnEdit = this.repositoryItemRichTextEdit1;
-         this.gcR2.FieldName = "UtenzaConForaBTConArgento";
+         this.gcR2.FieldName = "R2Txt";
          this.gcR2.Name = "gcR2";
          this.gcR2.OptionsColumn.AllowEdit = false;
          this.gcR2.OptionsColumn.AllowMove = false;
@@ -292,7 +292,7 @@ namespace Applicazione.UserControls.V6
          this.gcR3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
          resources.ApplyResources(this.gcR3, "gcR3");
          this.gcR3.ColumnEdit = this.repositoryItemRichTextEdit1;
-         this.gcR3.FieldName = "UtenzaSenzaForaBT";
+         this.gcR3.FieldName = "R3Txt";
          this.gcR3.Name = "gcR3";
          this.gcR3.OptionsColumn.AllowEdit = false;
          this.gcR3.OptionsColumn.AllowMove = false;
@@ -305,7 +305,7 @@ namespace Applicazione.UserControls.V6
          this.gcR4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
          resources.ApplyResources(this.gcR4, "gcR4");
          this.gcR4.ColumnEdit = this.repositoryItemRichTextEdit1;
-         this.gcR4.FieldName = "UtenzaSenzaForaBTConArgento";
+         this.gcR4.FieldName = "R4Txt";
          this.gcR4.Name = "gcR4";
          this.gcR4.OptionsColumn.AllowEdit = false;
          this.gcR4.OptionsColumn.AllowMove = false;
@@ -318,7 +318,7 @@ namespace Applicazione.UserControls.V6
          this.gcRisparmio.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
          resources.ApplyResources(this.gcRisparmio, "gcRisparmio");
          this.gcRisparmio.ColumnEdit = this.repositoryItemRichTextEdit1;
-         this.gcRisparmio.FieldName = "Risparmio";
+         this.gcRisparmio.FieldName = "RisparmioTxt";
          this.gcRisparmio.Name = "gcRisparmio";
          this.gcRisparmio.OptionsColumn.AllowEdit = false;
          this.gcRisparmio.OptionsColumn.AllowMove = false;

@@ -253,7 +253,7 @@ namespace Applicazione.UserControls.V6
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Descrizione";
+            this.gcDescrizione.FieldName = "SoluzioneTxt";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowMove = false;
@@ -266,7 +266,7 @@ namespace Applicazione.UserControls.V6
             this.gcR1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcR1, "gcR1");
             this.gcR1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcR1.FieldName = "R1";
+            this.gcR1.FieldName = "R1Txt";
             this.gcR1.Name = "gcR1";
             this.gcR1.OptionsColumn.AllowEdit = false;
             this.gcR1.OptionsColumn.AllowMove = false;
@@ -284,7 +284,7 @@ namespace Applicazione.UserControls.V6
             this.gcR2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcR2, "gcR2");
             this.gcR2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcR2.FieldName = "R2";
+            this.gcR2.FieldName = "R2Txt";
             this.gcR2.Name = "gcR2";
             this.gcR2.OptionsColumn.AllowEdit = false;
             this.gcR2.OptionsColumn.AllowMove = false;
@@ -297,7 +297,7 @@ namespace Applicazione.UserControls.V6
             this.gcR3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcR3, "gcR3");
             this.gcR3.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcR3.FieldName = "R3";
+            this.gcR3.FieldName = "R3Txt";
             this.gcR3.Name = "gcR3";
             this.gcR3.OptionsColumn.AllowEdit = false;
             this.gcR3.OptionsColumn.AllowMove = false;
@@ -310,7 +310,7 @@ namespace Applicazione.UserControls.V6
             this.gcR4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcR4, "gcR4");
             this.gcR4.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcR4.FieldName = "R4";
+            this.gcR4.FieldName = "R4Txt";
             this.gcR4.Name = "gcR4";
             this.gcR4.OptionsColumn.AllowEdit = false;
             this.gcR4.OptionsColumn.AllowMove = false;
@@ -323,7 +323,7 @@ namespace Applicazione.UserControls.V6
             this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn1, "gridColumn1");
             this.gridColumn1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gridColumn1.FieldName = "Foto";
+            this.gridColumn1.FieldName = "RisparmioTxt";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.OptionsColumn.AllowEdit = false;
             this.gridColumn1.OptionsColumn.AllowMove = false;
@@ -490,7 +490,7 @@ namespace Applicazione.UserControls.V6
             this.gcZona.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcZona, "gcZona");
             this.gcZona.ColumnEdit = this.repRTF;
-            this.gcZona.FieldName = "Zona";
+            this.gcZona.FieldName = "ZonaGRID";
             this.gcZona.MaxWidth = 500;
             this.gcZona.MinWidth = 350;
             this.gcZona.Name = "gcZona";
@@ -511,7 +511,7 @@ namespace Applicazione.UserControls.V6
             this.gcPerditaNoProtezione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcPerditaNoProtezione, "gcPerditaNoProtezione");
             this.gcPerditaNoProtezione.ColumnEdit = this.repRTF;
-            this.gcPerditaNoProtezione.FieldName = "StatoIniziale";
+            this.gcPerditaNoProtezione.FieldName = "PerditaStrutturaGRID";
             this.gcPerditaNoProtezione.Name = "gcPerditaNoProtezione";
             this.gcPerditaNoProtezione.OptionsColumn.AllowEdit = false;
             this.gcPerditaNoProtezione.OptionsColumn.AllowMove = false;
@@ -524,7 +524,7 @@ namespace Applicazione.UserControls.V6
             this.gcPerditaConProtezione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcPerditaConProtezione, "gcPerditaConProtezione");
             this.gcPerditaConProtezione.ColumnEdit = this.repRTF;
-            this.gcPerditaConProtezione.FieldName = "StatoSoluzione";
+            this.gcPerditaConProtezione.FieldName = "PerditaMiglioriaGRID";
             this.gcPerditaConProtezione.Name = "gcPerditaConProtezione";
             this.gcPerditaConProtezione.OptionsColumn.AllowEdit = false;
             this.gcPerditaConProtezione.OptionsColumn.AllowMove = false;
@@ -537,7 +537,7 @@ namespace Applicazione.UserControls.V6
             this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC, "gcRC");
             this.gcRC.ColumnEdit = this.repRTF;
-            this.gcRC.FieldName = "CostoRC";
+            this.gcRC.FieldName = "CostoGRID";
             this.gcRC.Name = "gcRC";
             this.gcRC.OptionsColumn.AllowEdit = false;
             this.gcRC.OptionsColumn.AllowMove = false;
@@ -550,7 +550,7 @@ namespace Applicazione.UserControls.V6
             this.gcRisparmio.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRisparmio, "gcRisparmio");
             this.gcRisparmio.ColumnEdit = this.repRTF;
-            this.gcRisparmio.FieldName = "BeneficioRC";
+            this.gcRisparmio.FieldName = "RisparmioGRID";
             this.gcRisparmio.Name = "gcRisparmio";
             this.gcRisparmio.OptionsColumn.AllowEdit = false;
             this.gcRisparmio.OptionsColumn.AllowMove = false;

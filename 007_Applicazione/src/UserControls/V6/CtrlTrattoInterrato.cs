@@ -233,9 +233,9 @@ namespace Applicazione.UserControls.V6
 		private void InitializeRepository()
 		{
 			cmbSottoFittaReteMagliata.Properties.Items.Clear();
-			// Items come from a '~'-separated resource string whose first entry is read as "no"
-			// and second as "yes", for example "No~Si" gives index 0 = false and index 1 = true.
-			cmbSottoFittaReteMagliata.Properties.Items.AddRange(Language.ResStringhe.DescrizioneNoSi.Split(new char[1] { '~' }));
+			// Items come from a '|'-separated resource string whose first entry is read as "no"
+			// and second as "yes", for example "No|Si" gives index 0 = false and index 1 = true.
+			cmbSottoFittaReteMagliata.Properties.Items.AddRange(Language.ResStringhe.DescrizioneNoSi.Split(new char[1] { '|' }));
 		}
 
 		#region Eventi

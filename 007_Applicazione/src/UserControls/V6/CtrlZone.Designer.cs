@@ -201,7 +201,7 @@ namespace Applicazione.UserControls.V6 {
             this.cgNumeroZona.AppearanceHeader.Options.UseTextOptions = true;
             this.cgNumeroZona.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.cgNumeroZona, "cgNumeroZona");
-            this.cgNumeroZona.FieldName = "Numero";
+            this.cgNumeroZona.FieldName = "NumeroZona";
             this.cgNumeroZona.MaxWidth = 65;
             this.cgNumeroZona.MinWidth = 65;
             this.cgNumeroZona.Name = "cgNumeroZona";
@@ -214,7 +214,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Descrizione";
+            this.gcDescrizione.FieldName = "Denominazione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;
@@ -224,7 +224,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcTipoZona.AppearanceHeader.Options.UseTextOptions = true;
             this.gcTipoZona.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcTipoZona, "gcTipoZona");
-            this.gcTipoZona.FieldName = "Descrizione";
+            this.gcTipoZona.FieldName = "TipoZonaTxt";
             this.gcTipoZona.Name = "gcTipoZona";
             this.gcTipoZona.OptionsColumn.AllowEdit = false;
             this.gcTipoZona.OptionsColumn.AllowFocus = false;
@@ -235,7 +235,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcResistenzaContatto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcResistenzaContatto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcResistenzaContatto, "gcResistenzaContatto");
-            this.gcResistenzaContatto.FieldName = "ResistenzaDiContatto";
+            this.gcResistenzaContatto.FieldName = "ResistenzaContattoTxt";
             this.gcResistenzaContatto.Name = "gcResistenzaContatto";
             this.gcResistenzaContatto.OptionsColumn.AllowEdit = false;
             this.gcResistenzaContatto.OptionsColumn.AllowFocus = false;
@@ -259,7 +259,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcPericoliParticolari.AppearanceHeader.Options.UseTextOptions = true;
             this.gcPericoliParticolari.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcPericoliParticolari, "gcPericoliParticolari");
-            this.gcPericoliParticolari.FieldName = "PericoliParticolari";
+            this.gcPericoliParticolari.FieldName = "PericoliParticolariTxt";
             this.gcPericoliParticolari.Name = "gcPericoliParticolari";
             this.gcPericoliParticolari.OptionsColumn.AllowEdit = false;
             this.gcPericoliParticolari.OptionsColumn.AllowFocus = false;
@@ -271,7 +271,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcMisureAntincendio.AppearanceHeader.Options.UseTextOptions = true;
             this.gcMisureAntincendio.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcMisureAntincendio, "gcMisureAntincendio");
-            this.gcMisureAntincendio.FieldName = "MisureAntincendio";
+            this.gcMisureAntincendio.FieldName = "MisureAntincendioTxt";
             this.gcMisureAntincendio.Name = "gcMisureAntincendio";
             this.gcMisureAntincendio.OptionsColumn.AllowEdit = false;
             this.gcMisureAntincendio.OptionsColumn.AllowFocus = false;
@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcSchermatura.AppearanceHeader.Options.UseTextOptions = true;
             this.gcSchermatura.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcSchermatura, "gcSchermatura");
-            this.gcSchermatura.FieldName = "Schermatura";
+            this.gcSchermatura.FieldName = "SchermaturaTxt";
             this.gcSchermatura.Name = "gcSchermatura";
             this.gcSchermatura.OptionsColumn.AllowEdit = false;
             this.gcSchermatura.OptionsColumn.AllowFocus = false;
@@ -295,7 +295,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcProtezioniPassoContatto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcProtezioniPassoContatto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcProtezioniPassoContatto, "gcProtezioniPassoContatto");
-            this.gcProtezioniPassoContatto.FieldName = "ProtezioniPasso";
+            this.gcProtezioniPassoContatto.FieldName = "ProtezioniPassoContattoTxt";
             this.gcProtezioniPassoContatto.Name = "gcProtezioniPassoContatto";
             this.gcProtezioniPassoContatto.OptionsColumn.AllowEdit = false;
             this.gcProtezioniPassoContatto.OptionsColumn.AllowFocus = false;
@@ -305,7 +305,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcNumImpianti.AppearanceHeader.Options.UseTextOptions = true;
             this.gcNumImpianti.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcNumImpianti, "gcNumImpianti");
-            this.gcNumImpianti.FieldName = "NumeroImpianti";
+            this.gcNumImpianti.FieldName = "NumImpianti";
             this.gcNumImpianti.Name = "gcNumImpianti";
             this.gcNumImpianti.OptionsColumn.AllowEdit = false;
             this.gcNumImpianti.OptionsColumn.AllowFocus = false;
@@ -317,7 +317,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcNumPersone.AppearanceHeader.Options.UseTextOptions = true;
             this.gcNumPersone.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcNumPersone, "gcNumPersone");
-            this.gcNumPersone.FieldName = "NumeroPersone";
+            this.gcNumPersone.FieldName = "PersonePresentiTxt";
             this.gcNumPersone.Name = "gcNumPersone";
             this.gcNumPersone.OptionsColumn.AllowEdit = false;
             this.gcNumPersone.OptionsColumn.AllowFocus = false;
@@ -329,7 +329,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcNumOre.AppearanceHeader.Options.UseTextOptions = true;
             this.gcNumOre.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcNumOre, "gcNumOre");
-            this.gcNumOre.FieldName = "NumeroOre";
+            this.gcNumOre.FieldName = "OrePresenzaTxt";
             this.gcNumOre.Name = "gcNumOre";
             this.gcNumOre.OptionsColumn.AllowEdit = false;
             this.gcNumOre.OptionsColumn.AllowFocus = false;
@@ -339,7 +339,7 @@ namespace Applicazione.UserControls.V6 {
             this.gcPericoloImpianti.AppearanceHeader.Options.UseTextOptions = true;
             this.gcPericoloImpianti.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcPericoloImpianti, "gcPericoloImpianti");
-            this.gcPericoloImpianti.FieldName = "PericoliImpianti";
+            this.gcPericoloImpianti.FieldName = "PericoloGuastoImpiantiTxt";
             this.gcPericoloImpianti.Name = "gcPericoloImpianti";
             this.gcPericoloImpianti.OptionsColumn.AllowEdit = false;
             this.gcPericoloImpianti.OptionsColumn.AllowFocus = false;

@@ -257,7 +257,7 @@ namespace Applicazione.UserControls.V7
             this.gcRA.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRA, "gcRA");
             this.gcRA.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRA.FieldName = "C";
+            this.gcRA.FieldName = "Ra";
             this.gcRA.Name = "gcRA";
             this.gcRA.OptionsColumn.AllowEdit = false;
             this.gcRA.OptionsColumn.AllowMove = false;
@@ -276,7 +276,7 @@ namespace Applicazione.UserControls.V7
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "VB1";
+            this.gcRB.FieldName = "Rb";
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
             this.gcRB.OptionsColumn.AllowMove = false;
@@ -289,7 +289,7 @@ namespace Applicazione.UserControls.V7
             this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC, "gcRC");
             this.gcRC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC.FieldName = "VB2";
+            this.gcRC.FieldName = "Rc";
             this.gcRC.Name = "gcRC";
             this.gcRC.OptionsColumn.AllowEdit = false;
             this.gcRC.OptionsColumn.AllowMove = false;
@@ -302,7 +302,7 @@ namespace Applicazione.UserControls.V7
             this.gcRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRM, "gcRM");
             this.gcRM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM.FieldName = "BC";
+            this.gcRM.FieldName = "Rm";
             this.gcRM.Name = "gcRM";
             this.gcRM.OptionsColumn.AllowEdit = false;
             this.gcRM.OptionsColumn.AllowMove = false;
@@ -315,7 +315,7 @@ namespace Applicazione.UserControls.V7
             this.gcRU.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRU, "gcRU");
             this.gcRU.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRU.FieldName = "ECM";
+            this.gcRU.FieldName = "Ru";
             this.gcRU.Name = "gcRU";
             this.gcRU.OptionsColumn.AllowEdit = false;
             this.gcRU.OptionsColumn.AllowMove = false;
@@ -328,7 +328,7 @@ namespace Applicazione.UserControls.V7
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "TBC";
+            this.gcRV.FieldName = "Rv";
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
             this.gcRV.OptionsColumn.AllowMove = false;

@@ -290,7 +290,7 @@ namespace Applicazione.UserControls.V7
             this.gcTipoZona.AppearanceHeader.Options.UseTextOptions = true;
             this.gcTipoZona.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcTipoZona, "gcTipoZona");
-            this.gcTipoZona.FieldName = "DenominazioneFasciaCEI81_10_2_e_3_bis";
+            this.gcTipoZona.FieldName = "TipoZonaTxt";
             this.gcTipoZona.Name = "gcTipoZona";
             this.gcTipoZona.OptionsColumn.AllowEdit = false;
             this.gcTipoZona.OptionsColumn.AllowFocus = false;
@@ -301,7 +301,7 @@ namespace Applicazione.UserControls.V7
             this.gcResistenzaContatto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcResistenzaContatto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcResistenzaContatto, "gcResistenzaContatto");
-            this.gcResistenzaContatto.FieldName = "DenominazioneClasseResistenzaContatto";
+            this.gcResistenzaContatto.FieldName = "ResistenzaContattoTxt";
             this.gcResistenzaContatto.Name = "gcResistenzaContatto";
             this.gcResistenzaContatto.OptionsColumn.AllowEdit = false;
             this.gcResistenzaContatto.OptionsColumn.AllowFocus = false;
@@ -313,7 +313,7 @@ namespace Applicazione.UserControls.V7
             this.gcRischioIncendio.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRischioIncendio.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRischioIncendio, "gcRischioIncendio");
-            this.gcRischioIncendio.FieldName = "DenominazioneFasciaRischioIncendio";
+            this.gcRischioIncendio.FieldName = "RischioIncendioTxt";
             this.gcRischioIncendio.Name = "gcRischioIncendio";
             this.gcRischioIncendio.OptionsColumn.AllowEdit = false;
             this.gcRischioIncendio.OptionsColumn.AllowFocus = false;
@@ -325,7 +325,7 @@ namespace Applicazione.UserControls.V7
             this.gcMisureAntincendio.AppearanceHeader.Options.UseTextOptions = true;
             this.gcMisureAntincendio.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcMisureAntincendio, "gcMisureAntincendio");
-            this.gcMisureAntincendio.FieldName = "DenominazionePresenzaMisureAntincendio";
+            this.gcMisureAntincendio.FieldName = "MisureAntincendioTxt";
             this.gcMisureAntincendio.Name = "gcMisureAntincendio";
             this.gcMisureAntincendio.OptionsColumn.AllowEdit = false;
             this.gcMisureAntincendio.OptionsColumn.AllowFocus = false;
@@ -337,7 +337,7 @@ namespace Applicazione.UserControls.V7
             this.gcSchermatura.AppearanceHeader.Options.UseTextOptions = true;
             this.gcSchermatura.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcSchermatura, "gcSchermatura");
-            this.gcSchermatura.FieldName = "DenominazioneSchermatura";
+            this.gcSchermatura.FieldName = "SchermaturaTxt";
             this.gcSchermatura.Name = "gcSchermatura";
             this.gcSchermatura.OptionsColumn.AllowEdit = false;
             this.gcSchermatura.OptionsColumn.AllowFocus = false;
@@ -349,7 +349,7 @@ namespace Applicazione.UserControls.V7
             this.gcProtezioniPassoContatto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcProtezioniPassoContatto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcProtezioniPassoContatto, "gcProtezioniPassoContatto");
-            this.gcProtezioniPassoContatto.FieldName = "DenominazioneProtezioniPassoAContatto";
+            this.gcProtezioniPassoContatto.FieldName = "PamTxt";
             this.gcProtezioniPassoContatto.Name = "gcProtezioniPassoContatto";
             this.gcProtezioniPassoContatto.OptionsColumn.AllowEdit = false;
             this.gcProtezioniPassoContatto.OptionsColumn.AllowFocus = false;
@@ -361,7 +361,7 @@ namespace Applicazione.UserControls.V7
             this.gcNumImpianti.AppearanceHeader.Options.UseTextOptions = true;
             this.gcNumImpianti.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcNumImpianti, "gcNumImpianti");
-            this.gcNumImpianti.FieldName = "NumeroImpianti";
+            this.gcNumImpianti.FieldName = "NumImpianti";
             this.gcNumImpianti.Name = "gcNumImpianti";
             this.gcNumImpianti.OptionsColumn.AllowEdit = false;
             this.gcNumImpianti.OptionsColumn.AllowFocus = false;
@@ -373,7 +373,7 @@ namespace Applicazione.UserControls.V7
             this.gcOrePersone.AppearanceHeader.Options.UseTextOptions = true;
             this.gcOrePersone.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcOrePersone, "gcOrePersone");
-            this.gcOrePersone.FieldName = "ProbabilitaContatto";
+            this.gcOrePersone.FieldName = "TzTxt";
             this.gcOrePersone.Name = "gcOrePersone";
             this.gcOrePersone.OptionsColumn.AllowEdit = false;
             this.gcOrePersone.OptionsColumn.AllowFocus = false;
@@ -385,7 +385,7 @@ namespace Applicazione.UserControls.V7
             this.gcOreApparecchiature.AppearanceHeader.Options.UseTextOptions = true;
             this.gcOreApparecchiature.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcOreApparecchiature, "gcOreApparecchiature");
-            this.gcOreApparecchiature.FieldName = "ArrotondatoOreApp";
+            this.gcOreApparecchiature.FieldName = "TeTxt";
             this.gcOreApparecchiature.Name = "gcOreApparecchiature";
             this.gcOreApparecchiature.OptionsColumn.AllowEdit = false;
             this.gcOreApparecchiature.OptionsColumn.AllowFocus = false;
@@ -397,7 +397,7 @@ namespace Applicazione.UserControls.V7
             this.gcPericoloImpianti.AppearanceHeader.Options.UseTextOptions = true;
             this.gcPericoloImpianti.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcPericoloImpianti, "gcPericoloImpianti");
-            this.gcPericoloImpianti.FieldName = "PericoloImpianti";
+            this.gcPericoloImpianti.FieldName = "PericoloGuastoImpiantiTxt";
             this.gcPericoloImpianti.Name = "gcPericoloImpianti";
             this.gcPericoloImpianti.OptionsColumn.AllowEdit = false;
             this.gcPericoloImpianti.OptionsColumn.AllowFocus = false;
@@ -407,7 +407,7 @@ namespace Applicazione.UserControls.V7
             this.gcFT.AppearanceHeader.Options.UseTextOptions = true;
             this.gcFT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFT, "gcFT");
-            this.gcFT.FieldName = "TipoContatto";
+            this.gcFT.FieldName = "FrequenzaDannoTollerabile";
             this.gcFT.Name = "gcFT";
             this.gcFT.OptionsColumn.AllowEdit = false;
             this.gcFT.OptionsColumn.AllowFocus = false;

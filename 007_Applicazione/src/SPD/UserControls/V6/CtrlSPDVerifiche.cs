@@ -255,20 +255,20 @@ namespace Applicazione.SPD.UserControls.V6
             // colDescLinea
             // 
             resources.ApplyResources(colDescLinea, "colDescLinea");
-            colDescLinea.FieldName = "DescrizioneLinea";
+            colDescLinea.FieldName = "DescLinea";
             colDescLinea.Name = "colDescLinea";
             colDescLinea.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
             // colDescImpianto
             // 
             resources.ApplyResources(colDescImpianto, "colDescImpianto");
-            colDescImpianto.FieldName = "DescrizioneImpianto";
+            colDescImpianto.FieldName = "DescImpianto";
             colDescImpianto.Name = "colDescImpianto";
             // 
             // colDescrizione
             // 
             resources.ApplyResources(colDescrizione, "colDescrizione");
-            colDescrizione.FieldName = "VerificaDescrizione";
+            colDescrizione.FieldName = "DescSPD";
             colDescrizione.Name = "colDescrizione";
             colDescrizione.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
@@ -278,7 +278,7 @@ namespace Applicazione.SPD.UserControls.V6
             colCondizione.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(colCondizione, "colCondizione");
             colCondizione.ColumnEdit = riBtnHtml;
-            colCondizione.FieldName = "VerificaCondizione";
+            colCondizione.FieldName = "DescCondizione";
             colCondizione.Name = "colCondizione";
             colCondizione.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
@@ -312,7 +312,7 @@ namespace Applicazione.SPD.UserControls.V6
             colVerifica.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(colVerifica, "colVerifica");
             colVerifica.ColumnEdit = riBtnHtml;
-            colVerifica.FieldName = "VerificaText";
+            colVerifica.FieldName = "DescVerifica";
             colVerifica.Name = "colVerifica";
             colVerifica.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
@@ -322,7 +322,7 @@ namespace Applicazione.SPD.UserControls.V6
             colEsito.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(colEsito, "colEsito");
             colEsito.ColumnEdit = riImgEsito;
-            colEsito.FieldName = "VerificaEsito";
+            colEsito.FieldName = "ImgEsito";
             colEsito.Name = "colEsito";
             colEsito.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             colEsito.OptionsColumn.FixedWidth = true;
@@ -334,7 +334,7 @@ namespace Applicazione.SPD.UserControls.V6
             // colNote
             // 
             resources.ApplyResources(colNote, "colNote");
-            colNote.FieldName = "VerificaNote";
+            colNote.FieldName = "Note";
             colNote.Name = "colNote";
             colNote.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 

@@ -260,7 +260,7 @@ namespace Applicazione.SPD.UserControls.V7
             // colDescrizione
             // 
             resources.ApplyResources(this.colDescrizione, "colDescrizione");
-            this.colDescrizione.FieldName = "Descrizione";
+            this.colDescrizione.FieldName = "DescSPD";
             this.colDescrizione.Name = "colDescrizione";
             this.colDescrizione.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
@@ -270,7 +270,7 @@ namespace Applicazione.SPD.UserControls.V7
             this.colCondizione.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.colCondizione, "colCondizione");
             this.colCondizione.ColumnEdit = this.riBtnHtml;
-            this.colCondizione.FieldName = "Condizione";
+            this.colCondizione.FieldName = "DescCondizione";
             this.colCondizione.Name = "colCondizione";
             this.colCondizione.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
@@ -305,7 +305,7 @@ namespace Applicazione.SPD.UserControls.V7
             this.colVerifica.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.colVerifica, "colVerifica");
             this.colVerifica.ColumnEdit = this.riBtnHtml;
-            this.colVerifica.FieldName = "Verifica";
+            this.colVerifica.FieldName = "DescVerifica";
             this.colVerifica.Name = "colVerifica";
             this.colVerifica.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             // 
@@ -315,7 +315,7 @@ namespace Applicazione.SPD.UserControls.V7
             this.colEsito.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.colEsito, "colEsito");
             this.colEsito.ColumnEdit = this.riImgEsito;
-            this.colEsito.FieldName = "Esito";
+            this.colEsito.FieldName = "ImgEsito";
             this.colEsito.Name = "colEsito";
             this.colEsito.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
             this.colEsito.OptionsColumn.FixedWidth = true;
@@ -375,6 +375,16 @@ namespace Applicazione.SPD.UserControls.V7
         public CtrlSPDVerifiche()
         {
             InitializeComponent();
+            this.gridViewVerifiche.RowCellStyle += gridViewVerifiche_RowCellStyle;
+        }
+
+        /// <summary>
+        /// Il testo della verifica prende il colore dell'esito (verde soddisfatta, rosso non soddisfatta).
+        /// </summary>
+        private void gridViewVerifiche_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            if (e.Column == colVerifica && gridViewVerifiche.GetRow(e.RowHandle) is Applicazione.SPD.Common.VerificaSPD verifica)
+                e.Appearance.ForeColor = verifica.TextColorEsito;
         }
 
         #region METODI OVERRIDE

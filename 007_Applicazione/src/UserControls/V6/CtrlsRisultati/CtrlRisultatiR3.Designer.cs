@@ -365,7 +365,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Etichetta";
+            this.gcDescrizione.FieldName = "Descrizione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowMove = false;
@@ -378,7 +378,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "DescrizioneRB";
+            this.gcRB.FieldName = "RbGrid";
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
             this.gcRB.OptionsColumn.AllowMove = false;
@@ -396,7 +396,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "DescrizioneRV";
+            this.gcRV.FieldName = "RvGrid";
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
             this.gcRV.OptionsColumn.AllowMove = false;
@@ -411,7 +411,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
             this.gcTotale.DisplayFormat.FormatString = "0.#";
             this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.gcTotale.FieldName = "RVSecondoTermine";
+            this.gcTotale.FieldName = "TotaleGrid";
             this.gcTotale.Name = "gcTotale";
             this.gcTotale.OptionsColumn.AllowEdit = false;
             this.gcTotale.OptionsColumn.AllowMove = false;
@@ -480,7 +480,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gridColumn1, "gridColumn1");
-            this.gridColumn1.FieldName = "Etichetta";
+            this.gridColumn1.FieldName = "Descrizione";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.OptionsColumn.AllowEdit = false;
             this.gridColumn1.OptionsColumn.AllowMove = false;
@@ -492,7 +492,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "DescrizioneRB";
+            this.gridColumn2.FieldName = "Rb";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.OptionsColumn.AllowMove = false;
@@ -504,7 +504,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "DescrizioneRV";
+            this.gridColumn3.FieldName = "Rv";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.OptionsColumn.AllowEdit = false;
             this.gridColumn3.OptionsColumn.AllowMove = false;
@@ -516,7 +516,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
-            this.gridColumn4.FieldName = "RVSecondoTermine";
+            this.gridColumn4.FieldName = "Totale";
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.OptionsColumn.AllowEdit = false;
             this.gridColumn4.OptionsColumn.AllowMove = false;

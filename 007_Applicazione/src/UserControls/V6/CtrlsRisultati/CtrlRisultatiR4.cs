@@ -402,7 +402,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRA.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRA, "gcRA");
 			this.gcRA.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRA.FieldName = "RA";
+			this.gcRA.FieldName = "RaGrid";
 			this.gcRA.Name = "gcRA";
 			this.gcRA.OptionsColumn.AllowEdit = false;
 			this.gcRA.OptionsColumn.AllowMove = false;
@@ -420,7 +420,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRB, "gcRB");
 			this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRB.FieldName = "RB";
+			this.gcRB.FieldName = "RbGrid";
 			this.gcRB.Name = "gcRB";
 			this.gcRB.OptionsColumn.AllowEdit = false;
 			this.gcRB.OptionsColumn.AllowMove = false;
@@ -433,7 +433,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRC, "gcRC");
 			this.gcRC.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRC.FieldName = "RC";
+			this.gcRC.FieldName = "RcGrid";
 			this.gcRC.Name = "gcRC";
 			this.gcRC.OptionsColumn.AllowEdit = false;
 			this.gcRC.OptionsColumn.AllowMove = false;
@@ -446,7 +446,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRM, "gcRM");
 			this.gcRM.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRM.FieldName = "RM";
+			this.gcRM.FieldName = "RmGrid";
 			this.gcRM.Name = "gcRM";
 			this.gcRM.OptionsColumn.AllowEdit = false;
 			this.gcRM.OptionsColumn.AllowMove = false;
@@ -459,7 +459,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRU.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRU, "gcRU");
 			this.gcRU.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRU.FieldName = "RU";
+			this.gcRU.FieldName = "RuGrid";
 			this.gcRU.Name = "gcRU";
 			this.gcRU.OptionsColumn.AllowEdit = false;
 			this.gcRU.OptionsColumn.AllowMove = false;
@@ -472,7 +472,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRV, "gcRV");
 			this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRV.FieldName = "RV";
+			this.gcRV.FieldName = "RvGrid";
 			this.gcRV.Name = "gcRV";
 			this.gcRV.OptionsColumn.AllowEdit = false;
 			this.gcRV.OptionsColumn.AllowMove = false;
@@ -485,7 +485,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRW, "gcRW");
 			this.gcRW.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRW.FieldName = "RW";
+			this.gcRW.FieldName = "RwGrid";
 			this.gcRW.Name = "gcRW";
 			this.gcRW.OptionsColumn.AllowEdit = false;
 			this.gcRW.OptionsColumn.AllowMove = false;
@@ -498,7 +498,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcRz.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gcRz, "gcRz");
 			this.gcRz.ColumnEdit = this.repositoryItemRichTextEdit1;
-			this.gcRz.FieldName = "Rz";
+			this.gcRz.FieldName = "RzGrid";
 			this.gcRz.Name = "gcRz";
 			this.gcRz.OptionsColumn.AllowEdit = false;
 			this.gcRz.OptionsColumn.AllowMove = false;
@@ -513,7 +513,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
 			this.gcTotale.DisplayFormat.FormatString = "0.00";
 			this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			this.gcTotale.FieldName = "Totale";
+			this.gcTotale.FieldName = "TotaleGrid";
 			this.gcTotale.Name = "gcTotale";
 			this.gcTotale.OptionsColumn.AllowEdit = false;
 			this.gcTotale.OptionsColumn.AllowMove = false;
@@ -600,7 +600,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
 			this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gridColumn2, "gridColumn2");
-			this.gridColumn2.FieldName = "RA";
+			this.gridColumn2.FieldName = "Ra";
 			this.gridColumn2.Name = "gridColumn2";
 			this.gridColumn2.OptionsColumn.AllowEdit = false;
 			this.gridColumn2.OptionsColumn.AllowMove = false;
@@ -612,7 +612,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
 			this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gridColumn3, "gridColumn3");
-			this.gridColumn3.FieldName = "RB";
+			this.gridColumn3.FieldName = "Rb";
 			this.gridColumn3.Name = "gridColumn3";
 			this.gridColumn3.OptionsColumn.AllowEdit = false;
 			this.gridColumn3.OptionsColumn.AllowMove = false;
@@ -624,7 +624,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
 			this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gridColumn4, "gridColumn4");
-			this.gridColumn4.FieldName = "RC";
+			this.gridColumn4.FieldName = "Rc";
 			this.gridColumn4.Name = "gridColumn4";
 			this.gridColumn4.OptionsColumn.AllowEdit = false;
 			this.gridColumn4.OptionsColumn.AllowMove = false;
@@ -636,7 +636,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
 			this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gridColumn5, "gridColumn5");
-			this.gridColumn5.FieldName = "RM";
+			this.gridColumn5.FieldName = "Rm";
 			this.gridColumn5.Name = "gridColumn5";
 			this.gridColumn5.OptionsColumn.AllowEdit = false;
 			this.gridColumn5.OptionsColumn.AllowMove = false;
@@ -648,7 +648,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gridColumn6.AppearanceHeader.Options.UseTextOptions = true;
 			this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gridColumn6, "gridColumn6");
-			this.gridColumn6.FieldName = "RU";
+			this.gridColumn6.FieldName = "Ru";
 			this.gridColumn6.Name = "gridColumn6";
 			this.gridColumn6.OptionsColumn.AllowEdit = false;
 			this.gridColumn6.OptionsColumn.AllowMove = false;
@@ -660,7 +660,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gridColumn7.AppearanceHeader.Options.UseTextOptions = true;
 			this.gridColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gridColumn7, "gridColumn7");
-			this.gridColumn7.FieldName = "RV";
+			this.gridColumn7.FieldName = "Rv";
 			this.gridColumn7.Name = "gridColumn7";
 			this.gridColumn7.OptionsColumn.AllowEdit = false;
 			this.gridColumn7.OptionsColumn.AllowMove = false;
@@ -672,7 +672,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
 			this.gridColumn8.AppearanceHeader.Options.UseTextOptions = true;
 			this.gridColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			resources.ApplyResources(this.gridColumn8, "gridColumn8");
-			this.gridColumn8.FieldName = "RW";
+			this.gridColumn8.FieldName = "Rw";
 			this.gridColumn8.Name = "gridColumn8";
 			this.gridColumn8.OptionsColumn.AllowEdit = false;
 			this.gridColumn8.OptionsColumn.AllowMove = false;

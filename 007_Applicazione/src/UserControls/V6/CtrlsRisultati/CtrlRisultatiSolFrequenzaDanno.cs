@@ -428,7 +428,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcImpianto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcImpianto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcImpianto, "gcImpianto");
-            this.gcImpianto.FieldName = "DenominazioneImpianto";
+            this.gcImpianto.FieldName = "Denominazione";
             this.gcImpianto.Name = "gcImpianto";
             this.gcImpianto.OptionsColumn.AllowEdit = false;
             this.gcImpianto.OptionsColumn.AllowMove = false;
@@ -441,7 +441,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcLinea.AppearanceHeader.Options.UseTextOptions = true;
             this.gcLinea.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcLinea.ColumnEdit = this.repositoryItemRichTextEdit4;
-            this.gcLinea.FieldName = "DenominazioneLinea";
+            this.gcLinea.FieldName = "LineaTxt";
             this.gcLinea.Name = "gcLinea";
             this.gcLinea.OptionsColumn.AllowEdit = false;
             this.gcLinea.OptionsColumn.AllowMove = false;
@@ -459,7 +459,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcFS1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS1, "gcFS1");
             this.gcFS1.ColumnEdit = this.repositoryItemRichTextEdit4;
-            this.gcFS1.FieldName = "FS1";
+            this.gcFS1.FieldName = "FS1Grid";
             this.gcFS1.Name = "gcFS1";
             this.gcFS1.OptionsColumn.AllowEdit = false;
             this.gcFS1.OptionsColumn.AllowMove = false;
@@ -472,7 +472,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcFS2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS2, "gcFS2");
             this.gcFS2.ColumnEdit = this.repositoryItemRichTextEdit4;
-            this.gcFS2.FieldName = "FS2";
+            this.gcFS2.FieldName = "FS2Grid";
             this.gcFS2.Name = "gcFS2";
             this.gcFS2.OptionsColumn.AllowEdit = false;
             this.gcFS2.OptionsColumn.AllowMove = false;
@@ -485,7 +485,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcFS3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS3, "gcFS3");
             this.gcFS3.ColumnEdit = this.repositoryItemRichTextEdit4;
-            this.gcFS3.FieldName = "FS3";
+            this.gcFS3.FieldName = "FS3Grid";
             this.gcFS3.Name = "gcFS3";
             this.gcFS3.OptionsColumn.AllowEdit = false;
             this.gcFS3.OptionsColumn.AllowMove = false;
@@ -498,7 +498,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcFS4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFS4, "gcFS4");
             this.gcFS4.ColumnEdit = this.repositoryItemRichTextEdit4;
-            this.gcFS4.FieldName = "FS4";
+            this.gcFS4.FieldName = "FS4Grid";
             this.gcFS4.Name = "gcFS4";
             this.gcFS4.OptionsColumn.AllowEdit = false;
             this.gcFS4.OptionsColumn.AllowMove = false;
@@ -511,7 +511,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcF.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcF, "gcF");
             this.gcF.ColumnEdit = this.repositoryItemRichTextEdit4;
-            this.gcF.FieldName = "F";
+            this.gcF.FieldName = "FGrid";
             this.gcF.Name = "gcF";
             this.gcF.OptionsColumn.AllowEdit = false;
             this.gcF.OptionsColumn.AllowMove = false;
@@ -524,7 +524,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcFT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFT, "gcFT");
             this.gcFT.ColumnEdit = this.repositoryItemRichTextEdit4;
-            this.gcFT.FieldName = "Ft";
+            this.gcFT.FieldName = "FTGrid";
             this.gcFT.Name = "gcFT";
             this.gcFT.OptionsColumn.AllowEdit = false;
             this.gcFT.OptionsColumn.AllowMove = false;
@@ -580,7 +580,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcDenominazione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDenominazione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDenominazione, "gcDenominazione");
-            this.gcDenominazione.FieldName = "DenominazioneImpianto";
+            this.gcDenominazione.FieldName = "Denominazione";
             this.gcDenominazione.Name = "gcDenominazione";
             this.gcDenominazione.OptionsColumn.AllowEdit = false;
             this.gcDenominazione.OptionsColumn.AllowMove = false;

@@ -271,7 +271,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn11.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn11.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn11.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn11.FieldName = "DescrizioneZonaAbbreviata";
+            this.gridColumn11.FieldName = "Descrizione";
             resources.ApplyResources(this.gridColumn11, "gridColumn11");
             this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.OptionsColumn.AllowEdit = false;
@@ -285,7 +285,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn12.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn12.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn12.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn12.FieldName = "RA";
+            this.gridColumn12.FieldName = "RaGrid";
             resources.ApplyResources(this.gridColumn12, "gridColumn12");
             this.gridColumn12.Name = "gridColumn12";
             this.gridColumn12.OptionsColumn.AllowEdit = false;
@@ -307,7 +307,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn13.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn13.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn13.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn13.FieldName = "RB";
+            this.gridColumn13.FieldName = "RbGrid";
             resources.ApplyResources(this.gridColumn13, "gridColumn13");
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.OptionsColumn.AllowEdit = false;
@@ -321,7 +321,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn14.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn14.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn14.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn14.FieldName = "RC";
+            this.gridColumn14.FieldName = "RcGrid";
             resources.ApplyResources(this.gridColumn14, "gridColumn14");
             this.gridColumn14.Name = "gridColumn14";
             this.gridColumn14.OptionsColumn.AllowEdit = false;
@@ -335,7 +335,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn15.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn15.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn15.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn15.FieldName = "RM";
+            this.gridColumn15.FieldName = "RmGrid";
             resources.ApplyResources(this.gridColumn15, "gridColumn15");
             this.gridColumn15.Name = "gridColumn15";
             this.gridColumn15.OptionsColumn.AllowEdit = false;
@@ -349,7 +349,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn16.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn16.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn16.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn16.FieldName = "RU";
+            this.gridColumn16.FieldName = "RuGrid";
             resources.ApplyResources(this.gridColumn16, "gridColumn16");
             this.gridColumn16.Name = "gridColumn16";
             this.gridColumn16.OptionsColumn.AllowEdit = false;
@@ -363,7 +363,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn17.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn17.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn17.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn17.FieldName = "RV";
+            this.gridColumn17.FieldName = "RvGrid";
             resources.ApplyResources(this.gridColumn17, "gridColumn17");
             this.gridColumn17.Name = "gridColumn17";
             this.gridColumn17.OptionsColumn.AllowEdit = false;
@@ -377,7 +377,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn18.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn18.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn18.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn18.FieldName = "RW";
+            this.gridColumn18.FieldName = "RwGrid";
             resources.ApplyResources(this.gridColumn18, "gridColumn18");
             this.gridColumn18.Name = "gridColumn18";
             this.gridColumn18.OptionsColumn.AllowEdit = false;
@@ -391,7 +391,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn19.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn19.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn19.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn19.FieldName = "RZ";
+            this.gridColumn19.FieldName = "RzGrid";
             resources.ApplyResources(this.gridColumn19, "gridColumn19");
             this.gridColumn19.Name = "gridColumn19";
             this.gridColumn19.OptionsColumn.AllowEdit = false;
@@ -407,7 +407,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn20.ColumnEdit = this.repositoryItemRichTextEdit3;
             this.gridColumn20.DisplayFormat.FormatString = "0.####E-0";
             this.gridColumn20.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gridColumn20.FieldName = "T";
+            this.gridColumn20.FieldName = "TotaleGrid";
             resources.ApplyResources(this.gridColumn20, "gridColumn20");
             this.gridColumn20.Name = "gridColumn20";
             this.gridColumn20.OptionsColumn.AllowEdit = false;
@@ -534,7 +534,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcDescrizione.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gcDescrizione.FieldName = "DescrizioneZonaAbbreviata";
+            this.gcDescrizione.FieldName = "Descrizione";
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
@@ -548,7 +548,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRA.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRA.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRA.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRA.FieldName = "RA";
+            this.gcRA.FieldName = "RaGrid";
             resources.ApplyResources(this.gcRA, "gcRA");
             this.gcRA.Name = "gcRA";
             this.gcRA.OptionsColumn.AllowEdit = false;
@@ -568,7 +568,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRB.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "RB";
+            this.gcRB.FieldName = "RbGrid";
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
@@ -582,7 +582,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRC.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC.FieldName = "RC";
+            this.gcRC.FieldName = "RcGrid";
             resources.ApplyResources(this.gcRC, "gcRC");
             this.gcRC.Name = "gcRC";
             this.gcRC.OptionsColumn.AllowEdit = false;
@@ -596,7 +596,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRM.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM.FieldName = "RM";
+            this.gcRM.FieldName = "RmGrid";
             resources.ApplyResources(this.gcRM, "gcRM");
             this.gcRM.Name = "gcRM";
             this.gcRM.OptionsColumn.AllowEdit = false;
@@ -610,7 +610,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRU.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRU.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRU.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRU.FieldName = "RU";
+            this.gcRU.FieldName = "RuGrid";
             resources.ApplyResources(this.gcRU, "gcRU");
             this.gcRU.Name = "gcRU";
             this.gcRU.OptionsColumn.AllowEdit = false;
@@ -624,7 +624,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRV.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "RV";
+            this.gcRV.FieldName = "RvGrid";
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
@@ -638,7 +638,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRW.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRW.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRW.FieldName = "RW";
+            this.gcRW.FieldName = "RwGrid";
             resources.ApplyResources(this.gcRW, "gcRW");
             this.gcRW.Name = "gcRW";
             this.gcRW.OptionsColumn.AllowEdit = false;
@@ -652,7 +652,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRz.AppearanceHeader.Options.UseTextOptions = true;
             this.gcRz.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcRz.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRz.FieldName = "RZ";
+            this.gcRz.FieldName = "RzGrid";
             resources.ApplyResources(this.gcRz, "gcRz");
             this.gcRz.Name = "gcRz";
             this.gcRz.OptionsColumn.AllowEdit = false;
@@ -668,7 +668,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
             this.gcTotale.DisplayFormat.FormatString = "0.####E-0";
             this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gcTotale.FieldName = "T";
+            this.gcTotale.FieldName = "TotaleGrid";
             resources.ApplyResources(this.gcTotale, "gcTotale");
             this.gcTotale.Name = "gcTotale";
             this.gcTotale.OptionsColumn.AllowEdit = false;
@@ -744,7 +744,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn1.FieldName = "DescrizioneZonaAbbreviata";
+            this.gridColumn1.FieldName = "Descrizione";
             resources.ApplyResources(this.gridColumn1, "gridColumn1");
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.OptionsColumn.AllowEdit = false;
@@ -756,7 +756,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn2.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn2.FieldName = "RA";
+            this.gridColumn2.FieldName = "Ra";
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
@@ -768,7 +768,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn3.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn3.FieldName = "RB";
+            this.gridColumn3.FieldName = "Rb";
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.OptionsColumn.AllowEdit = false;
@@ -780,7 +780,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn4.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn4.FieldName = "RC";
+            this.gridColumn4.FieldName = "Rc";
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.OptionsColumn.AllowEdit = false;
@@ -792,7 +792,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn5.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn5.FieldName = "RM";
+            this.gridColumn5.FieldName = "Rm";
             resources.ApplyResources(this.gridColumn5, "gridColumn5");
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowEdit = false;
@@ -804,7 +804,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn6.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn6.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn6.FieldName = "RU";
+            this.gridColumn6.FieldName = "Ru";
             resources.ApplyResources(this.gridColumn6, "gridColumn6");
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.OptionsColumn.AllowEdit = false;
@@ -816,7 +816,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn7.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn7.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn7.FieldName = "RV";
+            this.gridColumn7.FieldName = "Rv";
             resources.ApplyResources(this.gridColumn7, "gridColumn7");
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.OptionsColumn.AllowEdit = false;
@@ -828,7 +828,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn8.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn8.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn8.FieldName = "RW";
+            this.gridColumn8.FieldName = "Rw";
             resources.ApplyResources(this.gridColumn8, "gridColumn8");
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.OptionsColumn.AllowEdit = false;
@@ -840,7 +840,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn9.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn9.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn9.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn9.FieldName = "RZ";
+            this.gridColumn9.FieldName = "Rz";
             resources.ApplyResources(this.gridColumn9, "gridColumn9");
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.OptionsColumn.AllowEdit = false;
@@ -852,7 +852,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn10.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.gridColumn10.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn10.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumn10.FieldName = "T";
+            this.gridColumn10.FieldName = "Totale";
             resources.ApplyResources(this.gridColumn10, "gridColumn10");
             this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.OptionsColumn.AllowEdit = false;

@@ -284,7 +284,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn10.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn10, "gridColumn10");
             this.gridColumn10.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn10.FieldName = "RB";
+            this.gridColumn10.FieldName = "RbGrid";
             this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.OptionsColumn.AllowEdit = false;
             this.gridColumn10.OptionsColumn.AllowMove = false;
@@ -303,7 +303,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn11.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn11, "gridColumn11");
             this.gridColumn11.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn11.FieldName = "RC";
+            this.gridColumn11.FieldName = "RcGrid";
             this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.OptionsColumn.AllowEdit = false;
             this.gridColumn11.OptionsColumn.AllowMove = false;
@@ -317,7 +317,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn12.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn12, "gridColumn12");
             this.gridColumn12.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn12.FieldName = "RM";
+            this.gridColumn12.FieldName = "RmGrid";
             this.gridColumn12.Name = "gridColumn12";
             this.gridColumn12.OptionsColumn.AllowEdit = false;
             this.gridColumn12.OptionsColumn.AllowMove = false;
@@ -331,7 +331,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn13.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn13, "gridColumn13");
             this.gridColumn13.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn13.FieldName = "RV";
+            this.gridColumn13.FieldName = "RvGrid";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.OptionsColumn.AllowEdit = false;
             this.gridColumn13.OptionsColumn.AllowMove = false;
@@ -345,7 +345,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn14.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn14, "gridColumn14");
             this.gridColumn14.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn14.FieldName = "RW";
+            this.gridColumn14.FieldName = "RwGrid";
             this.gridColumn14.Name = "gridColumn14";
             this.gridColumn14.OptionsColumn.AllowEdit = false;
             this.gridColumn14.OptionsColumn.AllowMove = false;
@@ -359,7 +359,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn15.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn15, "gridColumn15");
             this.gridColumn15.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn15.FieldName = "Rz";
+            this.gridColumn15.FieldName = "RzGrid";
             this.gridColumn15.Name = "gridColumn15";
             this.gridColumn15.OptionsColumn.AllowEdit = false;
             this.gridColumn15.OptionsColumn.AllowMove = false;
@@ -375,7 +375,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn16.ColumnEdit = this.repositoryItemRichTextEdit3;
             this.gridColumn16.DisplayFormat.FormatString = "F3";
             this.gridColumn16.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gridColumn16.FieldName = "Totale";
+            this.gridColumn16.FieldName = "TotaleGrid";
             this.gridColumn16.Name = "gridColumn16";
             this.gridColumn16.OptionsColumn.AllowEdit = false;
             this.gridColumn16.OptionsColumn.AllowMove = false;
@@ -513,7 +513,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "RB";
+            this.gcRB.FieldName = "RbGrid";
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
             this.gcRB.OptionsColumn.AllowMove = false;
@@ -532,7 +532,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC, "gcRC");
             this.gcRC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC.FieldName = "RC";
+            this.gcRC.FieldName = "RcGrid";
             this.gcRC.Name = "gcRC";
             this.gcRC.OptionsColumn.AllowEdit = false;
             this.gcRC.OptionsColumn.AllowMove = false;
@@ -546,7 +546,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRM, "gcRM");
             this.gcRM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM.FieldName = "RM";
+            this.gcRM.FieldName = "RmGrid";
             this.gcRM.Name = "gcRM";
             this.gcRM.OptionsColumn.AllowEdit = false;
             this.gcRM.OptionsColumn.AllowMove = false;
@@ -560,7 +560,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "RV";
+            this.gcRV.FieldName = "RvGrid";
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
             this.gcRV.OptionsColumn.AllowMove = false;
@@ -574,7 +574,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRW, "gcRW");
             this.gcRW.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRW.FieldName = "RW";
+            this.gcRW.FieldName = "RwGrid";
             this.gcRW.Name = "gcRW";
             this.gcRW.OptionsColumn.AllowEdit = false;
             this.gcRW.OptionsColumn.AllowMove = false;
@@ -588,7 +588,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRz.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRz, "gcRz");
             this.gcRz.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRz.FieldName = "Rz";
+            this.gcRz.FieldName = "RzGrid";
             this.gcRz.Name = "gcRz";
             this.gcRz.OptionsColumn.AllowEdit = false;
             this.gcRz.OptionsColumn.AllowMove = false;
@@ -604,7 +604,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
             this.gcTotale.DisplayFormat.FormatString = "F3";
             this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gcTotale.FieldName = "Totale";
+            this.gcTotale.FieldName = "TotaleGrid";
             this.gcTotale.Name = "gcTotale";
             this.gcTotale.OptionsColumn.AllowEdit = false;
             this.gcTotale.OptionsColumn.AllowMove = false;
@@ -692,7 +692,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "RB";
+            this.gridColumn2.FieldName = "Rb";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.OptionsColumn.AllowMove = false;
@@ -704,7 +704,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "RC";
+            this.gridColumn3.FieldName = "Rc";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.OptionsColumn.AllowEdit = false;
             this.gridColumn3.OptionsColumn.AllowMove = false;
@@ -716,7 +716,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
-            this.gridColumn4.FieldName = "RM";
+            this.gridColumn4.FieldName = "Rm";
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.OptionsColumn.AllowEdit = false;
             this.gridColumn4.OptionsColumn.AllowMove = false;
@@ -728,7 +728,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn5, "gridColumn5");
-            this.gridColumn5.FieldName = "RV";
+            this.gridColumn5.FieldName = "Rv";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowEdit = false;
             this.gridColumn5.OptionsColumn.AllowMove = false;
@@ -740,7 +740,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn6.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn6, "gridColumn6");
-            this.gridColumn6.FieldName = "RW";
+            this.gridColumn6.FieldName = "Rw";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.OptionsColumn.AllowEdit = false;
             this.gridColumn6.OptionsColumn.AllowMove = false;

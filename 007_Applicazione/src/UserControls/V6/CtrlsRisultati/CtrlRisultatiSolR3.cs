@@ -411,7 +411,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn5, "gridColumn5");
-            this.gridColumn5.FieldName = "ZonaName";
+            this.gridColumn5.FieldName = "Descrizione";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowEdit = false;
             this.gridColumn5.OptionsColumn.AllowMove = false;
@@ -425,7 +425,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn6, "gridColumn6");
             this.gridColumn6.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn6.FieldName = "RB.ToHTML";
+            this.gridColumn6.FieldName = "RbGrid";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.OptionsColumn.AllowEdit = false;
             this.gridColumn6.OptionsColumn.AllowMove = false;
@@ -444,7 +444,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn7, "gridColumn7");
             this.gridColumn7.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn7.FieldName = "RV.ToHTML";
+            this.gridColumn7.FieldName = "RvGrid";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.OptionsColumn.AllowEdit = false;
             this.gridColumn7.OptionsColumn.AllowMove = false;
@@ -460,7 +460,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn8.ColumnEdit = this.repositoryItemRichTextEdit3;
             this.gridColumn8.DisplayFormat.FormatString = "{0:# ##0} \u20ac";
             this.gridColumn8.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.gridColumn8.FieldName = "Totale";
+            this.gridColumn8.FieldName = "TotaleGrid";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.OptionsColumn.AllowEdit = false;
             this.gridColumn8.OptionsColumn.AllowMove = false;
@@ -577,7 +577,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "ZonaName";
+            this.gcDescrizione.FieldName = "Descrizione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowMove = false;
@@ -591,7 +591,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "RB.ToHTML";
+            this.gcRB.FieldName = "RbGrid";
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
             this.gcRB.OptionsColumn.AllowMove = false;
@@ -610,7 +610,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "RV.ToHTML";
+            this.gcRV.FieldName = "RvGrid";
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
             this.gcRV.OptionsColumn.AllowMove = false;
@@ -626,7 +626,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
             this.gcTotale.DisplayFormat.FormatString = "{0:# ##0} \u20ac";
             this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.gcTotale.FieldName = "Totale";
+            this.gcTotale.FieldName = "TotaleGrid";
             this.gcTotale.Name = "gcTotale";
             this.gcTotale.OptionsColumn.AllowEdit = false;
             this.gcTotale.OptionsColumn.AllowMove = false;
@@ -695,7 +695,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn1, "gridColumn1");
-            this.gridColumn1.FieldName = "ZonaName";
+            this.gridColumn1.FieldName = "Descrizione";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.OptionsColumn.AllowEdit = false;
             this.gridColumn1.OptionsColumn.AllowMove = false;
@@ -707,7 +707,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "RB";
+            this.gridColumn2.FieldName = "Rb";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.OptionsColumn.AllowMove = false;
@@ -719,7 +719,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "RV";
+            this.gridColumn3.FieldName = "Rv";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.OptionsColumn.AllowEdit = false;
             this.gridColumn3.OptionsColumn.AllowMove = false;

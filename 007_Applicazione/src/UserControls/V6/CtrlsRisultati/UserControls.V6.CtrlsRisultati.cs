@@ -579,7 +579,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn11.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn11.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn11, "gridColumn11");
-            this.gridColumn11.FieldName = "DescrizioneStd";
+            this.gridColumn11.FieldName = "Descrizione";
             this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.OptionsColumn.AllowEdit = false;
             this.gridColumn11.OptionsColumn.AllowMove = false;
@@ -593,7 +593,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn12.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn12, "gridColumn12");
             this.gridColumn12.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn12.FieldName = "Valore";
+            this.gridColumn12.FieldName = "RaGrid";
             this.gridColumn12.Name = "gridColumn12";
             this.gridColumn12.OptionsColumn.AllowEdit = false;
             this.gridColumn12.OptionsColumn.AllowMove = false;
@@ -612,7 +612,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn13.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn13, "gridColumn13");
             this.gridColumn13.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn13.FieldName = "RXCellHtmlFormatlString";
+            this.gridColumn13.FieldName = "RbGrid";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.OptionsColumn.AllowEdit = false;
             this.gridColumn13.OptionsColumn.AllowMove = false;
@@ -626,7 +626,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn14.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn14, "gridColumn14");
             this.gridColumn14.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn14.FieldName = "RUCellHtmlFormatlString";
+            this.gridColumn14.FieldName = "RcGrid";
             this.gridColumn14.Name = "gridColumn14";
             this.gridColumn14.OptionsColumn.AllowEdit = false;
             this.gridColumn14.OptionsColumn.AllowMove = false;
@@ -640,7 +640,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn15.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn15, "gridColumn15");
             this.gridColumn15.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn15.FieldName = "RVCellHtmlFormatlString";
+            this.gridColumn15.FieldName = "RmGrid";
             this.gridColumn15.Name = "gridColumn15";
             this.gridColumn15.OptionsColumn.AllowEdit = false;
             this.gridColumn15.OptionsColumn.AllowMove = false;
@@ -654,7 +654,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn16.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn16, "gridColumn16");
             this.gridColumn16.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn16.FieldName = "RWCellHtmlFormatlString";
+            this.gridColumn16.FieldName = "RuGrid";
             this.gridColumn16.Name = "gridColumn16";
             this.gridColumn16.OptionsColumn.AllowEdit = false;
             this.gridColumn16.OptionsColumn.AllowMove = false;
@@ -668,7 +668,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn17.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn17, "gridColumn17");
             this.gridColumn17.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn17.FieldName = "RzCellHtmlFormatlString";
+            this.gridColumn17.FieldName = "RvGrid";
             this.gridColumn17.Name = "gridColumn17";
             this.gridColumn17.OptionsColumn.AllowEdit = false;
             this.gridColumn17.OptionsColumn.AllowMove = false;
@@ -682,7 +682,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn18.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn18, "gridColumn18");
             this.gridColumn18.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn18.FieldName = "IRCellHtmlFormatlString";
+            this.gridColumn18.FieldName = "RwGrid";
             this.gridColumn18.Name = "gridColumn18";
             this.gridColumn18.OptionsColumn.AllowEdit = false;
             this.gridColumn18.OptionsColumn.AllowMove = false;
@@ -696,7 +696,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn19.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn19, "gridColumn19");
             this.gridColumn19.ColumnEdit = this.repositoryItemRichTextEdit3;
-            this.gridColumn19.FieldName = "STDCellHtmlFormatlString";
+            this.gridColumn19.FieldName = "RzGrid";
             this.gridColumn19.Name = "gridColumn19";
             this.gridColumn19.OptionsColumn.AllowEdit = false;
             this.gridColumn19.OptionsColumn.AllowMove = false;
@@ -712,7 +712,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn20.ColumnEdit = this.repositoryItemRichTextEdit3;
             this.gridColumn20.DisplayFormat.FormatString = "0.00";
             this.gridColumn20.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gridColumn20.FieldName = "Totale";
+            this.gridColumn20.FieldName = "TotaleGrid";
             this.gridColumn20.Name = "gridColumn20";
             this.gridColumn20.OptionsColumn.AllowEdit = false;
             this.gridColumn20.OptionsColumn.AllowMove = false;
@@ -838,7 +838,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "DescrizioneStd";
+            this.gcDescrizione.FieldName = "Descrizione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowMove = false;
@@ -852,7 +852,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRA.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRA, "gcRA");
             this.gcRA.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRA.FieldName = "RXCellHtmlFormatlString";
+            this.gcRA.FieldName = "RaGrid";
             this.gcRA.Name = "gcRA";
             this.gcRA.OptionsColumn.AllowEdit = false;
             this.gcRA.OptionsColumn.AllowMove = false;
@@ -871,7 +871,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "RUCellHtmlFormatlString";
+            this.gcRB.FieldName = "RbGrid";
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
             this.gcRB.OptionsColumn.AllowMove = false;
@@ -885,7 +885,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC, "gcRC");
             this.gcRC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC.FieldName = "RVCellHtmlFormatlString";
+            this.gcRC.FieldName = "RcGrid";
             this.gcRC.Name = "gcRC";
             this.gcRC.OptionsColumn.AllowEdit = false;
             this.gcRC.OptionsColumn.AllowMove = false;
@@ -899,7 +899,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRM, "gcRM");
             this.gcRM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM.FieldName = "RWCellHtmlFormatlString";
+            this.gcRM.FieldName = "RmGrid";
             this.gcRM.Name = "gcRM";
             this.gcRM.OptionsColumn.AllowEdit = false;
             this.gcRM.OptionsColumn.AllowMove = false;
@@ -913,7 +913,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRU.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRU, "gcRU");
             this.gcRU.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRU.FieldName = "RzCellHtmlFormatlString";
+            this.gcRU.FieldName = "RuGrid";
             this.gcRU.Name = "gcRU";
             this.gcRU.OptionsColumn.AllowEdit = false;
             this.gcRU.OptionsColumn.AllowMove = false;
@@ -927,7 +927,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "IRCellHtmlFormatlString";
+            this.gcRV.FieldName = "RvGrid";
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
             this.gcRV.OptionsColumn.AllowMove = false;
@@ -941,7 +941,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRW, "gcRW");
             this.gcRW.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRW.FieldName = "STDCellHtmlFormatlString";
+            this.gcRW.FieldName = "RwGrid";
             this.gcRW.Name = "gcRW";
             this.gcRW.OptionsColumn.AllowEdit = false;
             this.gcRW.OptionsColumn.AllowMove = false;
@@ -955,7 +955,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcRz.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRz, "gcRz");
             this.gcRz.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRz.FieldName = "Descrizione";
+            this.gcRz.FieldName = "RzGrid";
             this.gcRz.Name = "gcRz";
             this.gcRz.OptionsColumn.AllowEdit = false;
             this.gcRz.OptionsColumn.AllowMove = false;
@@ -971,7 +971,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
             this.gcTotale.DisplayFormat.FormatString = "0.00";
             this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gcTotale.FieldName = "Totale";
+            this.gcTotale.FieldName = "TotaleGrid";
             this.gcTotale.Name = "gcTotale";
             this.gcTotale.OptionsColumn.AllowEdit = false;
             this.gcTotale.OptionsColumn.AllowMove = false;
@@ -1049,7 +1049,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn1, "gridColumn1");
-            this.gridColumn1.FieldName = "DescrizioneStd";
+            this.gridColumn1.FieldName = "Descrizione";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.OptionsColumn.AllowEdit = false;
             this.gridColumn1.OptionsColumn.AllowMove = false;
@@ -1061,7 +1061,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "RACellhtmlString";
+            this.gridColumn2.FieldName = "Ra";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.OptionsColumn.AllowMove = false;
@@ -1073,7 +1073,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn3, "gridColumn3");
-            this.gridColumn3.FieldName = "RBCellhtmlString";
+            this.gridColumn3.FieldName = "Rb";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.OptionsColumn.AllowEdit = false;
             this.gridColumn3.OptionsColumn.AllowMove = false;
@@ -1085,7 +1085,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn4.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
-            this.gridColumn4.FieldName = "RCCellhtmlString";
+            this.gridColumn4.FieldName = "Rc";
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.OptionsColumn.AllowEdit = false;
             this.gridColumn4.OptionsColumn.AllowMove = false;
@@ -1097,7 +1097,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn5.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn5, "gridColumn5");
-            this.gridColumn5.FieldName = "RMCellhtmlString";
+            this.gridColumn5.FieldName = "Rm";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowEdit = false;
             this.gridColumn5.OptionsColumn.AllowMove = false;
@@ -1109,7 +1109,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn6.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn6, "gridColumn6");
-            this.gridColumn6.FieldName = "RUCellhtmlString";
+            this.gridColumn6.FieldName = "Ru";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.OptionsColumn.AllowEdit = false;
             this.gridColumn6.OptionsColumn.AllowMove = false;
@@ -1121,7 +1121,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn7.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn7, "gridColumn7");
-            this.gridColumn7.FieldName = "RVCellhtmlString";
+            this.gridColumn7.FieldName = "Rv";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.OptionsColumn.AllowEdit = false;
             this.gridColumn7.OptionsColumn.AllowMove = false;
@@ -1133,7 +1133,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn8.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn8.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn8, "gridColumn8");
-            this.gridColumn8.FieldName = "RWCellhtmlString";
+            this.gridColumn8.FieldName = "Rw";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.OptionsColumn.AllowEdit = false;
             this.gridColumn8.OptionsColumn.AllowMove = false;
@@ -1145,7 +1145,7 @@ namespace Applicazione.UserControls.V6.CtrlsRisultati
             this.gridColumn9.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn9.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn9, "gridColumn9");
-            this.gridColumn9.FieldName = "RzCellhtmlString";
+            this.gridColumn9.FieldName = "Rz";
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.OptionsColumn.AllowEdit = false;
             this.gridColumn9.OptionsColumn.AllowMove = false;
