@@ -317,38 +317,38 @@ namespace Applicazione {
 			base.Load(xmlNode, fileVersion);
 			Versione = (DocVersion)Utility.XmlUtility.GetInt(xmlNode, A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(378), (int)A.c78c7a51d4622ff4601d1dfbd98f6bee3.cb63056b70928537490e11c2fe4de26e4(0xdc));
 			TipoCalcolo = (TipiCalcolo)Utility.XmlUtility.GetInt(xmlNode, A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(291), (int)A.c78c7a51d4622ff4601d1dfbd98f6bee3.cb63056b70928537490e11c2fe4de26e4(0xe0));
-			System.Xml.XmlNode nodocommittente = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(314)];
+			System.Xml.XmlNode nodocommittente = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(314))];
 			if (nodocommittente != null) {
 				Committente.Load(nodocommittente);
 			}
-			System.Xml.XmlNode nodotecnico = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(337)];
+			System.Xml.XmlNode nodotecnico = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(337))];
 			if (nodotecnico != null) {
 				Tecnico.Load(nodotecnico);
 			}
-			System.Xml.XmlNode nodoCalcoloV6 = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(352)];
+			System.Xml.XmlNode nodoCalcoloV6 = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(352))];
 			if (nodoCalcoloV6 != null) {
 				DatiV6.Load(nodoCalcoloV6, fileVersion);
 			}
-			System.Xml.XmlNode nodoCalcoloV7 = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(365)];
+			System.Xml.XmlNode nodoCalcoloV7 = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(365))];
 			if (nodoCalcoloV7 != null) {
 				DatiV7.Load(nodoCalcoloV7, fileVersion);
 			}
 			// The children read from here on are not written by Save; they are read only when
 			// present in the file, and are loaded into the V6 data.
-			System.Xml.XmlNode planTreeNode = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(444)];
+			System.Xml.XmlNode planTreeNode = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(444))];
 			if (planTreeNode != null) {
 				// Runs after DatiV6.Load, so a separate structure node loaded here is applied on
 				// top of what the V6 block loaded.
 				DatiV6.Struttura.Load(planTreeNode, fileVersion);
 			}
-			System.Xml.XmlNode stampeNode = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(0x1cf)];
+			System.Xml.XmlNode stampeNode = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(0x1cf))];
 			if (stampeNode != null) {
 				// Cleared first so that loading does not add to prints already there.
 				DatiV6.DatiStampeDocumenti.Stampe.Clear();
 				DatiV6.DatiStampeDocumenti.Load(stampeNode, this);
 			}
 
-			System.Xml.XmlNode solutionsNode = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(0x1f6)];
+			System.Xml.XmlNode solutionsNode = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(0x1f6))];
 			System.Xml.XmlNode toBestPriorityNode = null;
 			if (solutionsNode != null) {
 				// The list is cleared only when the node is present; each child becomes a new
@@ -360,7 +360,7 @@ namespace Applicazione {
 					DatiV6.Soluzioni.Add(solution);
 				}
 			}
-			toBestPriorityNode = xmlNode[A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(531)];
+			toBestPriorityNode = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(531))];
 			if (toBestPriorityNode != null) {
 				// Same rule as the solutions: cleared and rebuilt in file order only when the node
 				// exists.

@@ -67,6 +67,9 @@ namespace Applicazione
 		{
 			FrmDoc frmDoc = new FrmDoc(docManager);
 			frmDoc.MdiParent = this;
+			// Chiuso l'ultimo documento Mono non segnala MdiChildActivate: lo si gestisce qui, a
+			// chiusura finita.
+			frmDoc.FormClosed += (s, e) => BeginInvoke(new Action(() => FrmMain_MdiChildActivate(this, EventArgs.Empty)));
 			frmDoc.Show();
 
 			// Con un documento aperto la pagina iniziale si chiude e si torna alla barra.

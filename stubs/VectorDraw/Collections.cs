@@ -119,12 +119,14 @@ namespace VectorDraw.Professional.vdCollections
 		{
 			vdDocument source = new vdDocument();
 			source.New();
-			if (!source.Open(fileName)) return null;
+			vdFigures.vdImage picture = vdDocument.IsImageFile(fileName) ? vdFigures.vdImage.FromFile(Owner, fileName) : null;
+			if (picture == null && !source.Open(fileName)) return null;
 			string name = System.IO.Path.GetFileNameWithoutExtension(fileName);
 			vdBlock block = FindName(name);
 			if (block != null && checkExisting) return block;
 			RemoveItem(block);
 			block = new vdBlock { Name = name, Origin = new gPoint() };
+			if (picture != null) block.Entities.AddItem(picture);
 			foreach (vdFigure f in source.ActiveLayOut.Entities) block.Entities.AddItem(f.Clone(Owner));
 			AddItem(block);
 			return block;

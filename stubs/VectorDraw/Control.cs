@@ -83,6 +83,9 @@ namespace VectorDraw.Professional.Control
 		{
 			done = cancelled = false;
 			waiting = true;
+			// the button whose click started the command may still hold the mouse: take it and let it go
+			Capture = true;
+			Capture = false;
 			try
 			{
 				while (!done && !cancelled && CanInteract)
@@ -363,7 +366,10 @@ namespace VectorDraw.Professional.Control
 			if (action != null)
 			{
 				bool cancel = false;
-				ActionDraw?.Invoke(this, action, false, ref cancel);
+				// what the handlers change while the action is drawn is painted with it: no new paint
+				document.suspendNotify = true;
+				try { ActionDraw?.Invoke(this, action, false, ref cancel); }
+				finally { document.suspendNotify = false; }
 				Render.Graphics = g;
 				if (!cancel) action.DrawRubber(Render);
 				if (snapMarker != null)

@@ -559,4 +559,72 @@ namespace VectorDraw.Professional.vdFigures
 			DecimalPrecision = (int)e.Attribute("Dec");
 		}
 	}
+
+	/// <summary>A picture (image file) laid on the rectangle from InsertionPoint, Width by Height.</summary>
+	internal class vdImage : vdFigure
+	{
+		public vdImageDef ImageDefinition { get; set; }
+		public gPoint InsertionPoint { get; set; } = new gPoint();
+		public double Width { get; set; }
+		public double Height { get; set; }
+
+		/// <summary>The picture of a file, one drawing unit a pixel, its definition kept by the document (null when not a picture).</summary>
+		internal static vdImage FromFile(vdDocument document, string fileName)
+		{
+			vdImage image = new vdImage();
+			image.SetUnRegisterDocument(document);
+			image.setDocumentDefaults();
+			image.ImageDefinition = Definition(document, fileName);
+			Image bitmap = image.ImageDefinition.Bitmap;
+			if (bitmap == null) return null;
+			image.Width = bitmap.Width;
+			image.Height = bitmap.Height;
+			return image;
+		}
+
+		private static vdImageDef Definition(vdDocument document, string fileName)
+		{
+			vdImageDef def = document?.Images.FirstOrDefault(i => i.FileName == fileName);
+			if (def == null)
+			{
+				def = new vdImageDef { FileName = fileName };
+				document?.Images.AddItem(def);
+			}
+			return def;
+		}
+
+		internal override void Build(List<Prim> prims)
+		{
+			gPoint p = InsertionPoint;
+			prims.Add(new Prim { Points = new[] { new gPoint(p), new gPoint(p.x + Width, p.y, p.z), new gPoint(p.x + Width, p.y + Height, p.z), new gPoint(p.x, p.y + Height, p.z) }, Closed = true, Image = ImageDefinition });
+		}
+
+		internal override IList<gPoint> GripPoints()
+		{
+			return new[] { InsertionPoint };
+		}
+
+		protected override void CopyPoints()
+		{
+			InsertionPoint = new gPoint(InsertionPoint);
+		}
+
+		internal override void Save(XElement e)
+		{
+			base.Save(e);
+			e.SetAttributeValue("File", ImageDefinition?.FileName);
+			e.SetAttributeValue("P", InsertionPoint.Serialize());
+			e.SetAttributeValue("Width", Width);
+			e.SetAttributeValue("Height", Height);
+		}
+
+		internal override void Load(XElement e, vdDocument document)
+		{
+			base.Load(e, document);
+			ImageDefinition = Definition(document, (string)e.Attribute("File"));
+			InsertionPoint = P(e, "P");
+			Width = (double)e.Attribute("Width");
+			Height = (double)e.Attribute("Height");
+		}
+	}
 }

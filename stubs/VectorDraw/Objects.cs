@@ -80,7 +80,26 @@ namespace VectorDraw.Professional.vdObjects
 
 	public class vdImageDef
 	{
+		private Image bitmap;
+
 		public string FileName { get; set; }
+
+		/// <summary>The picture of FileName, read once (null when it is not a readable picture).</summary>
+		internal Image Bitmap
+		{
+			get
+			{
+				if (bitmap == null && File.Exists(FileName))
+				{
+					try
+					{
+						using (Image read = Image.FromStream(new MemoryStream(File.ReadAllBytes(FileName)))) bitmap = new Bitmap(read);
+					}
+					catch (ArgumentException) { }
+				}
+				return bitmap;
+			}
+		}
 	}
 
 	public class vdPalette
@@ -103,8 +122,8 @@ namespace VectorDraw.Professional.vdObjects
 		}
 
 		public Constants.VdConstFill FillMode { get; set; }
-		/// <summary>Fill colour; when not set the figure's pen colour fills it.</summary>
-		public vdColor FillColor { get; set; }
+		/// <summary>Fill colour; while it is empty the figure's pen colour fills it.</summary>
+		public vdColor FillColor { get; set; } = new vdColor(Color.Empty);
 		public vdColor FillBkColor { get; set; }
 		/// <summary>Transparency of the fill in percent (0 opaque, 100 invisible).</summary>
 		public byte Solid2dTransparency { get; set; }
@@ -164,7 +183,7 @@ namespace VectorDraw.Professional.vdObjects
 		internal const string MoveGripPointsActionName = "MoveGripPointsAt";
 
 		private gPoint cursor = new gPoint();
-		private bool suspendNotify;
+		internal bool suspendNotify;
 
 		public vdDocument()
 		{
@@ -296,6 +315,11 @@ namespace VectorDraw.Professional.vdObjects
 		private static readonly string[] imageExtensions = { ".bmp", ".png", ".jpg", ".jpeg", ".gif", ".tif", ".tiff", ".emf", ".wmf" };
 		private static readonly string[] foreignFormats = { ".dxf", ".dwg", ".dgn", ".dwf", ".pdf" };
 
+		internal static bool IsImageFile(string fileName)
+		{
+			return imageExtensions.Contains(Path.GetExtension(fileName ?? string.Empty).ToLowerInvariant());
+		}
+
 		public bool SaveAs(string fileName)
 		{
 			return SaveAs(fileName, null, (string)null);
@@ -346,7 +370,7 @@ namespace VectorDraw.Professional.vdObjects
 				}
 				ImageFormat f = ext == ".bmp" ? ImageFormat.Bmp : ext == ".gif" ? ImageFormat.Gif
 					: ext == ".jpg" || ext == ".jpeg" ? ImageFormat.Jpeg : ext == ".tif" || ext == ".tiff" ? ImageFormat.Tiff : ImageFormat.Png;
-				bmp.Save(fileName, f);
+				using (FileStream file = File.Create(fileName)) bmp.Save(file, f);
 			}
 		}
 

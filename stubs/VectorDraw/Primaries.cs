@@ -44,6 +44,8 @@ namespace VectorDraw.Professional.vdPrimaries
 		public bool Closed;
 		public bool Filled;
 		public string Text;
+		/// <summary>A picture laid on Points (lower-left, lower-right, upper-right, upper-left).</summary>
+		public vdImageDef Image;
 		public gPoint TextPoint;
 		public double TextHeight;
 		public VdConstHorJust HorJust = VdConstHorJust.vdAlignLeft;
@@ -226,7 +228,11 @@ namespace VectorDraw.Professional.vdPrimaries
 
 		internal override Color FillColor
 		{
-			get { return HatchProperties?.FillColor?.SystemColor ?? PenColor.SystemColor; }
+			get
+			{
+				Color? fill = HatchProperties?.FillColor?.SystemColor;
+				return fill == null || fill.Value.IsEmpty ? PenColor.SystemColor : fill.Value;
+			}
 		}
 
 		internal override VdConstFill FillMode
@@ -270,7 +276,7 @@ namespace VectorDraw.Professional.vdPrimaries
 			base.Save(e);
 			if (HatchProperties == null) return;
 			e.SetAttributeValue("Fill", HatchProperties.FillMode);
-			if (HatchProperties.FillColor != null) e.SetAttributeValue("FillColor", HatchProperties.FillColor.SystemColor.ToArgb());
+			if (HatchProperties.FillColor != null && !HatchProperties.FillColor.SystemColor.IsEmpty) e.SetAttributeValue("FillColor", HatchProperties.FillColor.SystemColor.ToArgb());
 			e.SetAttributeValue("Transparency", HatchProperties.Solid2dTransparency);
 		}
 

@@ -250,6 +250,11 @@ namespace VectorDraw.Render
 				{
 					if (p.Text != null) { DrawText(p, penColor); continue; }
 					PointF[] pts = p.Points.Select(ToPixel).ToArray();
+					if (p.Image != null)
+					{
+						if (p.Image.Bitmap != null && pts.Length == 4) Graphics.DrawImage(p.Image.Bitmap, new[] { pts[3], pts[2], pts[0] });
+						continue;
+					}
 					if (pts.Length < 2) continue;
 					if (p.Closed && p.Filled && fill != VdConstFill.VdFillModeNone && pts.Length > 2 && fillColor.A > 0)
 					{

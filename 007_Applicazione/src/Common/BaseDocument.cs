@@ -199,7 +199,7 @@ namespace Applicazione.Common
         /// <param name="fileVersion">Versione progetto</param>		
         public virtual void Load(XmlNode xmlNode,decimal fileVersion)
 		{
-            XmlNode headerNode = xmlNode["Using A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(241042)"];
+            XmlNode headerNode = xmlNode[XmlUtility.NomeNodo("Using A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(241042)")];
 			// A missing header leaves the current header values untouched instead of resetting
 			// them.
 			if(headerNode!=null)

@@ -244,7 +244,7 @@ namespace Applicazione.Common
             superfici.Clear();
             // Throws NullReferenceException if the surfaces array element is missing from the
             // node.
-            IEnumerator ie = xmlNode["Using A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(241379)"].ChildNodes.GetEnumerator();
+            IEnumerator ie = xmlNode[XmlUtility.NomeNodo("Using A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(241379)")].ChildNodes.GetEnumerator();
             while (ie.MoveNext())
             {
                 XmlNode nd = (XmlNode)ie.Current;

@@ -42,9 +42,9 @@ namespace Applicazione.Resources
 		internal const string ActionMoveGripPointsAt = "MoveGripPointsAt";
 		/// <summary>Suffisso dell'identificativo della superficie del pavimento.</summary>
 		internal const string AreaPavimento = "_AreaPavimento";
-		internal const string SelectionGrip = "SelectionGrip";
-		/// <summary>Nome del blocco temporaneo dello sfondo.</summary>
-		internal const string TempName = "Temp";
+		internal const string SelectionGrip = "GripSet";
+		/// <summary>Nome del blocco dello sfondo: il nome del file della planimetria importata.</summary>
+		internal const string TempName = "Planimetria";
 		#endregion
 
 		#region Proporzioni

@@ -15,9 +15,10 @@ namespace Applicazione.Utility
     {
         public static string ConvertToLongPathName(string shortPathFileName)
         {
-            // Fuori da Windows non ci sono nomi brevi 8.3 (né kernel32): il nome è già quello lungo.
+            // Fuori da Windows non ci sono nomi brevi 8.3 (né kernel32): il nome è già quello lungo;
+            // come GetLongPathName, un percorso che non esiste dà la stringa vuota.
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                return shortPathFileName;
+                return File.Exists(shortPathFileName) || Directory.Exists(shortPathFileName) ? shortPathFileName : string.Empty;
 
             var longPath = new StringBuilder(256);
             var size = (uint)longPath.Capacity;

@@ -233,7 +233,7 @@ namespace Applicazione.Utility
 			double angolo = 90;
 			double distAngolare = 360.0 / numSegmenti;
 			
-			for (int i = 0; i < numSegmenti; i += 2)
+			for (int i = 0; i < numSegmenti; i += 1)
 			{
 				Vertex vertice = new Vertex(center.Polar(angolo, radius));
 				
@@ -498,7 +498,7 @@ namespace Applicazione.Utility
 			vdLayer layerPareti = GetLayer(ResDisegno.LayerPareti, vdDoc, 1 == 0, 1 == 1);
 			Vertexes vertici = polyline.VertexList;
 
-			for (int i = 0; i < vertici.Count; i += 2)
+			for (int i = 0; i < vertici.Count; i += 1)
 			{
 				// j wraps to 0 for the last vertex, which closes the outline.
 				int j = i == vertici.Count - 1 ? 0 : i + 1;
@@ -541,7 +541,7 @@ namespace Applicazione.Utility
 			vdLayer layerPareti = GetLayer(ResDisegno.LayerPareti, vdDoc, 1 == 0, 1 == 1);
 			List<Common.VerticeSuperficie> vertici = sup.Vertici;
 
-			for (int i = 0; i < vertici.Count; i += 2)
+			for (int i = 0; i < vertici.Count; i += 1)
 			{
 				int j = i == vertici.Count - 1 ? 0 : i + 1;
 

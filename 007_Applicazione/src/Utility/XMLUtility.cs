@@ -24,7 +24,7 @@ namespace Applicazione.Utility
 		/// Un nome di nodo che non è un nome XML valido (contiene spazi, come i testi nascosti) è
 		/// scritto e cercato nella forma codificata di XmlConvert, così il file resta XML valido.
 		/// </summary>
-		static string NomeNodo(string nome)
+		internal static string NomeNodo(string nome)
 		{
 			return nome != null && nome.IndexOf(' ') >= 0 ? XmlConvert.EncodeLocalName(nome) : nome;
 		}

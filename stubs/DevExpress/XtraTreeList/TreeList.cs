@@ -156,6 +156,21 @@ namespace DevExpress.XtraTreeList
             ChangeFocused(node);
         }
 
+        /// <summary>Expands every node; the focused node stays (the TreeView may move its selection while expanding).</summary>
+        public new void ExpandAll()
+        {
+            syncing = true;
+            try
+            {
+                base.ExpandAll();
+                SelectedNode = focused?.Item;
+            }
+            finally
+            {
+                syncing = false;
+            }
+        }
+
         private bool CanFocusNode(TreeListNode node)
         {
             BeforeFocusNodeEventArgs e = new BeforeFocusNodeEventArgs(node);

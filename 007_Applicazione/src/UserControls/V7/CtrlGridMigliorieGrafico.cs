@@ -582,7 +582,7 @@ namespace Applicazione.UserControls.V7
             // gcGruppo
             // 
             resources.ApplyResources(this.gcGruppo, "gcGruppo");
-            this.gcGruppo.FieldName = "Componente";
+            this.gcGruppo.FieldName = "Gruppo";
             this.gcGruppo.Name = "gcGruppo";
             this.gcGruppo.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.True;
             this.gcGruppo.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
@@ -606,7 +606,7 @@ namespace Applicazione.UserControls.V7
             this.gcUM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcUM, "gcUM");
             this.gcUM.ColumnEdit = this.repUM;
-            this.gcUM.FieldName = "DescrUM";
+            this.gcUM.FieldName = "UnitaMisura";
             this.gcUM.MaxWidth = 120;
             this.gcUM.MinWidth = 120;
             this.gcUM.Name = "gcUM";
@@ -654,7 +654,7 @@ namespace Applicazione.UserControls.V7
             this.gcCosto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcCosto, "gcCosto");
             this.gcCosto.ColumnEdit = this.repN2;
-            this.gcCosto.FieldName = "CostoUnitario";
+            this.gcCosto.FieldName = "Costo";
             this.gcCosto.MaxWidth = 100;
             this.gcCosto.MinWidth = 100;
             this.gcCosto.Name = "gcCosto";

@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.V7
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Descrizione";
+            this.gcDescrizione.FieldName = "Denominazione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;
@@ -293,7 +293,7 @@ namespace Applicazione.UserControls.V7
             this.gcLinea.AppearanceHeader.Options.UseTextOptions = true;
             this.gcLinea.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcLinea, "gcLinea");
-            this.gcLinea.FieldName = "Linea";
+            this.gcLinea.FieldName = "LineaTxt";
             this.gcLinea.Name = "gcLinea";
             this.gcLinea.OptionsColumn.AllowEdit = false;
             this.gcLinea.OptionsColumn.AllowFocus = false;
@@ -303,7 +303,7 @@ namespace Applicazione.UserControls.V7
             this.gcZone.AppearanceHeader.Options.UseTextOptions = true;
             this.gcZone.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcZone, "gcZone");
-            this.gcZone.FieldName = "Zone";
+            this.gcZone.FieldName = "ZoneTxt";
             this.gcZone.Name = "gcZone";
             this.gcZone.OptionsColumn.AllowEdit = false;
             this.gcZone.OptionsColumn.AllowFocus = false;
@@ -315,7 +315,7 @@ namespace Applicazione.UserControls.V7
             this.gcKS4.AppearanceHeader.Options.UseTextOptions = true;
             this.gcKS4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcKS4, "gcKS4");
-            this.gcKS4.FieldName = "KS4";
+            this.gcKS4.FieldName = "UW";
             this.gcKS4.Name = "gcKS4";
             this.gcKS4.OptionsColumn.AllowEdit = false;
             this.gcKS4.OptionsColumn.AllowFocus = false;

@@ -266,7 +266,7 @@ namespace Applicazione.UserControls.V7
             this.cgNumeroZona.AppearanceHeader.Options.UseTextOptions = true;
             this.cgNumeroZona.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.cgNumeroZona, "cgNumeroZona");
-            this.cgNumeroZona.FieldName = "NumeroZona";
+            this.cgNumeroZona.FieldName = "NumeroLinea";
             this.cgNumeroZona.MaxWidth = 200;
             this.cgNumeroZona.MinWidth = 75;
             this.cgNumeroZona.Name = "cgNumeroZona";
@@ -279,7 +279,7 @@ namespace Applicazione.UserControls.V7
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Descrizione";
+            this.gcDescrizione.FieldName = "Denominazione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;
@@ -289,7 +289,7 @@ namespace Applicazione.UserControls.V7
             this.gcTipoLinea.AppearanceHeader.Options.UseTextOptions = true;
             this.gcTipoLinea.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcTipoLinea, "gcTipoLinea");
-            this.gcTipoLinea.FieldName = "nomeLinea";
+            this.gcTipoLinea.FieldName = "TipoLineaTxt";
             this.gcTipoLinea.Name = "gcTipoLinea";
             this.gcTipoLinea.OptionsColumn.AllowEdit = false;
             this.gcTipoLinea.OptionsColumn.AllowFocus = false;
@@ -299,7 +299,7 @@ namespace Applicazione.UserControls.V7
             this.gcSPD.AppearanceHeader.Options.UseTextOptions = true;
             this.gcSPD.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcSPD, "gcSPD");
-            this.gcSPD.FieldName = "SPD";
+            this.gcSPD.FieldName = "SPDRelazione";
             this.gcSPD.Name = "gcSPD";
             this.gcSPD.OptionsColumn.AllowEdit = false;
             this.gcSPD.OptionsColumn.AllowFocus = false;
@@ -329,7 +329,7 @@ namespace Applicazione.UserControls.V7
             this.gcTrasformatorePresente.AppearanceHeader.Options.UseTextOptions = true;
             this.gcTrasformatorePresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcTrasformatorePresente, "gcTrasformatorePresente");
-            this.gcTrasformatorePresente.FieldName = "TrasformatorePresente";
+            this.gcTrasformatorePresente.FieldName = "TrasformatoreRelazione";
             this.gcTrasformatorePresente.Name = "gcTrasformatorePresente";
             this.gcTrasformatorePresente.OptionsColumn.AllowEdit = false;
             this.gcTrasformatorePresente.OptionsColumn.AllowFocus = false;
@@ -339,7 +339,7 @@ namespace Applicazione.UserControls.V7
             this.gcStrutturaAdiacentePresente.AppearanceHeader.Options.UseTextOptions = true;
             this.gcStrutturaAdiacentePresente.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcStrutturaAdiacentePresente, "gcStrutturaAdiacentePresente");
-            this.gcStrutturaAdiacentePresente.FieldName = "StrutturaAdiacentePresente";
+            this.gcStrutturaAdiacentePresente.FieldName = "StrutturaAdiacentePresenteTxt";
             this.gcStrutturaAdiacentePresente.Name = "gcStrutturaAdiacentePresente";
             this.gcStrutturaAdiacentePresente.OptionsColumn.AllowEdit = false;
             this.gcStrutturaAdiacentePresente.OptionsColumn.AllowFocus = false;

@@ -180,7 +180,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcTotale.AppearanceHeader.Options.UseTextOptions = true;
             this.gcTotale.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcTotale, "gcTotale");
-            this.gcTotale.FieldName = "F";
+            this.gcTotale.FieldName = "TotaleFrequenzaDanno";
             this.gcTotale.Name = "gcTotale";
             // 
             // pnlCenter
@@ -404,7 +404,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcDenominazione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDenominazione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDenominazione, "gcDenominazione");
-            this.gcDenominazione.FieldName = "Denominazione";
+            this.gcDenominazione.FieldName = "Descrizione";
             this.gcDenominazione.Name = "gcDenominazione";
             this.gcDenominazione.OptionsColumn.AllowEdit = false;
             this.gcDenominazione.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -417,7 +417,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcDenominazioneImpianto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDenominazioneImpianto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             resources.ApplyResources(this.gcDenominazioneImpianto, "gcDenominazioneImpianto");
-            this.gcDenominazioneImpianto.FieldName = "DenominazioneImpianto";
+            this.gcDenominazioneImpianto.FieldName = "DescrizioneImpianto";
             this.gcDenominazioneImpianto.Name = "gcDenominazioneImpianto";
             this.gcDenominazioneImpianto.OptionsColumn.AllowEdit = false;
             this.gcDenominazioneImpianto.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -450,7 +450,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcFC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFC, "gcFC");
             this.gcFC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFC.FieldName = "FFormula";
+            this.gcFC.FieldName = "FCGrid";
             this.gcFC.Name = "gcFC";
             this.gcFC.OptionsColumn.AllowEdit = false;
             this.gcFC.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -488,7 +488,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcFM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFM, "gcFM");
             this.gcFM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFM.FieldName = "FFormula";
+            this.gcFM.FieldName = "FMGrid";
             this.gcFM.Name = "gcFM";
             this.gcFM.OptionsColumn.AllowEdit = false;
             this.gcFM.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -521,7 +521,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcFW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFW, "gcFW");
             this.gcFW.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFW.FieldName = "FFormula";
+            this.gcFW.FieldName = "FWGrid";
             this.gcFW.Name = "gcFW";
             this.gcFW.OptionsColumn.AllowEdit = false;
             this.gcFW.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -554,7 +554,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcFZ.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFZ, "gcFZ");
             this.gcFZ.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFZ.FieldName = "FFormula";
+            this.gcFZ.FieldName = "FZGrid";
             this.gcFZ.Name = "gcFZ";
             this.gcFZ.OptionsColumn.AllowEdit = false;
             this.gcFZ.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -575,7 +575,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcF.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcF, "gcF");
             this.gcF.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcF.FieldName = "FFormula";
+            this.gcF.FieldName = "TotaleFrequenzaDannoGrid";
             this.gcF.Name = "gcF";
             this.gcF.OptionsColumn.AllowEdit = false;
             this.gcF.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -589,7 +589,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcFT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFT, "gcFT");
             this.gcFT.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFT.FieldName = "FFormula";
+            this.gcFT.FieldName = "FTGrid";
             this.gcFT.Name = "gcFT";
             this.gcFT.OptionsColumn.AllowEdit = false;
             this.gcFT.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -687,7 +687,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcExpDenominazione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpDenominazione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpDenominazione, "gcExpDenominazione");
-            this.gcExpDenominazione.FieldName = "Denominazione";
+            this.gcExpDenominazione.FieldName = "Descrizione";
             this.gcExpDenominazione.Name = "gcExpDenominazione";
             this.gcExpDenominazione.OptionsColumn.AllowEdit = false;
             this.gcExpDenominazione.OptionsColumn.AllowMove = false;
@@ -747,7 +747,7 @@ namespace Applicazione.UserControls.V7 {
             this.gcExpF.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpF.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpF, "gcExpF");
-            this.gcExpF.FieldName = "F";
+            this.gcExpF.FieldName = "TotaleFrequenzaDanno";
             this.gcExpF.Name = "gcExpF";
             this.gcExpF.OptionsColumn.AllowEdit = false;
             this.gcExpF.OptionsColumn.AllowMove = false;

@@ -62,9 +62,9 @@ namespace Applicazione.UserControls.V7
 
 		private void cmbStrutturaBenConnessaATerra_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Item 0 means "well connected to earth". Any other index, including -1 for no
-			// selection, stores false.
-			this.strutturaClone.StrutturaBenConnessaATerra = (this.cmbStrutturaBenConnessaATerra.SelectedIndex == 0);
+			// Items are No;Sì as LoadData shows them: item 1 means "well connected to earth". Any
+			// other index, including -1 for no selection, stores false.
+			this.strutturaClone.StrutturaBenConnessaATerra = (this.cmbStrutturaBenConnessaATerra.SelectedIndex == 1);
 
 			// Ps depends on the earth connection, so it is refreshed after the flag is stored.
 			RefreshPs();
@@ -168,9 +168,9 @@ namespace Applicazione.UserControls.V7
 
 		private void cmbTWS_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Item 0 means the warning system is present. LoadData then redraws the panel so
-			// fields that depend on TWS match the new state.
-			this.strutturaClone.TWSPresente = (this.cmbTWS.SelectedIndex == 0);
+			// Items are No;Sì as LoadData shows them: item 1 means the warning system is present.
+			// LoadData then redraws the panel so fields that depend on TWS match the new state.
+			this.strutturaClone.TWSPresente = (this.cmbTWS.SelectedIndex == 1);
 
 			OnModifiedData(this.ModifiedDataArgs);
 

@@ -920,7 +920,7 @@ namespace Applicazione.UserControls.V7
             this.leComune.Properties.DisplayMember = "Comune";
             this.leComune.Properties.NullText = resources.GetString("leComune.Properties.NullText");
             this.leComune.Properties.PopupWidth = 300;
-            this.leComune.Properties.ValueMember = "CodComuneG";
+            this.leComune.Properties.ValueMember = "Codice";
             this.leComune.StyleController = this.styleEditStandard;
             // 
             // labelControl8

@@ -538,7 +538,10 @@ namespace Solrozo.TEControl.Modelli.Controls
         private void tvModelli_FocusedNodeChanged(object sender, FocusedNodeChangedEventArgs e)
         {
             BaseNode baseNode = e.Node != null ? TreeListManager.GetBaseNode(e.Node) : null;
-            bool modello = baseNode != null && !baseNode.IsCartella && System.IO.File.Exists(baseNode.Path);
+            // The root nodes are folders added as models, so a model is a node whose path is no
+            // folder: a duplicated model gets the focus before its file is copied, its editor is
+            // made now and read again by DuplicaModello once the copy is there.
+            bool modello = baseNode != null && !baseNode.IsCartella && !string.IsNullOrEmpty(baseNode.Path) && !System.IO.Directory.Exists(baseNode.Path);
 
             if (modello && baseNode.CtrlTextEditor == null)
             {

@@ -348,7 +348,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             // gcTotale
             // 
             resources.ApplyResources(this.gcTotale, "gcTotale");
-            this.gcTotale.FieldName = "F";
+            this.gcTotale.FieldName = "TotaleFrequenzaDanno";
             this.gcTotale.Name = "gcTotale";
             // 
             // pnlCenter
@@ -492,7 +492,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.bandedGridColumn1.AppearanceHeader.Options.UseTextOptions = true;
             this.bandedGridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.bandedGridColumn1, "bandedGridColumn1");
-            this.bandedGridColumn1.FieldName = "Zona.Descrizione";
+            this.bandedGridColumn1.FieldName = "Descrizione";
             this.bandedGridColumn1.Name = "bandedGridColumn1";
             this.bandedGridColumn1.OptionsColumn.AllowEdit = false;
             this.bandedGridColumn1.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -502,7 +502,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcDenominazioneImpianto.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDenominazioneImpianto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcDenominazioneImpianto, "gcDenominazioneImpianto");
-            this.gcDenominazioneImpianto.FieldName = "Nome";
+            this.gcDenominazioneImpianto.FieldName = "DescrizioneImpianto";
             this.gcDenominazioneImpianto.Name = "gcDenominazioneImpianto";
             this.gcDenominazioneImpianto.OptionsColumn.AllowEdit = false;
             this.gcDenominazioneImpianto.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -532,7 +532,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcFC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFC, "gcFC");
             this.gcFC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFC.FieldName = "Fc";
+            this.gcFC.FieldName = "FCGrid";
             this.gcFC.Name = "gcFC";
             this.gcFC.OptionsColumn.AllowEdit = false;
             this.gcFC.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -567,7 +567,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcFM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFM, "gcFM");
             this.gcFM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFM.FieldName = "Fm";
+            this.gcFM.FieldName = "FMGrid";
             this.gcFM.Name = "gcFM";
             this.gcFM.OptionsColumn.AllowEdit = false;
             this.gcFM.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -597,7 +597,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcFW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFW, "gcFW");
             this.gcFW.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFW.FieldName = "Fw";
+            this.gcFW.FieldName = "FWGrid";
             this.gcFW.Name = "gcFW";
             this.gcFW.OptionsColumn.AllowEdit = false;
             this.gcFW.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -627,7 +627,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcFZ.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFZ, "gcFZ");
             this.gcFZ.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFZ.FieldName = "Fz";
+            this.gcFZ.FieldName = "FZGrid";
             this.gcFZ.Name = "gcFZ";
             this.gcFZ.OptionsColumn.AllowEdit = false;
             this.gcFZ.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -647,7 +647,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcF.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcF, "gcF");
             this.gcF.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcF.FieldName = "Totale";
+            this.gcF.FieldName = "TotaleFrequenzaDannoGrid";
             this.gcF.Name = "gcF";
             this.gcF.OptionsColumn.AllowEdit = false;
             this.gcF.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -658,7 +658,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcFT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcFT, "gcFT");
             this.gcFT.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcFT.FieldName = "Fma";
+            this.gcFT.FieldName = "FTGrid";
             this.gcFT.Name = "gcFT";
             this.gcFT.OptionsColumn.AllowEdit = false;
             this.gcFT.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
@@ -719,7 +719,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcDenominazione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDenominazione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDenominazione, "gcDenominazione");
-            this.gcDenominazione.FieldName = "lblDenominazione";
+            this.gcDenominazione.FieldName = "Descrizione";
             this.gcDenominazione.Name = "gcDenominazione";
             this.gcDenominazione.OptionsColumn.AllowEdit = false;
             this.gcDenominazione.OptionsColumn.AllowMove = false;

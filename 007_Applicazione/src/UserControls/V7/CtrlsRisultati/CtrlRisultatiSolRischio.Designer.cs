@@ -452,7 +452,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRAD.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRAD, "gcRAD");
             this.gcRAD.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRAD.FieldName = "RAD";
+            this.gcRAD.FieldName = "RadRelazione";
             this.gcRAD.MinWidth = 75;
             this.gcRAD.Name = "gcRAD";
             this.gcRAD.OptionsColumn.AllowEdit = false;
@@ -481,7 +481,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRAT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRAT, "gcRAT");
             this.gcRAT.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRAT.FieldName = "RAT";
+            this.gcRAT.FieldName = "RatRelazione";
             this.gcRAT.MinWidth = 75;
             this.gcRAT.Name = "gcRAT";
             this.gcRAT.OptionsColumn.AllowEdit = false;
@@ -506,7 +506,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB, "gcRB");
             this.gcRB.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB.FieldName = "RB";
+            this.gcRB.FieldName = "RbRelazione";
             this.gcRB.MinWidth = 75;
             this.gcRB.Name = "gcRB";
             this.gcRB.OptionsColumn.AllowEdit = false;
@@ -520,7 +520,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRB1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB1, "gcRB1");
             this.gcRB1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB1.FieldName = "RB1";
+            this.gcRB1.FieldName = "Rb1Relazione";
             this.gcRB1.MinWidth = 75;
             this.gcRB1.Name = "gcRB1";
             this.gcRB1.OptionsColumn.AllowEdit = false;
@@ -534,7 +534,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRB2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRB2, "gcRB2");
             this.gcRB2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRB2.FieldName = "RB2";
+            this.gcRB2.FieldName = "Rb2Relazione";
             this.gcRB2.MinWidth = 75;
             this.gcRB2.Name = "gcRB2";
             this.gcRB2.OptionsColumn.AllowEdit = false;
@@ -559,7 +559,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC, "gcRC");
             this.gcRC.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC.FieldName = "RC";
+            this.gcRC.FieldName = "RcRelazione";
             this.gcRC.MinWidth = 75;
             this.gcRC.Name = "gcRC";
             this.gcRC.OptionsColumn.AllowEdit = false;
@@ -573,7 +573,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRC1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC1, "gcRC1");
             this.gcRC1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC1.FieldName = "RC1";
+            this.gcRC1.FieldName = "Rc1Relazione";
             this.gcRC1.MinWidth = 75;
             this.gcRC1.Name = "gcRC1";
             this.gcRC1.OptionsColumn.AllowEdit = false;
@@ -587,7 +587,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRC2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRC2, "gcRC2");
             this.gcRC2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRC2.FieldName = "RC2";
+            this.gcRC2.FieldName = "Rc2Relazione";
             this.gcRC2.MinWidth = 75;
             this.gcRC2.Name = "gcRC2";
             this.gcRC2.OptionsColumn.AllowEdit = false;
@@ -622,7 +622,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRM, "gcRM");
             this.gcRM.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM.FieldName = "RM";
+            this.gcRM.FieldName = "RmRelazione";
             this.gcRM.MinWidth = 75;
             this.gcRM.Name = "gcRM";
             this.gcRM.OptionsColumn.AllowEdit = false;
@@ -636,7 +636,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRM1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRM1, "gcRM1");
             this.gcRM1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM1.FieldName = "RM1";
+            this.gcRM1.FieldName = "Rm1Relazione";
             this.gcRM1.MinWidth = 75;
             this.gcRM1.Name = "gcRM1";
             this.gcRM1.OptionsColumn.AllowEdit = false;
@@ -650,7 +650,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRM2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRM2, "gcRM2");
             this.gcRM2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRM2.FieldName = "RM2";
+            this.gcRM2.FieldName = "Rm2Relazione";
             this.gcRM2.MinWidth = 75;
             this.gcRM2.Name = "gcRM2";
             this.gcRM2.OptionsColumn.AllowEdit = false;
@@ -685,7 +685,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRU.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRU, "gcRU");
             this.gcRU.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRU.FieldName = "RU";
+            this.gcRU.FieldName = "RuRelazione";
             this.gcRU.MinWidth = 75;
             this.gcRU.Name = "gcRU";
             this.gcRU.OptionsColumn.AllowEdit = false;
@@ -710,7 +710,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV, "gcRV");
             this.gcRV.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV.FieldName = "RV";
+            this.gcRV.FieldName = "RvRelazione";
             this.gcRV.MinWidth = 75;
             this.gcRV.Name = "gcRV";
             this.gcRV.OptionsColumn.AllowEdit = false;
@@ -724,7 +724,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRV1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV1, "gcRV1");
             this.gcRV1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV1.FieldName = "RV1";
+            this.gcRV1.FieldName = "Rv1Relazione";
             this.gcRV1.MinWidth = 75;
             this.gcRV1.Name = "gcRV1";
             this.gcRV1.OptionsColumn.AllowEdit = false;
@@ -738,7 +738,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRV2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRV2, "gcRV2");
             this.gcRV2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRV2.FieldName = "RV2";
+            this.gcRV2.FieldName = "Rv2Relazione";
             this.gcRV2.MinWidth = 75;
             this.gcRV2.Name = "gcRV2";
             this.gcRV2.OptionsColumn.AllowEdit = false;
@@ -763,7 +763,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRW, "gcRW");
             this.gcRW.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRW.FieldName = "RW";
+            this.gcRW.FieldName = "RwRelazione";
             this.gcRW.MinWidth = 75;
             this.gcRW.Name = "gcRW";
             this.gcRW.OptionsColumn.AllowEdit = false;
@@ -777,7 +777,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRW1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRW1, "gcRW1");
             this.gcRW1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRW1.FieldName = "RW1";
+            this.gcRW1.FieldName = "Rw1Relazione";
             this.gcRW1.MinWidth = 75;
             this.gcRW1.Name = "gcRW1";
             this.gcRW1.OptionsColumn.AllowEdit = false;
@@ -791,7 +791,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRW2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRW2, "gcRW2");
             this.gcRW2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRW2.FieldName = "RW2";
+            this.gcRW2.FieldName = "Rw2Relazione";
             this.gcRW2.MinWidth = 75;
             this.gcRW2.Name = "gcRW2";
             this.gcRW2.OptionsColumn.AllowEdit = false;
@@ -826,7 +826,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRZ.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRZ, "gcRZ");
             this.gcRZ.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRZ.FieldName = "RZ";
+            this.gcRZ.FieldName = "RzRelazione";
             this.gcRZ.MinWidth = 75;
             this.gcRZ.Name = "gcRZ";
             this.gcRZ.OptionsColumn.AllowEdit = false;
@@ -840,7 +840,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRz1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRz1, "gcRz1");
             this.gcRz1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRz1.FieldName = "Rz1";
+            this.gcRz1.FieldName = "Rz1Relazione";
             this.gcRz1.MinWidth = 75;
             this.gcRz1.Name = "gcRz1";
             this.gcRz1.OptionsColumn.AllowEdit = false;
@@ -854,7 +854,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRz2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRz2, "gcRz2");
             this.gcRz2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRz2.FieldName = "Rz2";
+            this.gcRz2.FieldName = "Rz2Relazione";
             this.gcRz2.MinWidth = 75;
             this.gcRz2.Name = "gcRz2";
             this.gcRz2.OptionsColumn.AllowEdit = false;
@@ -878,7 +878,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRL1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRL1, "gcRL1");
             this.gcRL1.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRL1.FieldName = "RL1";
+            this.gcRL1.FieldName = "RL1Relazione";
             this.gcRL1.MinWidth = 75;
             this.gcRL1.Name = "gcRL1";
             this.gcRL1.OptionsColumn.AllowEdit = false;
@@ -892,7 +892,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcRL2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcRL2, "gcRL2");
             this.gcRL2.ColumnEdit = this.repositoryItemRichTextEdit1;
-            this.gcRL2.FieldName = "RL2";
+            this.gcRL2.FieldName = "RL2Relazione";
             this.gcRL2.MinWidth = 75;
             this.gcRL2.Name = "gcRL2";
             this.gcRL2.OptionsColumn.AllowEdit = false;
@@ -908,7 +908,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcTotale.ColumnEdit = this.repositoryItemRichTextEdit1;
             this.gcTotale.DisplayFormat.FormatString = "R$ #,##0.00";
             this.gcTotale.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.gcTotale.FieldName = "Totale";
+            this.gcTotale.FieldName = "TotaleRelazione";
             this.gcTotale.MinWidth = 75;
             this.gcTotale.Name = "gcTotale";
             this.gcTotale.OptionsColumn.AllowEdit = false;
@@ -1015,7 +1015,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRAT.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRAT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRAT, "gcExpRAT");
-            this.gcExpRAT.FieldName = "ExpRAT";
+            this.gcExpRAT.FieldName = "Rat";
             this.gcExpRAT.Name = "gcExpRAT";
             this.gcExpRAT.OptionsColumn.AllowEdit = false;
             this.gcExpRAT.OptionsColumn.AllowMove = false;
@@ -1027,7 +1027,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRAD.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRAD.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRAD, "gcExpRAD");
-            this.gcExpRAD.FieldName = "ExpRAD";
+            this.gcExpRAD.FieldName = "Rad";
             this.gcExpRAD.Name = "gcExpRAD";
             this.gcExpRAD.OptionsColumn.AllowEdit = false;
             this.gcExpRAD.OptionsColumn.AllowMove = false;
@@ -1039,7 +1039,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRB.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRB, "gcExpRB");
-            this.gcExpRB.FieldName = "ExpRB";
+            this.gcExpRB.FieldName = "Rb";
             this.gcExpRB.Name = "gcExpRB";
             this.gcExpRB.OptionsColumn.AllowEdit = false;
             this.gcExpRB.OptionsColumn.AllowMove = false;
@@ -1051,7 +1051,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRB1.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRB1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRB1, "gcExpRB1");
-            this.gcExpRB1.FieldName = "ExpRB1";
+            this.gcExpRB1.FieldName = "Rb1";
             this.gcExpRB1.Name = "gcExpRB1";
             this.gcExpRB1.OptionsColumn.AllowEdit = false;
             this.gcExpRB1.OptionsColumn.AllowMove = false;
@@ -1063,7 +1063,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRB2.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRB2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRB2, "gcExpRB2");
-            this.gcExpRB2.FieldName = "ExpRB2";
+            this.gcExpRB2.FieldName = "Rb2";
             this.gcExpRB2.Name = "gcExpRB2";
             this.gcExpRB2.OptionsColumn.AllowEdit = false;
             this.gcExpRB2.OptionsColumn.AllowMove = false;
@@ -1075,7 +1075,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRC.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRC, "gcExpRC");
-            this.gcExpRC.FieldName = "ExpRC";
+            this.gcExpRC.FieldName = "Rc";
             this.gcExpRC.Name = "gcExpRC";
             this.gcExpRC.OptionsColumn.AllowEdit = false;
             this.gcExpRC.OptionsColumn.AllowMove = false;
@@ -1087,7 +1087,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRC1.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRC1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRC1, "gcExpRC1");
-            this.gcExpRC1.FieldName = "ExpRC1";
+            this.gcExpRC1.FieldName = "Rc1";
             this.gcExpRC1.Name = "gcExpRC1";
             this.gcExpRC1.OptionsColumn.AllowEdit = false;
             this.gcExpRC1.OptionsColumn.AllowMove = false;
@@ -1099,7 +1099,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRC2.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRC2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRC2, "gcExpRC2");
-            this.gcExpRC2.FieldName = "ExpRC2";
+            this.gcExpRC2.FieldName = "Rc2";
             this.gcExpRC2.Name = "gcExpRC2";
             this.gcExpRC2.OptionsColumn.AllowEdit = false;
             this.gcExpRC2.OptionsColumn.AllowMove = false;
@@ -1111,7 +1111,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRM.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRM.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRM, "gcExpRM");
-            this.gcExpRM.FieldName = "ExpRM";
+            this.gcExpRM.FieldName = "Rm";
             this.gcExpRM.Name = "gcExpRM";
             this.gcExpRM.OptionsColumn.AllowEdit = false;
             this.gcExpRM.OptionsColumn.AllowMove = false;
@@ -1123,7 +1123,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRM1.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRM1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRM1, "gcExpRM1");
-            this.gcExpRM1.FieldName = "ExpRM1";
+            this.gcExpRM1.FieldName = "Rm1";
             this.gcExpRM1.Name = "gcExpRM1";
             this.gcExpRM1.OptionsColumn.AllowEdit = false;
             this.gcExpRM1.OptionsColumn.AllowMove = false;
@@ -1135,7 +1135,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRM2.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRM2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRM2, "gcExpRM2");
-            this.gcExpRM2.FieldName = "ExpRM2";
+            this.gcExpRM2.FieldName = "Rm2";
             this.gcExpRM2.Name = "gcExpRM2";
             this.gcExpRM2.OptionsColumn.AllowEdit = false;
             this.gcExpRM2.OptionsColumn.AllowMove = false;
@@ -1147,7 +1147,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRU.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRU.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRU, "gcExpRU");
-            this.gcExpRU.FieldName = "ExpRU";
+            this.gcExpRU.FieldName = "Ru";
             this.gcExpRU.Name = "gcExpRU";
             this.gcExpRU.OptionsColumn.AllowEdit = false;
             this.gcExpRU.OptionsColumn.AllowMove = false;
@@ -1159,7 +1159,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRV.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRV.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRV, "gcExpRV");
-            this.gcExpRV.FieldName = "ExpRV";
+            this.gcExpRV.FieldName = "Rv";
             this.gcExpRV.Name = "gcExpRV";
             this.gcExpRV.OptionsColumn.AllowEdit = false;
             this.gcExpRV.OptionsColumn.AllowMove = false;
@@ -1171,7 +1171,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRV1.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRV1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRV1, "gcExpRV1");
-            this.gcExpRV1.FieldName = "ExpRV1";
+            this.gcExpRV1.FieldName = "Rv1";
             this.gcExpRV1.Name = "gcExpRV1";
             this.gcExpRV1.OptionsColumn.AllowEdit = false;
             this.gcExpRV1.OptionsColumn.AllowMove = false;
@@ -1183,7 +1183,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRV2.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRV2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRV2, "gcExpRV2");
-            this.gcExpRV2.FieldName = "ExpRV2";
+            this.gcExpRV2.FieldName = "Rv2";
             this.gcExpRV2.Name = "gcExpRV2";
             this.gcExpRV2.OptionsColumn.AllowEdit = false;
             this.gcExpRV2.OptionsColumn.AllowMove = false;
@@ -1195,7 +1195,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRW.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRW.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRW, "gcExpRW");
-            this.gcExpRW.FieldName = "ExpRW";
+            this.gcExpRW.FieldName = "Rw";
             this.gcExpRW.Name = "gcExpRW";
             this.gcExpRW.OptionsColumn.AllowEdit = false;
             this.gcExpRW.OptionsColumn.AllowMove = false;
@@ -1207,7 +1207,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRW1.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRW1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRW1, "gcExpRW1");
-            this.gcExpRW1.FieldName = "ExpRW1";
+            this.gcExpRW1.FieldName = "Rw1";
             this.gcExpRW1.Name = "gcExpRW1";
             this.gcExpRW1.OptionsColumn.AllowEdit = false;
             this.gcExpRW1.OptionsColumn.AllowMove = false;
@@ -1219,7 +1219,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRW2.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRW2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRW2, "gcExpRW2");
-            this.gcExpRW2.FieldName = "ExpRW2";
+            this.gcExpRW2.FieldName = "Rw2";
             this.gcExpRW2.Name = "gcExpRW2";
             this.gcExpRW2.OptionsColumn.AllowEdit = false;
             this.gcExpRW2.OptionsColumn.AllowMove = false;
@@ -1231,7 +1231,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRZ.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRZ.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRZ, "gcExpRZ");
-            this.gcExpRZ.FieldName = "ExpRZ";
+            this.gcExpRZ.FieldName = "Rz";
             this.gcExpRZ.Name = "gcExpRZ";
             this.gcExpRZ.OptionsColumn.AllowEdit = false;
             this.gcExpRZ.OptionsColumn.AllowMove = false;
@@ -1243,7 +1243,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRZ1.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRZ1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRZ1, "gcExpRZ1");
-            this.gcExpRZ1.FieldName = "ExpRZ1";
+            this.gcExpRZ1.FieldName = "Rz1";
             this.gcExpRZ1.Name = "gcExpRZ1";
             this.gcExpRZ1.OptionsColumn.AllowEdit = false;
             this.gcExpRZ1.OptionsColumn.AllowMove = false;
@@ -1255,7 +1255,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             this.gcExpRZ2.AppearanceHeader.Options.UseTextOptions = true;
             this.gcExpRZ2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcExpRZ2, "gcExpRZ2");
-            this.gcExpRZ2.FieldName = "ExpRZ2";
+            this.gcExpRZ2.FieldName = "Rz2";
             this.gcExpRZ2.Name = "gcExpRZ2";
             this.gcExpRZ2.OptionsColumn.AllowEdit = false;
             this.gcExpRZ2.OptionsColumn.AllowMove = false;

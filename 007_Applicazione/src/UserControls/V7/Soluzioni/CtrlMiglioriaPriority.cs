@@ -366,7 +366,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.gcDescr.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescr.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescr, "gcDescr");
-            this.gcDescr.FieldName = "DescMotoreUsato";
+            this.gcDescr.FieldName = "Descrizione";
             this.gcDescr.Name = "gcDescr";
             this.gcDescr.OptionsColumn.AllowEdit = false;
             this.gcDescr.OptionsColumn.AllowFocus = false;

@@ -452,7 +452,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.cgNumeroImpianto.AppearanceHeader.Options.UseTextOptions = true;
             this.cgNumeroImpianto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.cgNumeroImpianto, "cgNumeroImpianto");
-            this.cgNumeroImpianto.FieldName = "Impianto.NumeroImpiantoVisibile";
+            this.cgNumeroImpianto.FieldName = "NumeroImpianto";
             this.cgNumeroImpianto.MaxWidth = 50;
             this.cgNumeroImpianto.MinWidth = 50;
             this.cgNumeroImpianto.Name = "cgNumeroImpianto";
@@ -465,7 +465,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Impianto.Descrizione";
+            this.gcDescrizione.FieldName = "Denominazione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;

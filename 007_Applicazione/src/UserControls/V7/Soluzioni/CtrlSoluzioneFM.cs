@@ -518,7 +518,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.cgNumeroImpianto.AppearanceHeader.Options.UseTextOptions = true;
             this.cgNumeroImpianto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.cgNumeroImpianto, "cgNumeroImpianto");
-            this.cgNumeroImpianto.FieldName = "N";
+            this.cgNumeroImpianto.FieldName = "NumeroImpianto";
             this.cgNumeroImpianto.MaxWidth = 90;
             this.cgNumeroImpianto.MinWidth = 90;
             this.cgNumeroImpianto.Name = "cgNumeroImpianto";
@@ -531,7 +531,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "DESCRIZIONE";
+            this.gcDescrizione.FieldName = "Denominazione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;

@@ -767,7 +767,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.cgNumeroImpianto.AppearanceHeader.Options.UseTextOptions = true;
             this.cgNumeroImpianto.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.cgNumeroImpianto, "cgNumeroImpianto");
-            this.cgNumeroImpianto.FieldName = "Impianto.NUMERO";
+            this.cgNumeroImpianto.FieldName = "NumeroImpianto";
             this.cgNumeroImpianto.MaxWidth = 60;
             this.cgNumeroImpianto.MinWidth = 60;
             this.cgNumeroImpianto.Name = "cgNumeroImpianto";
@@ -780,7 +780,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.gcDescrizione.AppearanceHeader.Options.UseTextOptions = true;
             this.gcDescrizione.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gcDescrizione, "gcDescrizione");
-            this.gcDescrizione.FieldName = "Impianto.DESC";
+            this.gcDescrizione.FieldName = "Denominazione";
             this.gcDescrizione.Name = "gcDescrizione";
             this.gcDescrizione.OptionsColumn.AllowEdit = false;
             this.gcDescrizione.OptionsColumn.AllowFocus = false;

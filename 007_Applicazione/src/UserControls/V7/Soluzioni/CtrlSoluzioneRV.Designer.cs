@@ -382,7 +382,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.gridColumn1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn1, "gridColumn1");
-            this.gridColumn1.FieldName = "Codice";
+            this.gridColumn1.FieldName = "NumeroLinea";
             this.gridColumn1.MaxWidth = 40;
             this.gridColumn1.MinWidth = 40;
             this.gridColumn1.Name = "gridColumn1";
@@ -395,7 +395,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             this.gridColumn2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             resources.ApplyResources(this.gridColumn2, "gridColumn2");
-            this.gridColumn2.FieldName = "Descrizione";
+            this.gridColumn2.FieldName = "Denominazione";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.OptionsColumn.AllowEdit = false;
             this.gridColumn2.OptionsColumn.AllowFocus = false;

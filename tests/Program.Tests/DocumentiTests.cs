@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Biz;
+using Applicazione.UserControls;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Documents in the main window: new (V7 and V6) from the template, save, save as, close, open
+    /// again, refusal of a file that is not a document, recent lists, and copying the client from
+    /// one open document to another by dragging its tree node.
+    /// </summary>
+    public class DocumentiTests : IDisposable
+    {
+        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DocumentiTests).Assembly.Location), "..", "..", "..", "..", "bin"));
+
+        private readonly string cartella = Path.Combine(Path.GetTempPath(), "documenti-" + Guid.NewGuid().ToString("N"));
+        private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        private readonly System.Globalization.CultureInfo culturaPrima = System.Threading.Thread.CurrentThread.CurrentCulture;
+        private readonly FrmMain frm;
+
+        public DocumentiTests()
+        {
+            // the documents are unpacked under the program's data folder: one of the test's own
+            Directory.CreateDirectory(cartella);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(cartella, "dati"));
+            // the program's culture: the version file of a document is written and read with it
+            CultureManager.Initilise("it-IT");
+            FulminiTipologie.Initialise();
+            frm = new FrmMain(new string[0]);
+            frm.Show();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in frm.MdiChildren)
+                f.Dispose();
+            frm.Dispose();
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", xdgPrima);
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
+            try { Directory.Delete(cartella, true); } catch { }
+        }
+
+        private object Chiama(string metodo, params object[] argomenti)
+        {
+            object r = typeof(FrmMain).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                .First(m => m.Name == metodo && m.GetParameters().Length == argomenti.Length).Invoke(frm, argomenti);
+            Application.DoEvents();
+            return r;
+        }
+
+        private static T Campo<T>(object o, string nome)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(nome);
+        }
+
+        private static TreeListNode Nodo(FrmDoc doc, Type tipo)
+        {
+            var pila = new Stack<TreeListNode>(Campo<TreeList>(Campo<CtrlDati>(doc, "ctrlDati1"), "treeList1").Nodes.Cast<TreeListNode>());
+            while (pila.Count > 0)
+            {
+                TreeListNode n = pila.Pop();
+                if (tipo.IsInstanceOfType(n.Tag)) return n;
+                foreach (TreeListNode c in n.Nodes) pila.Push(c);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Answers the program's modal windows while they are open: a message box with the given
+        /// button (its text is kept), a file dialog with the given file name.
+        /// </summary>
+        private sealed class Risposte : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 100 };
+            internal readonly List<string> Messaggi = new List<string>();
+            internal string Bottone = "No";
+            internal string NomeFile;
+
+            internal Risposte()
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        var bottoni = Tutti(f).OfType<Button>().ToList();
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            Messaggi.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            (bottoni.FirstOrDefault(b => b.Text.Replace("&", "") == Bottone) ?? bottoni.First()).PerformClick();
+                        }
+                        else if (f.GetType().FullName.EndsWith("CommonDialog+DialogForm"))
+                        {
+                            Tutti(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = NomeFile;
+                            bottoni.First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                        }
+                    }
+                };
+                timer.Start();
+            }
+
+            private static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
+
+            public void Dispose() => timer.Dispose();
+        }
+
+        [Fact]
+        public void NewV7AndV6DocumentsAreSavedClosedAndOpenedAgainAndANonDocumentIsRefused()
+        {
+            using (var risposte = new Risposte())
+            {
+                foreach (Documento.DocVersion versione in new[] { Documento.DocVersion.V7, Documento.DocVersion.V6 })
+                {
+                    // what the backstage's "new" buttons do, on the template that ships in bin
+                    var dm = (DocManager)Chiama("CaricaDocManager", Path.Combine(Bin, "Template.efu"), false, false);
+                    dm.Documento.Versione = versione;
+                    var doc = (FrmDoc)Chiama("MostraDocumento", dm);
+                    Assert.IsType<CtrlDatiGenerali>(doc.CurrentControl);
+
+                    // the client's name typed in its page
+                    Campo<TreeList>(Campo<CtrlDati>(doc, "ctrlDati1"), "treeList1").FocusedNode = Nodo(doc, typeof(Applicazione.Common.Committente));
+                    Campo<DevExpress.XtraEditors.TextEdit>(doc.CurrentControl, "txtNome").EditValue = "Mario " + versione;
+
+                    string file = Path.Combine(cartella, versione + ".efu");
+                    risposte.NomeFile = Path.Combine(cartella, versione.ToString());
+                    Chiama("btnSalva_ItemClick", null, null);
+                    Assert.True(File.Exists(file));
+                    Assert.Equal(file, dm.FilePath);
+                    Assert.Equal(dm.FileFullName, doc.Text);
+                    Assert.False(dm.Documento.IsModified);
+
+                    // save as asks first, then writes a second file and the document follows it
+                    risposte.Bottone = "Yes";
+                    risposte.NomeFile = Path.Combine(cartella, versione + "-copia");
+                    Chiama("btnSalvaConNome_ItemClick", null, null);
+                    Assert.True(File.Exists(Path.Combine(cartella, versione + "-copia.efu")));
+                    Assert.Equal(Path.Combine(cartella, versione + "-copia.efu"), dm.FilePath);
+
+                    // nothing left to save: closing asks nothing
+                    int domande = risposte.Messaggi.Count;
+                    Chiama("btnChiudiHome_ItemClick", null, null);
+                    Assert.Empty(frm.MdiChildren);
+                    Assert.Equal(domande, risposte.Messaggi.Count);
+                    Assert.Contains("<Nome>Mario " + versione + "</Nome>", LeggiXml(file));
+
+                    Chiama("ApriFile", file);
+                    var riaperto = (FrmDoc)frm.ActiveMdiChild;
+                    Assert.Equal(file, riaperto.DocManager.FilePath);
+                    Assert.Equal(versione, riaperto.DocManager.Documento.Versione);
+                    Assert.Equal("Mario " + versione, riaperto.DocManager.Documento.Committente.Nome);
+                    Chiama("btnChiudiHome_ItemClick", null, null);
+                }
+
+                // the recent lists hold the saved files, and the Open tab shows them when reloaded
+                Assert.Contains(Path.Combine(cartella, "V6.efu"), Applicazione.Global.ApplicationData.RecentFilesManager.RecentFiles.Select(r => r.FilePath));
+                var home = Campo<Applicazione.UserControls.CtrlsHome.CtrlHomeApri>(frm, "ctrlHomeApri");
+                home.LoadData();
+                Assert.Equal(Applicazione.Language.UserControls.CtrlsHome.ResCtrlHomeApri.DocumentiRecenti, Campo<Control>(home, "lblElenco").Text);
+
+                // a file that is not a document: the code's message, no window
+                string finto = Path.Combine(cartella, "finto.efu");
+                File.WriteAllText(finto, "non un documento");
+                risposte.Messaggi.Clear();
+                Chiama("ApriFile", finto);
+                Assert.Empty(frm.MdiChildren);
+                Assert.StartsWith(Applicazione.Language.Biz.ResDocManager.FileNonCompatibile.Split('{')[0], Assert.Single(risposte.Messaggi));
+
+                // a recent file that is gone: the code's message, and it leaves the list
+                string sparito = Path.Combine(cartella, "sparito.efu");
+                Applicazione.Global.ApplicationData.RecentFilesManager.AddRecentFile(sparito);
+                risposte.Messaggi.Clear();
+                Chiama("ctrlManagerImpianti_SelectedObject", home, new Solrozo.Base.Events.ObjectEventArgs(
+                    Applicazione.Global.ApplicationData.RecentFilesManager.RecentFiles.First(r => r.FilePath == sparito)));
+                Assert.Equal(Applicazione.Language.ResErrorMessages.EFileNonEsiste, Assert.Single(risposte.Messaggi));
+                Assert.DoesNotContain(sparito, Applicazione.Global.ApplicationData.RecentFilesManager.RecentFiles.Select(r => r.FilePath));
+            }
+        }
+
+        [Fact]
+        public void ClientDraggedToAnotherDocumentArrivesAndAChangedDocumentAsksBeforeClosing()
+        {
+            string a = Path.Combine(cartella, "a.efu"), b = Path.Combine(cartella, "b.efu");
+            File.Copy(Path.Combine(Bin, "Esempi", "Esempio.efu"), a);
+            File.Copy(Path.Combine(Bin, "Esempi", "Esempio.efu"), b);
+            using (var risposte = new Risposte())
+            {
+                Chiama("ApriFile", a);
+                Assert.Empty(risposte.Messaggi);
+                var docA = (FrmDoc)frm.ActiveMdiChild;
+                docA.DocManager.Documento.Committente.Nome = "Anna";
+                docA.DocManager.Documento.Committente.Cognome = "Verdi";
+                Chiama("ApriFile", b);
+                var docB = (FrmDoc)frm.ActiveMdiChild;
+                Assert.NotSame(docA, docB);
+
+                var ctrlB = Campo<CtrlDati>(docB, "ctrlDati1");
+                var treeB = Campo<TreeList>(ctrlB, "treeList1");
+                var proprio = new DragEventArgs(new DataObject(typeof(TreeListNode).FullName, Nodo(docB, typeof(Applicazione.Common.Committente))), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                typeof(CtrlDati).GetMethod("treeList_DragOver", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctrlB, new object[] { treeB, proprio });
+                Assert.Equal(DragDropEffects.None, proprio.Effect);
+
+                var altro = new DragEventArgs(new DataObject(typeof(TreeListNode).FullName, Nodo(docA, typeof(Applicazione.Common.Committente))), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                typeof(CtrlDati).GetMethod("treeList_DragOver", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctrlB, new object[] { treeB, altro });
+                Assert.Equal(DragDropEffects.Copy, altro.Effect);
+                typeof(CtrlDati).GetMethod("treeList_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctrlB, new object[] { treeB, altro });
+                Assert.Equal("Verdi", docB.DocManager.Documento.Committente.Cognome);
+                Assert.True(docB.DocManager.Documento.IsModified);
+                Assert.IsType<CtrlCommittente>(docB.CurrentControl);
+
+                // the changed document asks: Cancel keeps it, No closes it without writing
+                risposte.Bottone = "Cancel";
+                Chiama("btnChiudiHome_ItemClick", null, null);
+                Assert.Equal(2, frm.MdiChildren.Length);
+                risposte.Bottone = "No";
+                Chiama("btnChiudiHome_ItemClick", null, null);
+                Assert.Single(frm.MdiChildren);
+                Assert.DoesNotContain("Verdi", LeggiXml(b));
+                Assert.Equal(2, risposte.Messaggi.Count);
+
+                // the unchanged one closes without a question, and the commands follow
+                Chiama("btnChiudiTutto_ItemClick", null, null);
+                Application.DoEvents();
+                Assert.Empty(frm.MdiChildren);
+                Assert.Equal(2, risposte.Messaggi.Count);
+                Assert.False(Campo<DevExpress.XtraBars.BarItem>(frm, "btnSalva").Enabled);
+            }
+        }
+
+        private static string LeggiXml(string efu)
+        {
+            using (var zip = System.IO.Compression.ZipFile.OpenRead(efu))
+            using (var r = new StreamReader(zip.GetEntry("Documento.xml").Open()))
+                return r.ReadToEnd();
+        }
+    }
+}
