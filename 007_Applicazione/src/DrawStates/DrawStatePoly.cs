@@ -314,7 +314,7 @@ namespace Applicazione.DrawStates
 
                     }
                 }
-                currentDim.Deleted = false;
+                currentDim.Deleted = true;
                 // Clears any items marked for erase in the document so they do not stay in the
                 // entity list after the preview.
                 ctrlCalcoloArea.VDraw.ActiveDocument.ClearEraseItems();

@@ -858,17 +858,17 @@ namespace Applicazione.UserControls
         private void biZoomAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
-            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.E));
+            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.A));
         }
 
         private void biZoomE_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.W));
+            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.E));
         }
 
         private void biZoolIn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.P));
+            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.IN));
         }
 
         private void biZoomOut_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -878,12 +878,12 @@ namespace Applicazione.UserControls
 
         private void biZoomP_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.IN));
+            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.P));
         }
 
         private void biZoomW_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.E));
+            currentDrawState.DoAction(new ActionZoom(ActionZoom.Zoom.W));
         }
 
         /// <summary>
