@@ -188,6 +188,16 @@ namespace Program.Tests
                         Assert.Equal(6.5, s.NSG, 6);
                         Assert.Equal("Roma", s.Comune.Nome);
                     }
+
+                    // the chosen consultation goes with the document when it is saved and opened again
+                    var xml = new System.Xml.XmlDocument();
+                    var nodo = xml.AppendChild(xml.CreateElement("V7"));
+                    doc.DatiV7.Save(nodo);
+                    var riaperto = new Documento();
+                    riaperto.DatiV7.Load(nodo, 0m);
+                    Assert.NotNull(riaperto.DatiV7.Struttura.ProdisData);
+                    Assert.Equal("058091", riaperto.DatiV7.Struttura.ProdisData.globalData.istatCode);
+                    Assert.Equal(3.25, riaperto.DatiV7.Struttura.ProdisData.globalData.ngValue);
                 }
                 finally
                 {
