@@ -207,9 +207,9 @@ namespace Applicazione.UserControls.V7
                 page.BackColor = System.Drawing.Color.LightBlue;
                 page.Text = impiantoZona.Zona.Denominazione;
 
-                // The child control starts hidden; it is loaded only when its tab is selected, in
-                // tabCtrlZone_SelectedPageChanged.
-                CtrlImpiantoZona ctrlImpiantoZona = new CtrlImpiantoZona() { Visible = false, Dock = DockStyle.Fill };
+                // The child control is shown with its tab page; it is loaded again whenever its tab
+                // is selected, in tabCtrlZone_SelectedPageChanged.
+                CtrlImpiantoZona ctrlImpiantoZona = new CtrlImpiantoZona() { Dock = DockStyle.Fill };
 
                 ctrlImpiantoZona.SetData(impiantoZona);
                 ctrlImpiantoZona.ModifiedData += Ctrl_ModifiedData;

@@ -272,7 +272,7 @@ namespace Applicazione.UserControls.V7
         {
 
             this.cmbStrutturaBenConnessaATerra.Properties.Items.Clear();
-            this.cmbStrutturaBenConnessaATerra.Properties.Items.AddRange(ResStringhe.DescrizioneNoSi.Split(';'));
+            this.cmbStrutturaBenConnessaATerra.Properties.Items.AddRange(ResStringhe.DescrizioneNoSi.Split('|'));
 
         }
 

@@ -225,7 +225,7 @@ namespace Applicazione.UserControls.V7
 		private void InitializeRepository()
 		{
 			this.cmbSottoFittaReteMagliata.Properties.Items.Clear();
-			this.cmbSottoFittaReteMagliata.Properties.Items.AddRange(ResStringhe.DescrizioneNoSi.Split(';'));
+			this.cmbSottoFittaReteMagliata.Properties.Items.AddRange(ResStringhe.DescrizioneNoSi.Split('|'));
 
             ComboFiller.FillComboTipologia(cmbProtezione, FulminiTipologie.ProtezioniLinea);
 		}

@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Biz;
+using Applicazione.UserControls;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+using V7 = Applicazione.Common.V7;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// A V7 document filled in through its pages in the main window: technician, ribbon buttons,
+    /// structure (municipality, flash density, areas by formula), losses, lines, plant; then the
+    /// results and damage frequency pages, the tree icons and the export of the frequency grid.
+    /// The zone page and the R detail page are built on hidden numbers, so they are not used.
+    /// </summary>
+    public class PagineV7Tests : IDisposable
+    {
+        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(PagineV7Tests).Assembly.Location), "..", "..", "..", "..", "bin"));
+        private const BindingFlags Tutto = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private readonly string cartella = Path.Combine(Path.GetTempPath(), "pagine7-" + Guid.NewGuid().ToString("N"));
+        private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        private readonly CultureInfo culturaPrima = System.Threading.Thread.CurrentThread.CurrentCulture;
+        private readonly Applicazione.Common.Tecnico tecnicoPrima = new Applicazione.Common.Tecnico();
+        private readonly string dirPrima = Applicazione.Global.ApplicationData.DirDefault, cartellaPrima = Applicazione.Global.Core.ApplicationData.DefaultFolder;
+        private readonly FrmMain frm;
+        private readonly List<string> messaggi = new List<string>();
+        private Action<Form> dialogo;
+        private string nomeFile;
+
+        public PagineV7Tests()
+        {
+            Directory.CreateDirectory(cartella);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(cartella, "dati"));
+            CultureManager.Initilise("it-IT");
+            FulminiTipologie.Initialise();
+            typeof(DataStoreManager).GetMethod("LoadComuni", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { Path.Combine(Bin, "..", "007_Applicazione", "data", "archivi", "AsysCEI.sol", "DatiComuni.xml") });
+            RegistryManager.LoadTecnico(tecnicoPrima);
+            frm = new FrmMain(new string[0]);
+            frm.Show();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in frm.MdiChildren)
+                f.Dispose();
+            frm.Dispose();
+            RegistryManager.SaveTecnico(tecnicoPrima);
+            // the export moves the folders of the next dialogs into this test's folder, deleted below
+            Applicazione.Global.ApplicationData.DirDefault = dirPrima;
+            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartellaPrima;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", xdgPrima);
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
+            try { Directory.Delete(cartella, true); } catch { }
+        }
+
+        private static T Campo<T>(object o, string nome)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nome, Tutto);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(nome);
+        }
+
+        private static object Chiama(object o, string metodo, params object[] argomenti)
+        {
+            object r = o.GetType().GetMethods(Tutto).First(m => m.Name == metodo && m.GetParameters().Length == argomenti.Length).Invoke(o, argomenti);
+            Application.DoEvents();
+            return r;
+        }
+
+        private static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
+
+        /// <summary>
+        /// Answers the modal windows while they are open: "Yes" to a message box (its text is kept),
+        /// the file name to a file dialog, and a page dialog is filled by <see cref="dialogo"/> and
+        /// confirmed.
+        /// </summary>
+        private Timer Risposte()
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    var bottoni = Tutti(f).OfType<Button>().ToList();
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messaggi.Add((string)f.GetType().GetField("msgbox_text", Tutto).GetValue(f));
+                        bottoni.First(b => b.Text.Replace("&", "") == "Yes" || b.Text == "OK").PerformClick();
+                    }
+                    else if (f.GetType().FullName.EndsWith("CommonDialog+DialogForm"))
+                    {
+                        Tutti(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = nomeFile;
+                        f.BeginInvoke((Action)bottoni.First(b => b.Text == "Save").PerformClick);
+                    }
+                    else if (f is Applicazione.Forms.FrmBaseDialogCtrl && f.Visible)
+                    {
+                        dialogo?.Invoke(f);
+                        Campo<Button>(f, "btnConferma").PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void V7DocumentFilledThroughItsPagesShowsRAndFByHandAChangedZoneChangesFAndTheFGridIsExported()
+        {
+            using (Risposte())
+            {
+                FrmDoc doc = null;
+                TreeList albero = null;
+                Func<object, TreeListNode> nodo = tag => (TreeListNode)Chiama(Campo<object>(Campo<CtrlDati>(doc, "ctrlDati1"), "treeViewManager"), "FindNodeDeep", tag);
+                Func<object, Control> vai = tag =>
+                {
+                    albero.FocusedNode = nodo(tag);
+                    return doc.CurrentControl;
+                };
+                Action nuovo = () =>
+                {
+                    // what the backstage's "new" does, on the template that ships in bin
+                    doc = (FrmDoc)Chiama(frm, "MostraDocumento", Chiama(frm, "CaricaDocManager", Path.Combine(Bin, "Template.efu"), false, false));
+                    albero = Campo<TreeList>(Campo<CtrlDati>(doc, "ctrlDati1"), "treeList1");
+                };
+
+                // the technician saved as default is carried by the next new document
+                nuovo();
+                Control pagina = vai(doc.DocManager.Documento.Tecnico);
+                Campo<TextEdit>(pagina, "txtNome").EditValue = "Anna";
+                Campo<SimpleButton>(pagina, "btnSalvaTecnico").PerformClick();
+                nuovo();
+                Documento documento = doc.DocManager.Documento;
+                Assert.Equal("Anna", documento.Tecnico.Nome);
+
+                // the ribbon: a second zone, two lines, a plant; the tree follows
+                foreach (string b in new[] { "btnAggiungiZona_ItemClick", "btnAggiungiLinea_ItemClick", "btnAggiungiLinea_ItemClick", "btnAggiungiImpianto_ItemClick" })
+                    Chiama(frm, b, null, null);
+                V7.Struttura s = documento.DatiV7.Struttura;
+                Assert.Equal(2, s.Zone.Count);
+                Assert.Equal(2, s.Linee.Count);
+                Assert.All(s.Zone.Cast<object>().Concat(s.Linee).Concat(s.Impianti), o => Assert.NotNull(nodo(o)));
+
+                // structure: importing NG with no municipality is refused; then Milano from the list,
+                // its NG, and AD by the formula of the regular structure (L 20, W 10, H 5)
+                pagina = vai(s);
+                Chiama(pagina, "btnImportaNG_Click", null, null);
+                Assert.Equal(Applicazione.Language.UserControls.ResCtrlStruttura.SelezionareComune, messaggi.Last());
+                var comuni = Campo<LookUpEdit>(pagina, "leComune");
+                Applicazione.Common.Comune milano = ((List<Applicazione.Common.Comune>)comuni.Properties.DataSource).Single(c => c.Nome == "Milano");
+                comuni.EditValue = milano.Codice;
+                Assert.Equal("MI", Campo<TextEdit>(pagina, "txtProvincia").Text);
+                Chiama(pagina, "btnImportaNG_Click", null, null);
+                Campo<ComboBoxEdit>(pagina, "cmbMetodoCalcolo").SelectedIndex = (int)V7.Struttura.MetodiCalcolo.STRUTTURA_REGOLARE;
+                dialogo = f =>
+                {
+                    var calcolo = Tutti(f).OfType<CtrlCalcoloStrutturaRettangolare>().Single();
+                    Campo<SpinEdit>(calcolo, "seLunghezza").EditValue = 20m;
+                    Campo<SpinEdit>(calcolo, "seLarghezza").EditValue = 10m;
+                    Campo<SpinEdit>(calcolo, "seAltezza").EditValue = 5m;
+                };
+                Chiama(pagina, "btnCalcola_Click", null, null);
+                double ad = 20 * 10 + 6 * 5 * (20 + 10) + 9 * Math.PI * 5 * 5;
+                Assert.Equal(ad, (double)Campo<SpinEdit>(pagina, "seAD").Value, 9);
+                // "well connected to earth": Sì
+                Campo<ComboBoxEdit>(pagina, "cmbStrutturaBenConnessaATerra").SelectedIndex = 1;
+
+                // losses: LF2; lines: a 100 m buried section each; the plant on both lines and zones
+                Campo<TextEdit>(vai(s.RischiPage), "txtLf2").Text = "0,001";
+                pagina = vai(s.Impianti[0]);
+                foreach (string lista in new[] { "chkListLinee", "chkListZone" })
+                {
+                    var voci = (CheckedListBox)Chiama(Campo<CheckedComboBoxEdit>(pagina, lista), "CreatePopupControl");
+                    for (int i = 0; i < voci.Items.Count; i++) voci.SetItemChecked(i, true);
+                }
+                Assert.Equal(8, s.NSG);
+
+                // results page, zone 1's RB: ND·PB·(LB2 + LB2E) with ND = NSG·AD·Cd·1e-6 (Cd 1),
+                // PB = Ps·PLPS·rf·rp = 0.2·1·1·1 (a new zone: rf 1, rp 1, LF2E 1)
+                pagina = vai(albero.Nodes[2].Tag);
+                Assert.IsType<Applicazione.UserControls.V7.CtrlPageRisultati>(pagina);
+                var riga = (V7.Risultati)Campo<DevExpress.XtraGrid.Views.Grid.GridView>(pagina, "gridViewRisultati").GetRow(0);
+                Assert.Equal(8 * ad * 1e-6 * 0.2 * (0.001 + 1), riga.Rb, 12);
+                Assert.Equal((int)TreeListManager.ImageIndexes.R_NO, albero.Nodes[2].Nodes[0].ImageIndex);
+                Assert.Equal((int)TreeListManager.ImageIndexes.F_NO, albero.Nodes[2].Nodes[1].ImageIndex);
+
+                // damage frequency: shielded wiring in zone 1 (its tab on the plant page) lowers FM
+                // of zone 1's rows only
+                Func<List<V7.FrequenzaDanno>> righeF = () =>
+                {
+                    var griglia = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(vai(albero.Nodes[2].Nodes[1].Tag), "gridViewExport");
+                    return Enumerable.Range(0, griglia.RowCount).Select(i => (V7.FrequenzaDanno)griglia.GetRow(i)).ToList();
+                };
+                List<V7.FrequenzaDanno> prima = righeF();
+                Assert.True(prima.All(f => f.FM > 0));
+                var schede = Campo<DevExpress.XtraTab.XtraTabControl>(vai(s.Impianti[0]), "tabCtrlZone");
+                Control zona1 = schede.TabPages[0].Controls[0];
+                Assert.True(zona1.Visible);
+                var cablaggio = Campo<ImageComboBoxEdit>(zona1, "cmbTipoCablaggio");
+                cablaggio.EditValue = cablaggio.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Last().Value;
+                List<V7.FrequenzaDanno> dopo = righeF();
+                for (int i = 0; i < dopo.Count; i++)
+                {
+                    if (dopo[i].Zona == s.Zone[0]) Assert.True(dopo[i].FM < prima[i].FM / 1000);
+                    else Assert.Equal(prima[i].FM, dopo[i].FM);
+                }
+
+                // the export of the frequency grid (its save button) holds the values it shows
+                Applicazione.Global.ApplicationData.DirDefault = cartella;
+                nomeFile = Path.Combine(cartella, "frequenze");
+                Chiama(doc.CurrentControl, "btnSalva_Click", null, null);
+                string esportato = File.ReadAllText(Directory.GetFiles(cartella, "frequenze*").Single());
+                Assert.All(dopo, f => Assert.Contains(f.FM.ToString(CultureInfo.InvariantCulture), esportato));
+                Assert.Contains(dopo[0].TotaleFrequenzaDanno.ToString(CultureInfo.InvariantCulture), esportato);
+            }
+        }
+    }
+}
