@@ -32,6 +32,8 @@ namespace Program.Tests
             // the documents are unpacked under the program's data folder: one of the test's own
             Directory.CreateDirectory(cartella);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(cartella, "dati"));
+            // the save dialogs open in this folder, not in one that an earlier test saved to and deleted
+            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartella;
             // the program's culture: the version file of a document is written and read with it
             CultureManager.Initilise("it-IT");
             FulminiTipologie.Initialise();

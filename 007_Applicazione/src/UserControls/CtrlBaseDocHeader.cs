@@ -59,6 +59,7 @@ namespace Applicazione.UserControls
 			// 
 			// pnlCenter2
 			// 
+			this.pnlCenter2.AutoScroll = true;
 			this.pnlCenter2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.pnlCenter2.Dock = DockStyle.Fill;
 			this.pnlCenter2.Location = new Point(0, 40);
