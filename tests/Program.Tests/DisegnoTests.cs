@@ -37,6 +37,7 @@ namespace Program.Tests
         private readonly string cartella = Path.Combine(Path.GetTempPath(), "disegno-" + Guid.NewGuid().ToString("N"));
         private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
         private readonly System.Globalization.CultureInfo culturaPrima = System.Threading.Thread.CurrentThread.CurrentCulture;
+        private readonly string cartellaPrima = Applicazione.Global.Core.ApplicationData.DefaultFolder;
         private readonly FrmMain frm;
         private readonly List<string> messaggi = new List<string>();
 
@@ -55,6 +56,7 @@ namespace Program.Tests
             foreach (Form f in frm.MdiChildren)
                 f.Dispose();
             frm.Dispose();
+            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartellaPrima;
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", xdgPrima);
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
             try { Directory.Delete(cartella, true); } catch { }
@@ -217,12 +219,41 @@ namespace Program.Tests
             Assert.Contains(sup.Id, vdcl);
             Assert.Equal(4, vdcl.Split(new[] { "Layer=\"Pareti\"" }, StringSplitOptions.None).Length - 1);
 
-            // opened again, the drawing shows the surface
+            // the document saved (its save button, a name typed in the dialog), closed and opened
+            // again: the structure keeps the surface and its drawing shows it
+            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartella;
+            string file = Path.Combine(cartella, "Disegno.efu");
+            var dialogo = new Timer { Interval = 100 };
+            dialogo.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.EndsWith("CommonDialog+DialogForm")).ToArray())
+                {
+                    Tutti(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    f.BeginInvoke((Action)Tutti(f).OfType<Button>().First(b => b.Text == "Save").PerformClick);
+                }
+            };
+            dialogo.Start();
+            try
+            {
+                Chiama(frm, "btnSalva_ItemClick", null, null);
+            }
+            finally
+            {
+                dialogo.Dispose();
+            }
+            Assert.Equal(file, doc.DocManager.FilePath);
+            Chiama(frm, "btnChiudiHome_ItemClick", null, null);
+            Assert.Empty(frm.MdiChildren);
+            Chiama(frm, "ApriFile", file);
+            documento = ((FrmDoc)frm.ActiveMdiChild).DocManager.Documento;
+            V7.Struttura riaperta = documento.DatiV7.Struttura;
+            Assert.Equal(V7.Struttura.MetodiCalcolo.DISEGNO, riaperta.MetodoCalcolo);
+            Assert.Equal(ad, riaperta.AD);
             using (var ancora = new CtrlCalcoloAreaProtezione())
             {
                 ancora.FilePathAreeProtezioneImg = documento.FileDisegnoStruttura;
                 ancora.FilePathAreeProtezioneVDCL = documento.FileDisegnoVdcl;
-                ancora.SetData(clone);
+                ancora.SetData(riaperta);
                 Assert.Contains(ancora.VDraw.ActiveDocument.ActiveLayOut.Entities.OfType<vdPolyline>(),
                     p => p.XProperties.FindName("UrlTetto")?.PropValue?.ToString() == sup.Id && p.VertexList.Count == 4);
             }
