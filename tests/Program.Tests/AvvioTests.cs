@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Xunit;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -14,7 +15,6 @@ namespace Program.Tests
     /// </summary>
     public class AvvioTests
     {
-        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(AvvioTests).Assembly.Location), "..", "..", "..", "..", "bin"));
 
         private static Process Avvia(string home, string tmp, params string[] args)
         {

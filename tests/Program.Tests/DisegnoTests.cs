@@ -21,6 +21,7 @@ using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using Xunit;
 using V7 = Applicazione.Common.V7;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -31,8 +32,6 @@ namespace Program.Tests
     /// </summary>
     public class DisegnoTests : IDisposable
     {
-        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DisegnoTests).Assembly.Location), "..", "..", "..", "..", "bin"));
-        private const BindingFlags Tutto = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         private readonly string cartella = Path.Combine(Path.GetTempPath(), "disegno-" + Guid.NewGuid().ToString("N"));
         private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
@@ -61,25 +60,6 @@ namespace Program.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
             try { Directory.Delete(cartella, true); } catch { }
         }
-
-        private static T Campo<T>(object o, string nome)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nome, Tutto);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(nome);
-        }
-
-        private static object Chiama(object o, string metodo, params object[] argomenti)
-        {
-            object r = o.GetType().GetMethods(Tutto).First(m => m.Name == metodo && m.GetParameters().Length == argomenti.Length).Invoke(o, argomenti);
-            Application.DoEvents();
-            return r;
-        }
-
-        private static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
 
         private static T Trova<T>() where T : Control =>
             Application.OpenForms.Cast<Form>().ToArray().SelectMany(Tutti).OfType<T>().FirstOrDefault(c => c.Visible && c.IsHandleCreated);

@@ -10,6 +10,7 @@ using Applicazione.UserControls;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Xunit;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -20,7 +21,6 @@ namespace Program.Tests
     /// </summary>
     public class DocumentiTests : IDisposable
     {
-        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DocumentiTests).Assembly.Location), "..", "..", "..", "..", "bin"));
 
         private readonly string cartella = Path.Combine(Path.GetTempPath(), "documenti-" + Guid.NewGuid().ToString("N"));
         private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
@@ -51,23 +51,7 @@ namespace Program.Tests
             try { Directory.Delete(cartella, true); } catch { }
         }
 
-        private object Chiama(string metodo, params object[] argomenti)
-        {
-            object r = typeof(FrmMain).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
-                .First(m => m.Name == metodo && m.GetParameters().Length == argomenti.Length).Invoke(frm, argomenti);
-            Application.DoEvents();
-            return r;
-        }
-
-        private static T Campo<T>(object o, string nome)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(nome);
-        }
+        private object Chiama(string metodo, params object[] argomenti) => Programma.Chiama(frm, metodo, argomenti);
 
         private static TreeListNode Nodo(FrmDoc doc, Type tipo)
         {
@@ -113,8 +97,6 @@ namespace Program.Tests
                 };
                 timer.Start();
             }
-
-            private static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
 
             public void Dispose() => timer.Dispose();
         }

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Applicazione.Global;
 using Applicazione.UserControls;
 using Xunit;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -19,10 +20,6 @@ namespace Program.Tests
     /// </summary>
     public class InformazioniOpzioniTests
     {
-        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(InformazioniOpzioniTests).Assembly.Location), "..", "..", "..", "..", "bin"));
-
-        private static T Campo<T>(object o, string nome) =>
-            (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         /// <summary>The options of the registry, read and written as the program's start and close do.</summary>
         private class Registro : Applicazione.Biz.BaseRegistryManager

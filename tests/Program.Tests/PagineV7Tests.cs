@@ -13,6 +13,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Xunit;
 using V7 = Applicazione.Common.V7;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -24,8 +25,6 @@ namespace Program.Tests
     /// </summary>
     public class PagineV7Tests : IDisposable
     {
-        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(PagineV7Tests).Assembly.Location), "..", "..", "..", "..", "bin"));
-        private const BindingFlags Tutto = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         private readonly string cartella = Path.Combine(Path.GetTempPath(), "pagine7-" + Guid.NewGuid().ToString("N"));
         private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
@@ -63,25 +62,6 @@ namespace Program.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
             try { Directory.Delete(cartella, true); } catch { }
         }
-
-        private static T Campo<T>(object o, string nome)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nome, Tutto);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(nome);
-        }
-
-        private static object Chiama(object o, string metodo, params object[] argomenti)
-        {
-            object r = o.GetType().GetMethods(Tutto).First(m => m.Name == metodo && m.GetParameters().Length == argomenti.Length).Invoke(o, argomenti);
-            Application.DoEvents();
-            return r;
-        }
-
-        private static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
 
         /// <summary>
         /// Answers the modal windows while they are open: "Yes" to a message box (its text is kept),

@@ -21,6 +21,7 @@ using PRODIS;
 using Solrozo.TORVIDEX.Prodis;
 using Xunit;
 using V7 = Applicazione.Common.V7;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -36,7 +37,6 @@ namespace Program.Tests
     {
         public ProdisTests() { FulminiTipologie.Initialise(); }
 
-        private static string Bin => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ProdisTests).Assembly.Location), "..", "..", "..", "..", "bin"));
 
         private static readonly GPSLocalita Roma = JsonConvert.DeserializeObject<GPSLocalita>(
             "{ \"Latitudine\": 41.851, \"Longitudine\": 12.5324, \"Altitudine\": 20, \"Citta\": \"Roma\", \"Provincia\": \"RM\" }");

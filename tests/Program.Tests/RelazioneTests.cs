@@ -14,6 +14,7 @@ using Solrozo.TEControl.Styles;
 using Solrozo.TEControl.Styles.Common;
 using Xunit;
 using V7 = Applicazione.Common.V7;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -147,14 +148,14 @@ namespace Program.Tests
             {
                 frm.SetDataGestioneDocumenti(programma, utente, CtrlGestioneModelli.Mode.GESTIONE, string.Empty);
                 frm.Show();
-                var ctrl = (CtrlGestioneModelli)Campo(frm, "ctrlGestioneModelli");
-                var albero = (DevExpress.XtraTreeList.TreeList)Campo(ctrl, "tvModelli");
+                var ctrl = Campo<CtrlGestioneModelli>(frm, "ctrlGestioneModelli");
+                var albero = Campo<DevExpress.XtraTreeList.TreeList>(ctrl, "tvModelli");
                 // The version folder is a root node: no model to duplicate there.
                 albero.FocusedNode = albero.Nodes[0];
-                Assert.False(((DevExpress.XtraBars.BarButtonItem)Campo(ctrl, "btnDuplicaModello")).Enabled);
+                Assert.False(Campo<DevExpress.XtraBars.BarButtonItem>(ctrl, "btnDuplicaModello").Enabled);
                 albero.FocusedNode = albero.Nodes[0].Nodes[0];
                 Assert.Equal(modello, ctrl.FilePathModelloSelezionato);
-                Assert.False(((DevExpress.XtraBars.BarButtonItem)Campo(ctrl, "btnElimina")).Enabled);
+                Assert.False(Campo<DevExpress.XtraBars.BarButtonItem>(ctrl, "btnElimina").Enabled);
 
                 typeof(CtrlGestioneModelli).GetMethod("btnDuplicaModello_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(ctrl, new object[] { null, null });
@@ -187,11 +188,6 @@ namespace Program.Tests
             Assert.Equal(stile.ID, letto.ID);
             Assert.Equal(stile.ListElement.Count, letto.ListElement.Count);
             Directory.Delete(dir, true);
-        }
-
-        private static object Campo(object o, string nome)
-        {
-            return o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
     }
 }

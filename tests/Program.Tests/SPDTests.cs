@@ -12,6 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using V7 = Applicazione.SPD.Common.V7;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -22,9 +23,6 @@ namespace Program.Tests
     public class SPDTests
     {
         public SPDTests() { FulminiTipologie.Initialise(); }
-
-        private static T Campo<T>(object o, string nome) =>
-            (T)o.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
         private static void Premi(object o, string gestore) =>
             o.GetType().GetMethod(gestore, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
