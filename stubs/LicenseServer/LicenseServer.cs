@@ -17,6 +17,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
+using static Stubs.LoopbackHttp;
 
 namespace LicenseServer
 {
@@ -37,28 +38,13 @@ namespace LicenseServer
 		public void Start()
 		{
 			listener.Start();
-			thread = new Thread(Loop) { IsBackground = true, Name = "LicenseServer" };
+			thread = new Thread(() => Serve(listener, Answer, (ctx, ex) => Console.Error.WriteLine(ex.Message))) { IsBackground = true, Name = "LicenseServer" };
 			thread.Start();
 		}
 
 		public void Dispose()
 		{
 			try { listener.Stop(); listener.Close(); } catch (ObjectDisposedException) { }
-		}
-
-		private void Loop()
-		{
-			while (listener.IsListening)
-			{
-				HttpListenerContext ctx;
-				try { ctx = listener.GetContext(); }
-				catch (HttpListenerException) { return; }
-				catch (ObjectDisposedException) { return; }
-				catch (InvalidOperationException) { return; }
-				try { Answer(ctx); }
-				catch (Exception ex) { Console.Error.WriteLine(ex.Message); }
-				finally { try { ctx.Response.Close(); } catch { } }
-			}
 		}
 
 		private static void Answer(HttpListenerContext ctx)
@@ -76,26 +62,16 @@ namespace LicenseServer
 				case "v1/licenza/disconnect":
 				case "json/licenze/id/activate/":
 				case "licenze/disattiva/":
-					Write(ctx.Response, 401, "Licenza rifiutata", "text/plain", "Licenza rifiutata");
+					Write(ctx.Response, 401, "Licenza rifiutata", "Licenza rifiutata");
 					break;
 				case "test_update_licenza.php":
-					Write(ctx.Response, 200, "OK", "application/json",
-						"{\"Stato\":2,\"Scadenza\":null,\"Errore\":\"Licenza inesistente\"}");
+					Write(ctx.Response, 200, "OK",
+						"{\"Stato\":2,\"Scadenza\":null,\"Errore\":\"Licenza inesistente\"}", "application/json");
 					break;
 				default:
-					Write(ctx.Response, 404, "Not Found", "text/plain", "Not Found");
+					Write(ctx.Response, 404, "Not Found", "Not Found");
 					break;
 			}
-		}
-
-		private static void Write(HttpListenerResponse res, int status, string reason, string type, string body)
-		{
-			byte[] bytes = Encoding.UTF8.GetBytes(body);
-			res.StatusCode = status;
-			res.StatusDescription = reason;
-			res.ContentType = type + "; charset=utf-8";
-			res.ContentLength64 = bytes.Length;
-			res.OutputStream.Write(bytes, 0, bytes.Length);
 		}
 
 		public static void Main(string[] args)

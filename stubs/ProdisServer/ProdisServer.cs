@@ -28,6 +28,7 @@ using System.Text;
 using System.Threading;
 using System.Web;
 using Newtonsoft.Json;
+using static Stubs.LoopbackHttp;
 
 namespace ProdisServer
 {
@@ -52,28 +53,13 @@ namespace ProdisServer
 		public void Start()
 		{
 			listener.Start();
-			thread = new Thread(Loop) { IsBackground = true, Name = "ProdisServer" };
+			thread = new Thread(() => Serve(listener, Answer, (ctx, ex) => { try { Write(ctx.Response, 500, "Errore interno", ex.Message); } catch { } })) { IsBackground = true, Name = "ProdisServer" };
 			thread.Start();
 		}
 
 		public void Dispose()
 		{
 			try { listener.Stop(); listener.Close(); } catch (ObjectDisposedException) { }
-		}
-
-		private void Loop()
-		{
-			while (listener.IsListening)
-			{
-				HttpListenerContext ctx;
-				try { ctx = listener.GetContext(); }
-				catch (HttpListenerException) { return; }
-				catch (ObjectDisposedException) { return; }
-				catch (InvalidOperationException) { return; }
-				try { Answer(ctx); }
-				catch (Exception ex) { try { Write(ctx.Response, 500, "Errore interno", ex.Message); } catch { } }
-				finally { try { ctx.Response.Close(); } catch { } }
-			}
 		}
 
 		private void Answer(HttpListenerContext ctx)
@@ -249,16 +235,6 @@ namespace ProdisServer
 		private static void WriteJson(HttpListenerResponse res, object value)
 		{
 			Write(res, 200, "OK", JsonConvert.SerializeObject(value), "application/json");
-		}
-
-		private static void Write(HttpListenerResponse res, int status, string reason, string body, string type = "text/plain")
-		{
-			byte[] bytes = Encoding.UTF8.GetBytes(body);
-			res.StatusCode = status;
-			res.StatusDescription = reason;
-			res.ContentType = type + "; charset=utf-8";
-			res.ContentLength64 = bytes.Length;
-			res.OutputStream.Write(bytes, 0, bytes.Length);
 		}
 
 		public static void Main(string[] args)
