@@ -473,14 +473,11 @@ namespace Solrozo.TEControl
                 frm.CtrlColoreSfondoParagrafo.SetColor(CurrentTextBackColor);
                 if (frm.ShowDialog(FindForm()) != DialogResult.OK)
                     return;
-                string text = tern.Text;
-                int start = tern.SelectionStart;
-                int end = start + tern.SelectionLength;
-                int inizio = start > 0 ? text.LastIndexOf('\n', start - 1) + 1 : 0;
-                int fine = end < text.Length ? text.IndexOf('\n', end) : -1;
-                tern.Select(inizio, (fine < 0 ? text.Length : fine) - inizio);
+                int start = tern.SelectionStart, lunghezza = tern.SelectionLength;
+                (int inizio, int fine) = ParagrafiSelezionati();
+                tern.Select(inizio, fine - inizio);
                 tern.SelectionBackColor = frm.CtrlColoreSfondoParagrafo.Color;
-                tern.Select(start, end - start);
+                tern.Select(start, lunghezza);
             }
         }
 

@@ -63,12 +63,7 @@ namespace Solrozo.TEControl
         {
             if (tern.ReadOnlyMode)
                 return;
-            string text = tern.Text;
-            int start = tern.SelectionStart;
-            int end = start + tern.SelectionLength;
-            int inizio = start > 0 ? text.LastIndexOf('\n', start - 1) + 1 : 0;
-            int fine = end < text.Length ? text.IndexOf('\n', end) : -1;
-            fine = fine < 0 ? text.Length : fine;
+            (int inizio, int fine) = ParagrafiSelezionati();
             tern.Select(inizio, fine - inizio);
             string rtf = tern.SelectedRtf;
             if (string.IsNullOrEmpty(rtf))
@@ -84,6 +79,20 @@ namespace Solrozo.TEControl
             tern.SelectedRtf = rtf;
             tern.Select(inizio, 0);
             tern.Modified = true;
+        }
+
+        /// <summary>
+        /// Inizio del primo e fine dell'ultimo paragrafo toccati dalla selezione (la fine è quella
+        /// del testo quando l'ultimo paragrafo non ha un a capo).
+        /// </summary>
+        private (int inizio, int fine) ParagrafiSelezionati()
+        {
+            string text = tern.Text;
+            int start = tern.SelectionStart;
+            int end = start + tern.SelectionLength;
+            int inizio = start > 0 ? text.LastIndexOf('\n', start - 1) + 1 : 0;
+            int fine = end < text.Length ? text.IndexOf('\n', end) : -1;
+            return (inizio, fine < 0 ? text.Length : fine);
         }
 
         /// <summary>Aggiunge un colore alla tabella dei colori dell'RTF e ne restituisce l'indice.</summary>
@@ -278,9 +287,8 @@ namespace Solrozo.TEControl
             if (tern.ReadOnlyMode)
                 return;
             string text = tern.Text;
-            int start = tern.SelectionStart;
-            int end = start + tern.SelectionLength;
-            int inizio = start > 0 ? text.LastIndexOf('\n', start - 1) + 1 : 0;
+            int end = tern.SelectionStart + tern.SelectionLength;
+            int inizio = ParagrafiSelezionati().inizio;
             List<int> paragrafi = new List<int>();
             int pos = inizio;
             while (true)
