@@ -30,36 +30,11 @@ namespace Program.Tests
     /// drawing of a new document, its areas, undo and redo, the commit into the structure and the
     /// document's drawing files, the drawing saved to a file, and a plan laid under the drawing.
     /// </summary>
-    public class DisegnoTests : IDisposable
+    public class DisegnoTests : FinestraPrincipale
     {
-
-        private readonly string cartella = Path.Combine(Path.GetTempPath(), "disegno-" + Guid.NewGuid().ToString("N"));
-        private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
-        private readonly System.Globalization.CultureInfo culturaPrima = System.Threading.Thread.CurrentThread.CurrentCulture;
-        private readonly string cartellaPrima = Applicazione.Global.Core.ApplicationData.DefaultFolder;
-        private readonly FrmMain frm;
         private readonly List<string> messaggi = new List<string>();
 
-        public DisegnoTests()
-        {
-            Directory.CreateDirectory(cartella);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(cartella, "dati"));
-            CultureManager.Initilise("it-IT");
-            FulminiTipologie.Initialise();
-            frm = new FrmMain(new string[0]);
-            frm.Show();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in frm.MdiChildren)
-                f.Dispose();
-            frm.Dispose();
-            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartellaPrima;
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", xdgPrima);
-            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
-            try { Directory.Delete(cartella, true); } catch { }
-        }
+        public DisegnoTests() : base("disegno") { }
 
         private static T Trova<T>() where T : Control =>
             Application.OpenForms.Cast<Form>().ToArray().SelectMany(Tutti).OfType<T>().FirstOrDefault(c => c.Visible && c.IsHandleCreated);
@@ -83,16 +58,12 @@ namespace Program.Tests
             return (FrmDoc)Chiama(frm, "MostraDocumento", dm);
         }
 
+        /// <summary>Opens the page of the object, as a click on its tree node does.</summary>
         private static void ApriPagina(FrmDoc doc, object oggetto)
         {
-            var pila = new Stack<TreeListNode>(Campo<TreeList>(Campo<CtrlDati>(doc, "ctrlDati1"), "treeList1").Nodes.Cast<TreeListNode>());
-            while (pila.Count > 0)
-            {
-                TreeListNode n = pila.Pop();
-                if (n.Tag == oggetto) { n.TreeList.FocusedNode = n; Application.DoEvents(); return; }
-                foreach (TreeListNode c in n.Nodes) pila.Push(c);
-            }
-            throw new InvalidOperationException("no node");
+            var dati = Campo<CtrlDati>(doc, "ctrlDati1");
+            Campo<TreeList>(dati, "treeList1").FocusedNode = (TreeListNode)Chiama(Campo<object>(dati, "treeViewManager"), "FindNodeDeep", oggetto);
+            Application.DoEvents();
         }
 
         [Fact]
@@ -201,26 +172,9 @@ namespace Program.Tests
 
             // the document saved (its save button, a name typed in the dialog), closed and opened
             // again: the structure keeps the surface and its drawing shows it
-            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartella;
             string file = Path.Combine(cartella, "Disegno.efu");
-            var dialogo = new Timer { Interval = 100 };
-            dialogo.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().FullName.EndsWith("CommonDialog+DialogForm")).ToArray())
-                {
-                    Tutti(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    f.BeginInvoke((Action)Tutti(f).OfType<Button>().First(b => b.Text == "Save").PerformClick);
-                }
-            };
-            dialogo.Start();
-            try
-            {
+            using (new Risposte { NomeFile = file })
                 Chiama(frm, "btnSalva_ItemClick", null, null);
-            }
-            finally
-            {
-                dialogo.Dispose();
-            }
             Assert.Equal(file, doc.DocManager.FilePath);
             Chiama(frm, "btnChiudiHome_ItemClick", null, null);
             Assert.Empty(frm.MdiChildren);

@@ -19,37 +19,9 @@ namespace Program.Tests
     /// again, refusal of a file that is not a document, recent lists, and copying the client from
     /// one open document to another by dragging its tree node.
     /// </summary>
-    public class DocumentiTests : IDisposable
+    public class DocumentiTests : FinestraPrincipale
     {
-
-        private readonly string cartella = Path.Combine(Path.GetTempPath(), "documenti-" + Guid.NewGuid().ToString("N"));
-        private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
-        private readonly System.Globalization.CultureInfo culturaPrima = System.Threading.Thread.CurrentThread.CurrentCulture;
-        private readonly FrmMain frm;
-
-        public DocumentiTests()
-        {
-            // the documents are unpacked under the program's data folder: one of the test's own
-            Directory.CreateDirectory(cartella);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(cartella, "dati"));
-            // the save dialogs open in this folder, not in one that an earlier test saved to and deleted
-            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartella;
-            // the program's culture: the version file of a document is written and read with it
-            CultureManager.Initilise("it-IT");
-            FulminiTipologie.Initialise();
-            frm = new FrmMain(new string[0]);
-            frm.Show();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in frm.MdiChildren)
-                f.Dispose();
-            frm.Dispose();
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", xdgPrima);
-            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
-            try { Directory.Delete(cartella, true); } catch { }
-        }
+        public DocumentiTests() : base("documenti") { }
 
         private object Chiama(string metodo, params object[] argomenti) => Programma.Chiama(frm, metodo, argomenti);
 
@@ -63,42 +35,6 @@ namespace Program.Tests
                 foreach (TreeListNode c in n.Nodes) pila.Push(c);
             }
             return null;
-        }
-
-        /// <summary>
-        /// Answers the program's modal windows while they are open: a message box with the given
-        /// button (its text is kept), a file dialog with the given file name.
-        /// </summary>
-        private sealed class Risposte : IDisposable
-        {
-            private readonly Timer timer = new Timer { Interval = 100 };
-            internal readonly List<string> Messaggi = new List<string>();
-            internal string Bottone = "No";
-            internal string NomeFile;
-
-            internal Risposte()
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        var bottoni = Tutti(f).OfType<Button>().ToList();
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            Messaggi.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                            (bottoni.FirstOrDefault(b => b.Text.Replace("&", "") == Bottone) ?? bottoni.First()).PerformClick();
-                        }
-                        else if (f.GetType().FullName.EndsWith("CommonDialog+DialogForm"))
-                        {
-                            Tutti(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = NomeFile;
-                            bottoni.First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose() => timer.Dispose();
         }
 
         [Fact]

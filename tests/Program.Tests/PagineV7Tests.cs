@@ -23,84 +23,27 @@ namespace Program.Tests
     /// results and damage frequency pages, the tree icons and the export of the frequency grid.
     /// The zone page and the R detail page are built on hidden numbers, so they are not used.
     /// </summary>
-    public class PagineV7Tests : IDisposable
+    public class PagineV7Tests : FinestraPrincipale
     {
-
-        private readonly string cartella = Path.Combine(Path.GetTempPath(), "pagine7-" + Guid.NewGuid().ToString("N"));
-        private readonly string xdgPrima = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
-        private readonly CultureInfo culturaPrima = System.Threading.Thread.CurrentThread.CurrentCulture;
         private readonly Applicazione.Common.Tecnico tecnicoPrima = new Applicazione.Common.Tecnico();
-        private readonly string dirPrima = Applicazione.Global.ApplicationData.DirDefault, cartellaPrima = Applicazione.Global.Core.ApplicationData.DefaultFolder;
-        private readonly FrmMain frm;
-        private readonly List<string> messaggi = new List<string>();
-        private Action<Form> dialogo;
-        private string nomeFile;
 
-        public PagineV7Tests()
+        public PagineV7Tests() : base("pagine7")
         {
-            Directory.CreateDirectory(cartella);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(cartella, "dati"));
-            CultureManager.Initilise("it-IT");
-            FulminiTipologie.Initialise();
             typeof(DataStoreManager).GetMethod("LoadComuni", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { Path.Combine(Bin, "..", "007_Applicazione", "data", "archivi", "AsysCEI.sol", "DatiComuni.xml") });
             RegistryManager.LoadTecnico(tecnicoPrima);
-            frm = new FrmMain(new string[0]);
-            frm.Show();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in frm.MdiChildren)
-                f.Dispose();
-            frm.Dispose();
+            base.Dispose();
             RegistryManager.SaveTecnico(tecnicoPrima);
-            // the export moves the folders of the next dialogs into this test's folder, deleted below
-            Applicazione.Global.ApplicationData.DirDefault = dirPrima;
-            Applicazione.Global.Core.ApplicationData.DefaultFolder = cartellaPrima;
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", xdgPrima);
-            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culturaPrima;
-            try { Directory.Delete(cartella, true); } catch { }
-        }
-
-        /// <summary>
-        /// Answers the modal windows while they are open: "Yes" to a message box (its text is kept),
-        /// the file name to a file dialog, and a page dialog is filled by <see cref="dialogo"/> and
-        /// confirmed.
-        /// </summary>
-        private Timer Risposte()
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    var bottoni = Tutti(f).OfType<Button>().ToList();
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        messaggi.Add((string)f.GetType().GetField("msgbox_text", Tutto).GetValue(f));
-                        bottoni.First(b => b.Text.Replace("&", "") == "Yes" || b.Text == "OK").PerformClick();
-                    }
-                    else if (f.GetType().FullName.EndsWith("CommonDialog+DialogForm"))
-                    {
-                        Tutti(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = nomeFile;
-                        f.BeginInvoke((Action)bottoni.First(b => b.Text == "Save").PerformClick);
-                    }
-                    else if (f is Applicazione.Forms.FrmBaseDialogCtrl && f.Visible)
-                    {
-                        dialogo?.Invoke(f);
-                        Campo<Button>(f, "btnConferma").PerformClick();
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
         [Fact]
         public void V7DocumentFilledThroughItsPagesShowsRAndFByHandAChangedZoneChangesFAndTheFGridIsExported()
         {
-            using (Risposte())
+            using (var risposte = new Risposte { Bottone = "Yes", Dialogo = f => { } })
             {
                 FrmDoc doc = null;
                 TreeList albero = null;
@@ -138,14 +81,14 @@ namespace Program.Tests
                 // its NG, and AD by the formula of the regular structure (L 20, W 10, H 5)
                 pagina = vai(s);
                 Chiama(pagina, "btnImportaNG_Click", null, null);
-                Assert.Equal(Applicazione.Language.UserControls.ResCtrlStruttura.SelezionareComune, messaggi.Last());
+                Assert.Equal(Applicazione.Language.UserControls.ResCtrlStruttura.SelezionareComune, risposte.Messaggi.Last());
                 var comuni = Campo<LookUpEdit>(pagina, "leComune");
                 Applicazione.Common.Comune milano = ((List<Applicazione.Common.Comune>)comuni.Properties.DataSource).Single(c => c.Nome == "Milano");
                 comuni.EditValue = milano.Codice;
                 Assert.Equal("MI", Campo<TextEdit>(pagina, "txtProvincia").Text);
                 Chiama(pagina, "btnImportaNG_Click", null, null);
                 Campo<ComboBoxEdit>(pagina, "cmbMetodoCalcolo").SelectedIndex = (int)V7.Struttura.MetodiCalcolo.STRUTTURA_REGOLARE;
-                dialogo = f =>
+                risposte.Dialogo = f =>
                 {
                     var calcolo = Tutti(f).OfType<CtrlCalcoloStrutturaRettangolare>().Single();
                     Campo<SpinEdit>(calcolo, "seLunghezza").EditValue = 20m;
@@ -199,8 +142,7 @@ namespace Program.Tests
                 }
 
                 // the export of the frequency grid (its save button) holds the values it shows
-                Applicazione.Global.ApplicationData.DirDefault = cartella;
-                nomeFile = Path.Combine(cartella, "frequenze");
+                risposte.NomeFile = Path.Combine(cartella, "frequenze");
                 Chiama(doc.CurrentControl, "btnSalva_Click", null, null);
                 string esportato = File.ReadAllText(Directory.GetFiles(cartella, "frequenze*").Single());
                 Assert.All(dopo, f => Assert.Contains(f.FM.ToString(CultureInfo.InvariantCulture), esportato));
