@@ -314,7 +314,8 @@ namespace VectorDraw.Professional.Control
 			vdMouseMove?.Invoke(e, ref cancel);
 			if (rotating && e.Button == MouseButtons.Left) { Render.Orbit(-(e.X - last.X) * 0.5, (e.Y - last.Y) * 0.5); Invalidate(); }
 			else if (e.Button == MouseButtons.Middle) { Render.Pan(e.X - last.X, e.Y - last.Y); Invalidate(); }
-			if (action != null) { Track(e.Location); Invalidate(); }
+			// once the click has landed, a later move (still queued) does not shift its point
+			if (action != null && !done) { Track(e.Location); Invalidate(); }
 			base.OnMouseMove(e);
 		}
 
