@@ -294,13 +294,20 @@ namespace SolFS
         {
             StorageNode top = this.Root;
             StringBuilder times = new StringBuilder();
-            using (FileStream file = new FileStream(this.FileName, FileMode.Create, FileAccess.Write))
+            // Written beside the archive and then renamed over it, so a process stopped while it
+            // writes leaves the previous archive whole.
+            string temp = this.FileName + ".tmp";
+            using (FileStream file = new FileStream(temp, FileMode.Create, FileAccess.Write))
             using (ZipArchive zip = new ZipArchive(file, ZipArchiveMode.Create))
             {
                 this.Save(zip, top, string.Empty, times);
                 using (StreamWriter writer = new StreamWriter(zip.CreateEntry(TimesEntry).Open(), new UTF8Encoding(false)))
                     writer.Write(times.ToString());
             }
+            if (File.Exists(this.FileName))
+                File.Replace(temp, this.FileName, null);
+            else
+                File.Move(temp, this.FileName);
         }
 
         private void Save(ZipArchive zip, StorageNode folder, string prefix, StringBuilder times)

@@ -51,7 +51,7 @@ namespace Program.Tests
             try
             {
                 Assert.True(Attendi(() => File.Exists(Path.Combine(dati, "Calc", "DatiComuni.xml")), 60), "municipalities not unpacked");
-                Assert.True(File.Exists(Path.Combine(dati, "Archivi", "Programma", "SPD.xml")));
+                Assert.True(Attendi(() => File.Exists(Path.Combine(dati, "Archivi", "Programma", "SPD.xml")), 60), "program archive not unpacked");
                 // the first copy listens on its channel once its main window is up
                 Assert.True(Attendi(() => Directory.Exists(Path.Combine(tmp, "CopyData." + Environment.UserName)), 60), "no CopyData channel");
                 Assert.False(primo.HasExited);
