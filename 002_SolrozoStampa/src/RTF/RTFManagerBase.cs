@@ -219,7 +219,18 @@ namespace Solrozo.Stampa.RTF
                 containsCancel = true;
                 return true;
             }
-            bool isrtf = SetVariable(searchString, out buffer);
+            bool isrtf;
+            try
+            {
+                isrtf = SetVariable(searchString, out buffer);
+            }
+            catch
+            {
+                // A variable that cannot be resolved is written back by name, so it is flagged
+                // as an error below and the remaining variables are still replaced.
+                buffer = new StringBuilder(searchString);
+                isrtf = true;
+            }
             // allowEmptyString is an instance field that DefaultSetVariableCase overwrites from
             // the last matched property's attribute, so this check sees the setting of the most
             // recently resolved property, not a per-call value.
@@ -284,9 +295,9 @@ namespace Solrozo.Stampa.RTF
                 }
                 else
                 {
-                    // A null property value with no format throws here, while String.Format
-                    // renders null as an empty string.
-                    s = value.ToString();
+                    // A null property value with no format renders as an empty string, as
+                    // String.Format does.
+                    s = value == null ? String.Empty : value.ToString();
                 }
             }
             // When no property matches, the variable name itself is appended, which OnReplaceStr
@@ -504,9 +515,8 @@ namespace Solrozo.Stampa.RTF
 
             if (listaBlocchi.Count > 0)
             {
-                // When the last block ends exactly one character before the end, that final
-                // character is not copied.
-                if (incomingOldBlksPos<sb.Length-1)
+                // Any text after the last block is copied up to the end.
+                if (incomingOldBlksPos<sb.Length)
                 {
                     for (int i = incomingOldBlksPos; i < sb.Length; i++)
                         sbFile.Append(sb[i]);
