@@ -163,12 +163,12 @@ namespace Solrozo.Stampa.RTF{public static class Helper{/// <summary>
 						// start marker.
 						residualStr.Append(contenutoRTF.ToString(lastRightBlockEndIndex, blockStartIndex - lastRightBlockEndIndex));
 						if (inserisciVariabileInSostituzioneBlocco)
-						{residualStr.Append("$" + nomeBlocco + "$");
+						{residualStr.Append("$" + blockName + "$");
 						}lastRightBlockEndIndex = indexEnd + endContentLabel.Length;
 }}}}if (ListaBlocchi.Count > 0) {
 				// contenutoRTF is replaced only when at least one block was found; otherwise it is
 				// left as it was.
-				if (lastRightBlockEndIndex < contenutoRTF.Length - 1)
+				if (lastRightBlockEndIndex < contenutoRTF.Length)
 				{residualStr.Append(contenutoRTF.ToString(lastRightBlockEndIndex, contenutoRTF.Length - lastRightBlockEndIndex));
 				}contenutoRTF=residualStr;
 			}residualStr.Length = 0;
