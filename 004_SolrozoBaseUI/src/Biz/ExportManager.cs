@@ -435,8 +435,9 @@ namespace Solrozo.Base.UI.Biz
 			CC.Dispose();
 
 			// Image.FromStream needs its stream open for the image's lifetime, and this stream is
-			// disposed when the method returns.
-			return Image.FromStream(stream);
+			// disposed when the method returns, so a copy that does not depend on it is returned.
+			using Image streamImage = Image.FromStream(stream);
+			return new Bitmap(streamImage);
 		}
 		#endregion
 	}
