@@ -55,7 +55,10 @@ namespace Solrozo.Base.UI.CtrlsHome
 				// Any failure here (missing file, unreadable format, bad path) leaves no preview,
 				// and Paint then draws an empty 160x115 area instead.
 				stream = new FileStream(previewFilePath, FileMode.Open, FileAccess.Read);
-				image = Image.FromStream(stream);
+				using(Image loaded = Image.FromStream(stream))
+				{
+					image = new Bitmap(loaded);
+				}
 			}
 			catch
 			{
@@ -119,6 +122,8 @@ namespace Solrozo.Base.UI.CtrlsHome
 			ImageAttributes imageAttrib = new ImageAttributes();
 			Rectangle rc = new Rectangle(0, 0, imgTmp2.Width, imgTmp2.Height);
 			e.Graphics.DrawImage(imgTmp2, rc, 0, 0, imgTmp2.Width, imgTmp2.Height, GraphicsUnit.Pixel, imageAttrib);
+			imageAttrib.Dispose();
+			imgTmp2.Dispose();
 		}
 
 		/// <summary>
