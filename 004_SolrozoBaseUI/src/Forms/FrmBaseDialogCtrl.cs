@@ -176,10 +176,10 @@ namespace Solrozo.Base.UI.Forms
         /// </summary>
         private void btnConferma_Click(object sender, EventArgs e)
         {         
-            DialogResult result= DialogResult.Cancel;
+            DialogResult result= DialogResult.None;
             if(ctrl!=null)
             {
-                // Commit runs only after ValidateData succeeds. Otherwise the result stays Cancel.
+                // Commit runs only after ValidateData succeeds. Otherwise the result stays None and the form stays open.
                 if (ctrl.ValidateData())
                 {
                     ctrl.Commit();
@@ -216,12 +216,14 @@ namespace Solrozo.Base.UI.Forms
         }
         public System.Windows.Forms.DialogResult ShowDialog(FrmBaseDialogCtrl.Mode mode)
         {
-            // The hosted control is still in pnlMain when the form is disposed, so it is disposed
-            // along with the form.
+            // The hosted control is detached from pnlMain before the form is disposed, so it is
+            // not disposed along with the form.
             using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(mode))
             {
                 frm.SetCtrl(ctrlBase, formBorderStyle: FormBorderStyle.FixedDialog, showControlBox:true );
-                return frm.ShowDialog();
+                System.Windows.Forms.DialogResult result = frm.ShowDialog();
+                frm.SetCtrl(null);
+                return result;
             } 
         }
     }
