@@ -64,8 +64,8 @@ namespace SolFSExtractor.FileSystem
         }
 
         /// <summary>
-        /// Always returns true. Any failure inside the try is swallowed, so the result does not
-        /// mean the file was exported.
+        /// Returns false if any step inside the try throws or the file is not exported, otherwise
+        /// true.
         /// </summary>
         public static bool EsportaFile(string filePathSolf, string filePathSource, string filePathDestination)
         {
@@ -86,14 +86,14 @@ namespace SolFSExtractor.FileSystem
 
                 Solution solution = new Solution(filePathSolf, '/');
                 solution.Open(Solution.EnumSolutionOperations.Load);
-                solution.ExportFile(filePathSource, filePathDestination);
+                bool esportato = solution.ExportFile(filePathSource, filePathDestination);
                 solution.Close();
+                return esportato;
             }
             catch
             {
+                return false;
             }
-            
-            return true;
         }
 
         /// <summary>
