@@ -472,8 +472,8 @@ namespace SolFSExtractor.FileSystem
 
         /// <summary>
         /// Copies a stored file to disk, overwriting any existing target file. SolFS errors are
-        /// rethrown as FSException. Other exceptions, such as disk I/O errors, are only written to
-        /// the console.
+        /// rethrown as FSException. Other exceptions, such as disk I/O errors, are written to the
+        /// console and make the call return false.
         /// </summary>
         public bool ExportFile(string storageFileName, string destinationOnDiskFilename)
         {
@@ -523,6 +523,7 @@ namespace SolFSExtractor.FileSystem
                 }
                 catch (Exception X)
                 {
+                    success = false;
                     System.Console.WriteLine(X.Message);
                 }
             }
