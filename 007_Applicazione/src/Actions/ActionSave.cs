@@ -148,10 +148,12 @@ namespace Applicazione.Actions
 								}
 							}
 
-							// The images and locks are only restored after this call returns. If
-							// it throws, the catch block shows the error and they are not put
-							// back.
-							bool saved = StoreCADManager.SaveVdraw(this.vdraw.ActiveDocument, dlgSave.FilterIndex, fullPath);
+							// The images and locks are restored after this call and the image
+							// copies, even when they throw.
+							bool saved = false;
+							try
+							{
+							saved = StoreCADManager.SaveVdraw(this.vdraw.ActiveDocument, dlgSave.FilterIndex, fullPath);
 
 							if (saved && isHVDraw)
 							{
@@ -170,6 +172,9 @@ namespace Applicazione.Actions
 									}
 								}
 							}
+							}
+							finally
+							{
 							// Ripristino i lock
 							for (int i = 0; i < count; i++)
 							{
@@ -183,6 +188,7 @@ namespace Applicazione.Actions
 								{
 									vdraw.ActiveDocument.Images[i].FileName = pathImages[i];
 								}
+							}
 							}
 							if (saved)
 							{
@@ -234,7 +240,12 @@ namespace Applicazione.Actions
 				// AddFrame may return null, and then there is nothing to remove after the save.
 				vdRect frame = StoreCADManager.AddFrame(vdraw.ActiveDocument);
 				
+				try
+				{
 				vdraw.ActiveDocument.SaveAs(filePath, null, DWGVERSION.AutoCAD2004);
+				}
+				finally
+				{
 
 				if(null!= frame)
 				{
@@ -245,6 +256,7 @@ namespace Applicazione.Actions
 				for (int i = 0; i < count; i++)
 				{
 					vdraw.ActiveDocument.Layers[i].Lock = layerLocked[i]; 
+				}
 				}
 			}
 			catch (Exception ex)
