@@ -114,8 +114,8 @@ namespace Applicazione.Biz
         }
 
         /// <summary>
-        /// Program archives are written only in the internal version. When written, all three files
-        /// are saved, including styles and consultations that Load skipped for program archives.
+        /// Program archives are written only in the internal version. When written, the SPD file is
+        /// always saved; styles and consultations are saved only for non-program archives, as in Load.
         /// </summary>
         internal void Save()
         {
@@ -124,11 +124,14 @@ namespace Applicazione.Biz
                 SPDStream spdStream = new SPDStream();
                 spdStream.Save(FilePathSPD, listaSPD);
 
-                StylesStream stileStream = new StylesStream();
-                stileStream.Save(FileStili, listaStili);
+                if (!isArchivioProgramma)
+                {
+                    StylesStream stileStream = new StylesStream();
+                    stileStream.Save(FileStili, listaStili);
 
-                ProdisStream spdProdrStream = new ProdisStream();
-                spdProdrStream.Save(FilePathProdis, listaConsultazioni);
+                    ProdisStream spdProdrStream = new ProdisStream();
+                    spdProdrStream.Save(FilePathProdis, listaConsultazioni);
+                }
             }
         }
     }
