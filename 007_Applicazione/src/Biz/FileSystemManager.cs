@@ -71,14 +71,17 @@ namespace Applicazione.Biz
         public static void Closedown()
         {
             //compatta gli archivi
-            FSUtility.Compatta(TempPathManager.FolderPathArchivioUtente, PathManager.FilePathArchivioUtente);
+            bool esitoUtente = FSUtility.Compatta(TempPathManager.FolderPathArchivioUtente, PathManager.FilePathArchivioUtente);
             // The program archive is written back only in the internal version.
             if (ApplicationInfo.IsInternalVersion)
             {
                 bool esito = FSUtility.Compatta(TempPathManager.FolderPathArchivioProgramma, PathManager.FilePathArchivioProgramma);
             }
 
-            CleanUp();
+            if (esitoUtente)
+            {
+                CleanUp();
+            }
         }
 
         /// <summary>
