@@ -61,6 +61,8 @@ namespace Applicazione.Biz
                 pgSpin.Buttons.Clear();
             }
 
+            pgSpin.EditValueChanged += rep_EditValueChanged;
+
             if (editValueChangedHandler != null)
             {
                 pgSpin.EditValueChanged += editValueChangedHandler;
@@ -238,7 +240,7 @@ namespace Applicazione.Biz
             DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit RepCheck =
                 new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit {
                     AutoHeight = true,
-                    CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Position,
+                    CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined,
                     PictureChecked = glyphCheck,
                     PictureUnchecked = glyphUncheck,
                 };
