@@ -161,6 +161,7 @@ namespace Applicazione.Biz.V6
         private void Migliora(Zona zona, MiglioriaFactory.ComponentiRischio componenteRischio, Risultati.Rischi rischio)
         {
             // Pairs that are already within the tolerable limit get no improvement.
+            zona = soluzione.Struttura.Zone.Find(x => x.Id == zona.Id);
             bool esito = Verifica(zona, componenteRischio, rischio);
             if (!esito)
             {
@@ -172,6 +173,7 @@ namespace Applicazione.Biz.V6
                 for (int i = 0; i < mpList.Count && !esito; i++)
                 {
                     // verifico se posso assegnare miglioria e ricalcolare
+                    zona = soluzione.Struttura.Zone.Find(x => x.Id == zona.Id);
                     esito = AssegnaMiglioria(mpList[i], zona, componenteRischio, rischio);
                 }
             }
@@ -191,10 +193,10 @@ namespace Applicazione.Biz.V6
                                 esito = (zona.RAR1 <= Parametri.Param.RischioTollerabile);
                                 break;
                             case Risultati.Rischi.R2:
-                                // Here the RA/R2 and RU/R2 pairs always count as not verified.
-                                // They are not compared with the limit, so Migliora always tries
-                                // the selected measures on them.
-                                esito = false;
+                                // Here the RA/R2 pair always counts as verified, because RA is not
+                                // part of R2. The RU/R2 pair always counts as not verified, so
+                                // Migliora always tries the selected measures on it.
+                                esito = true;
                                 break;
                         }
                     }
@@ -650,6 +652,7 @@ namespace Applicazione.Biz.V6
             while (i < listaRischi.Count && !migliorato)
             {
                 Console.WriteLine("Ciclo" + i);
+                listaRischi[i].Zona = soluzione.Struttura.Zone.Find(x => x.Id == listaRischi[i].Zona.Id);
                 migliorato = MiglioraTotale(listaRischi[i]);
                 i++;
             }
