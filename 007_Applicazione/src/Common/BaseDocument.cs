@@ -182,7 +182,7 @@ namespace Applicazione.Common
                 string folderPath = string.Empty;
                 // Directory.GetParent gives null for a root path, so the property then returns an
                 // empty string.
-                var directory = Directory.GetParent(filePath);
+                var directory = string.IsNullOrEmpty(filePath) ? null : Directory.GetParent(filePath);
                 if(directory != null)
                 {
                     folderPath = directory.FullName;
