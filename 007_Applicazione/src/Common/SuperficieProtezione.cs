@@ -116,12 +116,13 @@ namespace Applicazione.Common
         //-----------------------------------------------------------------------
         public void Copy(SuperficieProtezione superficie)
         {
-            // Copy appends the source vertices as clones and never clears the existing list, so
-            // copying into a surface that already has vertices keeps the old ones as well.
+            // Copy replaces the contents of the existing list with clones of the source vertices,
+            // so copying into a surface that already has vertices drops the old ones.
             tipoSuperficie = superficie.tipoSuperficie;
 
-            foreach (VerticeSuperficie vertice in superficie.vertici)
-                this.vertici.Add(vertice.Clone());
+            List<VerticeSuperficie> verticiClonati = superficie.vertici.Select(vertice => vertice.Clone()).ToList();
+            this.vertici.Clear();
+            this.vertici.AddRange(verticiClonati);
 
             descrizione = superficie.descrizione;
             color = superficie.color;
