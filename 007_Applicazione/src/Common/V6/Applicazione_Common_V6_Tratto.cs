@@ -461,9 +461,9 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                // Placeholders 0-4 are the symbols, 5-10 the RTF values of the same factors in the
-                // same order, and 11 the result. The two argument lists must stay aligned.
-                string relazione = string.Format("{0}*{1}*{2}*{3}*{4}*{5} = {6}*{7}*{8}*{9}*{10} = {11}", ResSigle.SiglaNG, AL_Sigla, CI_Sigla, CE_Sigla, CT_Sigla, Linea.Struttura.NG_RTF, AL_RTF, CI_RTF, CE_RTF, CT_RTF, NL_RTF);
+                // Placeholders 0-4 are the symbols, 5-9 the RTF values of the same factors in the
+                // same order, and 10 the result. The two argument lists must stay aligned.
+                string relazione = string.Format("{0}*{1}*{2}*{3}*{4}*0.1 = {5}*{6}*{7}*{8}*{9}*0.1 = {10}", ResSigle.SiglaNG, AL_Sigla, CI_Sigla, CE_Sigla, CT_Sigla, Linea.Struttura.NG_RTF, AL_RTF, CI_RTF, CE_RTF, CT_RTF, NL_RTF);
                 // The main formula is followed by the NG formula and the formula of each factor,
                 // separated by "<br />".
                 return Helper.FRML(NL_Sigla, relazione) + "<br />" + Linea.Struttura.NG_Formula + "<br />" + AL_Formula + "<br />" + CI_Formula + "<br />" + CE_Formula + "<br />" + CT_Formula;
@@ -475,7 +475,7 @@ namespace Applicazione.Common.V6
             get
             {
                 // The layout is the same as in NL_Formula, with AI taking the place of AL.
-                string relazione = string.Format("{0}*{1}*{2}*{3}*{4}*{5} = {6}*{7}*{8}*{9}*{10} = {11}", ResSigle.SiglaNG, AI_Sigla, CI_Sigla, CE_Sigla, CT_Sigla, Linea.Struttura.NG_RTF, AI_RTF, CI_RTF, CE_RTF, CT_RTF, NI_RTF);
+                string relazione = string.Format("{0}*{1}*{2}*{3}*{4}*0.1 = {5}*{6}*{7}*{8}*{9}*0.1 = {10}", ResSigle.SiglaNG, AI_Sigla, CI_Sigla, CE_Sigla, CT_Sigla, Linea.Struttura.NG_RTF, AI_RTF, CI_RTF, CE_RTF, CT_RTF, NI_RTF);
                 return Helper.FRML(NI_Sigla, relazione) + "<br />" + Linea.Struttura.NG_Formula + "<br />" + AI_Formula + "<br />" + CI_Formula + "<br />" + CE_Formula + "<br />" + CT_Formula;
             }
         }
@@ -644,11 +644,11 @@ namespace Applicazione.Common.V6
         {
             get
             {
-                // Above a resistivity of 100, AL grows with its square root. For 400 and a length
+                // Above a resistivity of 400, AL grows with its square root. For 400 and a length
                 // of 1000: 0.002*20*1000 = 40. At 400 this equals the 0.04*1000 of the other
                 // branch. At 100, which takes the else branch, the result is 40 rather than
                 // 0.002*10*1000 = 20.
-                if (Linea.Struttura.Resistivita > 100)
+                if (Linea.Struttura.Resistivita > 400)
                     return 0.002 * System.Math.Sqrt(Linea.Struttura.Resistivita) * Lunghezza;
                 else
                     return 0.04 * Lunghezza;
