@@ -127,13 +127,13 @@ namespace Applicazione.Common.V6
         }
 
         /// <summary>
-        /// This returns the formatted PTU only when PTU is above 1. Every other value gives "1".
+        /// This returns the formatted PTU only when PTU is below 1. Every other value gives "1".
         /// </summary>
         public string PTUTxt
         {
             get
             {
-                if (PTU > 1)
+                if (PTU < 1)
                 {
                     return string.Format("{0}", PTU);
                 }
