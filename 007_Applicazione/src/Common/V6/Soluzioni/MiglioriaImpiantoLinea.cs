@@ -52,10 +52,14 @@ namespace Applicazione.Common.V6.Soluzioni
 
             if (result)
             {
-                // Compares references, so the line must already be the model's instance, as Copy
-                // provides. A placeholder from Load would always look different.
-                if (impianto.Linea != linea)
-                    impianto.Linea = this.linea;
+                // Compares references, so the line is first resolved to the model's instance by Id.
+                // A line that is no longer in the model cannot be rebound, so the improvement is
+                // dropped, as for a missing installation.
+                Linea _linea = (linea == null) ? null : struttura.Linee.Find(delegate(Linea x) { return x.Id == linea.Id; });
+                if (linea != null && _linea == null)
+                    result = false;
+                else if (impianto.Linea != _linea)
+                    impianto.Linea = _linea;
                 else
                     result = false;
             }
@@ -68,7 +72,8 @@ namespace Applicazione.Common.V6.Soluzioni
         {
             base.Load(xmlNode, fileVersion);
             // Always creates a placeholder, even when Save wrote no LINEA_ID because the line was
-            // null. The null choice is therefore not restored.
+            // null; Soluzione.Load then relinks it by Id, and an empty Id finds no line, so the
+            // null choice comes back there.
             linea = new Linea(null) { Id = XmlUtility.GetString(xmlNode, "LINEA_ID") };
         }
 
