@@ -75,7 +75,7 @@ namespace Applicazione.Common.V6.Soluzioni
 
             MiglioriaLineaMisureProtezioni m = miglioria as MiglioriaLineaMisureProtezioni;
             if (m != null)
-                this.misure = m.misure;
+                this.misure.Copy(m.misure);
         }
     }
 }
