@@ -14,10 +14,9 @@ namespace Applicazione.Common.V6.Soluzioni {
         private bool altaResistenzaVersoTerra;
         private bool suoloConAsfaltoOGhiaia;
         /// <summary>
-        /// Joins the names of the active measures in Descrizione; it is static and never assigned
-        /// in this class, so its value comes from outside these lines.
+        /// Joins the names of the active measures in Descrizione.
         /// </summary>
-        private static string SEPARATOR;
+        private static string SEPARATOR = "; ";
 
         public MiglioriaZonaMisureProtezioneEsterne() {
             cartelliAmmonitori = false;
