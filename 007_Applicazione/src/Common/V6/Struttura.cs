@@ -1749,10 +1749,17 @@ namespace Applicazione.Common.V6
             string sourceFileOnDiskVDCL = st.Documento.FileDisegnoVdcl;
             string destinationFileOnDisk = Documento.FileDisegnoStruttura;
             string destinationFileOnDiskVDCL = Documento.FileDisegnoVdcl;
-            // File.Copy without overwrite throws if the destination drawing files already exist.
-            // The structure data has already been copied at that point.
-            System.IO.File.Copy(sourceFileOnDisk, destinationFileOnDisk);
-            System.IO.File.Copy(sourceFileOnDiskVDCL, destinationFileOnDiskVDCL);
+            // Existing destination drawing files are overwritten. Nothing is copied when source
+            // and destination are the same files.
+            if (!string.Equals(System.IO.Path.GetFullPath(sourceFileOnDisk), System.IO.Path.GetFullPath(destinationFileOnDisk), StringComparison.OrdinalIgnoreCase))
+            {
+                System.IO.File.Copy(sourceFileOnDisk, destinationFileOnDisk, true);
+            }
+
+            if (!string.Equals(System.IO.Path.GetFullPath(sourceFileOnDiskVDCL), System.IO.Path.GetFullPath(destinationFileOnDiskVDCL), StringComparison.OrdinalIgnoreCase))
+            {
+                System.IO.File.Copy(sourceFileOnDiskVDCL, destinationFileOnDiskVDCL, true);
+            }
         }
         /// <summary>
         /// Copia il contenuto della struttura pass-in in questa struttura
@@ -1940,7 +1947,7 @@ namespace Applicazione.Common.V6
             else
             {
                 geometriaStruttura = new GeometriaStruttura();
-                geometriaStruttura.Lunghezza = XmlUtility.GetDouble(xmlNode, "Linea");
+                geometriaStruttura.Lunghezza = XmlUtility.GetDouble(xmlNode, "lunghezza");
                 geometriaStruttura.Larghezza = XmlUtility.GetDouble(xmlNode, "larghezza");
                 geometriaStruttura.Altezza = XmlUtility.GetDouble(xmlNode, "altezza");
                 geometriaStruttura.AltezzaProtrusione = XmlUtility.GetDouble(xmlNode, "altezzaProtrusione");
