@@ -149,7 +149,7 @@ namespace Applicazione.Common.V6
 		{
 			get
 			{
-				return Lunghezza * larghezza + 3 * altezza * (Lunghezza + larghezza) + 3 * altezza *
+				return Lunghezza * larghezza + 3 * altezza * (Lunghezza + larghezza) + 9 * altezza *
 							  altezza;
 			}
 		}
@@ -302,7 +302,7 @@ namespace Applicazione.Common.V6
 			{
 				string result =
 					string.Format(
-						"{0}\\par={1}\\par={2}\\par={3}\\par=9*{4}*{5}*{6}*{7}*{8}",
+						"{0}\\par={1}\\par={2}\\par={3}{4}9*{5}*{6}*{7}*{8}{9}{10}",
 						ResSigle.SiglaNG, ADJ_Sigla, CDJ_Sigla, CT_Sigla, "$=", Linea.Struttura.NG_RTF, ADJ_RTF, CDJ_RTF, CT_RTF,
 						"$=", NDJ_RTF);
 				return Helper.FRML(NDJ_Sigla, result) + "\\par=" + Linea.Struttura.NG_Formula + "\\par=" + ADJ_Formula + "\\par=" + CDJ_Formula + "\\par=" + CT_Formula;
