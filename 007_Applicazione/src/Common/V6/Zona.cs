@@ -418,7 +418,7 @@ namespace Applicazione.Common.V6
 
         /// <summary>
         /// When an explosion risk is present, entry 0 is shown regardless of the chosen measure,
-        /// matching Rp being forced to 0.
+        /// matching Rp being forced to 1.
         /// </summary>
         public string MisureAntincendioTxt
         {
@@ -916,14 +916,14 @@ namespace Applicazione.Common.V6
         }
 
         /// <summary>
-        /// Rp is forced to 0 whenever any explosion zone is set, and the selected fire measure is
-        /// ignored. Because Rp multiplies every LB/LV term below, those terms are 0 in that case.
+        /// Rp is forced to 1 whenever any explosion zone is set, and the selected fire measure is
+        /// ignored. Because Rp multiplies every LB/LV term below, no fire-measure reduction applies in that case.
         /// </summary>
         public double Rp
         {
             get
             {
-                double rp = 0.0;
+                double rp = 1.0;
                 if(!this.RischioEsplosionePresente)
                     rp = this.misuraAntincendio.Valore;
 
