@@ -160,9 +160,8 @@ namespace Applicazione.Common.V7
         }
 
         /// <summary>
-        /// Differs from the zone form only in the step line for PC, which comes from the supply
-        /// line. The substituted value is still zona.PC_RTF, so the numbers shown are the zone's PC
-        /// while the explanation shown is the line's.
+        /// Differs from the zone form only in PC, whose substituted value and step line both come
+        /// from the supply line.
         /// </summary>
         public string FCFormulaImpiantoZona
         {
@@ -170,7 +169,7 @@ namespace Applicazione.Common.V7
             {
                 var strFormula = String.Format(StringTable.Get(243232),
                     Applicazione.Language.ResSigle.SiglaND, Applicazione.Language.ResSigle.SiglaPC,
-                    Applicazione.Language.ResSigle.SiglaPeFD, struttura.ND_RTF, zona.PC_RTF, zona.Pe_FD_RTF, FC_RTF);
+                    Applicazione.Language.ResSigle.SiglaPeFD, struttura.ND_RTF, impiantoZona.PC_RTF, zona.Pe_FD_RTF, FC_RTF);
 
                 var frmString = Helpers.Helper.FRML(Applicazione.Language.ResSigle.SiglaFC, strFormula);
                 frmString += StringTable.Get(71316) + StringTable.Get(71423) +
@@ -237,7 +236,7 @@ namespace Applicazione.Common.V7
         {
             get
             {
-                // Unlike the FC line formula, the substituted PM value here comes from the supply
+                // As in the FC line formula, the substituted PM value here comes from the supply
                 // line and not from the zone.
                 var strFormula = String.Format(StringTable.Get(243232),
                     Applicazione.Language.ResSigle.SiglaNM, Applicazione.Language.ResSigle.SiglaPM,
