@@ -596,9 +596,8 @@ namespace Applicazione.Common.V7
     {
       get
       {
-        // The format has only three placeholders; the last two arguments are ignored, so the text
-        // shows symbols and the PSPD value but not the CLD value or the result.
-        string realRTF = string.Format("{0}*{1}={2}", PSPD_Sigla, impianto.CLD_Sigla, PSPD_PC_RTF, impianto.CLD_RTF, PC_RTF);
+        // The text shows the symbols, then the PSPD and CLD values, then the result.
+        string realRTF = string.Format("{0}*{1}={2}*{3}={4}", PSPD_Sigla, impianto.CLD_Sigla, PSPD_PC_RTF, impianto.CLD_RTF, PC_RTF);
         return Helper.FRML(impianto.PC_SIGLA, realRTF) + "_" + PSPD_PC_Formula + "_" + impianto.CLD_Formula;
       }
     }
@@ -637,8 +636,8 @@ namespace Applicazione.Common.V7
       {
         if (apparecchiaturaNonConforme == false)
         {
-          // As in PC_Formula, only the first three arguments appear in the text.
-          string realRTF = string.Format("{0}*{1}={2}", PMS_Sigla, PSPD_Sigla, PMS_RTF, PSPD_PM_RTF, PM_RTF);
+          // As in PC_Formula, the text shows the symbols, the values and the result.
+          string realRTF = string.Format("{0}*{1}={2}*{3}={4}", PMS_Sigla, PSPD_Sigla, PMS_RTF, PSPD_PM_RTF, PM_RTF);
           return Helper.FRML(PM_SIGLA, realRTF) + "_" + PMS_Formula + "_" + PSPD_PM_Formula;
         }
         // For non-conforming equipment only the explanatory text is written, with no sub-formulas.
