@@ -1179,16 +1179,18 @@ namespace Applicazione.Common.V7
             }
             else
             {
-                // This template receives four siglas and four values, fewer than the other
-                // DatiSezioneVI009 call in GetRU. The placeholders in the resource text decide
+                // This template receives five siglas and five values, as the other
+                // DatiSezioneVI009 call in GetRU does. The placeholders in the resource text decide
                 // which arguments appear.
                 string s=string.Format(ResStringhe.DatiSezioneVI009,
                     ResSigle.SommaTrattiNLPV,
                     ResSigle.SiglaNDJ,
                     ResSigle.MaxPVTratti,
+                    ResSigle.SiglaPpTWS,
                     ResSigle.SiglaLV2,
                     GetPV_NL_RTF(zona),
                     GetPV_NDJ_RTF(zona),
+                    zona.Pp_TWS_RTF,
                     zona.LV2_RTF,
                     GetRV2_RTF(zona));
                 retValue = SiglaRV2.FRML(s);
@@ -1198,6 +1200,7 @@ namespace Applicazione.Common.V7
                 Tratto maxPV = Tratti.Select(x => new { Tratto = x, PV = x.GetPV(zona) })
                     .OrderByDescending(x => x.PV).First().Tratto;
                 retValue += "\n" + ResSigle.MaxPVTratti.FRML(maxPV.GetPV_Formula(zona));
+                retValue += "\n" + zona.Pp_TWS_Formula;
                 retValue += "\n" + zona.LV2_Formula;
             }
             return retValue;
@@ -1231,13 +1234,16 @@ namespace Applicazione.Common.V7
             {
                 string a=string.Format(ResStringhe.DatiSezioneVI015,
                     ResSigle.SommaTrattiNLPV,
+                    ResSigle.SiglaPpTWS,
                     ResSigle.SiglaLV2,
                     GetPV_NL_RTF(zona),
+                    zona.Pp_TWS_RTF,
                     zona.LV2_RTF,
                     GetRV2_RTF(zona));
                 retValue = SiglaRV2.FRML(a);
                 foreach (Tratto t in Tratti)
                     retValue += "\n" + t.GetPV_NL_Formula(zona);
+                retValue += "\n" + zona.Pp_TWS_Formula;
                 retValue += "\n" + zona.LV2_Formula;
             }
             return retValue;
@@ -1682,7 +1688,7 @@ namespace Applicazione.Common.V7
                 }
                 else
                 {
-                    string Formula=string.Format(ResStringhe.DatiSezioneVI008,
+                    string Formula=string.Format(ResStringhe.Strutture1GuastoImpianti1,
                         ResSigle.SommaNI_X_CLI_Sezioni,
                         impiantoZona.PSPDPZ_Sigla,
                         ResSigle.SiglaPeTWS,
