@@ -134,7 +134,7 @@ namespace Applicazione.Common.V7
         {
             get
             {
-                if (this.PTU > 1)
+                if (this.PTU < 1)
                     return string.Format("{0}", this.PTU);
                 else
                     return "1";
