@@ -79,7 +79,11 @@ namespace Applicazione.Common.V7
             var linea = LineaPerRuRvRw;
             // With a single line the route formula is that line's own formula under the route
             // symbol, with no max wrapper.
-            if (Linee.Count == 1)
+            if (Linee.Count == 0)
+            {
+                t += Applicazione.Helpers.Helper.FRML(SiglaRU, "/");
+            }
+            else if (Linee.Count == 1)
             {
                 t += Applicazione.Helpers.Helper.FRML(SiglaRU, linea.GetRU_Formula(zona));
             }
@@ -132,7 +136,11 @@ namespace Applicazione.Common.V7
             var linea = LineaPerRuRvRw;
             // Uses the same single-line versus multi-line layout as RU, with the NL-governing
             // line.
-            if (Linee.Count == 1)
+            if (Linee.Count == 0)
+            {
+                t += Applicazione.Helpers.Helper.FRML(SiglaRV1, "/");
+            }
+            else if (Linee.Count == 1)
             {
                 t += Applicazione.Helpers.Helper.FRML(SiglaRV1, linea.GetRV1_Formula(zona));
             }
@@ -180,7 +188,11 @@ namespace Applicazione.Common.V7
 
             var linea = LineaPerRuRvRw;
             // Uses the same layout as RU, with the NL-governing line.
-            if (Linee.Count == 1)
+            if (Linee.Count == 0)
+            {
+                t += Applicazione.Helpers.Helper.FRML(SiglaRV2, "/");
+            }
+            else if (Linee.Count == 1)
             {
                 t += Applicazione.Helpers.Helper.FRML(SiglaRV2, linea.GetRV2_Formula(zona));
             }
@@ -281,7 +293,11 @@ namespace Applicazione.Common.V7
 
             var linea = LineaPerRuRvRw;
             // Uses the same layout as RU, with the NL-governing line.
-            if (Linee.Count == 1)
+            if (Linee.Count == 0)
+            {
+                t += Applicazione.Helpers.Helper.FRML(SiglaRW2, "/");
+            }
+            else if (Linee.Count == 1)
             {
                 t += Applicazione.Helpers.Helper.FRML(SiglaRW2, linea.GetRW2_Formula(impiantoZona));
             }
@@ -389,7 +405,11 @@ namespace Applicazione.Common.V7
 
             var linea = LineaPerRz;
             // Uses the same layout as RU, but with the NI-governing line.
-            if (Linee.Count == 1)
+            if (Linee.Count == 0)
+            {
+                t += Applicazione.Helpers.Helper.FRML(SiglaRZ2, "/");
+            }
+            else if (Linee.Count == 1)
             {
                 t += Applicazione.Helpers.Helper.FRML(SiglaRZ2, linea.GetRZ2_Formula(impiantoZona));
             }
