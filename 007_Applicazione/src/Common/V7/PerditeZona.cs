@@ -701,8 +701,7 @@ namespace Applicazione.Common.V7
 			get 
 			{
 				// This throws when no nearby-structure type is set. That happens when the
-				// catalogue was empty at construction, or when Load found no entry matching the
-				// saved code.
+				// catalogue was empty at construction.
 				return tipoStruttureCircostanti.Valore;
 			}
 		}
@@ -808,9 +807,9 @@ namespace Applicazione.Common.V7
             ProvenienzaLf2 = (ProvenienzeL)XmlUtility.GetInt(xmlNode, "provenienzaLf2", (int)ProvenienzaLf2);
 			ProvenienzaLo1 = (ProvenienzeL)XmlUtility.GetInt(xmlNode, "provenienzaLo1", (int)ProvenienzaLo1);
 			ProvenienzaLo2 = (ProvenienzeL)XmlUtility.GetInt(xmlNode, "provenienzaLo2", (int)ProvenienzaLo2);
-			// Find returns null when no catalogue entry has the saved code, which leaves PPE and
-			// Save unable to run. The element is read again for every entry in the catalogue.
-			tipoStruttureCircostanti = FulminiTipologie.TipiStruttureCircostanti.Find(x => x.Codice == XmlUtility.GetInt(xmlNode, "tipoStrutture"));
+			// When no catalogue entry has the saved code, the current type is kept. The element
+			// is read again for every entry in the catalogue.
+			tipoStruttureCircostanti = FulminiTipologie.TipiStruttureCircostanti.Find(x => x.Codice == XmlUtility.GetInt(xmlNode, "tipoStrutture")) ?? tipoStruttureCircostanti;
             // No default is passed here, and the integer is cast unchecked. An out-of-range value
             // falls to the default branch of the factor switches, but it breaks the indexing in
             // the report strings.
