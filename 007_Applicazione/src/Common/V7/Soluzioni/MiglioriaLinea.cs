@@ -116,9 +116,9 @@ namespace Applicazione.Common.V7.Soluzioni
             MiglioriaLinea miglioriaLinea = miglioria as MiglioriaLinea;
             if (miglioriaLinea != null)
             {
-                // Resolves in the target structure; null if that structure has no line with the
+                // Resolves in the target structure; keeps the source's line if that structure has no line with the
                 // source's Id.
-                this.linea = struttura.Linee.Find(x => x.Id == miglioriaLinea.linea.Id);
+                this.linea = struttura.Linee.Find(x => x.Id == miglioriaLinea.linea.Id) ?? miglioriaLinea.linea;
             }
         }
         #endregion
