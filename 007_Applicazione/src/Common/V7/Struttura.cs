@@ -1492,10 +1492,17 @@ namespace Applicazione.Common.V7
             string fileDisegnoPathDestination = this.Documento.FileDisegnoStruttura;
             string fileVdclPathDestination = this.Documento.FileDisegnoVdcl;
 
-            // File.Copy without overwrite throws IOException if the destination file already
-            // exists.
-            System.IO.File.Copy(fileDisegnoPath, fileDisegnoPathDestination);
-            System.IO.File.Copy(fileVdclPath, fileVdclPathDestination);
+            // Existing destination files are overwritten. Nothing is copied when source and
+            // destination are the same files.
+            if (!string.Equals(System.IO.Path.GetFullPath(fileDisegnoPath), System.IO.Path.GetFullPath(fileDisegnoPathDestination), StringComparison.OrdinalIgnoreCase))
+            {
+                System.IO.File.Copy(fileDisegnoPath, fileDisegnoPathDestination, true);
+            }
+
+            if (!string.Equals(System.IO.Path.GetFullPath(fileVdclPath), System.IO.Path.GetFullPath(fileVdclPathDestination), StringComparison.OrdinalIgnoreCase))
+            {
+                System.IO.File.Copy(fileVdclPath, fileVdclPathDestination, true);
+            }
         }
 
         /// <summary>
@@ -1763,10 +1770,11 @@ namespace Applicazione.Common.V7
 
             cap = XmlUtility.GetString(xmlNode, "Cap");
 
-            if (xmlNode["DestinazioneUso"] != null)
+            int indiceDestinazioneUso;
+            if (xmlNode["DestinazioneUso"] != null && int.TryParse(XmlUtility.GetString(xmlNode, "DestinazioneUso"), out indiceDestinazioneUso))
             {
                 // backward compatibility
-                this.destinazioneUso = Language.ResStringhe.DescrizioniDestinazioniUso.Split('|')[XmlUtility.GetInt(xmlNode, "DestinazioneUso")];
+                this.destinazioneUso = Language.ResStringhe.DescrizioniDestinazioniUso.Split('|')[indiceDestinazioneUso];
             }
             else
             {
