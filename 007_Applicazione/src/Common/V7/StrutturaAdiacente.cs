@@ -158,7 +158,7 @@ namespace Applicazione.Common.V7
 		/// </summary>
 		public double GetND(double ng, double ct)
 		{
-			return ng * AD * Cd * ct * 10e-6;
+			return ng * AD * Cd * ct * 1e-6;
 		}
 
 		/// <summary>
@@ -170,7 +170,7 @@ namespace Applicazione.Common.V7
 		{
 			get
 			{
-				return lunghezza * larghezza + 2 * altezza * (lunghezza + larghezza) + Math.PI * altezza * altezza;
+				return lunghezza * larghezza + 2 * (3 * altezza) * (lunghezza + larghezza) + Math.PI * (3 * altezza) * (3 * altezza);
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace Applicazione.Common.V7
 		{
 			get
 			{
-				return Linea.Struttura.NSG * AD * CDJ * CT * 10e-6;
+				return Linea.Struttura.NSG * AD * CDJ * CT * 1e-6;
 			}
 		}
 
