@@ -1069,7 +1069,7 @@ namespace Applicazione.Common.V7
             cTManuale = XmlUtility.GetBool(xmlNode, Ff.CTManuale);
             cI = XmlUtility.GetDouble(xmlNode, Ff.CI, cI);
             cIManuale = XmlUtility.GetBool(xmlNode, Ff.CIManuale);
-            protezione = FulminiTipologie.ProtezioniLinea.Find((x) => x.Codice == XmlUtility.GetInt(xmlNode, Ff.Protezione));
+            protezione = FulminiTipologie.ProtezioniLinea.Find((x) => x.Codice == XmlUtility.GetInt(xmlNode, Ff.Protezione)) ?? protezione;
 
             System.Xml.XmlNode xmlNodeSchermatura = xmlNode[Ff.Schermatura];
             // When the child node is missing, the shield keeps whatever state it had before Load.
