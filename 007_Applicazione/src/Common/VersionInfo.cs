@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Globalization;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 using Applicazione.Common;
@@ -77,9 +78,9 @@ namespace Applicazione.Common
 
                             case "FileVersion":
                                 // TryParse writes 0 on failure, so a malformed FileVersion becomes
-                                // 0 rather than the 3.0 default. It uses the current culture, like
-                                // the formatting in Save.
-                                decimal.TryParse(value, out this.fileVersion);
+                                // 0 rather than the 3.0 default. It accepts a comma or a period as
+                                // the decimal separator, whatever the current culture.
+                                decimal.TryParse(value.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out this.fileVersion);
                                 break;
 
                             case "ArchiveVersion":
@@ -117,7 +118,7 @@ namespace Applicazione.Common
                     fileWriter.WriteLine(string.Format("SoftwareName: {0}", softwareName));
                     fileWriter.WriteLine(string.Format("SoftwareVersion: {0}", softwareVersion));
                     // The decimal is formatted with the current culture, so it may be written with
-                    // a comma, and only a reader using the same culture parses it back.
+                    // a comma; Load accepts a comma or a period.
                     fileWriter.WriteLine(string.Format("FileVersion: {0}", fileVersion));
                     fileWriter.WriteLine(string.Format("ArchiveVersion: {0}", archiveVersion)); 
                     fileWriter.WriteLine(string.Format("CountryVersion: {0}", (int)countryVersion));
