@@ -589,6 +589,10 @@ namespace Applicazione.DrawStates
                     int index = -1;
                     //prendo figura dove hoo fatto click sx
                     figureToMove = UtilityDrawer.GetSelectedPolyline(e.Location, true, vdDoc, ref selectedEntity, ref index);
+                    if (figureToMove != null && figureToMove.Layer != gpLayer)
+                    {
+                        figureToMove = null;
+                    }
                     if (figureToMove != null)
                     {
                         // se sono sul lyer del disegno
@@ -635,9 +639,8 @@ namespace Applicazione.DrawStates
                             ctrlCalcoloArea.UpdateHistoryButtons();
                             //aggiorno distanza lato selezionato nella lista dei lati                           
                             UtilityDrawer.UpdateDrawSideAndPropertyGrid(figureToMove, true, ctrlCalcoloArea, sideIndex);
-                            // figureToMove and baseMovePoint are cleared only in this branch. For
-                            // a figure on another layer they stay set after the button is
-                            // released.
+                            // figureToMove and baseMovePoint are cleared here once the drag ends.
+                            // MouseDown never keeps a figure that is on another layer.
                             figureToMove = null;
                             baseMovePoint = null;
 
