@@ -414,7 +414,7 @@ namespace Applicazione
 			}
 			else
 			{
-				btnArchivioConsultazioni.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+				btnArchivioConsultazioni.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
 			}
 			#endregion
 
