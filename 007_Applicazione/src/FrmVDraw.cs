@@ -72,10 +72,10 @@ namespace Applicazione
 
 		public bool EsportaTavola(string destFilePath, string version)
 		{
-			bool ris = true;
+			bool ris = false;
 			if (vdraw.ActiveDocument != null)
 			{
-				vdraw.ActiveDocument.SaveAs(destFilePath, null, version);
+				ris = vdraw.ActiveDocument.SaveAs(destFilePath, null, version);
 			}
 			return ris;
 		}
