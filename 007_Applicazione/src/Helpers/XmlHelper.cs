@@ -57,15 +57,14 @@ namespace Applicazione.Helpers
             collectionObjSerializable.Clear();
             if (parentNode != null)
             {
-                // Produces one entry per child node, but each value is read through the outer
-                // xmlNode, not through the child.
+                // Produces one entry per child node, reading each value through that child.
                 collectionObjSerializable.AddRange(from xmlNodeTemp in parentNode.ChildNodes.Cast<XmlNode>()
                                           select new
                                           {
                                               //Istanzio un XmlNode,
                                               xmlNode         = xmlNodeTemp,
                                               //oltre al valore che ci serve
-                                              objSerializable = XmlUtility.GetString(xmlNode, elementName),
+                                              objSerializable = XmlUtility.GetString(xmlNodeTemp, "valore"),
                                           }
                                           into a
                                           select a.objSerializable);
