@@ -67,9 +67,9 @@ namespace Applicazione.PRODIS
                 lblAvviso.AllowHtmlString = true;
                 lblAvviso.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
                 lblAvviso.Appearance.Options.UseTextOptions = true;
-                // This replaces the Vertical auto-size set in the designer once the real text is
-                // known.
-                lblAvviso.AutoSizeMode = LabelAutoSizeMode.Horizontal;
+                // This keeps the Vertical auto-size set in the designer, so the real text wraps
+                // within the label width.
+                lblAvviso.AutoSizeMode = LabelAutoSizeMode.Vertical;
             }
             catch (Exception ex)
             {
