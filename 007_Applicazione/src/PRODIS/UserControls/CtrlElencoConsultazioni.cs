@@ -330,6 +330,8 @@ namespace Applicazione.PRODIS.UserControls
             if (System.Windows.Forms.DialogResult.Yes == WinMsg.MsgQuestionWarning(ResProDiS.QEliminaConsultazione, true))
             {
                 bool res = DataStoreManager.ArchivioUtente.ListaConsultazioni.Remove(consultazioneCorrente.ProdisData);
+                if (res)
+                    DataStoreManager.ArchivioUtente.Save();
 
                 CaricaGriglia();
 
