@@ -31,7 +31,7 @@ namespace Applicazione.RTF.V6
         {
             // The same description can hold several devices, so the rows are grouped here first
             // and then split by device description below.
-            List<VerificaSPD> verificheImpianto = verificheSPDCorrenti.FindAll((item) => item.DescImpianto == descImpianto);
+            List<VerificaSPD> verificheImpianto = verificheSPDCorrenti.FindAll((item) => item.DescLinea == descLineaCorrente && item.DescImpianto == descImpianto);
 
             // Header row for the installation title. The widths are 5800, 100, 100 and 100, so
             // nearly all the space goes to the first cell, where the installation name is the only
@@ -77,7 +77,7 @@ namespace Applicazione.RTF.V6
         /// </summary>
         public static string GetValueExponent(double val)
         {
-            if (int.Parse(string.Format("{0:E0}", val).Substring(string.Format("{0:E0}", val).IndexOf("+") + 1)) < 3)
+            if (int.Parse(string.Format("{0:E0}", val).Substring(string.Format("{0:E0}", val).IndexOf("E") + 1)) < 3)
                 return string.Format("{0:E0}", val);
 
             if (val % 100 > 0)
@@ -109,7 +109,7 @@ namespace Applicazione.RTF.V6
                     if (ret.Substring(iPos + 1, 1) == "0")
                     {
                         int esp = int.Parse(ret.Substring(iPos + 2));
-                        ret = string.Format("10<super>{0}</super>", esp);
+                        ret = ret.Substring(0, iPos) + string.Format("10<super>{0}</super>", esp);
                     }
                     else
                     {
