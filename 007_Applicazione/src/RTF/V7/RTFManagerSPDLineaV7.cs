@@ -204,8 +204,8 @@ namespace Applicazione.RTF.V7
         {
             string desc = descImpianto;
 
-            // Selection here is by plant description only, over all current checks.
-            List<VerificaSPD> verificheImpianto = verificheSPDCorrenti.FindAll(item => item.DescImpianto == desc);
+            // Selection here is by plant description, over the current line's checks.
+            List<VerificaSPD> verificheImpianto = verificheSPDCorrenti.FindAll(item => item.DescLinea == descLineaCorrente && item.DescImpianto == desc);
 
             RTFTableRow row = new RTFTableRow(1);
             row.Intestazione = true;
@@ -298,9 +298,9 @@ namespace Applicazione.RTF.V7
                     }
                     else
                     {
-                        // Skipping two characters drops both the "e" and the sign. "1.234560e+004"
+                        // Skipping one character drops the "e" and keeps the sign. "1.234560e+004"
                         // therefore becomes "1.2(10<sup>4</sup>)", keeping one decimal digit.
-                        int exp = int.Parse(valString.Substring(exIndex + 2));
+                        int exp = int.Parse(valString.Substring(exIndex + 1));
                         valString = valString.Substring(0, decIndex + 2) + string.Format("(10<sup>{0}</sup>)", exp);
                     }
                 }
