@@ -126,8 +126,8 @@ namespace Applicazione.SPD.Common
 
         /// <summary>
         /// Combines two outcomes by the rules below. The result depends on argument order.
-        /// (Soddisfatta, NonSoddisfatta) gives Soddisfatta, while (NonSoddisfatta, Soddisfatta)
-        /// gives NonSoddisfatta. Swapping the arguments at a call site can therefore change the
+        /// (SoddisfattaAValle, Soddisfatta) gives Soddisfatta, while (Soddisfatta, SoddisfattaAValle)
+        /// gives SoddisfattaAValle. Swapping the arguments at a call site can therefore change the
         /// combined outcome.
         /// </summary>
         public static EsitoVerifica.Esiti GetEsitoPeggiore(Esiti esito1, Esiti esito2)
@@ -142,9 +142,9 @@ namespace Applicazione.SPD.Common
                 case Esiti.NonSoddisfatta:
                     return esito1;
                 case Esiti.Soddisfatta:
-                    // From Soddisfatta, only SoddisfattaAValle replaces it. Every other second
-                    // value, including NonSoddisfatta, leaves Soddisfatta.
-                    return esito2 == Esiti.SoddisfattaAValle ? esito2 : esito1;
+                    // From Soddisfatta, SoddisfattaAValle and NonSoddisfatta replace it. A
+                    // NonApplicabile second value leaves Soddisfatta.
+                    return esito2 == Esiti.NonApplicabile ? esito1 : esito2;
             }
 
             // Reached when the first outcome is SoddisfattaAValle, or a value outside the enum. In
