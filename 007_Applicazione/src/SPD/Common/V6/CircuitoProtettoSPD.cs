@@ -389,9 +389,9 @@ namespace Applicazione.SPD.Common.V6
 					if (GetEsitoVerificaAValle() == EsitoVerifica.Esiti.Soddisfatta)
 					{
 						e.Esito = EsitoVerifica.Esiti.Soddisfatta;
-						// Only Descrizione is replaced here; DescrizioneRTF keeps the "not
-						// protected" text set above.
+						// Both descriptions are replaced with the satisfied text.
 						e.Descrizione = ResSPD.VerificaSPDSoddisfatta;
+						e.DescrizioneRTF = ResSPD.VerificaSPDSoddisfatta;
 					}
 					break;
 

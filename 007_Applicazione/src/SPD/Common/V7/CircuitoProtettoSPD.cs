@@ -320,6 +320,7 @@ namespace Applicazione.SPD.Common.V7
 					{
 						esito.Esito = EsitoVerifica.Esiti.Soddisfatta;
 						esito.Descrizione = ResSPD.VerificaSPDSoddisfatta;
+						esito.DescrizioneRTF = ResSPD.VerificaSPDSoddisfatta;
 					}
 
 					break;
