@@ -189,9 +189,11 @@ namespace Applicazione.SPD.Common.V6
          double zeti = zt.GetZ(ClasseLPSEffettiva);
          double z1 = zt.Z1;
          double z = z1;
-         // Unlike GetKeInterrati, this share uses only N1 and N2 and leaves out NumLineeInterrate
-         // and NumLineeAeree; with z equal to z1 it reduces to zeti / (z1 + zeti * (N1 + N2)).
-         return zeti / (z + zeti * (N2 + N1 * z / z1));
+         int nt = n1 + NumLineeInterrate;
+         int na = n2 + NumLineeAeree;
+         // Like GetKeInterrati, this share counts NumLineeInterrate and NumLineeAeree with N1 and
+         // N2; with z equal to z1 it reduces to zeti / (z1 + zeti * (nt + na)).
+         return zeti / (z + zeti * (na + nt * z / z1));
       }
 
       /// <summary>
