@@ -313,6 +313,10 @@ namespace Applicazione.SPD.Common.V6
 		public void UpdateLinea(Linea linea)
 		{
 			DatiSPDLinea datiSPDLinea = linee.Find((DatiSPDLinea item) => item.IdLinea == linea.Id);
+			if (datiSPDLinea == null)
+			{
+				return;
+			}
 			if (datiSPDLinea != null)
 			{
 				datiSPDLinea.DenominazioneLinea = linea.Denominazione;
@@ -325,8 +329,8 @@ namespace Applicazione.SPD.Common.V6
 					datiSPDLinea.SchermaturaTratto.Copy(linea.Tratti[0].Schermatura);
 				}
 			}
-			// This loop runs even when no DatiSPDLinea matches the line id, so UpdateLinea must
-			// only be called for a line already added through AddLinea.
+			// This loop runs only when a DatiSPDLinea matches the line id; an unknown line is
+			// ignored.
 			for (int num = datiSPDLinea.Impianti.Count - 1; num >= 0; num--)
 			{
 				// Drops installations no longer present on the source line; iterating backwards
