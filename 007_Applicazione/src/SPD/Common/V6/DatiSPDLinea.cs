@@ -341,9 +341,8 @@ namespace Applicazione.SPD.Common.V6 {
             ndnl = XmlUtility.GetDouble(xmlNode, xnNDNL);
             tipoLinea = (TipiLinea)XmlUtility.GetInt(xmlNode, xnTipoLinea);
             numConduttoriAttivi = XmlUtility.GetInt(xmlNode, xnNumConduttoriAttivi);
-            // The earth voltage is read as an integer although it is saved as a double, so a
-            // fractional value saved here comes back truncated or unread depending on GetInt.
-            tensioneTerra = XmlUtility.GetInt(xmlNode, xnTensioneTerra);
+            // The earth voltage is read as a double, the same type it is saved as.
+            tensioneTerra = XmlUtility.GetDouble(xmlNode, xnTensioneTerra);
             // The system type is looked up by its saved code; an unknown code leaves tipoSistema
             // null.
             tipoSistema = FulminiTipologie.TipiSistema.Find(x => x.Codice == XmlUtility.GetInt(xmlNode, xnTipoSistema));
