@@ -69,10 +69,10 @@ namespace Applicazione.SPD.Common.V7
                 else
                     resistivitaConduttore = RcAlluminio;
 
-                // Length is in metres and resistivity is per kilometre, so it is scaled by 1/1000.
-                // Example: copper over 2000 m with a section value of 16 gives 0.018 * 2 / 16 =
-                // 0.00225.
-                multiplo = lunghezzaTratto / 1000.0;
+                // Length is in metres and resistivity is per metre, so it is used as is.
+                // Example: copper over 2000 m with a section value of 16 gives 0.018 * 2000 / 16 =
+                // 2.25.
+                multiplo = lunghezzaTratto;
 
                 // When the section value is zero or less, the bare resistivity is returned without
                 // scaling by length or section, so Rc then no longer depends on the length of the
@@ -547,8 +547,8 @@ namespace Applicazione.SPD.Common.V7
             tipoLinea = (TipiLinea) XmlUtility.GetInt(xmlNode, XmlConstants2014._CEISPD_TIPOLINEA);
 
             numConduttoriAttivi = XmlUtility.GetInt(xmlNode, XmlConstants2014._CEISPD_NUMCONDUTTORI);
-            // Earth voltage is read as an int, so any fractional part is lost on reload.
-            tensioneTerra = XmlUtility.GetInt(xmlNode, XmlConstants2014._CEISPD_TENSIONETERRA);
+            // Earth voltage is read as a double, the same type it is saved as.
+            tensioneTerra = XmlUtility.GetDouble(xmlNode, XmlConstants2014._CEISPD_TENSIONETERRA);
 
             // If no entry matches the stored code, Find returns null and later reads of
             // tipoSistema.Valore will throw.
