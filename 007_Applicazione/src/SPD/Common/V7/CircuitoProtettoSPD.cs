@@ -267,7 +267,7 @@ namespace Applicazione.SPD.Common.V7
 			}
 			else
 			{
-				upfReq = (upfTenuta - ui) / 10000;
+				upfReq = upfTenuta - ui;
 				esito.Descrizione = ResSPD.VerificaUpfCircMaggiore10_V7;
 				esito.DescrizioneRTF = ResSPD.VerificaUpfCircMaggiore10RTF_V7;
 			}
