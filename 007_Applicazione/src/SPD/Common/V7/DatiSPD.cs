@@ -312,6 +312,9 @@ namespace Applicazione.SPD.Common.V7
                 }
             }
 
+            if (datiSPDLinea == null)
+                return;
+
             // Rimozione impianti eliminati
             for (int i = datiSPDLinea.Impianti.Count - 1; i >= 0; i--)
             {
