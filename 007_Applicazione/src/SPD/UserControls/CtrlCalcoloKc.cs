@@ -271,7 +271,7 @@ namespace Applicazione.SPD.UserControls
 				131072
 			});
 			this.seKc.Properties.Mask.UseMaskAsDisplayFormat = (bool)componentResourceManager.GetObject("seKc.Properties.Mask.UseMaskAsDisplayFormat");
-			this.seKc.Properties.MaskSettings.Set("mask", "n0");
+			this.seKc.Properties.MaskSettings.Set("mask", "n2");
 			this.seKc.Properties.MaxValue = new decimal(new int[]
 			{
 				1000,
