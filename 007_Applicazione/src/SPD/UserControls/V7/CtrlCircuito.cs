@@ -206,9 +206,9 @@ namespace Applicazione.SPD.UserControls.V7
 
     private void seE_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
     {
-      if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.DropDown)
+      if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       {
-        // Only the drop-down kind of button opens the preset menu; the other button kinds on seE
+        // Only the combo kind of button opens the preset menu; the other button kinds on seE
         // keep their default behaviour.
         popupE.ShowPopup(Control.MousePosition);
       }
