@@ -391,10 +391,11 @@ namespace Applicazione.SPD.UserControls.V7
             // The selected value is the Id of either the main structure or a solution's structure,
             // as loaded by LoadCmbDatiRiferimento. After committing, SetData rebuilds the clone
             // from the bound object so data derived from the new reference is picked up. LoadData
-            // is not called here.
+            // then refreshes the editors from the rebuilt clone.
             datiSPDClone.IdStruttura = (string)this.cmbDatiRiferimento.EditValue;
             Commit();
             SetData(datiSPD);
+            LoadData();
 
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(true));
         }
