@@ -60,7 +60,7 @@ namespace Applicazione.UserControls
             // below would write back into the working copy and raise OnModifiedData, and a plain
             // load or rollback would mark the document as modified. The designer has already
             // attached these handlers once. Each -= here removes that one subscription, and the
-            // matching += block at the end puts it back, so this list and the one from line 158
+            // matching += block at the end puts it back, so this list and the one at the end
             // must stay in step.
             this.cmbPersona.SelectedIndexChanged -= new EventHandler(this.cmbPersona_SelectedIndexChanged);
             this.txtNome.EditValueChanged -= new EventHandler(this.txtNome_EditValueChanged);
@@ -79,6 +79,7 @@ namespace Applicazione.UserControls
             this.cmbLuogoDiNascita.EditValueChanged -= new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged -= new EventHandler(this.cmbRuolo_TextChanged);
+            this.cmbRuolo.EditValueChanged -= new EventHandler(this.cmbRuolo_TextChanged);
             this.txtRagioneSociale.EditValueChanged -= new EventHandler(this.txtRagioneSociale_EditValueChanged);
             this.txtIndirizzoGiuridica.EditValueChanged -= new EventHandler(this.txtIndirizzoGiuridica_EditValueChanged);
             this.leComuneGiuridica.EditValueChanged -= new EventHandler(this.leComuneGiuridica_EditValueChanged);
@@ -92,7 +93,7 @@ namespace Applicazione.UserControls
             this.txtPartitaIvaGiuridica.EditValueChanged -= new EventHandler(this.txtPartitaIvaGiuridica_EditValueChanged);
 
             // The combo index is taken straight from the enum value. The order of the cmbPersona
-            // items must match the numeric values of TipiPersona, here and at line 221.
+            // items must match the numeric values of TipiPersona, here and in cmbPersona_SelectedIndexChanged.
             this.cmbPersona.SelectedIndex = (int)this.committenteClone.TipoPersona;
             this.txtNome.EditValue = this.committenteClone.Nome;
             this.txtCognome.EditValue = this.committenteClone.Cognome;
@@ -200,6 +201,7 @@ namespace Applicazione.UserControls
             this.cmbLuogoDiNascita.EditValueChanged += new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged += new EventHandler(this.cmbRuolo_TextChanged);
+            this.cmbRuolo.EditValueChanged += new EventHandler(this.cmbRuolo_TextChanged);
             this.txtRagioneSociale.EditValueChanged += new EventHandler(this.txtRagioneSociale_EditValueChanged);
             this.txtIndirizzoGiuridica.EditValueChanged += new EventHandler(this.txtIndirizzoGiuridica_EditValueChanged);
             this.leComuneGiuridica.EditValueChanged += new EventHandler(this.leComuneGiuridica_EditValueChanged);
