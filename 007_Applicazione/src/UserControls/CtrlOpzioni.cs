@@ -313,6 +313,7 @@ namespace Applicazione.UserControls
             this.seAvvisoSalvataggioIntervallo.Properties.Mask.EditMask = resources.GetString("seAvvisoSalvataggioIntervallo.Properties.Mask.EditMask");
             this.seAvvisoSalvataggioIntervallo.Properties.Mask.UseMaskAsDisplayFormat = (bool)resources.GetObject("seAvvisoSalvataggioIntervallo.Properties.Mask.UseMaskAsDisplayFormat");
             this.seAvvisoSalvataggioIntervallo.Properties.MaxValue = new decimal(new int[] {9998, 0, 0, 0});
+            this.seAvvisoSalvataggioIntervallo.Properties.MinValue = new decimal(new int[] {1, 0, 0, 0});
             this.seAvvisoSalvataggioIntervallo.StyleController = this.styleEditStandard;
             this.seAvvisoSalvataggioIntervallo.EditValueChanged += new System.EventHandler(seAvvisoSalvataggioIntervallo_EditValueChanged);
             // 
