@@ -361,8 +361,10 @@ namespace Applicazione.UserControls
                 else
                     RTFManager.FilePath = Path.Combine(Documento.FolderPathDocumentiRelazioneV7, Stampa.DocumentoStampa.FileName);
             }
-            catch
+            catch (Exception ex)
             {
+                WinMsg.MsgError(ex.Message);
+                throw;
             }
         }
 
@@ -379,7 +381,15 @@ namespace Applicazione.UserControls
             Stampa.DataDiStampa = (DateTime)dtDataDiStampa.EditValue;
             Stampa.CodiceComuneDiStampa = (String)leLuogoDiStampa.EditValue;
 
-            CopiaModelloDocumentoInArchivioDocumento();
+            try
+            {
+                CopiaModelloDocumentoInArchivioDocumento();
+            }
+            catch
+            {
+                Cursor = Cursors.Default;
+                return;
+            }
 
             ctrlTextEditor.TestoCorrente = string.Empty;
 
