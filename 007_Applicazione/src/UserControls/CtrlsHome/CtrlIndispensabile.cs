@@ -83,6 +83,8 @@ namespace Applicazione.UserControls.CtrlsHome
             Rectangle r = new Rectangle(0, 0, b.Width, b.Height);
 
             e.Graphics.DrawImage(b, r, 0, 0, b.Width, b.Height, GraphicsUnit.Pixel, wrapMode);
+            wrapMode.Dispose();
+            b.Dispose();
         }
 
         protected override void Dispose(bool disposing)
