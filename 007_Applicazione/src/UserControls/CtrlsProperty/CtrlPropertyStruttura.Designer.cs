@@ -234,7 +234,7 @@ namespace Applicazione.UserControls.CtrlsProperty
             this.rowP2y.Name = "rowP2y";
             this.rowP2y.Properties.Caption = resources.GetString("rowP2y.Properties.Caption");
             this.rowP2y.Properties.FieldName = "";
-            this.rowP2y.Properties.RowEdit = this.repSpinEditPositivoN2;
+            this.rowP2y.Properties.RowEdit = this.repSpinEditN2;
             // 
             // rowP2z
             // 
