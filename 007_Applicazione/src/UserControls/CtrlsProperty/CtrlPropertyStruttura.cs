@@ -19,9 +19,10 @@ namespace Applicazione.UserControls.CtrlsProperty
 
         private void OnSurfaceModify(SurfaceModifyNotificationEventArgs args)
         {
-            // Throws NullReferenceException when no listener is subscribed, because the event is
-            // invoked without a null check.
-            SurfaceModified(args);
+            // Forwards the notification only when a listener is subscribed.
+            SurfaceModifyNotificationEventHandler handler = SurfaceModified;
+            if (handler != null)
+                handler(args);
         }
 
         #endregion EventHandler
@@ -57,11 +58,12 @@ namespace Applicazione.UserControls.CtrlsProperty
         {
             if (obj is PropertySuperficieSelezionata)
             {
+                if (propertySuperficie != null)
+                    propertySuperficie.SurfaceModified -= new SurfaceModifyNotificationEventHandler(propertySuperficie_SurfaceModified);
                 propertySuperficie = obj as PropertySuperficieSelezionata;
                 LoadData();
-                // A handler is added on every SetData call. Passing the same object again
-                // subscribes it twice, so each change is forwarded twice, and earlier objects are
-                // never unsubscribed.
+                // The handler on the previous object is removed before a handler is added, so
+                // each change is forwarded once and earlier objects are unsubscribed.
                 propertySuperficie.SurfaceModified += new SurfaceModifyNotificationEventHandler(propertySuperficie_SurfaceModified);
             }
             else if (obj == null)
