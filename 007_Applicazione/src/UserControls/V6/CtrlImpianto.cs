@@ -127,9 +127,10 @@ namespace Applicazione.UserControls.V6
             ctrlHeader.Titolo = string.Format(ResCtrlImpianto.NumeroImpianto, impianto.NumeroImpianto);
             pnlDatiGenerali.Title = string.Format(ResCtrlImpianto.DatiGeneraliImpianto, impianto.NumeroImpianto);
             // These handlers are detached while the fields are filled from the copy. Otherwise
-            // each assignment would write back into the copy and raise a modified flag. cmbLinea,
-            // cmbConnessioneBarraEquipotenziale and cmbSchermatura keep their handlers during the
-            // load.
+            // each assignment would write back into the copy and raise a modified flag.
+            cmbLinea.SelectedIndexChanged -= new System.EventHandler(this.cmbLinea_SelectedIndexChanged);
+            cmbConnessioneBarraEquipotenziale.SelectedIndexChanged -= new System.EventHandler(this.cmbConnessioneBarraEquipotenziale_SelectedIndexChanged);
+            cmbSchermatura.SelectedIndexChanged -= new System.EventHandler(this.cmbSchermatura_SelectedIndexChanged);
             chkListZone.EditValueChanged -= new System.EventHandler(this.checkedComboBoxEdit1_EditValueChanged);
             cmbTipoSPD.EditValueChanged -= new System.EventHandler(this.cmbTipoSPD_EditValueChanged);
             txtDenominazione.EditValueChanged -= new System.EventHandler(this.txtDenominazione_EditValueChanged);
@@ -178,6 +179,9 @@ namespace Applicazione.UserControls.V6
             cmbTipoCablaggio.EditValueChanged += new System.EventHandler(this.cmbTipoCablaggio_EditValueChanged);
             seFT.EditValueChanged += new System.EventHandler(this.seFT_EditValueChanged);
             cmbInterfacciaIsolante.SelectedIndexChanged += new System.EventHandler(this.cmbInterfacciaIsolante_SelectedIndexChanged);
+            cmbLinea.SelectedIndexChanged += new System.EventHandler(this.cmbLinea_SelectedIndexChanged);
+            cmbConnessioneBarraEquipotenziale.SelectedIndexChanged += new System.EventHandler(this.cmbConnessioneBarraEquipotenziale_SelectedIndexChanged);
+            cmbSchermatura.SelectedIndexChanged += new System.EventHandler(this.cmbSchermatura_SelectedIndexChanged);
         }
 
         public override void Commit()
