@@ -453,6 +453,7 @@ namespace Applicazione.UserControls.V6
                     Seleziona(lineaClone.ComponentiLinea[index]);
                 else
                     DeselezionaTutto();
+                OnModifiedData(new ModifiedDataEventArgs(true));
             }            
         }
         private void btnITrattoAereo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -607,6 +608,7 @@ namespace Applicazione.UserControls.V6
                     Seleziona(lineaClone.ComponentiLinea[index]);
                 else
                     DeselezionaTutto();
+                OnModifiedData(new ModifiedDataEventArgs(true));
             }
         }
 
