@@ -168,6 +168,16 @@ namespace Applicazione.UserControls.V6
             cmbPresenteL3.SelectedIndexChanged -= cmbPresenteL3_SelectedIndexChanged;
             cmbPresenteL4.SelectedIndexChanged -= cmbPresenteL4_SelectedIndexChanged;
             cmbOriginePersonaTotaliL1.SelectedIndexChanged -= CmbOriginePersonaTotaliL1_SelectedIndexChanged;
+            txtLtInternoL1.EditValueChanged -= txtLtInternoL1_EditValueChanged;
+            txtLtEsternoL1.EditValueChanged -= txtLtEsternoL1_EditValueChanged;
+            txtLfL1.EditValueChanged -= txtLfL1_EditValueChanged;
+            txtLoL1.EditValueChanged -= txtLoL1_EditValueChanged;
+            txtLfL2.EditValueChanged -= txtLfL2_EditValueChanged;
+            txtLoL2.EditValueChanged -= txtLoL2_EditValueChanged;
+            txtLfL3.EditValueChanged -= txtLfL3_EditValueChanged;
+            txtLtL4.EditValueChanged -= txtLtL4_EditValueChanged;
+            txtLfL4.EditValueChanged -= txtLfL4_EditValueChanged;
+            txtLoL4.EditValueChanged -= txtLoL4_EditValueChanged;
             // Aggiorno il valore
             cmbPresenteL1.SelectedIndex = perditeClone.CalcoloR1 ? 1 : 0;
             cmbPresenteL2.SelectedIndex = perditeClone.CalcoloR2 ? 1 : 0;
@@ -195,6 +205,16 @@ namespace Applicazione.UserControls.V6
             cmbPresenteL3.SelectedIndexChanged += cmbPresenteL3_SelectedIndexChanged;
             cmbPresenteL4.SelectedIndexChanged += cmbPresenteL4_SelectedIndexChanged;
             cmbOriginePersonaTotaliL1.SelectedIndexChanged += CmbOriginePersonaTotaliL1_SelectedIndexChanged;
+            txtLtInternoL1.EditValueChanged += txtLtInternoL1_EditValueChanged;
+            txtLtEsternoL1.EditValueChanged += txtLtEsternoL1_EditValueChanged;
+            txtLfL1.EditValueChanged += txtLfL1_EditValueChanged;
+            txtLoL1.EditValueChanged += txtLoL1_EditValueChanged;
+            txtLfL2.EditValueChanged += txtLfL2_EditValueChanged;
+            txtLoL2.EditValueChanged += txtLoL2_EditValueChanged;
+            txtLfL3.EditValueChanged += txtLfL3_EditValueChanged;
+            txtLtL4.EditValueChanged += txtLtL4_EditValueChanged;
+            txtLfL4.EditValueChanged += txtLfL4_EditValueChanged;
+            txtLoL4.EditValueChanged += txtLoL4_EditValueChanged;
         }
 
         public override void Commit()
@@ -257,9 +277,11 @@ namespace Applicazione.UserControls.V6
 
         private void txtLtInternoL1_EditValueChanged(object sender, EventArgs e)
         {
-            // Parses with the current culture and throws on empty or non-numeric text; the stored
+            // Parses with the current culture and ignores empty or non-numeric text; the stored
             // value changes only when the parse succeeds.
-            perditeClone.LtInternaL1 = double.Parse(txtLtInternoL1.Text);
+            double value;
+            if (!double.TryParse(txtLtInternoL1.Text, out value)) return;
+            perditeClone.LtInternaL1 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         /// <summary>
@@ -302,7 +324,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLtEsternoL1_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LtEsternaL1 = double.Parse(txtLtEsternoL1.Text);
+            double value;
+            if (!double.TryParse(txtLtEsternoL1.Text, out value)) return;
+            perditeClone.LtEsternaL1 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLtEsternoL1_Enter(object sender, EventArgs e)
@@ -329,7 +353,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLfL1_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LfL1 = double.Parse(txtLfL1.Text);
+            double value;
+            if (!double.TryParse(txtLfL1.Text, out value)) return;
+            perditeClone.LfL1 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLfL1_Enter(object sender, EventArgs e)
@@ -380,7 +406,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLoL1_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LoL1 = double.Parse(txtLoL1.Text);
+            double value;
+            if (!double.TryParse(txtLoL1.Text, out value)) return;
+            perditeClone.LoL1 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLoL1_Enter(object sender, EventArgs e)
@@ -418,7 +446,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLfL2_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LfL2 = double.Parse(txtLfL2.Text);
+            double value;
+            if (!double.TryParse(txtLfL2.Text, out value)) return;
+            perditeClone.LfL2 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(Costanti.IsLastLevelForModifiedEvent));
         }
         private void txtLfL2_Enter(object sender, EventArgs e)
