@@ -112,9 +112,9 @@ namespace Applicazione.UserControls.V6
                 soluzioneConfrontoEsistente.Denominazione = ResCtrlSoluzione.StrutturaCorrente;
                 data.Add(new SoluzioneReport(soluzioneConfrontoEsistente));
 
-                // Reading this property resets the clone's structure to StrutturaOrigine as a side
-                // effect.
-                soluzioneClone.UpdateStruttura(soluzioneClone.StrutturaOrigine);
+                // Reading this property recalculates the clone against the document's current
+                // structure as a side effect.
+                soluzioneClone.UpdateStruttura(((Documento)baseDocument).DatiV6.Struttura);
                 SoluzioneReport soluzioneReport = new SoluzioneReport(soluzioneClone);
                 data.Add(soluzioneReport);
 
