@@ -363,8 +363,11 @@ namespace Applicazione.UserControls.V6
         private void txtDistanzaStruttura_EditValueChanged(object sender, EventArgs e)
         {
             // The text is parsed with the current culture, so it must be a number in that
-            // culture's format, or Parse throws.
-            strutturaClone.DistanzaStruttura = Double.Parse(txtDistanzaStruttura.Text);
+            // culture's format, or the edit is ignored.
+            double distanza;
+            if (!Double.TryParse(txtDistanzaStruttura.Text, out distanza))
+                return;
+            strutturaClone.DistanzaStruttura = distanza;
 
             // In graphic mode the areas depend on the distance, so AD and AM are recomputed. The
             // dialog form is built but never shown. The areas are updated with their drawing
