@@ -666,24 +666,32 @@ namespace Applicazione.UserControls.V6
 		{
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_CIRCONDATA_OGGETTI_ALTEZZA_MAGGIORE;
 			LoadData();
+
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void lblAlto_Click(object sender, System.EventArgs e)
 		{
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_CIRCONDATA_OGGETTI_STESSA_O_MINORE_ALTEZZA;
 			LoadData();
+
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void lblIsolato_Click(object sender, System.EventArgs e)
 		{
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_ISOLATA;
 			LoadData();
+
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void lblSopraelevato_Click(object sender, System.EventArgs e)
 		{
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_ISOLATA_CIMA_MONTAGNA_O_COLLINA;
 			LoadData();
+
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		#endregion
