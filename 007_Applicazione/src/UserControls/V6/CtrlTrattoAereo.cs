@@ -192,30 +192,34 @@ namespace Applicazione.UserControls.V6
         }
 
         /// <summary>
-        /// Picking an environment changes the model and redraws the panel, but unlike the name and
-        /// length handlers it raises no modified-data event.
+        /// Picking an environment changes the model and redraws the panel, and like the name and
+        /// length handlers it raises a modified-data event.
         /// </summary>
         private void lblUrbanoEdificiAlti_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.URBANO_EDIFICI_ALTI;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblUrbano_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.URBANO;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblSuburbano_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.SUBURBANO;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblRurale_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.RURALE;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
