@@ -133,6 +133,7 @@ namespace Applicazione.UserControls.V6
 			// modified, or raise NameChanged during a plain reload.
 			txtDenominazione.EditValueChanged -= new EventHandler(txtDenominazione_EditValueChanged);
 			seLunghezza.EditValueChanged -= new EventHandler(seLunghezza_EditValueChanged);
+			cmbSottoFittaReteMagliata.SelectedIndexChanged -= new EventHandler(cmbSottoFittaReteMagliata_SelectedIndexChanged);
 
 			LoadAmbienteCircostante();
 
@@ -157,6 +158,7 @@ namespace Applicazione.UserControls.V6
 			// the next user edit is written back to tratto.
 			txtDenominazione.EditValueChanged += new EventHandler(txtDenominazione_EditValueChanged);
 			seLunghezza.EditValueChanged += new EventHandler(seLunghezza_EditValueChanged);
+			cmbSottoFittaReteMagliata.SelectedIndexChanged += new EventHandler(cmbSottoFittaReteMagliata_SelectedIndexChanged);
 		}
 
 		/// <summary>
@@ -340,6 +342,7 @@ namespace Applicazione.UserControls.V6
 			// highlighted picture and coefficient and the derived values follow the new
 			// environment.
 			tratto.Ambiente = Tratto.Ambienti.URBANO_EDIFICI_ALTI;
+			OnModifiedData(new ModifiedDataEventArgs(true));
 			LoadData();
 		}
 
@@ -351,6 +354,7 @@ namespace Applicazione.UserControls.V6
 		private void lblUrbano_Click(object sender, EventArgs e)
 		{
 			tratto.Ambiente = Tratto.Ambienti.URBANO;
+			OnModifiedData(new ModifiedDataEventArgs(true));
 			LoadData();
 		}
 
@@ -362,6 +366,7 @@ namespace Applicazione.UserControls.V6
 		private void lblSuburbano_Click(object sender, EventArgs e)
 		{
 			tratto.Ambiente = Tratto.Ambienti.SUBURBANO;
+			OnModifiedData(new ModifiedDataEventArgs(true));
 			LoadData();
 		}
 
@@ -373,6 +378,7 @@ namespace Applicazione.UserControls.V6
 		private void lblRurale_Click(object sender, EventArgs e)
 		{
 			tratto.Ambiente = Tratto.Ambienti.RURALE;
+			OnModifiedData(new ModifiedDataEventArgs(true));
 			LoadData();
 		}
 
