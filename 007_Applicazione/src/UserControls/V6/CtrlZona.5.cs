@@ -100,9 +100,11 @@ namespace Applicazione.UserControls.V6
 		private void txtLtL4_EditValueChanged(object sender, EventArgs e)
 		{
 			// The text is parsed with the current culture, so typed values must use that culture's
-			// decimal separator. Empty or non-numeric text makes double.Parse throw
-			// FormatException.
-			zonaClone.Perdite.LtL4 = double.Parse( txtLtL4.Text );
+			// decimal separator. Empty or non-numeric text is ignored and the stored value is kept.
+			double valore;
+			if ( !double.TryParse( txtLtL4.Text, out valore ) )
+				return;
+			zonaClone.Perdite.LtL4 = valore;
 			
 			OnModifiedData( new ModifiedDataEventArgs( true ) );
 			LoadData();
@@ -144,7 +146,10 @@ namespace Applicazione.UserControls.V6
 
 		private void txtLfL4_EditValueChanged(object sender, EventArgs e)
 		{
-			zonaClone.Perdite.LfL4 = double.Parse( txtLfL4.Text );
+			double valore;
+			if ( !double.TryParse( txtLfL4.Text, out valore ) )
+				return;
+			zonaClone.Perdite.LfL4 = valore;
 			
 			OnModifiedData( new ModifiedDataEventArgs( true ) );
 			LoadData();
@@ -197,7 +202,10 @@ namespace Applicazione.UserControls.V6
 
 		private void txtLoL4_EditValueChanged(object sender, EventArgs e)
 		{
-			zonaClone.Perdite.LoL4 = double.Parse( txtLoL4.Text );
+			double valore;
+			if ( !double.TryParse( txtLoL4.Text, out valore ) )
+				return;
+			zonaClone.Perdite.LoL4 = valore;
 			
 			OnModifiedData( new ModifiedDataEventArgs( true ) );
 			LoadData();
