@@ -316,8 +316,9 @@ namespace Applicazione.UserControls.V6
 
 			RefreshValoriCalcolati();
 
-			// For this zone type, all zone characteristic editors are disabled and their combos
-			// are not reloaded from the clone. Only the protection measures text is shown.
+			// For this zone type, all zone characteristic editors except the protection measures
+			// list are disabled and their combos are not reloaded from the clone. The protection
+			// measures text is shown and can be edited.
 			if (zonaClone.TipoZona == Costanti.egTipoZona.InternoRM)
 			{
 				cmbRischioEsplosione.Enabled = false;
@@ -326,7 +327,7 @@ namespace Applicazione.UserControls.V6
 				seRp.Enabled = false;
 				seRf.Enabled = false;
 				seKS2.Enabled = false;
-				beElencoMisure.Enabled = false;
+				beElencoMisure.Enabled = true;
 				beElencoMisure.Text = zonaClone.MisureProtezioniContattoPassoTxt;
 				cmbMisuraAntincendio.Enabled = false;
 				cmbSchermatura.Enabled = false;
