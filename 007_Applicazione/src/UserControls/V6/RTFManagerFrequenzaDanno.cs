@@ -56,7 +56,7 @@ namespace Applicazione.UserControls.V6 {
 
 			// IN CASO DI IMPIANTO CON LINEA
 			//
-			// F = 1-(0,99000000^(FS1+FS3+FS4))
+			// F = FS1+FS3+FS4
 			//
 			// con:
 			//
@@ -64,11 +64,10 @@ namespace Applicazione.UserControls.V6 {
 			// FS3 = (Nl + Ndj) * Pw
 			// FS4 = Ni * Pz
 			//
-			string f = $"1-(0,99000000^(" +
-						$"{fs1}" +
+			string f = $"{fs1}" +
 						$"+{fs3}" +
 						$"+{fs4}" +
-						$"))$RTFCALC$" +
+						$"$RTFCALC$" +
 						$"{tot}";
 
 			return
@@ -87,17 +86,16 @@ namespace Applicazione.UserControls.V6 {
 
 			// IN CASO DI IMPIANTO STAND ALONE
 			//
-			// F = 1-(0,99000000^(FS1+FS2))
+			// F = FS1+FS2
 			//
 			// con:
 			//
 			// FS1 = Rf * Pc
 			// FS2 = Nm * Pm
 			//
-			string f = $"1-(0,99000000^(" +
-						$"{fs1}" +
+			string f = $"{fs1}" +
 						$"+{fs2}" +
-						$"))$RTFCALC$" +
+						$"$RTFCALC$" +
 						$"{tot}";
 
 			return
