@@ -86,6 +86,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
         private void btnSpostaSu_Click(object sender, EventArgs e)
         {
             var row = this.gridViewMigliorie.GetFocusedRow() as MiglioriaPriority;
+            if (row == null)
+                return;
             // This relies on the move-up button being disabled on the first row, so the index is
             // at least 1.
             int index = lista.IndexOf(row);
@@ -108,6 +110,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
         private void btnSpostaGiu_Click(object sender, EventArgs e)
         {
             var row = this.gridViewMigliorie.GetFocusedRow() as MiglioriaPriority;
+            if (row == null)
+                return;
             int index = lista.IndexOf(row);
             this.lista.RemoveAt(index);
             lista.Insert(index + 1, row);
