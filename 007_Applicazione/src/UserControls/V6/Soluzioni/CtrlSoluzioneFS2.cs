@@ -72,6 +72,10 @@ namespace Applicazione.UserControls.V6.Soluzioni
             {
                 zonaCorrente = gridViewZone.GetFocusedRow() as Zona;
             }
+            else
+            {
+                zonaCorrente = null;
+            }
 
             SelezionaZona();
 
@@ -98,9 +102,10 @@ namespace Applicazione.UserControls.V6.Soluzioni
                         soluzione.Migliorie.Add(miglioria);
                     }
 
-                    // The improvement keeps the clone object itself; SelezionaZona builds a new
-                    // clone on the next zone change, so later edits do not reach this one.
-                    miglioria.Schermatura = schermaturaClone;
+                    // The improvement keeps its own copy of the clone, so later edits do not
+                    // reach this one.
+                    miglioria.Schermatura = new Schermatura();
+                    miglioria.Schermatura.Copy(schermaturaClone);
                     // The zone is brought in line with the improvement, so the next comparison
                     // sees no difference until the user edits again.
                     zonaCorrente.Schermatura.Copy(miglioria.Schermatura);
@@ -142,6 +147,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             else
             {
                 panelControlEx3.Visible = false;                
+                schermaturaClone = new Schermatura();
             }
 
             
