@@ -57,6 +57,7 @@ namespace Applicazione.UserControls.V6.Soluzioni
             gridViewImpianti.FocusedRowChanged -= GridViewImpianti_FocusedRowChanged;
             LoadSchermatura();
             gridCtrlImpianti.DataSource = zona.Impianti;
+            impiantoCorrente = null;
             if (zona.Impianti.Count > 0)
             {
                 impiantoCorrente = gridViewImpianti.GetFocusedRow() as Impianto;
@@ -81,15 +82,15 @@ namespace Applicazione.UserControls.V6.Soluzioni
                     soluzione.Migliorie.Add(getMigliora);
                 }
 
-                // The improvement holds the copy itself, and the zone's shielding takes the copy's
-                // values, so both end up describing the same shielding.
-                getMigliora.Schermatura = schermaturaClone;
+                // The improvement gets its own copy of the edited values, and the zone's shielding
+                // takes the same values, so both end up describing the same shielding.
+                getMigliora.Schermatura = new Schermatura();
+                getMigliora.Schermatura.Copy(schermaturaClone);
                 zona.Schermatura.Copy(getMigliora.Schermatura);
             }
 
-            // The detail editor is hidden when no installation is focused, so there is nothing to
-            // commit then.
-            if (ctrlSoluzioneRMImpianto.Visible)
+            // When no installation is focused there is nothing to commit.
+            if (impiantoCorrente != null)
             {
                 ctrlSoluzioneRMImpianto.Commit();
             }
