@@ -38,12 +38,12 @@ namespace Applicazione.UserControls.V6.Soluzioni
         {
             Biz.ComboFiller.FillComboTrueFalse(this.cmbConnessioneBarraEquipotenziale, impiantoOriginale.SchermiCondottiConnessiBarraEquipotenziale);
             Biz.ComboFiller.FillComboTrueFalse(this.cmbSchermatura, impiantoOriginale.CaviSchermati);
-            // Only codes strictly below the original installation's current code are offered, so
+            // Only codes from the original installation's current code upward are offered, so
             // the list is always built from the StrutturaOrigine copy, not from the edited one. A
             // previous improvement therefore does not narrow the choices further.
-            Biz.ComboFiller.FillComboTipologia(this.cmbTipoCablaggio, Biz.FulminiTipologie.TipiCablaggio.FindAll(x => x.Codice < impiantoOriginale.CablaggioInterno.Codice));
-            Biz.ComboFiller.FillComboTipologia(this.cmbTensioneTenuta, Biz.FulminiTipologie.TensioniTenuta.FindAll(x => x.Codice < impiantoOriginale.TensioneTenuta.Codice));
-            Biz.ComboFiller.FillComboTipologia(this.cmbTipoSPD, Biz.FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice < impiantoOriginale.TipoSPD.Codice));
+            Biz.ComboFiller.FillComboTipologia(this.cmbTipoCablaggio, Biz.FulminiTipologie.TipiCablaggio.FindAll(x => x.Codice >= impiantoOriginale.CablaggioInterno.Codice));
+            Biz.ComboFiller.FillComboTipologia(this.cmbTensioneTenuta, Biz.FulminiTipologie.TensioniTenuta.FindAll(x => x.Codice >= impiantoOriginale.TensioneTenuta.Codice));
+            Biz.ComboFiller.FillComboTipologia(this.cmbTipoSPD, Biz.FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice >= impiantoOriginale.TipoSPD.Codice));
         }
 
         public override void SetData(object obj)

@@ -35,12 +35,11 @@ namespace Applicazione.UserControls.V7.Soluzioni
         private void InitializeComboBoxItems()
         {
 
-            // Each combo only offers codes lower than the original installation's value, so
-            // choices are limited to improvements over the starting structure. If the original
-            // already has the lowest code, the list is empty.
-            ComboFiller.FillComboTipologia(cmbTipoCablaggio, FulminiTipologie.TipiCablaggioV7.FindAll(x => x.Codice < impiantoOriginale.CablaggioInterno.Codice));
-            ComboFiller.FillComboTipologia(cmbTensioneTenuta, FulminiTipologie.TensioniTenutav7.FindAll(x => x.Codice < impiantoOriginale.Impianto.TensioneTenuta.Codice));
-            ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => x.Codice < impiantoOriginale.TipoSPDImpianto.Codice));
+            // Each combo only offers codes equal to or higher than the original installation's
+            // value, so choices are limited to the starting value or improvements over it.
+            ComboFiller.FillComboTipologia(cmbTipoCablaggio, FulminiTipologie.TipiCablaggioV7.FindAll(x => x.Codice >= impiantoOriginale.CablaggioInterno.Codice));
+            ComboFiller.FillComboTipologia(cmbTensioneTenuta, FulminiTipologie.TensioniTenutav7.FindAll(x => x.Codice >= impiantoOriginale.Impianto.TensioneTenuta.Codice));
+            ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => x.Codice >= impiantoOriginale.TipoSPDImpianto.Codice));
         }
 
         public override void SetData(object obj)
