@@ -71,9 +71,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
         /// </summary>
         public override void Commit()
         {
-            // The editor is hidden when no installation is focused, and in that case there is
-            // nothing to commit.
-            if (ctrlSoluzioneRUImpianto.Visible)
+            // When no installation is focused there is nothing to commit.
+            if (impiantoCorrente != null)
             {
                 ctrlSoluzioneRUImpianto.Commit();
             }
