@@ -41,19 +41,19 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
     private void InitializeComboBoxItems()
     {
-      // Only withstand voltages with a code lower than the original installation's are offered.
+      // Only withstand voltages with a code not lower than the original installation's are offered.
       // Because the filter uses the original and not the edited installation, reopening the panel
       // still offers the same range.
       ComboFiller.FillComboTipologia(
           cmbTensioneTenuta,
           FulminiTipologie.TensioniTenuta
-              .FindAll(x => x.Codice < impiantoOriginale.TensioneTenuta.Codice));
+              .FindAll(x => x.Codice >= impiantoOriginale.TensioneTenuta.Codice));
       ComboFiller.FillComboTipologia(cmbProtezione, FulminiTipologie.ProtezioniLinea);
-      // Same rule for the SPD: only types whose code is lower than the original's are listed.
+      // Same rule for the SPD: only types whose code is not lower than the original's are listed.
       ComboFiller.FillComboTipologia(
           cmbTipoSPD,
           FulminiTipologie.TipiSPDImpianto
-              .FindAll(x => x.Codice < impiantoOriginale.TipoSPD.Codice));
+              .FindAll(x => x.Codice >= impiantoOriginale.TipoSPD.Codice));
     }
 
     public override void SetData(object obj)
@@ -128,10 +128,9 @@ namespace Applicazione.UserControls.V6.Soluzioni
           miglioriaImpiantoLinea.Impianto = this.impianto;
           this.soluzione.Migliorie.Add(miglioriaImpiantoLinea);
         }
-        // Choosing "no line" keeps the improvement but leaves its previous Linea, while the
-        // installation itself is set to null.
-        if (this.lineaCorrente != null)
-          miglioriaImpiantoLinea.Linea = this.lineaCorrente;
+        // Choosing "no line" sets the improvement's Linea to null, matching the installation
+        // itself.
+        miglioriaImpiantoLinea.Linea = this.lineaCorrente;
         this.impianto.Linea = this.lineaCorrente;
       }
       Tipologia editValue2 = this.cmbProtezione.EditValue as Tipologia;
