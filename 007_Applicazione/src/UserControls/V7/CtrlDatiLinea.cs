@@ -159,6 +159,7 @@ namespace Applicazione.UserControls.V7
                             // rebuilds the list, which now includes it.
                             linea.Percorso = newPercorso;
                             LoadData();
+                            OnModifiedData(new ModifiedDataEventArgs(true));
                         }
                     }
                 }
@@ -186,6 +187,7 @@ namespace Applicazione.UserControls.V7
                                     // Reloading refreshes the combo text, since the renamed route
                                     // may be shared by other lines of the building.
                                     LoadData();
+                                    OnModifiedData(new ModifiedDataEventArgs(true));
                                 }
                             }
                         }
