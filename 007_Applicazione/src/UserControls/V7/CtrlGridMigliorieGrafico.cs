@@ -198,8 +198,8 @@ namespace Applicazione.UserControls.V7
 
 		public bool CostoReadOnly
 		{
-			get { return gcCosto.OptionsColumn.AllowEdit == true; }
-			set { gcCosto.OptionsColumn.AllowEdit = value == true; }
+			get { return gcCosto.OptionsColumn.AllowEdit == false; }
+			set { gcCosto.OptionsColumn.AllowEdit = value == false; }
 		}
 
 		public void RefreshWarning()
