@@ -288,7 +288,8 @@ namespace Applicazione.UserControls.V7
 		/// </summary>
 		private void txtLt_EditValueChanged(object sender, EventArgs e)
 		{
-			perditeClone.Lt = double.Parse(txtLt.Text);
+			if (!double.TryParse(txtLt.Text, out var value)) return;
+			perditeClone.Lt = value;
 			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		/// <summary>
@@ -322,7 +323,8 @@ namespace Applicazione.UserControls.V7
 		}
 		private void txtLf1_EditValueChanged(object sender, EventArgs e)
 		{
-			perditeClone.Lf1 = double.Parse(txtLf1.Text);
+			if (!double.TryParse(txtLf1.Text, out var value)) return;
+			perditeClone.Lf1 = value;
 			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		/// <summary>
@@ -350,7 +352,8 @@ namespace Applicazione.UserControls.V7
 		}
 		private void txtLf1Exp_EditValueChanged(object sender, EventArgs e)
 		{
-			perditeClone.Lf1Exp = double.Parse(txtLf1Exp.Text);
+			if (!double.TryParse(txtLf1Exp.Text, out var value)) return;
+			perditeClone.Lf1Exp = value;
 			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		/// <summary>
@@ -378,7 +381,8 @@ namespace Applicazione.UserControls.V7
 		}
 		private void txtLf2_EditValueChanged(object sender, EventArgs e)
 		{
-			perditeClone.Lf2 = double.Parse(txtLf2.Text);
+			if (!double.TryParse(txtLf2.Text, out var value)) return;
+			perditeClone.Lf2 = value;
 			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		/// <summary>
@@ -406,7 +410,8 @@ namespace Applicazione.UserControls.V7
 		}
 		private void txtLo1_EditValueChanged(object sender, EventArgs e)
 		{
-			perditeClone.Lo1 = double.Parse(txtLo1.Text);
+			if (!double.TryParse(txtLo1.Text, out var value)) return;
+			perditeClone.Lo1 = value;
 			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		/// <summary>
@@ -449,7 +454,8 @@ namespace Applicazione.UserControls.V7
 		}
 		private void txtLd_EditValueChanged(object sender, EventArgs e)
 		{
-			perditeClone.Ld = double.Parse(txtLd.Text);
+			if (!double.TryParse(txtLd.Text, out var value)) return;
+			perditeClone.Ld = value;
 			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		#endregion
@@ -465,7 +471,8 @@ namespace Applicazione.UserControls.V7
 		/// </summary>
 		private void txtLo2_EditValueChanged(object sender, EventArgs e)
 		{
-			perditeClone.Lo2 = double.Parse(txtLo.Text);
+			if (!double.TryParse(txtLo.Text, out var value)) return;
+			perditeClone.Lo2 = value;
 			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		/// <summary>
