@@ -543,11 +543,11 @@ namespace Applicazione.UserControls.V7
 
                 if (WinMsg.MsgQuestion(ResCtrlStruttura.QAggiornareSPD, true) == DialogResult.Yes)
                 {
-                    this.adeguaSPD = true;
+                    this.aggiornaSPD = true;
                 }
                 else
                 {
-                    this.adeguaSPD = false;
+                    this.aggiornaSPD = false;
                 }
             }
 
