@@ -257,24 +257,28 @@ namespace Applicazione.UserControls.V7
 			// LoadData is called to redraw the selected picture and caption for the new position.
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_CIRCONDATA_OGGETTI_ALTEZZA_MAGGIORE;
 			LoadData();
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void lblAlto_Click(object sender, EventArgs e)
 		{
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_CIRCONDATA_OGGETTI_STESSA_O_MINORE_ALTEZZA;
 			LoadData();
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void lblIsolato_Click(object sender, EventArgs e)
 		{
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_ISOLATA;
 			LoadData();
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void lblSopraelevato_Click(object sender, EventArgs e)
 		{
 			struttura.CoefficientePosizione = Struttura.CoefficientiPosizione.STRUTTURA_ISOLATA_CIMA_MONTAGNA_O_COLLINA;
 			LoadData();
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		#endregion // Eventi del controllo
