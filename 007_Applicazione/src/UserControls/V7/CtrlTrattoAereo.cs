@@ -391,30 +391,33 @@ namespace Applicazione.UserControls.V7
         }
 
         /// <summary>
-        /// Choosing an environment updates tratto and reloads the panel, but does not raise
-        /// ModifiedData.
+        /// Choosing an environment updates tratto, raises ModifiedData and reloads the panel.
         /// </summary>
         private void lblUrbanoEdificiAlti_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.URBANO_EDIFICI_ALTI;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblUrbano_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.URBANO;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblSuburbano_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.SUBURBANO;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
         private void lblRurale_Click(object sender, EventArgs e)
         {
             tratto.Ambiente = Tratto.Ambienti.RURALE;
+            OnModifiedData(new ModifiedDataEventArgs(true));
             LoadData();
         }
 
