@@ -312,29 +312,33 @@ namespace Applicazione.UserControls.V7
 		}
 
 		/// <summary>
-		/// Only redraws the selection; this handler raises no ModifiedData.
+		/// Redraws the selection and reports the change to the host.
 		/// </summary>
 		private void lblUrbanoEdificiAlti_Click(object sender, EventArgs e)
 		{
 			tratto.Ambiente = Tratto.Ambienti.URBANO_EDIFICI_ALTI;
+			this.OnModifiedData(new ModifiedDataEventArgs(true));
 			this.LoadData();
 		}
 
 		private void lblUrbano_Click(object sender, EventArgs e)
 		{
 			tratto.Ambiente = Tratto.Ambienti.URBANO;
+			this.OnModifiedData(new ModifiedDataEventArgs(true));
 			this.LoadData();
 		}
 
 		private void lblSuburbano_Click(object sender, EventArgs e)
 		{
 			tratto.Ambiente = Tratto.Ambienti.SUBURBANO;
+			this.OnModifiedData(new ModifiedDataEventArgs(true));
 			this.LoadData();
 		}
 
 		private void lblRurale_Click(object sender, EventArgs e)
 		{
 			tratto.Ambiente = Tratto.Ambienti.RURALE;
+			this.OnModifiedData(new ModifiedDataEventArgs(true));
 			this.LoadData();
 		}
 
