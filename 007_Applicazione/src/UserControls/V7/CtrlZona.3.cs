@@ -29,9 +29,11 @@ namespace Applicazione.UserControls.V7
         }
         private void txtLdL_EditValueChanged(object sender, EventArgs e)
         {
-            // double.Parse uses the current culture. If the text does not parse, it throws before
-            // the model is written, the change is flagged or the panel is refreshed.
-            zonaClone.Perdite.Ld = double.Parse(txtLd.Text);
+            // double.TryParse uses the current culture. If the text does not parse, the handler returns
+            // before the model is written, the change is flagged or the panel is refreshed.
+            double ld;
+            if (!double.TryParse(txtLd.Text, out ld)) return;
+            zonaClone.Perdite.Ld = ld;
             OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
@@ -53,7 +55,7 @@ namespace Applicazione.UserControls.V7
         private void txtLdL_Leave(object sender, EventArgs e)
         {
             txtLd.EditValueChanged -= txtLdL_EditValueChanged;
-            // String.Format uses the current culture, as double.Parse does, so the text reads back
+            // String.Format uses the current culture, as double.TryParse does, so the text reads back
             // to the same value. For example, under a comma-decimal culture 0.05 becomes "0,05"
             // and parses back to 0.05.
             txtLd.Text = String.Format("{0}", zonaClone.Perdite.Ld);
@@ -70,7 +72,9 @@ namespace Applicazione.UserControls.V7
         }
         private void txtLf1L_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.Lf1 = double.Parse(txtLf1.Text);
+            double lf1;
+            if (!double.TryParse(txtLf1.Text, out lf1)) return;
+            zonaClone.Perdite.Lf1 = lf1;
             OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
@@ -102,7 +106,9 @@ namespace Applicazione.UserControls.V7
         }
         private void txtLf2L_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.Lf2 = double.Parse(txtLf2.Text);
+            double lf2;
+            if (!double.TryParse(txtLf2.Text, out lf2)) return;
+            zonaClone.Perdite.Lf2 = lf2;
             OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
@@ -134,7 +140,9 @@ namespace Applicazione.UserControls.V7
         }
         private void txtLo1L_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.Lo1 = double.Parse(txtLo1.Text);
+            double lo1;
+            if (!double.TryParse(txtLo1.Text, out lo1)) return;
+            zonaClone.Perdite.Lo1 = lo1;
             OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
@@ -166,7 +174,9 @@ namespace Applicazione.UserControls.V7
         }
         private void txtLo2L_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.Lo2 = double.Parse(txtLo2.Text);
+            double lo2;
+            if (!double.TryParse(txtLo2.Text, out lo2)) return;
+            zonaClone.Perdite.Lo2 = lo2;
             OnModifiedData(new ModifiedDataEventArgs(true));
 
             LoadData();
