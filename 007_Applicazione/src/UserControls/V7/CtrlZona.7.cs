@@ -16,8 +16,7 @@ namespace Applicazione.UserControls.V7
     {
         private void SetButtons()
         {
-            // This fallback means buttonEdit is never null when the handler is subscribed at the
-            // end of this method.
+            // This fallback means buttonEdit is never null when it is first read.
             if (buttonEdit == null)
                 buttonEdit = edtZona;
 
@@ -93,7 +92,7 @@ namespace Applicazione.UserControls.V7
                 }
             );
 
-            buttonEdit.EditValueChanged += new EventHandler(HandleButtonEditEditValueChanged);
+            edtConduttoreDiTerra.EditValueChanged += new EventHandler(HandleButtonEditEditValueChanged);
         }
 
         protected void UpdateEditorButtons()
@@ -200,7 +199,8 @@ namespace Applicazione.UserControls.V7
             // The caller gets the mode-change result. The parameter record is added whatever that
             // result is.
             result = OnChangingMode(SolrozoTransactionMode.Insert);
-            Pdrag_Parameters.AddRecord();
+            if (Pdrag_Parameters != null)
+                Pdrag_Parameters.AddRecord();
 
             return result;
         }
