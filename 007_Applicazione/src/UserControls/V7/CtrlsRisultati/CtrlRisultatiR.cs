@@ -163,8 +163,8 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
             gbTotale.Caption = (int)struttura.OpzioniRischi.VistaValori == 0 ? string.Empty : ResStringhe.CaptionValoriEMeno5;
             cmbValori.SelectedIndexChanged += cmbValori_SelectedIndexChanged;
 
-            // The label is shown only when NG equals this exact value.
-            lblNg.Visible = struttura.NG == 95220 ? true : false;
+            // The NG warning is shown only when NG is zero, as in the V6 result pages.
+            lblNg.Visible = struttura.NG == 0;
 
             // A separate list is built so that appending the total row does not add RTot to
             // struttura.R. The total is always the last row.
@@ -179,7 +179,7 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
 
             // The focused row is located by a fixed data-source index. SelezionaRisultato then
             // shows the details for whatever row ends up focused.
-            bandedGridView1.FocusedRowHandle = bandedGridView1.GetRowHandle(95228);
+            bandedGridView1.FocusedRowHandle = bandedGridView1.GetRowHandle(0);
             SelezionaRisultato();
         }
         #endregion
