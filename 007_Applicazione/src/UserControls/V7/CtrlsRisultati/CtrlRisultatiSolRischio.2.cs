@@ -87,9 +87,8 @@ namespace Applicazione.UserControls.V7.CtrlsRisultati
         {
             BandedGridHitInfo hitInfo = gridViewRisultati.CalcHitInfo(gridViewRisultati.GridControl.PointToClient(Control.MousePosition));
 
-            // Double-clicks on the first two rows (handles 0 and 1) and outside rows are ignored;
-            // only rows from handle 2 onward start an improvement.
-            if (hitInfo.InRow && hitInfo.RowHandle >= 2)
+            // Double-clicks outside data rows are ignored; every data row starts an improvement.
+            if (hitInfo.InRow && hitInfo.RowHandle >= 0)
             {
                 // Works on the clone, so the change stays pending until Commit copies it back; the
                 // view refreshes and the change is signalled only when the result is Migliorata.
