@@ -155,7 +155,10 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 this.RefreshSPDImpianto();
             }
             else
+            {
+                this.cmbTipoSPD.SelectedIndexChanged -= new System.EventHandler(this.cmbTipoSPD_SelectedIndexChanged);
                 this.cmbTipoSPD.EditValue = null;
+            }
         }
 
         private void cmbTipoSPD_SelectedIndexChanged(object sender, System.EventArgs e)
