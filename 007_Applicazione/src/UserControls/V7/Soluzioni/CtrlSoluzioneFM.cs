@@ -111,9 +111,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				// made before Commit stays on the clone and is dropped if Commit is never called.
 				zona.Schermatura.Copy(miglioriaZonaSchermatura.Schermatura);
 			}
-			// The system editor is hidden when no system is focused, so it is committed only while
-			// it is showing one.
-			if (ctrlSoluzioneRMImpianto.Visible)
+			// The system editor is committed only while a system is focused.
+			if (impiantoCorrente != null)
 			{
 				ctrlSoluzioneRMImpianto.Commit();
 			}
@@ -412,7 +411,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             0,
             65536});
             this.seLatoMagliatura.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject("seLatoMagliatura.Properties.Mask.UseMaskAsDisplayFormat")));
-            this.seLatoMagliatura.Properties.MaskSettings.Set("PasswordChar", "*");
+            this.seLatoMagliatura.Properties.PasswordChar = '\0';
             this.seLatoMagliatura.Properties.MaxValue = new decimal(new int[] {
             1000,
             0,
