@@ -108,6 +108,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
                 impiantiZona = zona.Struttura.GetImpiantiZona(zona);
 
+                cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? 1 : 0;
                 LoadData();
             }
         }
@@ -132,7 +133,6 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // Shows the larger of ftwr and 12 - podx. With the defaults, 12 - 2500 = -2488, so the
             // field shows 0.5.
             sePTWS.EditValue = Math.Max(ftwr, 12 - podx);
-            cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? 1 : 0;
 
             cmbTWS.SelectedIndexChanged += cmbTWS_SelectedIndexChanged;
             seFTWREvacuazione.EditValueChanged += seFTWREvacuazione_EditValueChanged;
@@ -247,18 +247,21 @@ namespace Applicazione.UserControls.V7.Soluzioni
         private void cmbTWS_SelectedIndexChanged(object sender, EventArgs e)
         {
             TWSPresente = (cmbTWS.SelectedIndex == 1);
+            CommitImpianto();
             LoadData();
         }
 
         private void seFTWREvacuazione_EditValueChanged(object sender, EventArgs e)
         {
             ftwr = (double)seFTWREvacuazione.Value;
+            CommitImpianto();
             LoadData();
         }
 
         private void sePODXEvacuazione_EditValueChanged(object sender, EventArgs e)
         {
             podx = (double)sePODXEvacuazione.Value;
+            CommitImpianto();
             LoadData();
         }
 
@@ -300,7 +303,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
             }
             else
             {
+                cmbTipoSPD.SelectedIndexChanged -= cmbTipoSPD_SelectedIndexChanged;
                 cmbTipoSPD.EditValue = null;
+                cmbTipoSPD.SelectedIndexChanged += cmbTipoSPD_SelectedIndexChanged;
             }
         }
 
