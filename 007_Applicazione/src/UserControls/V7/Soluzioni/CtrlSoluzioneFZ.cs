@@ -131,19 +131,19 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 
       RefreshTWS();
 
-      // When the structure already has a TWS the choice is locked, and index 0 (present) is shown,
+      // When the structure already has a TWS the choice is locked, and index 1 (present) is shown,
       // because TWSPresente was read from the structure.
       cmbTWS.ReadOnly = soluzione.Struttura.TWSPresente;
       seFTWREvacuazione.EditValue = ftwr;  
       sePODXEvacuazione.EditValue = podx;
-      cmbTWS.SelectedIndex = ((TWSPresente) ? 0 : 1);
+      cmbTWS.SelectedIndex = ((TWSPresente) ? 1 : 0);
       
       // Shown value is the larger of ftwr and 20 - podx. With the defaults ftwr = 5 and podx =
       // 0.85, 20 - 0.85 = 19.15 beats 5, so 19.15 is shown. The editor is read-only and its
       // MaxValue is 50.
       sePTWS.EditValue = Math.Max(ftwr, 20 - podx);
 
-      cmbDisconnessionePrevista.SelectedIndex = (zona.PrevistaDisconnessioneImpianti) ? 0 : 1;
+      cmbDisconnessionePrevista.SelectedIndex = (zona.PrevistaDisconnessioneImpianti) ? 1 : 0;
       
       cmbTWS.SelectedIndexChanged += cmbTWS_SelectedIndexChanged;
       seFTWREvacuazione.EditValueChanged += seFTWREvacuazione_EditValueChanged;
@@ -158,10 +158,21 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 
       // Rebinding the grid moves the focus. With the handler attached, that would commit the
       // previous impianto and select the new one a second time. The handler is re-attached only
-      // after the first row has been selected by hand.
+      // after the row has been selected by hand.
       gridViewImpianti.FocusedRowChanged -= gridViewImpianti_FocusedRowChanged;
 
+      // When the same zone is reloaded, the impianto on screen is committed first and stays focused.
+      ImpiantoZona precedente = (impiantoCorrente != null && impiantoCorrente.Zona == zona) ? impiantoCorrente : null;
+      if (precedente != null) {
+        CommitImpianto();
+      }
+      int rigaPrecedente = gridViewImpianti.FocusedRowHandle;
+
       gridCtrlImpianti.DataSource = zona.Struttura.GetImpiantiZona(zona);
+
+      if (precedente != null) {
+        gridViewImpianti.FocusedRowHandle = rigaPrecedente;
+      }
 
       impiantoCorrente = gridViewImpianti.GetFocusedRow() as ImpiantoZona;
 
@@ -233,8 +244,8 @@ namespace Applicazione.UserControls.V7.Soluzioni {
       }
 
       // Miglioria Zona. Disconnessione
-      previstaDisconnessione = cmbDisconnessionePrevista.SelectedIndex == 0;
-      // The disconnection choice is stored only while its combo is enabled. Index 0 is read as
+      previstaDisconnessione = cmbDisconnessionePrevista.SelectedIndex == 1;
+      // The disconnection choice is stored only while its combo is enabled. Index 1 is read as
       // "planned".
       if (cmbDisconnessionePrevista.Enabled) {
         if (zona.PrevistaDisconnessioneImpianti != previstaDisconnessione) {
@@ -262,9 +273,9 @@ namespace Applicazione.UserControls.V7.Soluzioni {
     // Events
     //---------------------------------------
     private void cmbTWS_SelectedIndexChanged(object sender, EventArgs e) {
-      // Index 0 means present, the same mapping LoadData uses. LoadData is rerun to refresh the
+      // Index 1 means present, the same mapping LoadData uses. LoadData is rerun to refresh the
       // enabled and read-only states and the derived value.
-      TWSPresente = cmbTWS.SelectedIndex == 0;
+      TWSPresente = cmbTWS.SelectedIndex == 1;
       this.LoadData();
     }
 
@@ -307,10 +318,10 @@ namespace Applicazione.UserControls.V7.Soluzioni {
     private void SelezionaImpianto() {
       if (impiantoCorrente != null) {
         // Combo Tipo SPD
-        ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => x.Codice < impiantoCorrente.TipoSPDImpianto.Codice));
+        ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => x.Codice >= impiantoCorrente.TipoSPDImpianto.Codice));
 
        // Combo Tensioine di tenuta
-       ComboFiller.FillComboTipologia(cmbTensioneTenuta, FulminiTipologie.TensioniTenutav7.FindAll(x => x.Codice < impiantoCorrente.Impianto.TensioneTenuta.Codice));
+       ComboFiller.FillComboTipologia(cmbTensioneTenuta, FulminiTipologie.TensioniTenutav7.FindAll(x => x.Codice >= impiantoCorrente.Impianto.TensioneTenuta.Codice));
         
        // Valori
        cmbTipoSPD.SelectedIndexChanged -= cmbTipoSPD_SelectedIndexChanged;
@@ -329,7 +340,9 @@ namespace Applicazione.UserControls.V7.Soluzioni {
       } else {
         // With no focused impianto only the type is cleared. The probability editors keep their
         // last values.
+        cmbTipoSPD.SelectedIndexChanged -= cmbTipoSPD_SelectedIndexChanged;
         cmbTipoSPD.EditValue = null;
+        cmbTipoSPD.SelectedIndexChanged += cmbTipoSPD_SelectedIndexChanged;
       }
     } // SelezionaImpianto
 
