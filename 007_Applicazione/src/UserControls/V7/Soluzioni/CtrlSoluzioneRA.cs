@@ -105,7 +105,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 seFTWREvacuazione.ReadOnly = false;
                 sePODXEvacuazione.ReadOnly = false;
-                if (TWSPresente)
+                if (!TWSPresente)
                 {
                     seFTWREvacuazione.Enabled = false;
                     sePODXEvacuazione.Enabled = false;
@@ -291,9 +291,10 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
         void cmbTWS_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The field is updated before LoadData, which rebuilds the editors from the fields.
+            // The field is updated before RefreshTWS, which sets the editors from the fields.
             TWSPresente = (cmbTWS.SelectedIndex == (int)ResStringhe.si);
-            LoadData();
+            RefreshTWS();
+            sePTWS.EditValue = Math.Max(ftwr, 2.0 - podx);
         }
 
 
@@ -302,14 +303,16 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // SpinEdit.Value is a decimal, so it is converted to match the double field that
             // Commit compares.
             ftwr = (double)seFTWREvacuazione.Value;
-            LoadData();
+            RefreshTWS();
+            sePTWS.EditValue = Math.Max(ftwr, 2.0 - podx);
         }
 
 
         void sePODXEvacuazione_EditValueChanged(object sender, EventArgs e)
         {
             podx = (double)sePODXEvacuazione.Value;
-            LoadData();
+            RefreshTWS();
+            sePTWS.EditValue = Math.Max(ftwr, 2.0 - podx);
         }
     }
 }
