@@ -75,9 +75,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
             cmbTWS.ReadOnly = soluzione.Struttura.TWSPresente;
             seFTWREvacuazione.EditValue = ftwr;
             sePODXEvacuazione.EditValue = podx;
-            // For this combo index 0 means present and 1 means absent, the reverse of the two
+            // For this combo index 1 means present and 0 means absent, as for the two
             // combos below.
-            cmbTWS.SelectedIndex = (!TWSPresente ? 1 : 0);
+            cmbTWS.SelectedIndex = (TWSPresente ? 1 : 0);
             // The value shown is the larger of FTWR and the standard minus PODx. For example, with
             // a standard of 1, FTWR 0.2 and PODx 0.9 it shows 0.2; with PODx 0.5 it shows 0.5.
             sePTWS.EditValue = Math.Max(ftwr, Conf.COD_PTWS_STANDARD - podx);
@@ -232,7 +232,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
         {
             // Each edit updates its working copy and then reloads, which recomputes the derived
             // value and the read-only states.
-            TWSPresente = cmbTWS.SelectedIndex == 0;
+            TWSPresente = cmbTWS.SelectedIndex == 1;
             this.LoadData();
         }
         private void seFTWREvacuazione_EditValueChanged(object sender, EventArgs e)
