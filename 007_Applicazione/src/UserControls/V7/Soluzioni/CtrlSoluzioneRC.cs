@@ -111,8 +111,8 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 			cmbTWS.SelectedIndexChanged += new System.EventHandler(this.cmbTWS_SelectedIndexChanged);
 			seFTWREvacuazione.EditValueChanged += new System.EventHandler(this.seFTWREvacuazione_EditValueChanged);
 			sePODXEvacuazione.EditValueChanged += new System.EventHandler(this.sePODXEvacuazione_EditValueChanged);
-			// Index 0 means evacuation is planned; Commit reads the combo with the same mapping.
-			cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 0 : 1; 			
+			// Index 1 means evacuation is planned; Commit reads the combo with the same mapping.
+			cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 1 : 0; 			
 			//carico impianti zona
 			gridViewImpianti.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewImpianti_FocusedRowChanged);
 			gridCtrlImpianti.DataSource = zona.Struttura.GetImpiantiZona(zona);
@@ -181,7 +181,7 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 				soluzione.RefreshSPDLinee();
 			}
 			//modifico l'evacuazione prevista
-			bool previstaevacuazione = cmbEvacuazionePrevista.SelectedIndex == 0;
+			bool previstaevacuazione = cmbEvacuazionePrevista.SelectedIndex == 1;
 			// The evacuation value is ignored while its combo is disabled.
 			if(cmbEvacuazionePrevista.Enabled && zona.PrevistaEvacuazione != previstaevacuazione) {
 				MiglioriaZonaEvacuazione m = soluzione.AddMiglioriaZona(zona, Miglioria.TipiMiglioria.ZONA_PREVISTA_EVACUAZIONE) as MiglioriaZonaEvacuazione;
@@ -216,9 +216,9 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 		#endregion
 
 		private void InitializeComboBoxItems() {
-			// Only LPS types whose Codice is lower than the type of the original structure are
-			// offered.
-			Applicazione.Biz.ComboFiller.FillComboTipologia(this.cmbTipoLPS, FulminiTipologie.TipiLPS7.FindAll(x => x.Codice < soluzione.StrutturaOrigine.TipoLPS.Codice));
+			// Only LPS types whose Codice is equal to or higher than the type of the original
+			// structure are offered.
+			Applicazione.Biz.ComboFiller.FillComboTipologia(this.cmbTipoLPS, FulminiTipologie.TipiLPS7.FindAll(x => x.Codice >= soluzione.StrutturaOrigine.TipoLPS.Codice));
 			Applicazione.Utility.Utilities.AssignComboItems(cmbTWS, ResStringhe.DescrizioneNoSi, styleEditStandard);
 			Applicazione.Utility.Utilities.AssignComboItems(cmbEvacuazionePrevista, ResStringhe.DescrizioneNoSi, styleEditStandard);
 		}
