@@ -52,9 +52,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 impiantoZona = obj as ImpiantoZona;
                 // Needs the Soluzione to arrive first in an earlier SetData call, because
-                // soluzione is dereferenced here. impiantoOriginale is null when the structure of
-                // origin has no installation with this ID.
-                impiantoOriginale = soluzione.StrutturaOrigine.GetImpiantiZona().Find(x => x.ID == impiantoZona.ID);
+                // soluzione is dereferenced here. impiantoOriginale falls back to the zone itself
+                // when the structure of origin has no installation with this ID.
+                impiantoOriginale = soluzione.StrutturaOrigine.GetImpiantiZona().Find(x => x.ID == impiantoZona.ID) ?? impiantoZona;
                 tipoSPD = impiantoZona.TipoSPDImpianto;
                 cablaggioInterno = impiantoZona.CablaggioInterno;
                 apparecchiaturaNonConforme = impiantoZona.ApparecchiaturaNonConforme;
