@@ -111,6 +111,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                // The handler is detached while rebinding. Otherwise the focus change raised by the
                // new DataSource would commit the previous line and reload the SPD combo twice.
                this.gridViewLinea.FocusedRowChanged -= this.gridViewLinea_FocusedRowChanged;
+               this.CommitLinea();
                this.gridCtrlLinea.DataSource = this.linee;
                this.lineaCorrente = this.gridViewLinea.GetFocusedRow() as Applicazione.Common.V7.Linea;
                this.SelezionaLinea();
