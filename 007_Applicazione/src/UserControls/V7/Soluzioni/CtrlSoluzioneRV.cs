@@ -80,9 +80,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
             cmbTWS.ReadOnly = (soluzione.Struttura.TWSPresente == true);
             seFTWREvacuazione.EditValue = ftwr;
             sePODXEvacuazione.EditValue = podx;
-            // For cmbTWS index 0 means present; for cmbDisconnessionePrevista below, index 0 means
+            // For cmbTWS index 0 means not present; for cmbDisconnessionePrevista below, index 0 means
             // not planned.
-            cmbTWS.SelectedIndex = (TWSPresente == true) ? 0 : 1;
+            cmbTWS.SelectedIndex = (TWSPresente == true) ? 1 : 0;
 
             // Example: ftwr 0.2 and podx 0.95 give max(0.2, 0.15) = 0.2; ftwr 0.1 and podx 0.5
             // give 0.6. The spin edit caps the shown value at 1.
@@ -101,6 +101,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // Detached so rebinding the grid does not raise a focus change that would commit to
             // the previous line.
             gridViewLinea.FocusedRowChanged -= gridViewLinea_FocusedRowChanged;
+            CommitLinea();
             gridCtrlLinea.DataSource = linee;
 
             lineaCorrente = gridViewLinea.GetFocusedRow() as Common.V7.Linea;
@@ -229,7 +230,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
         private void cmbTWS_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TWSPresente = (cmbTWS.SelectedIndex == 0) ? true : false;
+            TWSPresente = (cmbTWS.SelectedIndex == 0) ? false : true;
             LoadData();
         }
         private void seFTWREvacuazione_EditValueChanged(object sender, EventArgs e)
