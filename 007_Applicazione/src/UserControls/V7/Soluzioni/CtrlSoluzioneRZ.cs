@@ -258,6 +258,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
 			// Index 1 is the yes entry of ResStringhe.DescrizioneNoSi, which fills every yes/no
 			// combo in this control.
 			TWSPresente = cmbTWS.SelectedIndex == 1;
+			CommitImpianto();
 			LoadData();
 		}
 
@@ -266,12 +267,14 @@ namespace Applicazione.UserControls.V7.Soluzioni
 			// SpinEdit.Value is decimal; it is cast to match the double fields stored on the
 			// structure.
 			ftwr = (double)seFTWREvacuazione.Value;
+			CommitImpianto();
 			LoadData();
 		}
 
 		private void sePODXEvacuazione_EditValueChanged(object sender, EventArgs e)
 		{
 			podx = (double)sePODXEvacuazione.Value;
+			CommitImpianto();
 			LoadData();
 		}
 
@@ -315,7 +318,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				RefreshSPDImpianto();
 					
 			} else {
+				cmbTipoSPD.SelectedIndexChanged -= cmbTipoSPD_SelectedIndexChanged;
 				cmbTipoSPD.EditValue = null;
+				cmbTipoSPD.SelectedIndexChanged += cmbTipoSPD_SelectedIndexChanged;
 			}
 		}
 
