@@ -101,18 +101,24 @@ namespace Applicazione.Utility
         }
 
         /// <summary>
-        /// The returned list includes the current process, so the first entry may be this one. Any
+        /// The current process is skipped, so only another instance with the same name is returned. Any
         /// failure returns null.
         /// </summary>
         public static Process RunningInstance()
         {
             try
             {
-                Process[] processes = Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName);
+                Process current = Process.GetCurrentProcess();
+                Process[] processes = Process.GetProcessesByName(current.ProcessName);
                 if ((null == processes) || (0 == processes.Length))
                     return null;
 
-                return processes[0];
+                foreach (Process process in processes)
+                {
+                    if (process.Id != current.Id)
+                        return process;
+                }
+                return null;
             }
             catch (System.Exception)
             {
