@@ -10,7 +10,7 @@ namespace Applicazione.Worker.Core
         {
             // Steps run only for files older than 6.0.4; a newer step added here must keep this
             // ascending order of versions.
-            if (docManager.VersionInfo.FileVersion < new decimal(6, 0, 4, false, 0))
+            if (docManager.VersionInfo.FileVersion < new decimal(604, 0, 0, false, 2))
                 ConvertTo604(docManager);
         }
 
