@@ -484,9 +484,9 @@ namespace Solrozo.Geometry
                         }
                     }
                     else
-                        if (p1.x < this.x)
+                        if (Math.Min(p1.x, p2.x) <= this.x)
                         {
-                            if (p2.x > this.x)
+                            if (Math.Max(p1.x, p2.x) >= this.x)
                             {
                                 if (this.y == p1.y)
                                 {
@@ -514,9 +514,9 @@ namespace Solrozo.Geometry
                         }
                     }
                     else
-                        if (p1.y < this.y)
+                        if (Math.Min(p1.y, p2.y) <= this.y)
                         {
-                            if (p2.y > this.y)
+                            if (Math.Max(p1.y, p2.y) >= this.y)
                             {
                                 if (this.x == p1.x)
                                 {
@@ -529,9 +529,9 @@ namespace Solrozo.Geometry
                 else
                     if (p1.z != p2.z)
                     {
-                        if (p1.z < this.z)
+                        if (Math.Min(p1.z, p2.z) <= this.z)
                         {
-                            if (p2.z > this.z)
+                            if (Math.Max(p1.z, p2.z) >= this.z)
                             {
                                 if (this.x == p1.x)
                                 {
@@ -694,12 +694,17 @@ namespace Solrozo.Geometry
 
 
         /// <summary>
-        /// Utilizzo il base perchè pare sia la miglior soluzione
-        /// possibile... 
+        /// Combina gli hash delle coordinate, coerente con Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = x.GetHashCode();
+                hash = (hash * 397) ^ y.GetHashCode();
+                hash = (hash * 397) ^ z.GetHashCode();
+                return hash;
+            }
         }
     }
 }
