@@ -152,9 +152,9 @@ namespace Solrozo.Geometry
                 Point point2 = basePolyline.Vertexes[k];
 
                 var v = new Vector(point1, point2);
-                // Perpendicular (-vy, vx) to the edge. With the orientation fixed above, it falls
+                // Perpendicular (vy, -vx) to the edge. With the orientation fixed above, it falls
                 // on the same side for every edge.
-                var n = new Vector((-v.Y), (v.X),0.0);  //Normal vector
+                var n = new Vector((v.Y), (-v.X),0.0);  //Normal vector
                 // Rescales the normal to length |offset|. For an edge of length 5 and offset 2 the
                 // factor is 0.4.
                 var factor = offset / n.Module;
@@ -181,7 +181,7 @@ namespace Solrozo.Geometry
                 var l2 = lines[k];
 
                 var px = l1.GetIntersectionPoint(l2);
-                var t = px != null ? l1.GetPosition(px) : 0.0d;
+                var t = px != null ? l1.GetPosition(px) : -1.0d;
                 var s1 = basePolyline.GetSegment(j);
                 var poly1 = new Polyline();
                 poly1.Vertexes.Add(s1.P1);
@@ -194,7 +194,7 @@ namespace Solrozo.Geometry
                     poly1.Vertexes.Add(newSegments[i].P2);
                 }
                 var py = l3.GetIntersectionPoint(l1);
-                var u = py != null ? l3.GetPosition(py) : 0;
+                var u = py != null ? l3.GetPosition(py) : -1.0d;
                 if (u >= 0.0 )
                 {
                     poly1.Vertexes.Add(py);
