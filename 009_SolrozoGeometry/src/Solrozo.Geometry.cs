@@ -224,11 +224,11 @@ namespace Solrozo.Geometry
             }
             else if (this.Direction.Y != 0.0)
             {
-                position = (point.y - this.basePoint.y) / this.Direction.Y;
+                position = point.x - this.basePoint.x;
             }
             else
             {
-                position = (point.x - this.basePoint.x) / this.Direction.X;
+                position = point.y - this.basePoint.y;
             }
             return Compare.Equal(position, 0.0);
         }
