@@ -135,11 +135,11 @@ namespace Solrozo.Geometry.Structs
          {
             if (DirectionY != 0.0)
             {
-               res = (point.y - BasePointY) / DirectionY;
+               res = point.x - BasePointX;
             }
             else
             {
-               res = (point.x - BasePointX) / DirectionX;
+               res = point.y - BasePointY;
             }
          }
 
