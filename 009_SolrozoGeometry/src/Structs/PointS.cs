@@ -177,7 +177,7 @@ namespace Solrozo.Geometry.Structs
                      int_parity ++;
                   }
                   //Caso singolare vertice allineati
-                  else if (val == 0.5)
+                  else if (val == 0.0)
                   {
                      done = false;
                      seg_p_O.P2 = new PointS(seg_p_O.P2.x, seg_p_O.P2.y * 2);
@@ -264,7 +264,7 @@ namespace Solrozo.Geometry.Structs
                //Caso di giacitura non angolata
                else
                {
-                  if ((p1.x < x) && (p2.x > x))
+                  if ((System.Math.Min(p1.x, p2.x) <= x) && (System.Math.Max(p1.x, p2.x) >= x))
                   {
                      if ((y == p1.y) && (z == p1.z))
                      {
@@ -299,7 +299,7 @@ namespace Solrozo.Geometry.Structs
                //Caso di giacitura non angolata
                else
                {
-                  if ((p1.y < y) && (p2.y > y))
+                  if ((System.Math.Min(p1.y, p2.y) <= y) && (System.Math.Max(p1.y, p2.y) >= y))
                   {
                      if ((x == p1.x) && (z == p1.z))
                      {
@@ -313,7 +313,7 @@ namespace Solrozo.Geometry.Structs
             {
                if (p1.z != p2.z) //Caso di segmento verticale
                {
-                  if ((p1.z < z) && (p2.z > z))
+                  if ((System.Math.Min(p1.z, p2.z) <= z) && (System.Math.Max(p1.z, p2.z) >= z))
                   {
                      if ((x == p1.x) && (y == p1.y))
                      {
