@@ -124,6 +124,16 @@ namespace Solrozo.Geometry.Structs
                 intersectionPoint = new PointS(P2.x, P2.y);
                 intersectionExists = true;
             }
+            else if (segment.P1.IsOnSegment(P1, P2))
+            {
+                intersectionPoint = new PointS(segment.P1.x, segment.P1.y);
+                intersectionExists = true;
+            }
+            else if (segment.P2.IsOnSegment(P1, P2))
+            {
+                intersectionPoint = new PointS(segment.P2.x, segment.P2.y);
+                intersectionExists = true;
+            }
             else
             {
                 // Координаты второго отрезка.
