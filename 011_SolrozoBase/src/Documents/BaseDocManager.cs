@@ -229,9 +229,9 @@ namespace Solrozo.Base.Documents
                 }
 
                 //Creo il backup
-                if (i > 1)
+                if (i > 0)
                 {
-                    string fileNameSource = string.Format("{0}.{1}", path, fileExtension);
+                    string fileNameSource = string.Format("{0}_1.{1}", path, fileExtension);
                     File.Copy(filePath, fileNameSource, true);
                 }
             }
