@@ -76,10 +76,13 @@ namespace Solrozo.Base.FileSystem
 
         public static string GetError(int errorValue)
         {
-            // Init fills only the code names and leaves every message slot null, so until
-            // SetCultureInfo has run at least once this returns null for every code.
+            // Init fills only the code names, so the first lookup also fills the messages using
+            // the default culture set by Init.
             if (errors == null)
+            {
                 Init();
+                SetCultureInfo(currentCultureInfo);
+            }
 
             // Codes arrive negated: an error value of -7 reads messages[7]. Zero or a positive
             // value reads messages[0] or beyond, and a value below -41 or above 0 throws
@@ -101,10 +104,10 @@ namespace Solrozo.Base.FileSystem
             // been overwritten with null.
             cn = currentCultureInfo.Name;
 
-            // Only the three regional names it-IT, it-CH and it-SM take the English branch. The
-            // neutral "it" and every other culture, English ones included, get the resource
-            // strings.
-            if (cn == "it" || (cn != "it-IT" && cn != "it-CH" && cn != "it-SM"))
+            // The neutral "it" and the three regional names it-IT, it-CH and it-SM get the
+            // resource strings. Every other culture, English ones included, takes the English
+            // branch.
+            if (cn == "it" || cn == "it-IT" || cn == "it-CH" || cn == "it-SM")
             {
                 // These strings are read from the resource class when this method runs. A later
                 // change of thread UI culture therefore does not update them until SetCultureInfo
