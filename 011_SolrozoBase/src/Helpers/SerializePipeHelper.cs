@@ -67,11 +67,11 @@ namespace Solrozo.Base.Helpers
         {
             if (value)
             {
-                res = res.Append("1");
+                res = res.Append("1" + PIPEVALUE);
             }
             else
             {
-                res = res.Append("0");
+                res = res.Append("0" + PIPEVALUE);
             }
         }
         public void Add(double value)
@@ -90,7 +90,7 @@ namespace Solrozo.Base.Helpers
         {
             if (value == null)
             {
-                res = res.Append(NULLVALUE);
+                res = res.Append(NULLVALUE + PIPEVALUE);
             }
             else
             {
