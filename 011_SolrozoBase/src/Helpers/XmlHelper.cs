@@ -653,10 +653,8 @@ namespace Solrozo.Base.Helpers
                         {
                             // The bytes are copied into memory so the file handle is released when
                             // this method returns, and the image does not keep the file locked.
-                            using (var ms = new MemoryStream(br.ReadBytes((int)fs.Length)))
-                            {
-                                image = Image.FromStream(ms);
-                            }
+                            var ms = new MemoryStream(br.ReadBytes((int)fs.Length));
+                            image = Image.FromStream(ms);
                         }
                     }
                 }
