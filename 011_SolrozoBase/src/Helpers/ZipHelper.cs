@@ -62,7 +62,7 @@ namespace Solrozo.Base.Helpers
             {
                 if (zf != null)
                 {
-                    zf.IsStreamOwner = false;
+                    zf.IsStreamOwner = true;
                     zf.Close();
                 }
             }
@@ -127,7 +127,7 @@ namespace Solrozo.Base.Helpers
             {
                 if (zf != null)
                 {
-                    zf.IsStreamOwner = false;
+                    zf.IsStreamOwner = true;
                     zf.Close();
                 }
             }
