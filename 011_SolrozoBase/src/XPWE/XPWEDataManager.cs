@@ -120,6 +120,8 @@ namespace Solrozo.Base.XPWE
                         XmlHelper.AddNode(nodoPweMisurazioni, "VociComputo", "");
                         nodoPweVociComputo = nodoPweMisurazioni["VociComputo"];
                     }
+
+                    ret = true;
                 }
             }
             catch (Exception e)
@@ -145,6 +147,7 @@ namespace Solrozo.Base.XPWE
                     document.Save(fs);
                     fs.Close();
                     fs = null;
+                    ret = true;
                 }
             }
             catch (Exception e)
