@@ -104,23 +104,16 @@ namespace Solrozo.TEControl.Controls {
 		/// events, so an editor already holding the target value leaves its property untouched.
 		/// </summary>
 		public void SetData(int shadingValue, int flags, Color coloreBordo) {
-			// Each checkbox is written only when its bit is present in flags. With flags 0, every
-			// checkbox keeps its current state.
-			if((TableBorderProperties.FlagLeftBorderHide & flags) != 0)
-				ceBordoSinistro.Checked = TableBorderProperties.FlagLeftBorderHide == 0;
-			if((TableBorderProperties.FlagRightBorderHide & flags) != 0)
-				ceBordoDestro.Checked = TableBorderProperties.FlagRightBorderHide == 0;
-			if((TableBorderProperties.FlagTopBorderHide & flags) != 0)
-				ceBordoSuperiore.Checked = TableBorderProperties.FlagTopBorderHide == 0;
-			if((TableBorderProperties.FlagBottomBorderHide & flags) != 0)
-				ceBordoInferiore.Checked = TableBorderProperties.FlagBottomBorderHide == 0;
-			if((TableBorderProperties.FlagVerticalBorderHide & flags) != 0)
-				ceBordoTraParagafi.Checked = TableBorderProperties.FlagVerticalBorderHide == 0;
+			// Each checkbox is written from its bit in flags. With flags 0, every border
+			// checkbox is checked and the style checkboxes are cleared.
+			ceBordoSinistro.Checked = (TableBorderProperties.FlagLeftBorderHide & flags) == 0;
+			ceBordoDestro.Checked = (TableBorderProperties.FlagRightBorderHide & flags) == 0;
+			ceBordoSuperiore.Checked = (TableBorderProperties.FlagTopBorderHide & flags) == 0;
+			ceBordoInferiore.Checked = (TableBorderProperties.FlagBottomBorderHide & flags) == 0;
+			ceBordoTraParagafi.Checked = (TableBorderProperties.FlagVerticalBorderHide & flags) == 0;
 
-			if((TableBorderProperties.FlagDoubleBorder & flags) != 0)
-				ceDoppio.Checked = TableBorderProperties.FlagDoubleBorder == 0;
-			if((TableBorderProperties.FlagThickBorder & flags) != 0)
-				ceSpesso.Checked = TableBorderProperties.FlagThickBorder == 0;
+			ceDoppio.Checked = (TableBorderProperties.FlagDoubleBorder & flags) != 0;
+			ceSpesso.Checked = (TableBorderProperties.FlagThickBorder & flags) != 0;
 
 			// Assigning EditValue raises EditValueChanged only on an actual change. That is how
 			// PercentualeSfondo picks up the new value.
