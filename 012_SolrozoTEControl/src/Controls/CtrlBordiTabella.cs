@@ -84,8 +84,8 @@ namespace Solrozo.TEControl.Controls
             Color color,
             int margineTesto)
         {
-            // Assigning EditValue raises EditValueChanged, and the matching property is updated
-            // through its handler rather than here.
+            // Assigning EditValue raises EditValueChanged only when the value differs, so the
+            // matching properties are also read back from the editors at the end.
             seSpessoreSopra.EditValue = spessoreSopra;
             seSpessoreSotto.EditValue = spessoreSotto;
             seSpessoreSinistra.EditValue = spessoreSinistra;
@@ -115,31 +115,41 @@ namespace Solrozo.TEControl.Controls
 
             // The margin is assigned last. Its limit is 1000, while the thickness limit is 10.
             seMargineTesto.EditValue = margineTesto;
+            SpessoreSuperiore = (int)seSpessoreSopra.Value;
+            SpessoreInferiore = (int)seSpessoreSotto.Value;
+            SpessoreSinistro = (int)seSpessoreSinistra.Value;
+            SpessoreDestro = (int)seSpessoreDestra.Value;
+            BordoSelezione = ceckBordoSelezione.Checked;
+            BorderColor = ceBorder.Color;
+            MargineTesto = (int)seMargineTesto.Value;
         }
 
         /// <summary>
         /// Runs on every CheckedChanged, including when this button is unchecked because another in
-        /// RadioGroupIndex 1 was chosen. The check state is not tested, so Intervallo takes the
-        /// value of whichever handler runs last.
+        /// RadioGroupIndex 1 was chosen. Only the checked button assigns its value to Intervallo.
         /// </summary>
         private void chkTutteLeCelle_CheckedChanged(object sender, System.EventArgs e)
         {
-            Intervallo = Solrozo.TEControl.Logic.BordoTabella.TutteLeCelle;
+            if (chkTutteLeCelle.Checked)
+                Intervallo = Solrozo.TEControl.Logic.BordoTabella.TutteLeCelle;
         }
 
         private void chkCelleSelezionate_CheckedChanged(object sender, System.EventArgs e)
         {
-            Intervallo = Solrozo.TEControl.Logic.BordoTabella.Celle;
+            if (chkCelleSelezionate.Checked)
+                Intervallo = Solrozo.TEControl.Logic.BordoTabella.Celle;
         }
 
         private void chkColonne_CheckedChanged(object sender, System.EventArgs e)
         {
-            Intervallo = Solrozo.TEControl.Logic.BordoTabella.Colonne;
+            if (chkColonne.Checked)
+                Intervallo = Solrozo.TEControl.Logic.BordoTabella.Colonne;
         }
 
         private void chkRighe_CheckedChanged(object sender, System.EventArgs e)
         {
-            Intervallo = Solrozo.TEControl.Logic.BordoTabella.Righe;
+            if (chkRighe.Checked)
+                Intervallo = Solrozo.TEControl.Logic.BordoTabella.Righe;
         }
 
         /// <summary>
