@@ -30,11 +30,14 @@ namespace Solrozo.TEControl.Controls {
         public CtrlCreaTabella()
         {
             this.InitializeComponent();
-            // These defaults go only to the properties, not to the spin editors or check box; the
+            // These defaults go to the properties and to the spin editors and check box; the
             // properties then follow the controls only through their change handlers.
             this.NumeroColonne = 1;
             this.NumeroRighe = 1;
             this.FitToContent = true;
+            this.seNumeroColonne.Value = this.NumeroColonne;
+            this.seNumeroRighe.Value = this.NumeroRighe;
+            this.chkAutoSize.Checked = this.FitToContent;
         }
 
         public int NumeroColonne { get; set; }
