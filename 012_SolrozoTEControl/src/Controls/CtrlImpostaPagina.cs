@@ -114,16 +114,16 @@ namespace Solrozo.TEControl.Controls {
         }
 
         /// <summary>
-        /// Puts each margin back to 5.08 cm (50.8 mm) and sets the header and footer distances to
-        /// zero. The whole-section check box is left as it is.
+        /// Puts each margin and the header and footer distances back to the declared defaults,
+        /// converted from millimetres to centimetres. The whole-section check box is left as it is.
         /// </summary>
         public void Restore() {
-            seMargineDestro.EditValue = 50.8/10;
-            seMargineInferiore.EditValue = 50.8/10;
-            seMargineSinistro.EditValue = 50.8/10;
-            seMargineSuperiore.EditValue = 50.8/10;
-            seDistanzaIntestazione.EditValue = 0.0;
-            seDistanzaPie.EditValue = 0.0;
+            seMargineDestro.EditValue = defDestro/10;
+            seMargineInferiore.EditValue = defInferiore/10;
+            seMargineSinistro.EditValue = defSinistro/10;
+            seMargineSuperiore.EditValue = defSuperiore/10;
+            seDistanzaIntestazione.EditValue = defIntestazione/10;
+            seDistanzaPie.EditValue = defPie/10;
         }
         #endregion
 
