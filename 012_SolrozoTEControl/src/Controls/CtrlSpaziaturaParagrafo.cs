@@ -56,9 +56,9 @@ namespace Solrozo.TEControl.Controls
                 // Assigning EditValue can raise seSpazio_EditValueChanged. With a point type
                 // selected, that handler calls this setter again with the value it has just read.
                 seSpazio.EditValue = spazioTraLinee;
-                // This sets IsLine to true even when a point type is selected. So editing the
-                // value after choosing item 3 or 4 undoes the false set by the selection handler.
-                IsLine = true;
+                // IsLine stays true only when no point or multiple-lines type is selected, so
+                // editing the value after choosing item 3 or 4 keeps the false set by the handler.
+                IsLine = cmbInterlinea.SelectedIndex < 3;
             }
         }
 
@@ -90,7 +90,7 @@ namespace Solrozo.TEControl.Controls
                 nMulti = value;
                 seSpazio.EditValue = nMulti;
                 // Only this setter and the multiple-lines branch of the selection handler set
-                // IsMultiLine. Nothing in this class sets it back to false.
+                // IsMultiLine to true. The selection handler sets it back to false for other types.
                 isMultiLine = true;
             }
         }
@@ -157,9 +157,10 @@ namespace Solrozo.TEControl.Controls
             if (cmbInterlinea.SelectedIndex >= 0
                 && cmbInterlinea.SelectedIndex <= 2)
             {
-                seSpazio.Enabled = true;
-                lblPuntiLinee.Visible = true;
+                seSpazio.Enabled = false;
+                lblPuntiLinee.Visible = false;
                 IsLine = true;
+                IsMultiLine = false;
 
                 if (cmbInterlinea.SelectedIndex == 0)
                 {
@@ -183,6 +184,7 @@ namespace Solrozo.TEControl.Controls
                 // Point and multiple-lines types are not treated as line spacing. IsLine is
                 // cleared before the mask and unit label are changed.
                 IsLine = false;
+                IsMultiLine = false;
                 seSpazio.Enabled = true;
                 lblPuntiLinee.Visible = true;
                 if (cmbInterlinea.SelectedIndex == 3 || cmbInterlinea.SelectedIndex == 4)
