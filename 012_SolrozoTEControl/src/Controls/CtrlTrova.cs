@@ -61,9 +61,9 @@ namespace Solrozo.TEControl.Controls
                 return;
             string Trova = txtTrova.Text;
             string Sostituisci = txtSostituisci.Text;
-            // A replacement happens only when the selection equals the search text exactly.
-            // Otherwise this call only searches.
-            if (tern.TerGetTextSel() == Trova)
+            // A replacement happens only when the selection equals the search text, honouring
+            // the case option. Otherwise this call only searches.
+            if (string.Equals(tern.TerGetTextSel(), Trova, chkMaiuscoleMinuscole.Checked ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase))
             {
                 int offset = tern.TerGetCaretPos();
                 int riservato = Tern.SEARCHREPLACE_NORMAL;
@@ -105,9 +105,9 @@ namespace Solrozo.TEControl.Controls
                 {
                     tern.TerSearchReplace2
                         (string.Empty, Sostituisci, Replace, pos, pos + Trova.Length - 1);
-                    // The next search starts at the match offset plus the replacement length minus
-                    // one. A match at 20 replaced by "xy" resumes at 21.
-                    pos += Sostituisci.Length - 1;
+                    // The next search starts at the match offset plus the replacement length.
+                    // A match at 20 replaced by "xy" resumes at 22.
+                    pos += Sostituisci.Length;
                 }
             }
         }
