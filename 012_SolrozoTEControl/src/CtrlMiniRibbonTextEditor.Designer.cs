@@ -663,7 +663,7 @@ namespace Solrozo.TEControl
             this.barCheckItemGriglia.Checked = true;
             this.barCheckItemGriglia.Id = 64;
             this.barCheckItemGriglia.Name = "barCheckItemGriglia";
-            this.barCheckItemGriglia.Visibility = DevExpress.XtraBars.BarItemVisibility.Large;
+            this.barCheckItemGriglia.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
             // tbiImmagine
             // 
