@@ -354,6 +354,9 @@ namespace Solrozo.TEControl
                 case EnumToolbarButton.TB_IMPORTA:
                     ShowTBButton(tbiImporta, show);
                     break;
+                case EnumToolbarButton.TB_ESPORTA:
+                    ShowTBButton(tbiEsportaVariabili, show);
+                    break;
                 case EnumToolbarButton.TB_COMPOSIZIONE_GROUP:
                     break;
                 default:
