@@ -854,14 +854,16 @@ namespace Solrozo.TEControl.Modelli.Controls
                 {
                     treeListManager.DuplicaModello(CurrentNode);
 
+                    //Gestione Duplicazioni
+                    if (CurrentBaseNode != null && CurrentBaseNode.CtrlTextEditor != null)
+                    {
+                        CurrentBaseNode.CtrlTextEditor.Dispose();
+                        CurrentBaseNode.CtrlTextEditor = null;
+                        AggiungiTextEditorNodo(CurrentBaseNode);
+                        CurrentBaseNode.CtrlTextEditor.BringToFront();
+                    }
                 }
             }
-
-            //Gestione Duplicazioni
-            CurrentBaseNode.CtrlTextEditor.Dispose();
-            CurrentBaseNode.CtrlTextEditor = null;
-            AggiungiTextEditorNodo(CurrentBaseNode);
-            CurrentBaseNode.CtrlTextEditor.BringToFront();
         }
 
         /// <summary>
