@@ -59,9 +59,9 @@ namespace Solrozo.TEControl.RTF
                 {
                     Size size = RTFComposer.GetImageSizeTwips(image);
                     double percSridentamento = 1;
-                    // Only the dominant side is compared with the page: a landscape or square
+                    // The dominant side is compared with the page first: a landscape or square
                     // image against the editable width, a portrait image against the editable
-                    // height.
+                    // height. The factor is then capped so that both sides fit the page.
                     if (size.Width >= size.Height)
                     {
                         int maxWidth = RTFComposerBase.PageParameter.EditablePageWidth;
@@ -78,6 +78,7 @@ namespace Solrozo.TEControl.RTF
                             percSridentamento = (double)maxHeight / size.Height;
                         }
                     }
+                    percSridentamento = Math.Min(percSridentamento, Math.Min((double)RTFComposerBase.PageParameter.EditablePageWidth / size.Width, (double)RTFComposerBase.PageParameter.EditablePageHeight / size.Height));
                     // The same factor is applied to both pixel dimensions, keeping the aspect
                     // ratio. The casts truncate, so a tiny image scaled down can end up with a
                     // zero side.
@@ -98,14 +99,11 @@ namespace Solrozo.TEControl.RTF
                                 gfx.InterpolationMode = InterpolationMode.HighQualityBicubic;
                                 gfx.PixelOffsetMode = PixelOffsetMode.HighQuality;
                                 gfx.DrawImage(image, new Rectangle(0, 0, newSize.Width, newSize.Height)); // la dimensione verrà automaticamente valorizzata in twip
-                                using (var resultStreamResize = new MemoryStream())
-                                {
-                                    bmp.Save(resultStreamResize, System.Drawing.Imaging.ImageFormat.Png);
-                                    // Image.FromStream needs its stream to stay open for the whole
-                                    // life of the image, and this stream is disposed when the
-                                    // using block ends.
-                                    resultImage = Image.FromStream(resultStreamResize);
-                                }
+                                // The stream is left open because Image.FromStream needs it for
+                                // the image's life.
+                                var resultStreamResize = new MemoryStream();
+                                bmp.Save(resultStreamResize, System.Drawing.Imaging.ImageFormat.Png);
+                                resultImage = Image.FromStream(resultStreamResize);
                             }
                         }
                     }
@@ -151,6 +149,7 @@ namespace Solrozo.TEControl.RTF
                     percSridentamento = (double)maxHeight / size.Height;
                 }
             }
+            percSridentamento = Math.Min(percSridentamento, Math.Min((double)RTFComposerBase.PageParameter.EditablePageWidth / size.Width, (double)RTFComposerBase.PageParameter.EditablePageHeight / size.Height));
             Size newSize = new Size((int)(image.PhysicalDimension.Width * percSridentamento),
                 (int)(image.PhysicalDimension.Height * percSridentamento));
             if (!newSize.IsEmpty)
