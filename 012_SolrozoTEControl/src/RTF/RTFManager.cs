@@ -13,11 +13,11 @@ namespace Solrozo.TEControl.RTF
     {
         #region Fields e const
         /// <summary>
-        /// Images written to side files are referenced in the composed text by this marker, the
-        /// file name, then this marker again.
+        /// Images written to side files are referenced in the composed text by the start marker, the
+        /// file name, then the end marker.
         /// </summary>
-        private static string IMG_START = "{{{";
-        private static string IMG_END = IMG_START;
+        private static string IMG_START = "IMG_DGM_1";
+        private static string IMG_END = "DGM_1_IMG";
         private int contatoreImmagini;
         private string FolderImmaginiRTF = string.Empty;
         #endregion Fields e const
@@ -86,16 +86,16 @@ namespace Solrozo.TEControl.RTF
                             sw.Write(myBuffer.Substring(posini, posend - posini));
 
                             int posfin = myBuffer.IndexOf("DGM_1_IMG", posend);
-                            // The nine characters after the start tag are skipped; the length
-                            // includes four characters beyond the end tag's position.
-                            string fname = myBuffer.Substring(posend + 9, posfin + 4 - posend);
+                            // The nine characters of the start tag are skipped; the length
+                            // stops at the end tag's position.
+                            string fname = myBuffer.Substring(posend + 9, posfin - posend - 9);
                             sw.Write(File.ReadAllText(Path.Combine(FolderImmaginiRTF, fname)));
                             posini = posfin + 9;
-                            // After the last reference, the tail is copied from one character
-                            // before posini, so the text following the end tag is kept.
+                            // After the last reference, the tail is copied from posini, so the
+                            // text following the end tag is kept.
                             if (myBuffer.IndexOf("IMG_DGM_1", posini) == -1)
                             {
-                                sw.Write(myBuffer.Substring(posfin + 8));
+                                sw.Write(myBuffer.Substring(posfin + 9));
                                 break;
                             }
                         }
