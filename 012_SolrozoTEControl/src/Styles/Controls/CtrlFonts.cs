@@ -78,7 +78,7 @@ namespace Solrozo.TEControl.Styles.Controls
             // index 2, giving 8, 10, 11, 12. If no entry is larger, nothing is inserted.
             for (int i = 0; i < cmbSize.Properties.Items.Count; i++)
             {
-                if (int.Parse(cmbSize.Properties.Items[i].ToString()) > int.Parse(styleCloned.Carattere.Size.ToString()))
+                if (float.Parse(cmbSize.Properties.Items[i].ToString()) > styleCloned.Carattere.Size)
                 {
                     cmbSize.Properties.Items.Insert(i, styleCloned.Carattere.Size.ToString());
                     break;
