@@ -315,6 +315,7 @@ namespace Solrozo.ControlStyles.Editors
         {
             if (disposing)
             {
+                PanelControlExDefaultStyle.DefaultStyleChanged -= new PanelControlExDefaultStyle.DefaultStyleChangedHandler(PanelControlExDefaultStyle_DefaultStyleChanged);
                 if(components != null)
                 {
                     components.Dispose();
