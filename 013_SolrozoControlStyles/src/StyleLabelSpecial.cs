@@ -32,14 +32,20 @@ namespace Solrozo.ControlStyles
             // appearance state so the label stays bold when disabled, focused, read-only or in a
             // drop-down.
             this.Appearance.FontStyleDelta = FontStyle.Bold;
+            this.Appearance.Options.UseFont = true;
             this.Appearance.ForeColor = StyleConfig.LblSpecialForeColor;
             // Without this flag the assigned ForeColor is ignored and the skin colour is used.
             this.Appearance.Options.UseForeColor = true;
             this.AppearanceDisabled.FontStyleDelta = FontStyle.Bold;
+            this.AppearanceDisabled.Options.UseFont = true;
             this.AppearanceDropDown.FontStyleDelta = FontStyle.Bold;
+            this.AppearanceDropDown.Options.UseFont = true;
             this.AppearanceDropDownHeader.FontStyleDelta = FontStyle.Bold;
+            this.AppearanceDropDownHeader.Options.UseFont = true;
             this.AppearanceFocused.FontStyleDelta = FontStyle.Bold;
+            this.AppearanceFocused.Options.UseFont = true;
             this.AppearanceReadOnly.FontStyleDelta = FontStyle.Bold;
+            this.AppearanceReadOnly.Options.UseFont = true;
         }
     }
 }
