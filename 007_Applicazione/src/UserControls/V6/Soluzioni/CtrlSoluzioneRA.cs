@@ -149,10 +149,11 @@ namespace Applicazione.UserControls.V6.Soluzioni
         #region Helper Methods
         void InitializeComboBoxItems()
         {
-            // Only LPS types with a Codice below that of the original structure are offered.
+            // Only LPS types with a Codice equal to or above that of the original structure are
+            // offered.
             // Filtering on StrutturaOrigine rather than Struttura keeps the list the same after
             // earlier commits have changed Struttura.TipoLPS.
-            ComboFiller.FillComboTipologia(cmbTipoLPS, FulminiTipologie.TipiLPS.FindAll(x => x.Codice < soluzione.StrutturaOrigine.TipoLPS.Codice));
+            ComboFiller.FillComboTipologia(cmbTipoLPS, FulminiTipologie.TipiLPS.FindAll(x => x.Codice >= soluzione.StrutturaOrigine.TipoLPS.Codice));
             ComboFiller.FillComboTipologia(cmbTipiSuolo, FulminiTipologie.TipiSuolo);
         }
         #endregion

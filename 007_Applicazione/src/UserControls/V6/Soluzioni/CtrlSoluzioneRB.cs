@@ -117,11 +117,11 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
         private void InitializeComboBoxItems()
         {
-            // Offers only classes whose Codice is lower than the original structure's LPS class,
-            // so a change here counts as an improvement over the original. This reads
+            // Offers only classes whose Codice is equal to or higher than the original structure's
+            // LPS class, so a change here counts as an improvement over the original. This reads
             // StrutturaOrigine, not Struttura, so an earlier improvement doesn't narrow the list
             // further.
-            ComboFiller.FillComboTipologia(this.cmbTipoLPS, FulminiTipologie.TipiLPS.FindAll(delegate(Tipologia x) { return x.Codice < this.soluzione.StrutturaOrigine.TipoLPS.Codice; }));
+            ComboFiller.FillComboTipologia(this.cmbTipoLPS, FulminiTipologie.TipiLPS.FindAll(delegate(Tipologia x) { return x.Codice >= this.soluzione.StrutturaOrigine.TipoLPS.Codice; }));
             ComboFiller.FillComboTipologia(this.cmbMisuraAntincendio, FulminiTipologie.MisureAntincendioZona);
         }
 

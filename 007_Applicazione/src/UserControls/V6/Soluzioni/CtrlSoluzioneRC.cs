@@ -65,8 +65,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
       public override void Commit()
       {
-         // A hidden editor means no installation is selected, so there is nothing to commit.
-         if (this.ctrlSoluzioneRCImpianto.Visible)
+         // When no installation is selected there is nothing to commit.
+         if (this.impiantoCorrente != null)
          {
             this.ctrlSoluzioneRCImpianto.Commit();
          }

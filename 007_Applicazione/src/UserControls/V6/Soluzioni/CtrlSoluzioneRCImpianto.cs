@@ -171,14 +171,14 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
         private void InitializeComboBoxItems()
         {
-            // Only codes lower than the origin structure's LPS type are offered. Because the
-            // origin is used rather than the current solution, the list stays the same when the
-            // panel is reopened.
+            // Only codes equal to or higher than the origin structure's LPS type are offered.
+            // Because the origin is used rather than the current solution, the list stays the
+            // same when the panel is reopened.
             ComboFiller.FillComboTipologia(cmbTipoLPS,
-                     FulminiTipologie.TipiLPS.FindAll(x => x.Codice < soluzione.StrutturaOrigine.TipoLPS.Codice));
+                     FulminiTipologie.TipiLPS.FindAll(x => x.Codice >= soluzione.StrutturaOrigine.TipoLPS.Codice));
             ComboFiller.FillComboTrueFalse(cmbSchermatura, impiantoOriginale.CaviSchermati);
-            // Only SPD codes lower than the installation's original type are listed.
-            ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice < impiantoOriginale.TipoSPD.Codice));
+            // Only SPD codes equal to or higher than the installation's original type are listed.
+            ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice >= impiantoOriginale.TipoSPD.Codice));
         }
 
         private void InitializeLinee()

@@ -48,12 +48,12 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
         private void InitializeComboBoxItems()
         {
-            // Only withstand-voltage and SPD types with a code strictly lower than the original
-            // installation's are offered. The bound comes from the untouched source structure, so
-            // earlier commits on this solution never narrow it further.
-            ComboFiller.FillComboTipologia(this.cmbTensioneTenuta, FulminiTipologie.TensioniTenuta.FindAll((x => (x.Codice < this.impiantoOriginale.TensioneTenuta.Codice))));
+            // Only withstand-voltage and SPD types with a code equal to or higher than the
+            // original installation's are offered. The bound comes from the untouched source
+            // structure, so earlier commits on this solution never narrow it further.
+            ComboFiller.FillComboTipologia(this.cmbTensioneTenuta, FulminiTipologie.TensioniTenuta.FindAll((x => (x.Codice >= this.impiantoOriginale.TensioneTenuta.Codice))));
             ComboFiller.FillComboTipologia(this.cmbProtezione, FulminiTipologie.ProtezioniLinea);
-            ComboFiller.FillComboTipologia(this.cmbTipoSPD, FulminiTipologie.TipiSPDImpianto.FindAll((x => (x.Codice < this.impiantoOriginale.TipoSPD.Codice))));
+            ComboFiller.FillComboTipologia(this.cmbTipoSPD, FulminiTipologie.TipiSPDImpianto.FindAll((x => (x.Codice >= this.impiantoOriginale.TipoSPD.Codice))));
         }
 
         public override void SetData(object obj)
@@ -195,12 +195,9 @@ namespace Applicazione.UserControls.V6.Soluzioni
                     this.soluzione.Migliorie.Add(miglioraLineaImpianto as Miglioria);
                 }
 
-                if (this.lineaCorrente != null)
-                {
-                    miglioraLineaImpianto.Linea = this.lineaCorrente;
-                }
-                // The installation's line is always reassigned here, including to null when "no
-                // line" was chosen.
+                miglioraLineaImpianto.Linea = this.lineaCorrente;
+                // The improvement's and the installation's line are always reassigned here,
+                // including to null when "no line" was chosen.
                 this.impianto.Linea = this.lineaCorrente;
             }
 

@@ -62,9 +62,8 @@ namespace Applicazione.UserControls.V6.Soluzioni {
 		}
 
 		public override void Commit() {
-			// The editor is hidden when no installation is focused, so only a visible editor has
-			// edits to save.
-			if (ctrlSoluzioneRVImpianto.Visible) {
+			// When no installation is focused there is nothing to commit.
+			if (impiantoCorrente != null) {
 				ctrlSoluzioneRVImpianto.Commit();
 			}
 			base.Commit();

@@ -40,10 +40,9 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
 		private void InitializeComboBoxItems()
 		{
-			// Only withstand voltages with a code below the original installation's are offered,
-			// so the user can only pick a lower one; with the original lowest code the list is
-			// empty.
-			ComboFiller.FillComboTipologia(cmbTensioneTenuta, FulminiTipologie.TensioniTenuta.FindAll(x => x.Codice < impiantoOriginale.TensioneTenuta.Codice));
+			// Only withstand voltages with a code equal to or above the original installation's
+			// are offered, so the user can keep it or pick a higher one.
+			ComboFiller.FillComboTipologia(cmbTensioneTenuta, FulminiTipologie.TensioniTenuta.FindAll(x => x.Codice >= impiantoOriginale.TensioneTenuta.Codice));
 			ComboFiller.FillComboTipologia(cmbProtezione, FulminiTipologie.ProtezioniLinea);
 		}
 
@@ -175,10 +174,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
 					soluzione.Migliorie.Add(miglioriaImpLinea);
 				}
 
-				// Choosing "no line" still sets impianto.Linea to null, but the improvement keeps
-				// its previous Linea.
-				if (lineaCorrente != null)
-					miglioriaImpLinea.Linea = lineaCorrente;
+				// Choosing "no line" sets the improvement's Linea to null, matching impianto.Linea.
+				miglioriaImpLinea.Linea = lineaCorrente;
 
 				impianto.Linea = lineaCorrente;
 			}

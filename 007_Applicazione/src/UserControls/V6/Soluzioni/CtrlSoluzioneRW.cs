@@ -57,9 +57,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
         public override void Commit()
         {
             
-            // When no installation is focused the detail panel is hidden and holds nothing to
-            // save.
-            if (this.ctrlSoluzioneRWImpianto.Visible)
+            // When no installation is focused the detail panel holds nothing to save.
+            if (this.impiantoCorrente != null)
                 this.ctrlSoluzioneRWImpianto.Commit();
 
             base.Commit();

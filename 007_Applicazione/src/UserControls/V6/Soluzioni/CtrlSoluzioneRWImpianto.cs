@@ -39,12 +39,12 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
         private void InitializeComboBoxItems()
         {
-            // Only types with a Codice strictly lower than the original installation's are
-            // offered, so an improvement can never return to or go past the starting value. An
-            // original at the lowest code leaves the list empty.
-            ComboFiller.FillComboTipologia(this.cmbTensioneTenuta, FulminiTipologie.TensioniTenuta.FindAll(delegate (Tipologia x) { return x.Codice < impiantoOriginale.TensioneTenuta.Codice; }));
+            // Only types with a Codice equal to or higher than the original installation's are
+            // offered, so an improvement can keep the starting value or raise it but never lower
+            // it.
+            ComboFiller.FillComboTipologia(this.cmbTensioneTenuta, FulminiTipologie.TensioniTenuta.FindAll(delegate (Tipologia x) { return x.Codice >= impiantoOriginale.TensioneTenuta.Codice; }));
             ComboFiller.FillComboTipologia(this.cmbProtezione, FulminiTipologie.ProtezioniLinea);
-            ComboFiller.FillComboTipologia(this.cmbTipoSPD, FulminiTipologie.TipiSPDImpianto.FindAll(delegate (Tipologia x) { return x.Codice < impiantoOriginale.TipoSPD.Codice; }));
+            ComboFiller.FillComboTipologia(this.cmbTipoSPD, FulminiTipologie.TipiSPDImpianto.FindAll(delegate (Tipologia x) { return x.Codice >= impiantoOriginale.TipoSPD.Codice; }));
         }
 
         #endregion
@@ -150,12 +150,9 @@ namespace Applicazione.UserControls.V6.Soluzioni
                     soluzione.Migliorie.Add(miglioriaImpiantoLinea);
                 }
 
-                // When "no line" is chosen the improvement keeps its previous Linea, while the
-                // installation's Linea is still cleared.
-                if (this.lineaCorrente != null)
-                {
-                    miglioriaImpiantoLinea.Linea = lineaCorrente;
-                }
+                // When "no line" is chosen the improvement's Linea is cleared, like the
+                // installation's Linea.
+                miglioriaImpiantoLinea.Linea = lineaCorrente;
                 this.impianto.Linea = lineaCorrente;
             }
 

@@ -85,8 +85,8 @@ namespace Applicazione.UserControls.V6.Soluzioni
 
         public override void Commit()
         {
-            // A hidden editor holds no system, so it is committed only while visible.
-            if (ctrlSoluzioneRZImpianto.Visible)
+            // When no system is focused there is nothing to commit.
+            if (impiantoCorrente != null)
             {
                 ctrlSoluzioneRZImpianto.Commit();
             }

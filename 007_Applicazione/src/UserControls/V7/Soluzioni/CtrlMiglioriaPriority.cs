@@ -77,6 +77,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
         private void btnSpostaSu_Click(object sender, EventArgs e)
         {
             MiglioriaPriority spostata = gridViewMigliorie.GetFocusedRow() as MiglioriaPriority;
+            if (spostata == null)
+                return;
             int posizioneOld = lista.IndexOf(spostata);
             lista.RemoveAt(posizioneOld);
             lista.Insert(posizioneOld - 1, spostata);
@@ -93,6 +95,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
         private void btnSpostaGiu_Click(object sender, EventArgs e)
         {
             MiglioriaPriority spostata = gridViewMigliorie.GetFocusedRow() as MiglioriaPriority;
+            if (spostata == null)
+                return;
             int posizioneOld = lista.IndexOf(spostata);
             lista.RemoveAt(posizioneOld);
             lista.Insert(posizioneOld + 1, spostata);

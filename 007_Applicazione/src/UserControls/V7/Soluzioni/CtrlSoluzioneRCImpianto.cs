@@ -146,11 +146,10 @@ namespace Applicazione.UserControls.V7.Soluzioni
 		#region Metodi private
 		private void InitializeComboBoxItems()
 		{
-			// Offers only options whose Codice is below the original installation's, so a choice
-			// can improve on the starting structure but never get worse; if nothing is lower, the
-			// list is empty.
-			ComboFiller.FillComboTipologia(cmbTipoCablaggio, FulminiTipologie.TipiCablaggioV7.FindAll(x => x.Codice < impiantoOriginale.CablaggioInterno.Codice));
-			ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => x.Codice < impiantoOriginale.TipoSPDImpianto.Codice));
+			// Offers only options whose Codice is equal to or above the original installation's,
+			// so a choice can keep or improve on the starting structure but never get worse.
+			ComboFiller.FillComboTipologia(cmbTipoCablaggio, FulminiTipologie.TipiCablaggioV7.FindAll(x => x.Codice >= impiantoOriginale.CablaggioInterno.Codice));
+			ComboFiller.FillComboTipologia(cmbTipoSPD, FulminiTipologie.TipiSPDImpiantoV7.FindAll(x => x.Codice >= impiantoOriginale.TipoSPDImpianto.Codice));
 		}
 		private void cmbTipoSPD_EditValueChanged(object sender, EventArgs e)
 		{

@@ -236,7 +236,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
             }
 
             //  Gestione impianto
-            if (ctrlSoluzioneRMImpianto.Visible)
+            if (impiantoCorrente != null)
             {
                 ctrlSoluzioneRMImpianto.Commit();
             }

@@ -248,18 +248,21 @@ namespace Applicazione.UserControls.V7.Soluzioni
         private void cmbTWS_SelectedIndexChanged(object sender, EventArgs e)
         {
             TWSPresente = cmbTWS.SelectedIndex == Costanti.YES;
+            this.CommitImpianto();
             LoadData();
         }
 
         private void seFTWREvacuazione_EditValueChanged(object sender, EventArgs e)
         {
             ftwr = (double)seFTWREvacuazione.Value;
+            this.CommitImpianto();
             LoadData();
         }
 
         private void sePODXEvacuazione_EditValueChanged(object sender, EventArgs e)
         {
             podx = (double)sePODXEvacuazione.Value;
+            this.CommitImpianto();
             LoadData();
         }
 
@@ -300,7 +303,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
             }
             else
             {
+                this.cmbTipoSPD.SelectedIndexChanged -= new EventHandler(cmbTipoSPD_SelectedIndexChanged);
                 this.cmbTipoSPD.EditValue = null;
+                this.cmbTipoSPD.SelectedIndexChanged += new EventHandler(cmbTipoSPD_SelectedIndexChanged);
             }
         }
 
