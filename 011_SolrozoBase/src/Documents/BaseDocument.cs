@@ -187,15 +187,15 @@ namespace Solrozo.Base.Documents
         }
 
         /// <summary>
-        /// Throws for an empty filePath, because Directory.GetParent rejects empty paths; a root
-        /// path has no parent and gives an empty string.
+        /// Gives an empty string for an empty filePath, and for a root path, which has no
+        /// parent.
         /// </summary>
         public string FolderPath
         {
             get
             {
                 string result = string.Empty;
-                DirectoryInfo fileFolder = Directory.GetParent(filePath);
+                DirectoryInfo fileFolder = string.IsNullOrEmpty(filePath) ? null : Directory.GetParent(filePath);
                 if (fileFolder != null)
                 {
                     result = fileFolder.FullName;

@@ -342,9 +342,9 @@ namespace Applicazione.Common.V6
             tipoLinea = (Enums.TipiLinea)Applicazione.Utility.XmlUtility.GetInt(xmlNode, "TipoLinea");
 
             // Protezione and TipoSPD are stored only as their Codice and resolved again here
-            // against the FulminiTipologie lists. A code written by Save must therefore still
-            // exist in those lists.
-            protezione = Applicazione.Biz.FulminiTipologie.ProtezioniLinea.Find(x => x.Codice == Applicazione.Utility.XmlUtility.GetInt(xmlNode, "Protezione"));
+            // against the FulminiTipologie lists. A TipoSPD code written by Save must therefore
+            // still exist in its list; an unknown Protezione code keeps the current protection.
+            protezione = Applicazione.Biz.FulminiTipologie.ProtezioniLinea.Find(x => x.Codice == Applicazione.Utility.XmlUtility.GetInt(xmlNode, "Protezione")) ?? protezione;
             tipoSPD = Applicazione.Biz.FulminiTipologie.TipiSPDLinea.Find(x => x.Codice == Applicazione.Utility.XmlUtility.GetInt(xmlNode, "TipoSPD"));
 
             misureProtezione.Load(xmlNode);

@@ -107,7 +107,7 @@ namespace Applicazione.Common.V6.Soluzioni
 
             MiglioriaLinea m = miglioria as MiglioriaLinea;
             if (m != null)
-                this.linea = struttura.Linee.Find(delegate(Linea x) { return x.Id == m.linea.Id; });
+                this.linea = struttura.Linee.Find(delegate(Linea x) { return x.Id == m.linea.Id; }) ?? m.linea;
         }
     }
 }

@@ -113,9 +113,9 @@ namespace Applicazione.Common.V7.Soluzioni
             MiglioriaImpiantoZona miglioriaImpianto = miglioria as MiglioriaImpiantoZona;
             if (miglioriaImpianto != null)
             {
-                // Resolves the source's zone system within the target structure by ID; the result
-                // is null when that structure lacks it.
-                this.impiantoZona = struttura.GetImpiantiZona().Find(x => x.ID == miglioriaImpianto.impiantoZona.ID);
+                // Resolves the source's zone system within the target structure by ID; the source's
+                // zone system is kept when that structure lacks it.
+                this.impiantoZona = struttura.GetImpiantiZona().Find(x => x.ID == miglioriaImpianto.impiantoZona.ID) ?? miglioriaImpianto.impiantoZona;
             }
         }
         #endregion

@@ -59,7 +59,7 @@ namespace Applicazione.Common.V7.Soluzioni
 			MiglioriaZona migliora = miglioria as MiglioriaZona;
 			if (migliora!=null)
 			{
-				zona = struttura.Zone.Find(x => x.Id == migliora.Zona.Id);
+				zona = struttura.Zone.Find(x => x.Id == migliora.Zona.Id) ?? migliora.Zona;
 			}
 		}
 	}
