@@ -27,10 +27,11 @@ namespace Applicazione.UserControls.V6
 
         private void txtLoL2_EditValueChanged(object sender, EventArgs e)
         {
-            // double.Parse uses the current culture and throws on text it cannot read, including
-            // an empty field, so a half-typed or cleared entry raises an exception here instead of
-            // keeping the previous value.
-            perditeClone.LoL2 = double.Parse(txtLoL2.Text);
+            // Parses with the current culture and ignores text it cannot read, including an empty
+            // field, so a half-typed or cleared entry keeps the previous value.
+            double value;
+            if (!double.TryParse(txtLoL2.Text, out value)) return;
+            perditeClone.LoL2 = value;
             // Every accepted keystroke is reported with false, while the loss-category combos
             // below go through Commit instead.
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(false));
@@ -82,7 +83,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLfL3_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LfL3 = double.Parse(txtLfL3.Text);
+            double value;
+            if (!double.TryParse(txtLfL3.Text, out value)) return;
+            perditeClone.LfL3 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(false));
         }
 
@@ -113,7 +116,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLtL4_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LtL4 = double.Parse(txtLtL4.Text);
+            double value;
+            if (!double.TryParse(txtLtL4.Text, out value)) return;
+            perditeClone.LtL4 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(false));
         }
 
@@ -144,7 +149,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLfL4_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LfL4 = double.Parse(txtLfL4.Text);
+            double value;
+            if (!double.TryParse(txtLfL4.Text, out value)) return;
+            perditeClone.LfL4 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(false));
         }
 
@@ -195,7 +202,9 @@ namespace Applicazione.UserControls.V6
 
         private void txtLoL4_EditValueChanged(object sender, EventArgs e)
         {
-            perditeClone.LoL4 = double.Parse(txtLoL4.Text);
+            double value;
+            if (!double.TryParse(txtLoL4.Text, out value)) return;
+            perditeClone.LoL4 = value;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(false));
         }
 

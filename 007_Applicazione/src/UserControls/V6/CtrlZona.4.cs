@@ -204,18 +204,21 @@ namespace Applicazione.UserControls.V6
 
         private void txtLtL1_EditValueChanged(object sender, EventArgs e)
         {
+            // The text is parsed with the current culture; text that is not a number in the
+            // user's format is ignored and the stored value is kept.
+            double valore;
+            if (!double.TryParse(this.txtLtL1.Text, out valore))
+                return;
             // Perdite.TipoZona chooses between the external and internal Lt fields, so one text
             // box serves both. Enter, Leave and the preset button must branch the same way, or one
             // field would be shown while the other is written.
             if (zonaClone.Perdite.TipoZona == TipiZona.ESTERNA)
             {
-                // The text is parsed with the current culture, so the box must hold a number in
-                // the user's format.
-                zonaClone.Perdite.LtEsternaL1 = Double.Parse(this.txtLtL1.Text);
+                zonaClone.Perdite.LtEsternaL1 = valore;
             }
             else
             {
-                zonaClone.Perdite.LtInternaL1 = Double.Parse(this.txtLtL1.Text);
+                zonaClone.Perdite.LtInternaL1 = valore;
             }
             OnModifiedData(new ModifiedDataEventArgs(true));
             this.LoadData();
@@ -288,9 +291,12 @@ namespace Applicazione.UserControls.V6
 
         private void txtLfL1_EditValueChanged(object sender, EventArgs e)
         {
-            // The value is parsed from the displayed text, so it must be numeric in the current
-            // culture.
-            zonaClone.Perdite.LfL1 = Double.Parse(this.txtLfL1.Text);
+            // The value is parsed from the displayed text in the current culture; text that is
+            // not numeric is ignored and the stored value is kept.
+            double valore;
+            if (!double.TryParse(this.txtLfL1.Text, out valore))
+                return;
+            zonaClone.Perdite.LfL1 = valore;
             OnModifiedData(new ModifiedDataEventArgs(true));
             this.LoadData();
         }
@@ -354,7 +360,10 @@ namespace Applicazione.UserControls.V6
 
         private void txtLoL1_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.LoL1 = Double.Parse(this.txtLoL1.Text);
+            double valore;
+            if (!double.TryParse(this.txtLoL1.Text, out valore))
+                return;
+            zonaClone.Perdite.LoL1 = valore;
             OnModifiedData(new ModifiedDataEventArgs(true));
             this.LoadData();
         }
@@ -428,7 +437,10 @@ namespace Applicazione.UserControls.V6
 
         private void txtLfL2_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.LfL2 = Double.Parse(this.txtLfL2.Text);
+            double valore;
+            if (!double.TryParse(this.txtLfL2.Text, out valore))
+                return;
+            zonaClone.Perdite.LfL2 = valore;
             OnModifiedData(new ModifiedDataEventArgs(true));
             this.LoadData();
         }
@@ -472,7 +484,10 @@ namespace Applicazione.UserControls.V6
 
         private void txtLoL2_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.LoL2 = Double.Parse(this.txtLoL2.Text);
+            double valore;
+            if (!double.TryParse(this.txtLoL2.Text, out valore))
+                return;
+            zonaClone.Perdite.LoL2 = valore;
             OnModifiedData(new ModifiedDataEventArgs(true));
             this.LoadData();
         }
@@ -530,7 +545,10 @@ namespace Applicazione.UserControls.V6
 
         private void txtLfL3_EditValueChanged(object sender, EventArgs e)
         {
-            zonaClone.Perdite.LfL3 = Double.Parse(this.txtLfL3.Text);
+            double valore;
+            if (!double.TryParse(this.txtLfL3.Text, out valore))
+                return;
+            zonaClone.Perdite.LfL3 = valore;
             OnModifiedData(new ModifiedDataEventArgs(true));
             this.LoadData();
         }

@@ -366,10 +366,12 @@ namespace Applicazione.UserControls.V7
         /// </summary>
         private void txtLtL_EditValueChanged(object sender, EventArgs e)
         {
-            // Double.Parse uses the current culture, so the decimal separator must match the
-            // user's locale; empty or non-numeric text raises FormatException here instead of
-            // storing a value.
-            this.zonaClone.Perdite.Lt = Double.Parse(this.txtLt.Text);
+            // double.TryParse uses the current culture, so the decimal separator must match the
+            // user's locale; for empty or non-numeric text the handler returns without storing a
+            // value.
+            double lt;
+            if (!double.TryParse(this.txtLt.Text, out lt)) return;
+            this.zonaClone.Perdite.Lt = lt;
 
             this.OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(true));
             this.LoadData();
@@ -405,7 +407,7 @@ namespace Applicazione.UserControls.V7
         private void txtLtL_Leave(object sender, EventArgs e)
         {
             // The handler is detached again because the text set here is the formatted Cat5_1
-            // display string; parsing it back with Double.Parse could fail or change the value,
+            // display string; parsing it back with double.TryParse could fail or change the value,
             // and leaving the field should not count as an edit. The handler must be re-attached
             // in both methods, or later typing would no longer update Perdite.Lt.
             this.txtLt.EditValueChanged -= new EventHandler(this.txtLtL_EditValueChanged);
