@@ -119,12 +119,6 @@ namespace Solrozo.Geometry
       {
          Point intersectionPoint = null;
 
-         //I seguenti rapidi controlli potrebbero non dare il risultato corretto
-         //nel caso in cui un segmento è parzialmente uguale all'altro (condividono un pezzo) 
-         //ma l'inizio o la fine di uno dei due segmenti non coincide
-         //il metodo restituirà che non c' è intersezione, anche se in realtà ci sono infiniti punti di intersezione,
-         //che in pratica corrispondono ai punti dell' intervallo compreso dal segmento più corto
-
          if (p1.IsOnSegment(segment.P1, segment.P2))
          {
             // A new point is returned, not this segment's own endpoint object. These endpoint
@@ -134,6 +128,14 @@ namespace Solrozo.Geometry
          else if (p2.IsOnSegment(segment.P1, segment.P2))
          {
             intersectionPoint = new Point(p2.x, p2.y);
+         }
+         else if (segment.P1.IsOnSegment(p1, p2))
+         {
+            intersectionPoint = new Point(segment.P1.x, segment.P1.y);
+         }
+         else if (segment.P2.IsOnSegment(p1, p2))
+         {
+            intersectionPoint = new Point(segment.P2.x, segment.P2.y);
          }
          //Qui l'intersezione viene calcolata usando le equazioni parametriche dei due segmenti.
          //Non ci sono iterazioni quindi il tempo richiesto per ottenere il risultato è costante.

@@ -444,7 +444,10 @@ namespace Solrozo.TEControl
         protected void btnBordiParagrafo_ItemClick(object sender, ItemClickEventArgs e)
         {
             CtrlBordiParagrafo ctrl = new CtrlBordiParagrafo();
-            ctrl.SetData(0, 0, Color.Black);
+            // The border bits are all set so that the dialog opens with no border ticked.
+            ctrl.SetData(0, TableBorderProperties.FlagLeftBorderHide | TableBorderProperties.FlagRightBorderHide
+                | TableBorderProperties.FlagTopBorderHide | TableBorderProperties.FlagBottomBorderHide
+                | TableBorderProperties.FlagVerticalBorderHide, Color.Black);
             if (MostraDialogo(ctrl, Didascalia(e)) == DialogResult.OK)
             {
                 string tipo = ctrl.BordoDoppio ? @"\brdrdb" : ctrl.BordoSpesso ? @"\brdrth" : @"\brdrs";

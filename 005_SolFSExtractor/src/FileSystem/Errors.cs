@@ -59,14 +59,16 @@ namespace SolFSExtractor.FileSystem
 
         public static string GetError(int errorValue)
         {
+            // Init fills only the code names, so the first lookup also fills the messages using
+            // the default culture set by Init.
             if (Errors.errors == null)
             {
                 Init();
+                SetCultureInfo(currentCultureInfo);
             }
             // Library error codes arrive negative and are negated to index the table: an error
             // value of -8 reads messages[8]. A positive value or one below -200 throws
-            // IndexOutOfRangeException. Codes without an entry, such as -33, return null. Until
-            // SetCultureInfo has run, every entry is null.
+            // IndexOutOfRangeException. Codes without an entry, such as -33, return null.
             return Errors.messages[-errorValue];
         }
 

@@ -358,14 +358,13 @@ namespace Applicazione.Utility
 					File.SetAttributes(filePath, FileAttributes.Normal);
 
 					// The whole file is copied into memory before decoding, so the file handle is
-					// released when these using blocks end.
+					// released when these using blocks end. The memory stream is left open because
+					// Image.FromStream needs it for the image's life.
 					using (FileStream fs = new FileStream(filePath, FileMode.Open))
 					using (BinaryReader r = new BinaryReader(fs))
 					{
-						using (MemoryStream ms = new MemoryStream(r.ReadBytes((int)fs.Length)))
-						{
-							img = Image.FromStream(ms);
-						}
+						MemoryStream ms = new MemoryStream(r.ReadBytes((int)fs.Length));
+						img = Image.FromStream(ms);
 					}
 				}
 				catch

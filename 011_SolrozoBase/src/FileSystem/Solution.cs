@@ -484,6 +484,7 @@ namespace Solrozo.Base.FileSystem
                 }
                 catch (System.Exception e)
                 {
+                    result = false;
                     System.Console.WriteLine(e.Message);
                 }
             }

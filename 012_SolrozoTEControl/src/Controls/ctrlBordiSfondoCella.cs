@@ -61,8 +61,8 @@ namespace Solrozo.TEControl.Controls
 
         /// <summary>
         /// Pushes values into the editors; the editors' change handlers then copy them back into
-        /// the properties. An editor whose value is already equal raises no change, so its property
-        /// keeps whatever it held before.
+        /// the properties. An editor whose value is already equal raises no change, so the
+        /// properties are also read back from the editors at the end.
         /// </summary>
         public void SetData(int top, int bottom, int left, int right, bool outline, Color borderColor, int leftMargin, Color backgroundColor)
         {
@@ -74,6 +74,14 @@ namespace Solrozo.TEControl.Controls
             ceBackground.Color = backgroundColor;
             seLeftMargin.Value = leftMargin;
             ceckBordoSelezione.Checked = outline;
+            TopBorder = (int)seSpessoreSopra.Value;
+            BottomBorder = (int)seSpessoreSotto.Value;
+            LeftBorder = (int)seSpessoreSinistra.Value;
+            RightBorder = (int)seSpessoreDestra.Value;
+            ColorBorder = ceBorder.Color;
+            ColorBackground = ceBackground.Color;
+            LeftMargin = (int)seLeftMargin.Value;
+            Outline = ceckBordoSelezione.Checked;
         }
 
         private void colorEditBordo_EditValueChanged(object sender, EventArgs e)

@@ -4,7 +4,7 @@ using System;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, Large }
+    public enum BarItemVisibility { Always, Never }
     public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu, WithCaption }
     public enum BarButtonStyle { Default, Check, DropDown }
     public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
