@@ -53,6 +53,13 @@ namespace Program.Tests
             soluzione.UpdateStruttura();
             Assert.Equal((0.004 + 0.16) * 2e-4 * 10 / 15 + 0.004 * 1e-4 * 5 / 15, soluzione.Struttura.R1.Last().Totale, 12); // 2.2e-5
             Assert.Equal(totale.Totale, s.R1.Last().Totale, 12);
+
+            // The report's line formulas carry their values.
+            Assert.Contains(tratto.NL_RTF, tratto.NL_Formula);
+            // An explosive zone keeps Rp = 1 (no fire-measure reduction), so RB stays.
+            z1.RischioEsplosione = V6.Zona.RischiEsplosione.ESPLOSIONE_ZONA1;
+            Assert.Equal(1, z1.Rp);
+            Assert.True(s.R1.First().Rb > 0);
         }
 
         [Fact]

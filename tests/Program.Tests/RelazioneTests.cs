@@ -88,6 +88,11 @@ namespace Program.Tests
             Assert.DoesNotContain(@"\\trowd", rtf);
             // A variable the manager does not know is marked in the report.
             Assert.Contains("$Error_Inesistente$", rtf);
+            // The closing brace right after the last block is kept.
+            Assert.EndsWith("}", Manager(doc).ElaboraRTF(new StringBuilder(
+                @"{\rtf1\ansi #BLK_START_StrutturaZona#$StrutturaZonaDenominazione$\par #BLK_END_StrutturaZona#}")));
+            // A V6 risk value below 1 is written too, in E notation.
+            Assert.Equal("1E-005", Applicazione.RTF.V6.RTFManager.GetValueRTF(1e-5));
         }
 
         [Fact]

@@ -150,6 +150,8 @@ namespace Program.Tests
                     // Uc minimum: 230 V x 1.1 = 253 V.
                     Assert.Equal(scelto == acme, uc.Esito);
                     Assert.Equal(installazione.GetEsitoVerificaUc().TextColorEsito, uc.TextColorEsito);
+                    // A failed check outweighs a passed one in the plant's outcome.
+                    Assert.Equal(EsitoVerifica.Esiti.NonSoddisfatta, EsitoVerifica.GetEsitoPeggiore(EsitoVerifica.Esiti.Soddisfatta, EsitoVerifica.Esiti.NonSoddisfatta));
                     using (var pagina = new Applicazione.SPD.UserControls.V7.CtrlSPDVerifiche())
                     {
                         pagina.SetData(riepilogo);
