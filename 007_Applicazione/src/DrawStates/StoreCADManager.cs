@@ -27,7 +27,7 @@ namespace Applicazione.DrawStates
 		/// </summary>
 		public static bool SaveVdraw(vdDocument vdDoc, int filterIndex, string destinationFileName)
 		{
-			bool flag = false;
+			bool saved = false;
 			string format = StoreCADManager.filterManager.GetFormat(filterIndex);
 			// The frame is added before the format check, so it is added and removed even when
 			// nothing is saved.
@@ -35,14 +35,14 @@ namespace Applicazione.DrawStates
 			// An empty format string means no save happens and false is returned.
 			if (format != string.Empty)
 			{
-				flag = vdDoc.SaveAs(destinationFileName, null, format);
+				saved = vdDoc.SaveAs(destinationFileName, null, format);
 			}
 			// Removing the frame keeps the on-screen drawing unchanged after the export.
 			if (vdRect != null)
 			{
 				StoreCADManager.RemoveFrame(vdDoc, vdRect);
 			}
-			return flag;
+			return saved;
 		}
 
 		/// <summary>

@@ -1166,13 +1166,13 @@ namespace Applicazione.Common.V6
                 if (this.tipoZona == TipiZona.ESTERNA || this.Impianti.Count == 0)
                     return 0.0;
 
-                double num = 1;
+                double prodotto = 1;
                 foreach (Impianto i in this.Impianti)
                 {
-                    num = num * (1.0 - i.PC);
+                    prodotto = prodotto * (1.0 - i.PC);
                 }
 
-                return (1.0 - num);
+                return (1.0 - prodotto);
             }
         }
 
@@ -1188,14 +1188,14 @@ namespace Applicazione.Common.V6
                 if (this.tipoZona == TipiZona.ESTERNA || this.Impianti.Count == 0)
                     return 0.0;
 
-                double num = 1;
+                double prodotto = 1;
 
                 foreach (Impianto i in this.Impianti)
                 {
-                    num = num * (1.0 - i.GetPM(this));
+                    prodotto = prodotto * (1.0 - i.GetPM(this));
                 }
 
-                return (1.0 - num);
+                return (1.0 - prodotto);
             }
         }
 

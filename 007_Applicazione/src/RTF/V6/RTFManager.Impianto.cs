@@ -18,17 +18,17 @@ namespace Applicazione.RTF.V6
                 Intestazione = true
             };
             int[] cellsWidth1 = new int[] { 0x950, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x77d, 0xb88 };
-            int num = row.CellsWidth(cellsWidth1);
+            row.CellsWidth(cellsWidth1);
             row.RowAlignment = HorizontalAlignment.CENTER;
             string[] cells = new string[] { string.Empty, ResSigle.SiglaRA, ResSigle.SiglaRB, ResSigle.SiglaRC, ResSigle.SiglaRM, ResSigle.SiglaRU, ResSigle.SiglaRV, ResSigle.SiglaRW, ResSigle.SiglaRZ, ResStringhe.R1 };
-            int num2 = row.CellsText(cells);
+            row.CellsText(cells);
             buffer.Append(row);
             RTFTableRow row2 = new RTFTableRow(10);
             // The first column is wider than the header's, 0xa8c = 2700 against 0x950 = 2384. The
             // other columns repeat the header widths, for example 0x72c = 1836 for each of the
             // eight component columns.
             int[] cellsWidth = new int[] { 0xa8c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x72c, 0x77d, 0xb88 };
-            int num3 = row2.CellsWidth(cellsWidth);
+            row2.CellsWidth(cellsWidth);
             row2.RowAlignment = HorizontalAlignment.CENTER;
             // One row object is reused for every result. CellsText overwrites the texts, so each
             // row must be appended before the next iteration. Rows keep the order of R1, and an
@@ -60,7 +60,7 @@ namespace Applicazione.RTF.V6
                 // the colour marks the failures. Swapping the two branches of any conditional
                 // would highlight the passing values instead.
                 string[] textCells = new string[] { risultati.Descrizione, risultati.VerificaRa ? risultati.RaRelazione : buffer2.ToString(), risultati.VerificaRb ? risultati.RbRelazione : buffer3.ToString(), risultati.VerificaRc ? risultati.RcRelazione : buffer4.ToString(), risultati.VerificaRm ? risultati.RmRelazione : buffer5.ToString(), risultati.VerificaRu ? risultati.RuRelazione : buffer6.ToString(), risultati.VerificaRv ? risultati.RvRelazione : buffer7.ToString(), risultati.VerificaRw ? risultati.RwRelazione : buffer8.ToString(), risultati.VerificaRz ? risultati.RzRelazione : buffer9.ToString(), risultati.VerificaTotale ? risultati.TotaleRelazione : buffer10.ToString() };
-                int num4 = row2.CellsText(textCells);
+                row2.CellsText(textCells);
                 buffer.Append(row2);
             }
             // The paragraph break ends the table, so any text that follows starts below it rather
@@ -86,32 +86,32 @@ namespace Applicazione.RTF.V6
             RTFTableRow row3 = new RTFTableRow(2);
             row3.Cell(0).Bold = true;
             int[] cellsWidth = new int[] { 0xc80, 0x1068 };
-            int num = row3.CellsWidth(cellsWidth);
+            row3.CellsWidth(cellsWidth);
             string[] cells = new string[] { ResStringheRelazione.Denominazione, this.impiantoCorrente.Denominazione };
-            int num2 = row3.CellsText(cells);
+            row3.CellsText(cells);
             buffer.Append(row3);
-            string[] textArray2 = new string[] { ResStringheRelazione.Linea, this.impiantoCorrente.LineaTxt };
-            int num3 = row3.CellsText(textArray2);
+            string[] cellsLinea = new string[] { ResStringheRelazione.Linea, this.impiantoCorrente.LineaTxt };
+            row3.CellsText(cellsLinea);
             buffer.Append(row3);
-            string[] textArray3 = new string[] { ResStringheRelazione.Zone, this.impiantoCorrente.ZoneTxt };
-            row3.CellsText(textArray3);
+            string[] cellsZone = new string[] { ResStringheRelazione.Zone, this.impiantoCorrente.ZoneTxt };
+            row3.CellsText(cellsZone);
             buffer.Append(row3);
-            string[] textArray4 = new string[] { ResStringheRelazione.TensioneTenuta, this.impiantoCorrente.TensioneTenutaRelazione };
-            int num5 = row3.CellsText(textArray4);
+            string[] cellsTensioneTenuta = new string[] { ResStringheRelazione.TensioneTenuta, this.impiantoCorrente.TensioneTenutaRelazione };
+            row3.CellsText(cellsTensioneTenuta);
             buffer.Append(row3);
             // The condition is negated, but the mapping matches the next line: true gives Si and
             // false gives No.
-            string[] textArray5 = new string[] { ResStringheRelazione.CaviSchermati, !this.impiantoCorrente.CaviSchermati ? ResStringheRelazione.No : ResStringheRelazione.Si };
-            int num6 = row3.CellsText(textArray5);
+            string[] cellsCaviSchermati = new string[] { ResStringheRelazione.CaviSchermati, !this.impiantoCorrente.CaviSchermati ? ResStringheRelazione.No : ResStringheRelazione.Si };
+            row3.CellsText(cellsCaviSchermati);
             buffer.Append(row3);
-            string[] textArray6 = new string[] { ResStringheRelazione.ConnessiBarraEquipotenziale, this.impiantoCorrente.SchermiCondottiConnessiBarraEquipotenziale ? ResStringheRelazione.Si : ResStringheRelazione.No };
-            int num7 = row3.CellsText(textArray6);
+            string[] cellsConnessiBarra = new string[] { ResStringheRelazione.ConnessiBarraEquipotenziale, this.impiantoCorrente.SchermiCondottiConnessiBarraEquipotenziale ? ResStringheRelazione.Si : ResStringheRelazione.No };
+            row3.CellsText(cellsConnessiBarra);
             buffer.Append(row3);
-            string[] textArray7 = new string[] { ResStringheRelazione.TipoCablaggio, this.impiantoCorrente.TipoCablaggioRelazione };
-            row3.CellsText(textArray7);
+            string[] cellsTipoCablaggio = new string[] { ResStringheRelazione.TipoCablaggio, this.impiantoCorrente.TipoCablaggioRelazione };
+            row3.CellsText(cellsTipoCablaggio);
             buffer.Append(row3);
-            string[] textArray8 = new string[] { ResStringheRelazione.SPDImpianto, this.impiantoCorrente.SPDRelazione };
-            int num9 = row3.CellsText(textArray8);
+            string[] cellsSPD = new string[] { ResStringheRelazione.SPDImpianto, this.impiantoCorrente.SPDRelazione };
+            row3.CellsText(cellsSPD);
             buffer.Append(row3);
             // The spacer row built above is appended a second time, so the data lines sit between
             // two identical spacers.

@@ -33,8 +33,8 @@ namespace Applicazione.RTF.V7
             {
                 Intestazione = true
             };
-            int[] array = new int[] { 458, 1038, 3720, 3504 }; 
-            rowHeader.CellsWidth(array);
+            int[] columnWidths = new int[] { 458, 1038, 3720, 3504 }; 
+            rowHeader.CellsWidth(columnWidths);
             rowHeader.RowAlignment = HorizontalAlignment.CENTER;
             int widthTitle = rowHeader.CellsText(ResStringheRelazione.IntestazioneTabellaNXR1);
             buffer.Append(rowHeader);
@@ -43,8 +43,8 @@ namespace Applicazione.RTF.V7
             RTFTableRow rowColumns = new RTFTableRow(5);
             // Column widths here differ from the header row's widths above, so title and data rows
             // are laid out independently.
-            array = new int[] { 546, 1260, 1767, 1631 };// dimensioni colonne            
-            int widthHeader = rowColumns.CellsWidth(array);
+            columnWidths = new int[] { 546, 1260, 1767, 1631 };// dimensioni colonne            
+            int widthHeader = rowColumns.CellsWidth(columnWidths);
             rowColumns.RowAlignment = HorizontalAlignment.CENTER;
             // The structure row fills only the first columns; the trailing empty strings keep the
             // line columns blank.
@@ -96,8 +96,8 @@ namespace Applicazione.RTF.V7
             //Riga dei Dati generali
             RTFTableRow rowDatiGenerali = new RTFTableRow(2);
             rowDatiGenerali.Cell(0).Bold = true;
-            int[] array = new int[] { 2747, 6993 };
-            int intColumnsWidth = rowDatiGenerali.CellsWidth(array); 
+            int[] columnWidths = new int[] { 2747, 6993 };
+            int intColumnsWidth = rowDatiGenerali.CellsWidth(columnWidths); 
             int intColumnsTextWidth = rowDatiGenerali.CellsText(ResStringheRelazione.Denominazione, impiantoCorrente.Denominazione);
             buffer.Append(rowDatiGenerali);
             intColumnsTextWidth = rowDatiGenerali.CellsText(ResStringheRelazione.LineeCollegate, impiantoCorrente.LineaTxt);

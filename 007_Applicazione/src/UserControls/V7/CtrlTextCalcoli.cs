@@ -144,7 +144,7 @@ namespace Applicazione.UserControls.V7
                 this.buffer = this.bufferRA;
                 // The editor's return value is not checked, so a rejected buffer leaves the field
                 // updated while the display may still show the previous report.
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -153,7 +153,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRAD;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -162,7 +162,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRAT;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -171,7 +171,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRB;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -180,7 +180,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRB1;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -189,7 +189,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRB2;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -198,7 +198,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRC;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -207,7 +207,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRC1;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -216,7 +216,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRC2;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -225,7 +225,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRM;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -234,7 +234,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRM1;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -243,7 +243,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRM2;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -252,7 +252,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRU;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -261,7 +261,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRV;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -270,7 +270,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRV1;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -279,7 +279,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRV2;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -288,7 +288,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRW;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -297,7 +297,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRW1;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -306,7 +306,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRW2;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -315,7 +315,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRZ;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -324,7 +324,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRZ1;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -333,7 +333,7 @@ namespace Applicazione.UserControls.V7
             if (this.risultati != null)
             {
                 this.buffer = this.bufferRZ2;
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -348,7 +348,7 @@ namespace Applicazione.UserControls.V7
             {
                 // Sends the stored text again instead of relying on what the editor still holds,
                 // because the buffer field is the single record of which report is current.
-                bool flag = this.tern.SetTerBuffer(this.buffer, null);
+                this.tern.SetTerBuffer(this.buffer, null);
             }
         }
 
@@ -357,7 +357,7 @@ namespace Applicazione.UserControls.V7
         /// </summary>
         private void tbSelezionaTutto_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool flag = this.tern.TerCommand("SelectAll");
+            this.tern.TerCommand("SelectAll");
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace Applicazione.UserControls.V7
         /// </summary>
         private void tbCopia_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool flag = this.tern.TerCommand("Copy");
+            this.tern.TerCommand("Copy");
         }
 
         /// <summary>
@@ -386,7 +386,7 @@ namespace Applicazione.UserControls.V7
         /// </summary>
         private void tbStampa_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool flag = this.tern.TerCommand("PrintFull");
+            this.tern.TerCommand("PrintFull");
         }
 
         /// <summary>

@@ -331,13 +331,13 @@ namespace Applicazione.SPD.Common.V6
 			}
 			// This loop runs only when a DatiSPDLinea matches the line id; an unknown line is
 			// ignored.
-			for (int num = datiSPDLinea.Impianti.Count - 1; num >= 0; num--)
+			for (int i = datiSPDLinea.Impianti.Count - 1; i >= 0; i--)
 			{
 				// Drops installations no longer present on the source line; iterating backwards
 				// keeps the indexes of unvisited items valid while removing.
-				if (linea.Impianti.Find((Impianto item) => item.Id == datiSPDLinea.Impianti[num].IdImpianto) == null)
+				if (linea.Impianti.Find((Impianto item) => item.Id == datiSPDLinea.Impianti[i].IdImpianto) == null)
 				{
-					datiSPDLinea.Impianti.RemoveAt(num);
+					datiSPDLinea.Impianti.RemoveAt(i);
 				}
 			}
 			// The lightning-current data counts every line in the list as a buried line, whatever
@@ -360,7 +360,7 @@ namespace Applicazione.SPD.Common.V6
 		{
 			// Removes every entry with that id, so duplicates go together; an unknown id leaves
 			// the list unchanged but the count is still refreshed.
-			int value = linee.RemoveAll((DatiSPDLinea item) => item.IdLinea == idLinea);
+			linee.RemoveAll((DatiSPDLinea item) => item.IdLinea == idLinea);
 			datiCorrenteFulmine.NumLineeInterrate = linee.Count;
 		}
 
@@ -385,9 +385,9 @@ namespace Applicazione.SPD.Common.V6
 		{
 			double kI = GetKi();
 			double valore = materialeIsolante.Valore;
-			double num = KcDistanza;
-			double num2 = lunghezzaCalata;
-			return kI * num * num2 / valore;
+			double kc = KcDistanza;
+			double lunghezza = lunghezzaCalata;
+			return kI * kc * lunghezza / valore;
 		}
 
 		/// <summary>

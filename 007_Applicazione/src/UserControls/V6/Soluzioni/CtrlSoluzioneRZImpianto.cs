@@ -100,10 +100,10 @@ namespace Applicazione.UserControls.V6.Soluzioni
     private void InitializeLinee()
     {
       this.cmbLinea.Properties.Items.Clear();
-      int num = this.cmbLinea.Properties.Items.Add(ResCtrlSoluzioneRZImpianto.NessunaLinea);
+      this.cmbLinea.Properties.Items.Add(ResCtrlSoluzioneRZImpianto.NessunaLinea);
       foreach (Linea linea in this.impianto.Struttura.Linee)
       {
-        int index = this.cmbLinea.Properties.Items.Add(linea.Denominazione);
+        this.cmbLinea.Properties.Items.Add(linea.Denominazione);
       }
     }
 
