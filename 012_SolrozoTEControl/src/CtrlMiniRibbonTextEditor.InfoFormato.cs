@@ -17,7 +17,7 @@ namespace Solrozo.TEControl
             string facename = String.Empty;
             int size = 0;
             int color = 0;
-            bool flag = tern.GetFontInfo(tern.TerGetEffectiveFont(), out facename, out size, out color);
+            tern.GetFontInfo(tern.TerGetEffectiveFont(), out facename, out size, out color);
 
             //Set FontName
             if (riFont.Items.IndexOf(facename) < 0)
@@ -263,7 +263,7 @@ namespace Solrozo.TEControl
 
             // The point size of the current paragraph's line is passed, negated, as the first
             // argument of TerGetParaInfo4.
-            bool flag = tern.TerGetLineInfo(tern.TER_CURRENT_PAR, out ter_pointsize, out extra_interlinea, out globale_interlinea, out ter_dadsts, out ter_dadsta, out ter_width, out ter_paragrafo, out ter_col);
+            tern.TerGetLineInfo(tern.TER_CURRENT_PAR, out ter_pointsize, out extra_interlinea, out globale_interlinea, out ter_dadsts, out ter_dadsta, out ter_width, out ter_paragrafo, out ter_col);
             tern.TerGetParaInfo4(-ter_pointsize, false, out paraValue1, out paraValue2, out paraValue3, out paraValue4, out paraValue5, out paraValue6, out paraValue7, out paraValue8, out paraValue9, out paraValue10, out ter_interlinea, out paraValue11, out paraValue12, out bc, out actpos);
 
             // This only ever clears tciInterlinea, and only when ter_interlinea is 0 and actpos is

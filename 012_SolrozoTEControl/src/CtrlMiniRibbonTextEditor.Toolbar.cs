@@ -106,10 +106,9 @@ public partial class CtrlMiniRibbonTextEditor : CtrlBaseTE
 		{
 			FontFamily[] families = installedFontCollection.Families;
 			((System.Collections.CollectionBase)riFont.Items).Clear();
-			FontFamily[] array = families;
-			foreach (FontFamily fontFamily in array)
+			foreach (FontFamily fontFamily in families)
 			{
-				int num = riFont.Items.Add(fontFamily.Name);
+				riFont.Items.Add(fontFamily.Name);
 			}
 		}
 	}
@@ -168,9 +167,9 @@ public partial class CtrlMiniRibbonTextEditor : CtrlBaseTE
 	{
 		int pageCount = 0;
 		int page = 0;
-		bool num = tern.TerGetPageCount(out pageCount, out page);
+		tern.TerGetPageCount(out pageCount, out page);
 		((BarItem)barTextPagina).Caption = string.Format(Stringhe.Pagina, page + 1, pageCount);
-		bool terCursorPos = tern.GetTerCursorPos(out currentLine, ref currentColumn);
+		tern.GetTerCursorPos(out currentLine, ref currentColumn);
 		((BarItem)barTextLinea).Caption = string.Format(Stringhe.Linea, currentLine + 1);
 		((BarItem)barTextColonna).Caption = string.Format(Stringhe.Colonna, currentColumn + 1);
 		GetFont();
@@ -320,7 +319,7 @@ public partial class CtrlMiniRibbonTextEditor : CtrlBaseTE
 			// this switch triggers its own refresh.
 			barCheckItemVisualizzaHdrFtr.CheckedChanged -= chkVisualizzaHdrFtr_CheckedChanged;
 			barCheckItemEditaFooter.Checked = false;
-			bool num = tern.TerPosHdrFtr(0, true, 0, false);
+			tern.TerPosHdrFtr(0, true, 0, false);
 			barCheckItemEditaFooter.CheckedChanged += tciEditaFooter_CheckedChanged;
 			barCheckItemVisualizzaHdrFtr.CheckedChanged += chkVisualizzaHdrFtr_CheckedChanged;
 			return;
@@ -330,9 +329,9 @@ public partial class CtrlMiniRibbonTextEditor : CtrlBaseTE
 		// Leaving header editing also clears footer editing, then returns the caret to the body
 		// text before command 3066 runs.
 		barCheckItemEditaFooter.Checked = false;
-		bool num2 = tern.TerCommand(3541);
-		bool num3 = tern.TerPosBodyText(0, 0, terPage: false);
-		bool num4 = tern.TerCommand(3066);
+		tern.TerCommand(3541);
+		tern.TerPosBodyText(0, 0, terPage: false);
+		tern.TerCommand(3066);
 		barCheckItemEditaFooter.CheckedChanged += tciEditaFooter_CheckedChanged;
 		barCheckItemVisualizzaHdrFtr.CheckedChanged += chkVisualizzaHdrFtr_CheckedChanged;
 	}
@@ -346,7 +345,7 @@ public partial class CtrlMiniRibbonTextEditor : CtrlBaseTE
 			barCheckItemEditaHeader.CheckedChanged -= tciEditaHeader_CheckedChanged;
 			barCheckItemVisualizzaHdrFtr.CheckedChanged -= chkVisualizzaHdrFtr_CheckedChanged;
 			barCheckItemEditaHeader.Checked = false;
-			bool num = tern.TerPosHdrFtr(0, false, 0, false);
+			tern.TerPosHdrFtr(0, false, 0, false);
 			barCheckItemEditaHeader.CheckedChanged += tciEditaHeader_CheckedChanged;
 			barCheckItemVisualizzaHdrFtr.CheckedChanged += chkVisualizzaHdrFtr_CheckedChanged;
 			return;
@@ -356,9 +355,9 @@ public partial class CtrlMiniRibbonTextEditor : CtrlBaseTE
 		barCheckItemEditaHeader.Checked = false;
 		// The footer branch sends 3536 where the header branch sends 3541, then returns to the
 		// body text the same way.
-		bool num2 = tern.TerCommand(3536);
-		bool num3 = tern.TerPosBodyText(0, 0, terPage: false);
-		bool num4 = tern.TerCommand(3066);
+		tern.TerCommand(3536);
+		tern.TerPosBodyText(0, 0, terPage: false);
+		tern.TerCommand(3066);
 		barCheckItemEditaHeader.CheckedChanged += tciEditaHeader_CheckedChanged;
 		barCheckItemVisualizzaHdrFtr.CheckedChanged += chkVisualizzaHdrFtr_CheckedChanged;
 	}

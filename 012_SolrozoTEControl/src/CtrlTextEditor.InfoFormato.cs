@@ -275,10 +275,10 @@ namespace Solrozo.TEControl
         /// </summary>
         private void GetTableInfo()
         {
-            int num = tern.TerGetRowCellCount(true);
+            int numeroCelle = tern.TerGetRowCellCount(true);
             // A count of 0 or 1 turns every table tool off, including the case where the caret is
             // not in a table.
-            if (num <= 1)
+            if (numeroCelle <= 1)
             {
                 this.barButtonItemAggiungiColonna.Enabled = false;
                 this.barButtonItemAggiungiRighe.Enabled = false;

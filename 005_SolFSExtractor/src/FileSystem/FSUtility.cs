@@ -37,8 +37,8 @@ namespace SolFSExtractor.FileSystem
 
             // Export is attempted only if the target folder exists after the delete and create,
             // whose errors were swallowed.
-            bool flag = Directory.Exists(path);
-            if (flag)
+            bool riuscito = Directory.Exists(path);
+            if (riuscito)
             {
                 try
 				{
@@ -56,11 +56,11 @@ namespace SolFSExtractor.FileSystem
                 }
                 catch
                 {
-                    flag = false;
+                    riuscito = false;
                 }
             }
 
-            return flag;
+            return riuscito;
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace SolFSExtractor.FileSystem
         /// </summary>
         public static bool Esplodi(string folderPathDest, string filePathSource)
         {
-            bool flag;
+            bool riuscito;
             try
             {
                 if (Directory.Exists(folderPathDest))
@@ -122,8 +122,8 @@ namespace SolFSExtractor.FileSystem
             {
             }
 
-            flag = Directory.Exists(folderPathDest);
-            if (flag)
+            riuscito = Directory.Exists(folderPathDest);
+            if (riuscito)
             {
                 try
                 {
@@ -138,18 +138,18 @@ namespace SolFSExtractor.FileSystem
                 }
                 catch
                 {
-                    flag = false;
+                    riuscito = false;
                 }
             }
-            return flag;
+            return riuscito;
         }
 
         public static bool Compatta(string folderPathSource, string filePathDest)
         {
-            bool flag = true;
+            bool riuscito = true;
             if (!Directory.Exists(folderPathSource))
             {
-                flag = false;
+                riuscito = false;
             }
             else
             {
@@ -165,10 +165,10 @@ namespace SolFSExtractor.FileSystem
                 }
                 catch
                 {
-                    flag = false;
+                    riuscito = false;
                 }
             }
-            return flag;
+            return riuscito;
         }
 
         public static void RimuoviFile(string solutionFileName, string fileToBeRemoved)

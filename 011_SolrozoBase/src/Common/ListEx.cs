@@ -43,12 +43,12 @@ namespace Solrozo.Base.Common
             Changed = null;
 
             int key;
-            int num = 0;
+            int previousIndex = 0;
             for (int i = 1; i < this.Count; i++)
             {
                 // Scans backwards for the first earlier item smaller than the current one; equal
                 // items keep their order.
-                for (key = num; key >= 0; key--)
+                for (key = previousIndex; key >= 0; key--)
                 {
                     if (this[i].CompareTo(this[key]) > 0)
                     {
@@ -57,14 +57,14 @@ namespace Solrozo.Base.Common
                 }
 
                 // key is -1 when nothing earlier is smaller, so the item goes to position 0.
-                if (key < num)
+                if (key < previousIndex)
                 {
                     T value = this[i];
                     this.RemoveAt(i);
                     this.Insert(key + 1, value);
                 }
 
-                num = i;
+                previousIndex = i;
             }
 
             Changed = m;
