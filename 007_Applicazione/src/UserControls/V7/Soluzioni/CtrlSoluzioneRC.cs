@@ -188,8 +188,8 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 				m.PrevistaEvacuazione = previstaevacuazione;
 				zona.PrevistaEvacuazione = m.PrevistaEvacuazione;
 			}
-			// The installation editor is committed only when an installation is shown.
-			if(ctrlSoluzioneRCImpianto.Visible) {
+			// The installation editor is committed only when an installation is chosen.
+			if(impiantoCorrente != null) {
 				ctrlSoluzioneRCImpianto.Commit();
 			}
 			OnModifiedData(new ModifiedDataEventArgs(true));
