@@ -143,13 +143,14 @@ namespace Applicazione.Common.V6
 			return ng * this.AD * this.Cd * ct * 9;
 		}
 		/// <summary>
-		/// Collection area L*W + 3H(L+W) + 9H². Example: L=10, W=5, H=4 gives 50 + 180 + 144 = 374.
+		/// Collection area L*W + 6H(L+W) + 9H², as the structure's own. Example: L=10, W=5, H=4 gives
+		/// 50 + 360 + 144 = 554.
 		/// </summary>
 		public double AD
 		{
 			get
 			{
-				return Lunghezza * larghezza + 3 * altezza * (Lunghezza + larghezza) + 9 * altezza *
+				return Lunghezza * larghezza + 6 * altezza * (Lunghezza + larghezza) + 9 * altezza *
 							  altezza;
 			}
 		}
