@@ -113,6 +113,7 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 
         this.impiantiZona = zona.Struttura.GetImpiantiZona(zona);
 
+        cmbDisconnessionePrevista.SelectedIndex = (zona.PrevistaDisconnessioneImpianti) ? 1 : 0;
         this.LoadData();
       }
     } // SetData
@@ -143,8 +144,6 @@ namespace Applicazione.UserControls.V7.Soluzioni {
       // MaxValue is 50.
       sePTWS.EditValue = Math.Max(ftwr, 20 - podx);
 
-      cmbDisconnessionePrevista.SelectedIndex = (zona.PrevistaDisconnessioneImpianti) ? 1 : 0;
-      
       cmbTWS.SelectedIndexChanged += cmbTWS_SelectedIndexChanged;
       seFTWREvacuazione.EditValueChanged += seFTWREvacuazione_EditValueChanged;
       sePODXEvacuazione.EditValueChanged += sePODXEvacuazione_EditValueChanged;

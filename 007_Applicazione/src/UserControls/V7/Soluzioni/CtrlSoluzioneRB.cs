@@ -53,6 +53,11 @@ namespace Applicazione.UserControls.V7.Soluzioni
             {
                 zona = obj as Zona;
                 this.InitializeComboBoxItems();
+                cmbTipoLPS.EditValue = soluzione.Struttura.TipoLPS;
+                cmbMisuraAntincendio.EditValue = zona.MisuraAntincendio;
+                // Index 1 means planned.
+                cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 1 : 0;
+                cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? 1 : 0;
                 this.LoadData();
             }
         }
@@ -62,8 +67,6 @@ namespace Applicazione.UserControls.V7.Soluzioni
         public override void LoadData()
         {
             panelControlEx2.Title = string.Format(ResMigliorie.TitoloCaratteristicheZona, zona.NumeroZona);
-
-            cmbTipoLPS.EditValue = soluzione.Struttura.TipoLPS;
 
             // The handlers call LoadData, so they are unhooked while values are set here;
             // otherwise each assignment would re-enter LoadData.
@@ -75,8 +78,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
             cmbTWS.ReadOnly = soluzione.Struttura.TWSPresente;
             seFTWREvacuazione.EditValue = ftwr;
             sePODXEvacuazione.EditValue = podx;
-            // For this combo index 1 means present and 0 means absent, as for the two
-            // combos below.
+            // For this combo index 1 means present and 0 means absent, as for the evacuation and
+            // disconnection combos set in SetData.
             cmbTWS.SelectedIndex = (TWSPresente ? 1 : 0);
             // The value shown is the larger of FTWR and the standard minus PODx. For example, with
             // a standard of 1, FTWR 0.2 and PODx 0.9 it shows 0.2; with PODx 0.5 it shows 0.5.
@@ -84,11 +87,6 @@ namespace Applicazione.UserControls.V7.Soluzioni
             cmbTWS.SelectedIndexChanged += new EventHandler(cmbTWS_SelectedIndexChanged);
             seFTWREvacuazione.EditValueChanged += new EventHandler(seFTWREvacuazione_EditValueChanged);
             sePODXEvacuazione.EditValueChanged += new EventHandler(sePODXEvacuazione_EditValueChanged);
-
-            cmbMisuraAntincendio.EditValue = zona.MisuraAntincendio;
-            // Index 1 means planned.
-            cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 1 : 0;
-            cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? 1 : 0;
         }
 
         #endregion

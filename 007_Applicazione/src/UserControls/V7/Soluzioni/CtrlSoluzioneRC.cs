@@ -84,6 +84,8 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 			if(obj is Zona) {
 				zona = obj as Zona;
 				InitializeComboBoxItems(); //enabled combos etc. in LoadData
+				// Index 1 means evacuation is planned; Commit reads the combo with the same mapping.
+				cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 1 : 0;
 				LoadData();
 			}
 		}
@@ -111,8 +113,6 @@ namespace Applicazione.UserControls.V7.Soluzioni {
 			cmbTWS.SelectedIndexChanged += new System.EventHandler(this.cmbTWS_SelectedIndexChanged);
 			seFTWREvacuazione.EditValueChanged += new System.EventHandler(this.seFTWREvacuazione_EditValueChanged);
 			sePODXEvacuazione.EditValueChanged += new System.EventHandler(this.sePODXEvacuazione_EditValueChanged);
-			// Index 1 means evacuation is planned; Commit reads the combo with the same mapping.
-			cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 1 : 0; 			
 			//carico impianti zona
 			gridViewImpianti.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewImpianti_FocusedRowChanged);
 			gridCtrlImpianti.DataSource = zona.Struttura.GetImpiantiZona(zona);

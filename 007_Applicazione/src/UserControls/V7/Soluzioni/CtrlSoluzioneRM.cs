@@ -93,6 +93,7 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 // until Commit finds the copy differs from it.
                 schermaturaClone = new Schermatura();
                 schermaturaClone.Copy(zona.Schermatura);
+                cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 1 : 0;
                 LoadData();
             }
         }
@@ -123,7 +124,6 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // is max(60, -10) = 60. With ftwr 40 and podx 10 it is max(40, 50) = 50.
             sePTWS.EditValue = Math.Max(ftwr, 60 - podx);
 
-            cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? 1 : 0;
             cmbTWS.SelectedIndexChanged += cmbTWS_SelectedIndexChanged;
             seFTWREvacuazione.EditValueChanged += seFTWREvacuazione_EditValueChanged;
             sePODXEvacuazione.EditValueChanged += sePODXEvacuazione_EditValueChanged;

@@ -66,6 +66,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
                     // A line shared by several plants of the zone is listed once, so its SPD is
                     // edited and recorded in one place.
                     this.linee = this.impiantiZona.SelectMany(item => item.Impianto.Linee).Distinct().ToList();
+                    this.cmbEvacuazionePrevista.SelectedIndex = this.zona.PrevistaEvacuazione ? 1 : 0;
+                    // No handler of this control listens to cmbTipiSuolo.
+                    this.cmbTipiSuolo.EditValue = this.zona.TipoSuolo;
                     this.LoadData();
                }
           }
@@ -90,14 +93,9 @@ namespace Applicazione.UserControls.V7.Soluzioni
                // 0.01 it shows max(0.2, 0.99) = 0.99. With FTWR 0.5 and PODx 0.6 it shows 0.5.
                this.sePTWS.EditValue = Math.Max(this.ftwr, 1 - podx); //pTWS + l'eventuale arrotondamento a favore di sicurezza non può abbassare la potenza mai al di sotto di quella delle linee accoppiate
 
-               this.cmbEvacuazionePrevista.SelectedIndex = this.zona.PrevistaEvacuazione ? 1 : 0;
-
                this.cmbTWS.SelectedIndexChanged += this.cmbTWS_SelectedIndexChanged;
                this.seFTWREvacuazione.EditValueChanged += this.seFTWREvacuazione_EditValueChanged;
                this.sePODXEvacuazione.EditValueChanged += this.sePODXEvacuazione_EditValueChanged;
-               // This is set after the handlers are reattached, but no handler of this control
-               // listens to cmbTipiSuolo.
-               this.cmbTipiSuolo.EditValue = this.zona.TipoSuolo;
 
                // The text comes from the clone, so measures changed in the dialog show here before
                // Commit.

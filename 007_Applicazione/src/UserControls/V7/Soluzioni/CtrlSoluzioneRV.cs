@@ -62,6 +62,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 linee = impiantiZona.SelectMany(item => item.Impianto.Linee).Distinct().ToList();
 
                 InitializeComboBoxItems();
+                cmbDisconnessionePrevista.SelectedIndex = (zona.PrevistaDisconnessioneImpianti == false) ? 0 : 1;
+                cmbMisuraAntincendio.EditValue = zona.MisuraAntincendio;
                 LoadData();
             }
         }
@@ -80,19 +82,16 @@ namespace Applicazione.UserControls.V7.Soluzioni
             cmbTWS.ReadOnly = (soluzione.Struttura.TWSPresente == true);
             seFTWREvacuazione.EditValue = ftwr;
             sePODXEvacuazione.EditValue = podx;
-            // For cmbTWS index 0 means not present; for cmbDisconnessionePrevista below, index 0 means
-            // not planned.
+            // For cmbTWS index 0 means not present; for cmbDisconnessionePrevista, set in SetData, index
+            // 0 means not planned.
             cmbTWS.SelectedIndex = (TWSPresente == true) ? 1 : 0;
 
             // Example: ftwr 0.2 and podx 0.95 give max(0.2, 0.15) = 0.2; ftwr 0.1 and podx 0.5
             // give 0.6. The spin edit caps the shown value at 1.
             sePTWS.EditValue = Math.Max(ftwr, 1.1 - podx);
-            cmbDisconnessionePrevista.SelectedIndex = (zona.PrevistaDisconnessioneImpianti == false) ? 0 : 1;
             cmbTWS.SelectedIndexChanged += new EventHandler(cmbTWS_SelectedIndexChanged);
             seFTWREvacuazione.EditValueChanged += new EventHandler(seFTWREvacuazione_EditValueChanged);
             sePODXEvacuazione.EditValueChanged += new EventHandler(sePODXEvacuazione_EditValueChanged);
-
-            cmbMisuraAntincendio.EditValue = zona.MisuraAntincendio;
 
             LoadLinee();
         }

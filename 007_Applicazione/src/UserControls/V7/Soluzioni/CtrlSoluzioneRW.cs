@@ -90,6 +90,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
                 zonaClone = new Zona(zona.Struttura);
                 zonaClone.Copy(zona);
                 impiantiZona = zona.Struttura.GetImpiantiZona(zona);
+                this.cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? Costanti.YES : Costanti.NO;
+                this.cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? Costanti.YES : Costanti.NO;
                 LoadData();
             }
         }
@@ -115,8 +117,6 @@ namespace Applicazione.UserControls.V7.Soluzioni
             // The shown value is the larger of the two terms: with ftwr at 2 and Costanti.HOURS
             // minus podx at 1.5, sePTWS shows 2. Both spins are capped at 24 by the designer.
             sePTWS.EditValue = Math.Max(ftwr, Costanti.HOURS - podx);
-            this.cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione ? Costanti.YES : Costanti.NO;
-            this.cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti ? Costanti.YES : Costanti.NO;
 
             cmbTWS.SelectedIndexChanged += new EventHandler(cmbTWS_SelectedIndexChanged);
             seFTWREvacuazione.EditValueChanged += new EventHandler(seFTWREvacuazione_EditValueChanged);
@@ -141,13 +141,13 @@ namespace Applicazione.UserControls.V7.Soluzioni
 
         private void RefreshTWS()
         {
-            // When the structure has no TWS of its own, the timing spins stay read-only and are
+            // When the structure has no TWS of its own, the timing spins are editable and are
             // only enabled once TWS is chosen in this solution; when it already has TWS they are
-            // editable.
+            // read-only.
             if (!soluzione.Struttura.TWSPresente)
             {
-                seFTWREvacuazione.ReadOnly = Costanti.YES_BOOL;
-                sePODXEvacuazione.ReadOnly = Costanti.YES_BOOL;
+                seFTWREvacuazione.ReadOnly = Costanti.NO_BOOL;
+                sePODXEvacuazione.ReadOnly = Costanti.NO_BOOL;
 
                 if (TWSPresente)
                 {
@@ -162,8 +162,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
             }
             else
             {
-                seFTWREvacuazione.ReadOnly = Costanti.NO_BOOL;
-                sePODXEvacuazione.ReadOnly = Costanti.NO_BOOL;
+                seFTWREvacuazione.ReadOnly = Costanti.YES_BOOL;
+                sePODXEvacuazione.ReadOnly = Costanti.YES_BOOL;
             }
 
             // With TWS chosen, a zone already set to evacuate or disconnect is locked, so a

@@ -98,6 +98,8 @@ namespace Applicazione.UserControls.V7.Soluzioni
 				zonaClone.Copy(zona);
 				impiantiZona = zona.Struttura.GetImpiantiZona(zona);
 
+				cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione == true ? 1 : 0;
+				cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti == true ? 1 : 0;
 				LoadData();
 			}
 		}
@@ -122,9 +124,6 @@ namespace Applicazione.UserControls.V7.Soluzioni
 			// The shown value is never below COD_PTWS_STANDARD minus podx; for example, with the
 			// standard 1, podx 0.9 and ftwr 0.2, it shows 0.2.
 			sePTWS.EditValue = Math.Max(ftwr, Conf.COD_PTWS_STANDARD - podx);
-
-			cmbEvacuazionePrevista.SelectedIndex = zona.PrevistaEvacuazione == true ? 1 : 0;
-			cmbDisconnessionePrevista.SelectedIndex = zona.PrevistaDisconnessioneImpianti == true ? 1 : 0;
 
 			cmbTWS.SelectedIndexChanged += new EventHandler(cmbTWS_SelectedIndexChanged);
 			seFTWREvacuazione.EditValueChanged += new EventHandler(seFTWREvacuazione_EditValueChanged);
