@@ -71,6 +71,15 @@ namespace Program.Tests
             // the user picks the last LPS type of its combo and confirms.
             V7.Soluzioni.Soluzione soluzione = doc.DatiV7.AggiungiSoluzione();
             Assert.True(Applicazione.Biz.V7.MiglioriaFactory.MiglioriaPossibile(Applicazione.Biz.V7.MiglioriaFactory.ComponentiRischio.RB, z1));
+            // The RC panel offers the same choice: LPS types from the structure's own upward.
+            using (var rc = new Applicazione.UserControls.V7.Soluzioni.CtrlSoluzioneRC())
+            {
+                rc.SetData(soluzione);
+                rc.SetData(soluzione.Struttura.Zone[0]);
+                var voci = ((DevExpress.XtraEditors.ImageComboBoxEdit)typeof(Applicazione.UserControls.V7.Soluzioni.CtrlSoluzioneRC)
+                    .GetField("cmbTipoLPS", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rc)).Properties.Items;
+                Assert.Contains(FulminiTipologie.TipiLPS7.Last(), voci.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(v => v.Value));
+            }
             using (var ctrl = new Applicazione.UserControls.V7.Soluzioni.CtrlSoluzioneRB())
             {
                 ctrl.SetData(soluzione);
