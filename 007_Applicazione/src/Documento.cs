@@ -333,11 +333,7 @@ namespace Applicazione {
 			if (nodoCalcoloV7 != null) {
 				DatiV7.Load(nodoCalcoloV7, fileVersion);
 			}
-			System.Xml.XmlNode priorityVersionNode = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(395))];
-			double priorityVersion;
-			if (priorityVersionNode != null && (double.TryParse(priorityVersionNode.InnerText, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out priorityVersion) || double.TryParse(priorityVersionNode.InnerText, out priorityVersion))) {
-				MiglioriePriorityVersion = priorityVersion;
-			}
+			MiglioriePriorityVersion = Utility.XmlUtility.GetDouble(xmlNode, A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(395), MiglioriePriorityVersion);
 			// The children read from here on are not written by Save; they are read only when
 			// present in the file, and are loaded into the V6 data.
 			System.Xml.XmlNode planTreeNode = xmlNode[Utility.XmlUtility.NomeNodo(A.c83b606692e16df6435790069b11c0869.c573db4f96ce7fdbd4ddb3b18c3a78eec(444))];
