@@ -162,14 +162,9 @@ namespace Applicazione.Actions
 								{
 									string pathOut = Path.Combine(directoryPath, Path.GetFileName(pathImages[i]));
 									// The copy is skipped when the source already is the target,
-									// for example when saving again into the same folder. Case is
-									// ignored, as in Windows paths.
-									if (!string.Equals(Path.GetFullPath(pathImages[i]), Path.GetFullPath(pathOut), StringComparison.OrdinalIgnoreCase))
-									{
-										// An image file that is already in the target folder is
-										// overwritten.
-										File.Copy(pathImages[i], pathOut, true);
-									}
+									// for example when saving again into the same folder; an image
+									// file that is already in the target folder is overwritten.
+									Applicazione.Utility.FileUtility.CopyUnlessSameFile(pathImages[i], pathOut);
 								}
 							}
 							}

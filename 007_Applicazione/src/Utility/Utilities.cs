@@ -51,6 +51,18 @@ namespace Applicazione.Utility
         }
 
         /// <summary>
+        /// Copies the file, overwriting an existing destination. Nothing is copied when source
+        /// and destination are the same file; case is ignored, as in Windows paths.
+        /// </summary>
+        public static void CopyUnlessSameFile(string source, string destination)
+        {
+            if (!string.Equals(Path.GetFullPath(source), Path.GetFullPath(destination), StringComparison.OrdinalIgnoreCase))
+            {
+                File.Copy(source, destination, true);
+            }
+        }
+
+        /// <summary>
         /// Any IOException counts as locked, so a missing file also returns true. Opening with
         /// ReadWrite fails if another handle blocks writing.
         /// </summary>

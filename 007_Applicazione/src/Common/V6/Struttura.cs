@@ -1751,15 +1751,8 @@ namespace Applicazione.Common.V6
             string destinationFileOnDiskVDCL = Documento.FileDisegnoVdcl;
             // Existing destination drawing files are overwritten. Nothing is copied when source
             // and destination are the same files.
-            if (!string.Equals(System.IO.Path.GetFullPath(sourceFileOnDisk), System.IO.Path.GetFullPath(destinationFileOnDisk), StringComparison.OrdinalIgnoreCase))
-            {
-                System.IO.File.Copy(sourceFileOnDisk, destinationFileOnDisk, true);
-            }
-
-            if (!string.Equals(System.IO.Path.GetFullPath(sourceFileOnDiskVDCL), System.IO.Path.GetFullPath(destinationFileOnDiskVDCL), StringComparison.OrdinalIgnoreCase))
-            {
-                System.IO.File.Copy(sourceFileOnDiskVDCL, destinationFileOnDiskVDCL, true);
-            }
+            Applicazione.Utility.FileUtility.CopyUnlessSameFile(sourceFileOnDisk, destinationFileOnDisk);
+            Applicazione.Utility.FileUtility.CopyUnlessSameFile(sourceFileOnDiskVDCL, destinationFileOnDiskVDCL);
         }
         /// <summary>
         /// Copia il contenuto della struttura pass-in in questa struttura

@@ -1494,15 +1494,8 @@ namespace Applicazione.Common.V7
 
             // Existing destination files are overwritten. Nothing is copied when source and
             // destination are the same files.
-            if (!string.Equals(System.IO.Path.GetFullPath(fileDisegnoPath), System.IO.Path.GetFullPath(fileDisegnoPathDestination), StringComparison.OrdinalIgnoreCase))
-            {
-                System.IO.File.Copy(fileDisegnoPath, fileDisegnoPathDestination, true);
-            }
-
-            if (!string.Equals(System.IO.Path.GetFullPath(fileVdclPath), System.IO.Path.GetFullPath(fileVdclPathDestination), StringComparison.OrdinalIgnoreCase))
-            {
-                System.IO.File.Copy(fileVdclPath, fileVdclPathDestination, true);
-            }
+            Applicazione.Utility.FileUtility.CopyUnlessSameFile(fileDisegnoPath, fileDisegnoPathDestination);
+            Applicazione.Utility.FileUtility.CopyUnlessSameFile(fileVdclPath, fileVdclPathDestination);
         }
 
         /// <summary>
