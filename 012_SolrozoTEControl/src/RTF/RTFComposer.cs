@@ -46,6 +46,15 @@ namespace Solrozo.TEControl.RTF
         }
 
         /// <summary>
+        /// Scale factor that makes an image of this size fit the editable page on both sides: 1
+        /// when it already fits, since an image is never enlarged.
+        /// </summary>
+        private static double FattoreAdattamentoFoglio(Size sizeTwips)
+        {
+            return Math.Min(1, Math.Min((double)RTFComposerBase.PageParameter.EditablePageWidth / sizeTwips.Width, (double)RTFComposerBase.PageParameter.EditablePageHeight / sizeTwips.Height));
+        }
+
+        /// <summary>
         /// Only images whose PNG encoding exceeds the size threshold are resampled; smaller ones
         /// are returned as the same instance that was passed in.
         /// </summary>
@@ -58,27 +67,7 @@ namespace Solrozo.TEControl.RTF
                 if (resultStream.Length > RTFManagerBase.MaxImageDimensionSizeForAdattamentoFoglio)
                 {
                     Size size = RTFComposer.GetImageSizeTwips(image);
-                    double percSridentamento = 1;
-                    // The dominant side is compared with the page first: a landscape or square
-                    // image against the editable width, a portrait image against the editable
-                    // height. The factor is then capped so that both sides fit the page.
-                    if (size.Width >= size.Height)
-                    {
-                        int maxWidth = RTFComposerBase.PageParameter.EditablePageWidth;
-                        if (size.Width > maxWidth)
-                        {
-                            percSridentamento = (double)maxWidth / size.Width;
-                        }
-                    }
-                    else
-                    {
-                        int maxHeight = RTFComposerBase.PageParameter.EditablePageHeight;
-                        if (size.Height > maxHeight)
-                        {
-                            percSridentamento = (double)maxHeight / size.Height;
-                        }
-                    }
-                    percSridentamento = Math.Min(percSridentamento, Math.Min((double)RTFComposerBase.PageParameter.EditablePageWidth / size.Width, (double)RTFComposerBase.PageParameter.EditablePageHeight / size.Height));
+                    double percSridentamento = FattoreAdattamentoFoglio(size);
                     // The same factor is applied to both pixel dimensions, keeping the aspect
                     // ratio. The casts truncate, so a tiny image scaled down can end up with a
                     // zero side.
@@ -132,24 +121,7 @@ namespace Solrozo.TEControl.RTF
             // prima di resettare la dimensioe dell'immagine, verifico che abbia le stesse dimensioni che avrà sull'RTF
             Size size = RTFComposer.GetImageSizeTwips(image);
             // l'immagine va adattata alle dimensioni del foglio.. arrotondando.
-            double percSridentamento = 1;
-            if (size.Width >= size.Height)
-            {
-                int maxWidth = RTFComposerBase.PageParameter.EditablePageWidth;
-                if (size.Width > maxWidth)
-                {
-                    percSridentamento = (double)maxWidth / size.Width;
-                }
-            }
-            else
-            {
-                int maxHeight = RTFComposerBase.PageParameter.EditablePageHeight;
-                if (size.Height > maxHeight)
-                {
-                    percSridentamento = (double)maxHeight / size.Height;
-                }
-            }
-            percSridentamento = Math.Min(percSridentamento, Math.Min((double)RTFComposerBase.PageParameter.EditablePageWidth / size.Width, (double)RTFComposerBase.PageParameter.EditablePageHeight / size.Height));
+            double percSridentamento = FattoreAdattamentoFoglio(size);
             Size newSize = new Size((int)(image.PhysicalDimension.Width * percSridentamento),
                 (int)(image.PhysicalDimension.Height * percSridentamento));
             if (!newSize.IsEmpty)
