@@ -223,7 +223,7 @@ namespace Solrozo.Stampa.RTF{public class RTFComposerBase{public static string C
 			return @"{\field{\*\fldinst{FORMCHECKBOX}{\*\formfield\fftype1\ffres" + selezionatoHex + @"\ffhps20{\*\ffname " + nomeCheck + @"}}}{\fldrslt}}";
 		}public static void CheckField(System.Text.StringBuilder sb,string nomeCheck,bool selezionato)
 		{string selezionatoHex = selezionato ? "1" : "0";
-			sb.AppendFormat( @"{{\field{{\*\fldinst{{FORMCHECKBOX}}{{\*\formfield\fftype1\ffres{0}\ffhps20{{\*\ffname {1}}}}}}}}{{\fldrslt}}}}",selezionatoHex,nomeCheck);
+			sb.AppendFormat( @"{{\field{{\*\fldinst{{FORMCHECKBOX}}{{\*\formfield\fftype1\ffres{0}\ffhps20{{\*\ffname {1}}}}}}}{{\fldrslt}}}}",selezionatoHex,nomeCheck);
 		}public static string Tab(int n = 1)
 		{string all = string.Empty;
 			for (int i = 0; i < n; i++)
