@@ -378,9 +378,9 @@ namespace Applicazione.Common.V6
 		/// <returns></returns>
 		public double GetPMS(Zona zona)
 		{
-			// Square root of KS1·KS2·KS3·KS4. Example: 0.5·0.2·1·0.4 = 0.04, so PMS = 0.2. Any
+			// Square of KS1·KS2·KS3·KS4. Example: 0.5·0.2·1·0.4 = 0.04, so PMS = 0.0016. Any
 			// factor of 0 makes PMS 0.
-			return Math.Pow(struttura.Schermatura.KS * GetKS2(zona) * KS3 * KS4, 0.5);
+			return Math.Pow(struttura.Schermatura.KS * GetKS2(zona) * KS3 * KS4, 2);
 		}
 
 		/// <summary>
