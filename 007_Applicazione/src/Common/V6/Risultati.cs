@@ -2030,8 +2030,8 @@ namespace Applicazione.Common.V6
                 }
                 text += TotaleRelazione + ResFormule.LegendaFinale;
                 signCRLF = ResRTF.RTFCRLF;
-                // The tolerable-value line always shows Costanti.RT1_Min with the RT1 symbol,
-                // whatever the risk type.
+                // The tolerable-value line shows the R1 limit, Costanti.RT1_Min; the R2 and R3
+                // legends show their own.
                 text += signCRLF + string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, Costanti.RT1_Min.ToRtf());
 
                 return string.Format(ResRTF.RTFRiepilogo, text);
@@ -2407,7 +2407,7 @@ namespace Applicazione.Common.V6
                 }
                 text += TotaleRelazione + ResFormule.LegendaFinale;
                 signCRLF = ResRTF.RTFCRLF;
-                text += signCRLF + string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, Costanti.RT1_Min.ToRtf());
+                text += signCRLF + string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, Struttura.RischioTollerabileR2.ToRtf());
 
                 return string.Format(ResRTF.RTFRiepilogo, text);
             }
@@ -2545,7 +2545,7 @@ namespace Applicazione.Common.V6
                 }
                 text += TotaleRelazione + ResFormule.LegendaFinale;
                 signCRLF = ResRTF.RTFCRLF;
-                text += signCRLF + string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, Costanti.RT1_Min.ToRtf());
+                text += signCRLF + string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, Struttura.RischioTollerabileR3.ToRtf());
 
                 return string.Format(ResRTF.RTFRiepilogo, text);
             }
