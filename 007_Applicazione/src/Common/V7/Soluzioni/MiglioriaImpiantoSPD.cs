@@ -151,9 +151,9 @@ namespace Applicazione.Common.V7.Soluzioni
                 {
                     impiantoZona.TipoSPDImpianto = tipoSPD;
                 }
-                // Tests the system's resulting type, so the probabilities are also written when
-                // the system already had coordinated SPDs.
-                if (impiantoZona.TipoSPDImpianto.Codice == ImpiantoZona.SPD_VALORI_PERSONALIZZATI)
+                // Tests this improvement's own type, so a system that keeps its own coordinated
+                // SPDs keeps its own probabilities too.
+                if (tipoSPD.Codice == ImpiantoZona.SPD_VALORI_PERSONALIZZATI)
                 {
                     impiantoZona.PSPD_PC = pspd_PC;
                     impiantoZona.PSPD_PM = pspd_PM;
