@@ -204,7 +204,7 @@ namespace Applicazione.DrawStates
             SuperficieProtezione superficie = new SuperficieProtezione(SuperficieProtezione.TipiSuperficie.POLIGONO);
             string descrizioneSuperficie = ResDrawStatePoly.Area;
 
-            polyline.Flag = VdConstPlineFlag.cvPlineNone;
+            polyline.Flag = VdConstPlineFlag.PlineCLOSED;
             polyline.ToolTip = descrizioneSuperficie;
             polyline.PenColor.FromSystemColor(defaultSurfaceColor);
             polyline.Layer = ctrlCalcoloArea.VDraw.ActiveDocument.Layers.FindName(ResDisegno.LayerDisegno);
