@@ -138,7 +138,7 @@ namespace Applicazione.Language.UserControls {
         }
         
         /// <summary>
-        ///   Cerca una stringa localizzata simile a Strutture rischio basso LF2 (linea 1).
+        ///   Cerca una stringa localizzata simile a Strutture rischio basso LF1 (linea 1).
         /// </summary>
         internal static string S10_StruttureRischioBasso_LF1_Min {
             get {
@@ -147,7 +147,7 @@ namespace Applicazione.Language.UserControls {
         }
         
         /// <summary>
-        ///   Cerca una stringa localizzata simile a Strutture rischio basso LF2 (linea 2).
+        ///   Cerca una stringa localizzata simile a Strutture rischio basso LF1 (linea 2).
         /// </summary>
         internal static string S11_StruttureRischioBasso_LF1_Min {
             get {
