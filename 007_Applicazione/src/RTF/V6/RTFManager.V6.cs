@@ -159,11 +159,11 @@ namespace Applicazione.RTF.V6
 							break;
 						case "ProgettistaRecapitoPartitaIva":
 							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
-								buffer.Append(Documento.Committente.CodiceFiscaleGiuridica);
+								buffer.Append(Documento.Committente.PartitaIVAGiuridica);
 							break;
 						case "ProgettistaRecapitoCodiceFiscale":
 							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA)
-								buffer.Append(Documento.Committente.PartitaIVAGiuridica);
+								buffer.Append(Documento.Committente.CodiceFiscaleGiuridica);
 							break;
 						#endregion
 
