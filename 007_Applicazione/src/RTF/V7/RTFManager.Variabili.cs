@@ -49,7 +49,7 @@ namespace Applicazione.RTF.V7
                     {
                         #region STAMPA
 
-                        case SolrozoV7RTFSchema.VarRTFNumeroPagine:
+                        case SolrozoV7RTFSchema.VarRTFNomeComuneStampa:
                             if (Stampa != null)
                             {
                                 // If the print municipality code matches no entry, Find returns

@@ -37,6 +37,7 @@ namespace Applicazione.RTF.V7
         public const string VarRTFCommittenteTelefono = "CommittenteTelefono";
         public const string VarRTFDataDiStampa = "DataDiStampa";
         public const string VarRTFNumeroPagine = "NumeroPagine";
+        public const string VarRTFNomeComuneStampa = "NomeComuneStampa";
         public const string VarRTFSoluzioneCollegamento = "SoluzioneCollegamento";
         public const string VarRTFSoluzioneNomeMiglioria = "SoluzioneNomeMiglioria";
         public const string VarRTFSoluzioneNomeMigliorieConfrontoInCorso = "SoluzioneNomeMigliorieConfrontoInCorso";
