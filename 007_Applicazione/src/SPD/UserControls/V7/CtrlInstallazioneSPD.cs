@@ -250,16 +250,16 @@ namespace Applicazione.SPD.UserControls.V7
         }
 
         // Rejected input (not a number, or not above zero) puts the model's previous value back
-        // into the combo. The handler is detached around that assignment so the reset does not
-        // fire it again and recurse.
-        valore = 0;
+        // into the combo and returns NaN, so the caller leaves the model unchanged. The handler is
+        // detached around that assignment so the reset does not fire it again and recurse.
+        valore = double.NaN;
         cmb.EditValueChanged -= handler;
         cmb.EditValue = oldValue;// get it back
         cmb.EditValueChanged += handler;
       }
       else
       {
-        // NaN only when the sender is not a ComboBoxEdit; every caller tests for it and then
+        // NaN also when the sender is not a ComboBoxEdit; every caller tests for it and then
         // leaves the model unchanged.
         valore = double.NaN;
       
