@@ -83,11 +83,10 @@ namespace Applicazione.UserControls
 		}
 		protected void OnModifiedData(ModifiedDataEventArgs e)
 		{
-			// isModified follows the event only when someone is subscribed; with no listeners it
-			// keeps its old value.
+			// isModified follows the event whether or not someone is subscribed.
+			isModified = e.Modified;
 			if (modifiedData != null)
 			{
-				isModified = e.Modified;
 				modifiedData(this, e);
 			}
 		}
@@ -120,8 +119,7 @@ namespace Applicazione.UserControls
 		}
 		/// <summary>
 		/// Marks the document modified and raises ModifiedDataInControl only if this control had
-		/// edits. ModifiedData(false) is raised on every commit, and with listeners attached that
-		/// clears isModified.
+		/// edits. ModifiedData(false) is raised on every commit, and that clears isModified.
 		/// </summary>
 		public virtual void Commit()
 		{
