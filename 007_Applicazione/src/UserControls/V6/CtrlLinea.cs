@@ -575,13 +575,14 @@ namespace Applicazione.UserControls.V6
         }
 
         /// <summary>
-        /// Changing tab validates and commits the current edits to linea before the new component
-        /// is shown, so every tab switch saves.
+        /// Changing tab validates the current edits and commits them to linea, when they are
+        /// valid, before the new component is shown.
         /// </summary>
         private void tabControlSezioniLinea_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
             var valido = this.Validate();
-            Commit();
+            if (valido)
+                Commit();
             if (tabControlSezioniLinea.SelectedTabPage is XtraTabPage page && page.Tag is ComponenteLinea)
                 Seleziona(tabControlSezioniLinea.SelectedTabPage.Tag as ComponenteLinea);
         }
