@@ -46,8 +46,8 @@ namespace Applicazione.UserControls.V7
                 risultati = obj as Risultati;
            
                 // Without a zone there is nothing to detail, so the component pages are hidden and
-                // the text control receives no data. Nothing in this class ever sets PageVisible
-                // back to true, so a later call with a zone does not bring these pages back.
+                // the text control receives no data. A later call with a zone shows again the pages
+                // of the chosen view.
                 if (risultati.Zona != null)
                 {
                     // Visibility is set before the text control is loaded so that LoadSelectedPage
@@ -104,8 +104,9 @@ namespace Applicazione.UserControls.V7
         #region Private Function
 
         /// <summary>
-        /// The page visibility follows the component view chosen in the structure's risk options. A
-        /// view not listed in the switch leaves every page as it was. This dereferences
+        /// The page visibility follows the component view chosen in the structure's risk options,
+        /// with the components that the chart shows for that view. A view not listed in the switch
+        /// leaves every page as it was. This dereferences
         /// Zona.Struttura.OpzioniRischi, and the caller checks only Zona for null.
         /// </summary>
         private void ConfigureColumnsVisibility()
@@ -113,95 +114,95 @@ namespace Applicazione.UserControls.V7
             switch (risultati.Zona.Struttura.OpzioniRischi.VistaComponenti)
             {
                 case OpzioniRischi.VisteComponenti.SOMMA:
-                    tpRAD.PageVisible = false;
-                    tpRAT.PageVisible = false;
+                    tpRAD.PageVisible = true;
+                    tpRAT.PageVisible = true;
 
-                    tpRB.PageVisible = false;
+                    tpRB.PageVisible = true;
                     tpRB1.PageVisible = false;
                     tpRB2.PageVisible = false;
 
-                    tpRC.PageVisible = false;
+                    tpRC.PageVisible = true;
                     tpRC1.PageVisible = false;
                     tpRC2.PageVisible = false;
 
-                    tpRM.PageVisible = false;
+                    tpRM.PageVisible = true;
                     tpRM1.PageVisible = false;
                     tpRM2.PageVisible = false;
 
-                    tpRU.PageVisible = false;
+                    tpRU.PageVisible = true;
 
-                    tpRV.PageVisible = false;
+                    tpRV.PageVisible = true;
                     tpRV1.PageVisible = false;
                     tpRV2.PageVisible = false;
 
-                    tpRW.PageVisible = false;
+                    tpRW.PageVisible = true;
                     tpRW1.PageVisible = false;
                     tpRW2.PageVisible = false;
 
-                    tpRZ.PageVisible = false;
+                    tpRZ.PageVisible = true;
                     tpRZ1.PageVisible = false;
                     tpRZ2.PageVisible = false;
                     break;
 
                 case OpzioniRischi.VisteComponenti.DETTAGLIO_SINGOLO:
-                    tpRAD.PageVisible = false;
-                    tpRAT.PageVisible = false;
+                    tpRAD.PageVisible = true;
+                    tpRAT.PageVisible = true;
 
                     tpRB.PageVisible = false;
-                    tpRB1.PageVisible = false;
-                    tpRB2.PageVisible = false;
+                    tpRB1.PageVisible = true;
+                    tpRB2.PageVisible = true;
 
                     tpRC.PageVisible = false;
-                    tpRC1.PageVisible = false;
-                    tpRC2.PageVisible = false;
+                    tpRC1.PageVisible = true;
+                    tpRC2.PageVisible = true;
                     
                     tpRM.PageVisible = false;
-                    tpRM1.PageVisible = false;
-                    tpRM2.PageVisible = false;
+                    tpRM1.PageVisible = true;
+                    tpRM2.PageVisible = true;
 
-                    tpRU.PageVisible = false;
+                    tpRU.PageVisible = true;
 
                     tpRV.PageVisible = false;
-                    tpRV1.PageVisible = false;
-                    tpRV2.PageVisible = false;
+                    tpRV1.PageVisible = true;
+                    tpRV2.PageVisible = true;
 
                     tpRW.PageVisible = false;
-                    tpRW1.PageVisible = false;
-                    tpRW2.PageVisible = false;
+                    tpRW1.PageVisible = true;
+                    tpRW2.PageVisible = true;
 
                     tpRZ.PageVisible = false;
-                    tpRZ1.PageVisible = false;
-                    tpRZ2.PageVisible = false;
+                    tpRZ1.PageVisible = true;
+                    tpRZ2.PageVisible = true;
                     break;
 
                 case OpzioniRischi.VisteComponenti.RL1:
-                    tpRAD.PageVisible = false;
-                    tpRAT.PageVisible = false;
+                    tpRAD.PageVisible = true;
+                    tpRAT.PageVisible = true;
                     
                     tpRB.PageVisible = false;
-                    tpRB1.PageVisible = false;
+                    tpRB1.PageVisible = true;
                     tpRB2.PageVisible = false;
 
                     tpRC.PageVisible = false;
-                    tpRC1.PageVisible = false;
+                    tpRC1.PageVisible = true;
                     tpRC2.PageVisible = false;
 
                     tpRM.PageVisible = false;
-                    tpRM1.PageVisible = false;
+                    tpRM1.PageVisible = true;
                     tpRM2.PageVisible = false;
 
-                    tpRU.PageVisible = false;
+                    tpRU.PageVisible = true;
 
                     tpRV.PageVisible = false;
-                    tpRV1.PageVisible = false;
+                    tpRV1.PageVisible = true;
                     tpRV2.PageVisible = false;
 
                     tpRW.PageVisible = false;
-                    tpRW1.PageVisible = false;
+                    tpRW1.PageVisible = true;
                     tpRW2.PageVisible = false;
 
                     tpRZ.PageVisible = false;
-                    tpRZ1.PageVisible = false;
+                    tpRZ1.PageVisible = true;
                     tpRZ2.PageVisible = false;
                     break;
 
@@ -211,29 +212,29 @@ namespace Applicazione.UserControls.V7
                     
                     tpRB.PageVisible = false;
                     tpRB1.PageVisible = false;
-                    tpRB2.PageVisible = false;
+                    tpRB2.PageVisible = true;
 
                     tpRC.PageVisible = false;
                     tpRC1.PageVisible = false;
-                    tpRC2.PageVisible = false;
+                    tpRC2.PageVisible = true;
 
                     tpRM.PageVisible = false;
                     tpRM1.PageVisible = false;
-                    tpRM2.PageVisible = false;
+                    tpRM2.PageVisible = true;
 
                     tpRU.PageVisible = false;
 
                     tpRV.PageVisible = false;
                     tpRV1.PageVisible = false;
-                    tpRV2.PageVisible = false;
+                    tpRV2.PageVisible = true;
 
                     tpRW.PageVisible = false;
                     tpRW1.PageVisible = false;
-                    tpRW2.PageVisible = false;
+                    tpRW2.PageVisible = true;
 
                     tpRZ.PageVisible = false;
                     tpRZ1.PageVisible = false;
-                    tpRZ2.PageVisible = false;
+                    tpRZ2.PageVisible = true;
                     break;
             }
         }
