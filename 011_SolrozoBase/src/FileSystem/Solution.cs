@@ -5,7 +5,7 @@ namespace Solrozo.Base.FileSystem
 {
     /// <summary>
     /// Wraps one SolFS storage file. Every public operation that needs the storage opens it first
-    /// if it is not open yet, always in Create mode.
+    /// if it is not open yet, always in Load mode, so an existing storage keeps its content.
     /// </summary>
     public class Solution
     {
@@ -122,12 +122,12 @@ namespace Solrozo.Base.FileSystem
         /// <param name="path">descrive il percorso nella struttura del file system nel quale si desidra creare la nuova cartella</param>
         public bool AddFolder(string path, bool force)
         {
-            // If the storage is closed this opens it in Create mode, so the first call on a closed
-            // storage goes through soCreateAlways.
+            // If the storage is closed this opens it in Load mode, so the first call on a closed
+            // storage goes through soOpenAlways.
             bool result = this.opened;
             if (!this.opened)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -177,7 +177,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!this.opened)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -264,7 +264,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!this.opened)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -313,7 +313,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -364,7 +364,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!this.opened)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -383,7 +383,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -446,7 +446,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -517,7 +517,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -565,7 +565,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -606,7 +606,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
 
             if (result)
@@ -646,7 +646,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -684,7 +684,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
@@ -729,7 +729,7 @@ namespace Solrozo.Base.FileSystem
             bool result = this.opened;
             if (!result)
             {
-                result = this.Open(EnumSolutionOperations.Create);
+                result = this.Open(EnumSolutionOperations.Load);
             }
             if (result)
             {
