@@ -167,10 +167,6 @@ namespace Solrozo.TEControl.Modelli.Forms
             catch (Exception ex)
             {
                 DialogResult res = MessageBox.Show(string.Format(Stringhe.ErroreInShowHelp0SolrozoGestioneModelli, ex.Message));
-
-                // After the message the exception is rethrown, so a help failure still leaves the
-                // click handler with that exception.
-                throw;
             }
         }
 
