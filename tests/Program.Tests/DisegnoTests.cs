@@ -82,6 +82,7 @@ namespace Program.Tests
             int passo = 0;
             double ad = -1, superficiDopoUndo = -1;
             CtrlCalcoloAreaProtezione disegno = null;
+            vdPolyline tetto = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -131,6 +132,12 @@ namespace Program.Tests
                             superficiDopoUndo = 0;
                             disegno.BeginInvoke((Action)(() => Chiama(disegno, "MakeRedo")));
                         }
+                        else if (passo == 6 && disegno.DatiDisegnoAree.Superfici.Count == 1 && tetto == null)
+                        {
+                            // a triangle roof with the polygon tool, taken back with undo below
+                            passo = 10;
+                            disegno.BeginInvoke((Action)(() => Campo<BarCheckItem>(disegno, "bciPoly").Checked = true));
+                        }
                         else if (passo == 6 && disegno.DatiDisegnoAree.Superfici.Count == 1)
                         {
                             passo = 7;
@@ -138,6 +145,30 @@ namespace Program.Tests
                             ad = disegno.Ad;
                             Tutti(disegno.FindForm()).OfType<Button>().First(b => b.Name == "btnConferma").PerformClick();
                         }
+                        break;
+                    case 10:
+                    case 11:
+                    case 12:
+                    case 13:
+                        // three corners, then a click on the first one closes the outline
+                        if (Attesa(vd) != (passo == 10 ? "ActionGetPoint" : "ActionGetRefPoint")) break;
+                        double[] punto = new[] { new[] { 30.0, 0 }, new[] { 50.0, 0 }, new[] { 40.0, 10 }, new[] { 30.0, 0 } }[passo - 10];
+                        passo++;
+                        Clic(vd, punto[0], punto[1]);
+                        break;
+                    case 14:
+                        CtrlQuota quotaTetto = Trova<CtrlQuota>();
+                        if (quotaTetto == null) break;
+                        passo = 15;
+                        Tutti(quotaTetto.FindForm()).OfType<Button>().First(b => b.Name == "btnConferma").PerformClick();
+                        break;
+                    case 15:
+                        if (disegno.DatiDisegnoAree.Superfici.Count != 2) break;
+                        string id = disegno.DatiDisegnoAree.Superfici[1].Id;
+                        tetto = vd.ActiveDocument.ActiveLayOut.Entities.OfType<vdPolyline>().First(p =>
+                            p.XProperties.FindName("UrlTetto")?.PropValue?.ToString() == id && p.Layer.Name == "Disegno");
+                        passo = 6;
+                        disegno.BeginInvoke((Action)(() => Chiama(disegno, "MakeUndo")));
                         break;
                 }
             };
@@ -154,6 +185,9 @@ namespace Program.Tests
             Assert.Equal(7, passo);
             Assert.Empty(messaggi);
             Assert.Equal(0, superficiDopoUndo);
+            // the roof outline drawn with the polygon tool is stored closed, with its last edge
+            Assert.Equal(3, tetto.VertexList.Count);
+            Assert.Equal(VectorDraw.Professional.Constants.VdConstPlineFlag.PlineCLOSED, tetto.Flag);
             // the surface as DrawStateRect stores it: clockwise, at the height typed
             SuperficieProtezione sup = Assert.Single(clone.DatiDisegno.Superfici);
             Assert.Equal(new[] { "0 10 10", "20 10 10", "20 0 10", "0 0 10" }, sup.Vertici.Select(v => v.X + " " + v.Y + " " + v.Z));

@@ -156,6 +156,19 @@ namespace Program.Tests
                 Assert.Empty(frm.MdiChildren);
                 Assert.Equal(2, risposte.Messaggi.Count);
                 Assert.False(Campo<DevExpress.XtraBars.BarItem>(frm, "btnSalva").Enabled);
+
+                // a client page with nothing listening to it: its edit still marks the document on Commit
+                Chiama("ApriFile", b);
+                Documento riaperto = ((FrmDoc)frm.ActiveMdiChild).DocManager.Documento;
+                using (var pagina = new CtrlCommittente())
+                {
+                    pagina.SetData(riaperto, riaperto.Committente, false);
+                    Campo<DevExpress.XtraEditors.TextEdit>(pagina, "txtCognome").EditValue = "Neri";
+                    Assert.False(riaperto.IsModified);
+                    pagina.Commit();
+                }
+                Assert.True(riaperto.IsModified);
+                Assert.Equal("Neri", riaperto.Committente.Cognome);
             }
         }
 

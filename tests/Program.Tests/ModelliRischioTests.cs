@@ -1,6 +1,8 @@
 using System.Linq;
 using Applicazione;
 using Applicazione.Biz;
+using Applicazione.Helpers;
+using Applicazione.Language;
 using Xunit;
 using V6 = Applicazione.Common.V6;
 using V7 = Applicazione.Common.V7;
@@ -60,6 +62,17 @@ namespace Program.Tests
             z1.RischioEsplosione = V6.Zona.RischiEsplosione.ESPLOSIONE_ZONA1;
             Assert.Equal(1, z1.Rp);
             Assert.True(s.R1.First().Rb > 0);
+
+            // PMS is the square of KS1·KS2·KS3·KS4: no screening gives KS1 = KS2 = 0.1, wiring
+            // avoiding large loops KS3 = 0.2, a 2.5 kV withstand KS4 = 1/2.5 = 0.4.
+            impianto.CablaggioInterno = FulminiTipologie.TipiCablaggio.Single(t => t.Codice == 1);
+            impianto.TensioneTenuta = FulminiTipologie.TensioniTenuta.Single(t => t.Codice == 2);
+            Assert.Equal(0.0008 * 0.0008, impianto.GetPMS(z1), 12); // 6.4e-7
+            // The R2 and R3 legends of a zone (CtrlGrafico.CaricaR2/R3) end with their own
+            // tolerable risk, 1e-3, not R1's 1e-5.
+            z1.Perdite.CalcoloR2 = true; z1.Perdite.CalcoloR3 = true;
+            Assert.Contains(string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, V6.Struttura.RischioTollerabileR2.ToRtf()), s.R2.First().LegendaValoriR2);
+            Assert.Contains(string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, V6.Struttura.RischioTollerabileR3.ToRtf()), s.R3.First().LegendaValoriR3);
         }
 
         [Fact]

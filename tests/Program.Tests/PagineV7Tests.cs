@@ -21,7 +21,8 @@ namespace Program.Tests
     /// A V7 document filled in through its pages in the main window: technician, ribbon buttons,
     /// structure (municipality, flash density, areas by formula), losses, lines, plant; then the
     /// results and damage frequency pages, the tree icons and the export of the frequency grid.
-    /// The zone page and the R detail page are built on hidden numbers, so they are not used.
+    /// The zone page and the R detail page are built on hidden numbers, so they are not used; the
+    /// R page's detail control is used on its own.
     /// </summary>
     public class PagineV7Tests : FinestraPrincipale
     {
@@ -119,6 +120,20 @@ namespace Program.Tests
                 Assert.Equal(8 * ad * 1e-6 * 0.2 * (0.001 + 1), riga.Rb, 12);
                 Assert.Equal((int)TreeListManager.ImageIndexes.R_NO, albero.Nodes[2].Nodes[0].ImageIndex);
                 Assert.Equal((int)TreeListManager.ImageIndexes.F_NO, albero.Nodes[2].Nodes[1].ImageIndex);
+
+                // the R page can't be built (hidden numbers in its designer), so the detail control
+                // it holds takes zone 1's row as the page's row focus gives it: the component pages
+                // follow the structure's view, the sum (RB) or the single details (RB1)
+                using (var dettagli = new Applicazione.UserControls.V7.CtrlDettagliRisultato())
+                {
+                    Func<string[]> pagineRB = () => new[] { "tpRB", "tpRB1" }.Where(n => Campo<DevExpress.XtraTab.XtraTabPage>(dettagli, n).PageVisible).ToArray();
+                    s.OpzioniRischi.VistaComponenti = V7.OpzioniRischi.VisteComponenti.SOMMA;
+                    dettagli.SetData(riga);
+                    Assert.Equal(new[] { "tpRB" }, pagineRB());
+                    s.OpzioniRischi.VistaComponenti = V7.OpzioniRischi.VisteComponenti.DETTAGLIO_SINGOLO;
+                    dettagli.SetData(riga);
+                    Assert.Equal(new[] { "tpRB1" }, pagineRB());
+                }
 
                 // damage frequency: shielded wiring in zone 1 (its tab on the plant page) lowers FM
                 // of zone 1's rows only

@@ -93,6 +93,27 @@ namespace Program.Tests
                 @"{\rtf1\ansi #BLK_START_StrutturaZona#$StrutturaZonaDenominazione$\par #BLK_END_StrutturaZona#}")));
             // A V6 risk value below 1 is written too, in E notation.
             Assert.Equal("1E-005", Applicazione.RTF.V6.RTFManager.GetValueRTF(1e-5));
+
+            // The check box written into a StringBuilder is the same field as the one returned as text.
+            var casella = new StringBuilder();
+            Solrozo.Stampa.RTF.RTFComposerBase.CheckField(casella, "Spd", true);
+            Assert.Equal(Solrozo.Stampa.RTF.RTFComposerBase.CheckField("Spd", true), casella.ToString());
+
+            // The print municipality is written for its own placeholder, not for the page count.
+            typeof(DataStoreManager).GetMethod("LoadComuni", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { Path.Combine(Bin, "..", "007_Applicazione", "data", "archivi", "AsysCEI.sol", "DatiComuni.xml") });
+            doc.DatiV7.DatiStampeDocumenti.Stampe[0].CodiceComuneDiStampa = DataStoreManager.Comuni.First(c => c.Nome == "Roma").Id;
+            string luogo = Manager(doc).ElaboraRTF(new StringBuilder(@"{\rtf1\ansi Luogo: $NomeComuneStampa$\par Pagine: $NumeroPagine$\par}"));
+            Assert.Contains("Luogo: Roma", luogo);
+            Assert.DoesNotContain("Pagine: Roma", luogo);
+
+            // A V6 report of a legal-person client prints its VAT number and its tax code each for its own placeholder.
+            doc.Committente.TipoPersona = Applicazione.Common.Committente.TipiPersona.GIURIDICA;
+            doc.Committente.PartitaIVAGiuridica = "01234567890";
+            doc.Committente.CodiceFiscaleGiuridica = "98765432109";
+            var v6 = new Applicazione.RTF.V6.RTFManager { Documento = doc };
+            Assert.Contains("P.IVA 01234567890 C.F. 98765432109", v6.ElaboraRTF(new StringBuilder(
+                @"{\rtf1\ansi P.IVA $ProgettistaRecapitoPartitaIva$ C.F. $ProgettistaRecapitoCodiceFiscale$\par}")));
         }
 
         [Fact]
@@ -182,7 +203,8 @@ namespace Program.Tests
             archivio.Load(dir, false);
             // The report page hands the style manager the user archive's list (CtrlStampa.Initialize).
             StyleManager.ListaStiliArchivioUtente = archivio.ListaStili;
-            var stile = new StyleGroup { Nome = "Stile Verdi", ID = Guid.NewGuid().ToString() };
+            // A group of the user archive, as the style manager's add button makes it (AggiungiStile).
+            var stile = new StyleGroup { Nome = "Stile Verdi", ID = Guid.NewGuid().ToString(), ArchivioOrigine = StyleGroup.EnumArchiviOrigine.UTENTE };
             StyleManager.ListaStiliArchivioUtente.Add(stile);
             archivio.Save();
 
@@ -192,6 +214,23 @@ namespace Program.Tests
             Assert.Equal("Stile Verdi", letto.Nome);
             Assert.Equal(stile.ID, letto.ID);
             Assert.Equal(stile.ListElement.Count, letto.ListElement.Count);
+
+            // In the style manager the reread group can be deleted with the combo's delete button; a program group cannot.
+            StyleManager.ListaStiliArchivioUtente = riletto.ListaStili;
+            StyleManager.StyleGroupCorrente = letto;
+            using (var f = new Form())
+            {
+                var ctrl = new Solrozo.TEControl.Styles.Controls.CtrlStyleManager();
+                f.Controls.Add(ctrl);
+                f.Show();
+                var gruppi = Campo<DevExpress.XtraEditors.ImageComboBoxEdit>(ctrl, "cmbGruppoStili");
+                var elimina = gruppi.Properties.Buttons[1];
+                Assert.True(elimina.Enabled);
+                gruppi.PerformButtonClick(elimina);
+                Assert.Empty(riletto.ListaStili);
+                Assert.Equal(StyleGroup.EnumArchiviOrigine.PROGRAMMA, StyleManager.StyleGroupCorrente.ArchivioOrigine);
+                Assert.False(elimina.Enabled);
+            }
             Directory.Delete(dir, true);
         }
     }

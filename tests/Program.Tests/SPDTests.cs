@@ -160,6 +160,19 @@ namespace Program.Tests
                         Assert.Equal(verifiche, Enumerable.Range(0, righe.RowCount).Select(righe.GetRow).OfType<VerificaSPD>());
                     }
                 }
+
+                // The plant's SPD page (V7 CtrlSPDImpianto): text that is not a current typed into In
+                // is refused, the combo shows the plant's value again and Conferma keeps it.
+                using (var pagina = new Applicazione.SPD.UserControls.V7.CtrlSPDImpianto())
+                {
+                    pagina.SetData(doc, linea.Impianti.Single(), false);
+                    var cmbIn = Campo<ComboBoxEdit>(Campo<Applicazione.SPD.UserControls.V7.CtrlInstallazioneSPD>(pagina, "ctrlInstallazioneSPD2"), "cmbSPDIn");
+                    Assert.True(cmbIn.Enabled);
+                    cmbIn.Text = "abc";
+                    Assert.Equal(20.0, cmbIn.EditValue);
+                    pagina.Commit();
+                }
+                Assert.Equal(20.0, installazione.SPDArchivio.CorrenteNominaleIn);
             }
             finally
             {

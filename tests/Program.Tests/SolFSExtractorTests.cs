@@ -29,7 +29,12 @@ namespace Program.Tests
             File.WriteAllBytes(Path.Combine(src, "due.bin"), new byte[] { 0, 1, 2, 250, 255 });
 
             Assert.True(Solrozo.Base.FileSystem.FSUtility.Compatta(src, storage));
+            // an operation on the closed storage opens it as it is: the files below stay beside the new folder
+            var solution = new Solrozo.Base.FileSystem.Solution(storage, '/');
+            Assert.True(solution.AddFolder("nuova", true));
+            solution.Close();
             Assert.Contains("OK", RunMain(storage, dest));
+            Assert.True(Directory.Exists(Path.Combine(dest, "nuova")));
 
             Assert.Equal("<a>uno</a>", File.ReadAllText(Path.Combine(dest, "uno.xml")));
             Assert.Equal(new byte[] { 0, 1, 2, 250, 255 }, File.ReadAllBytes(Path.Combine(dest, "due.bin")));

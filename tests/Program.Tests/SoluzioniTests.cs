@@ -123,6 +123,19 @@ namespace Program.Tests
             Assert.True(soluzione.Struttura.Zone[0].VerificaTotale);
             Assert.True(soluzione.Struttura.VerificaR);
             Assert.False(doc.DatiV7.Struttura.VerificaR);
+
+            // The plant is then given its own coordinated SPDs (custom values) in the document: the
+            // solution, rebuilt from it, keeps them over its SPD measure of a lower type.
+            var spd = soluzione.Migliorie.OfType<V7.Soluzioni.MiglioriaImpiantoSPD>().Single();
+            Assert.True(spd.TipoSPD.Codice < V7.ImpiantoZona.SPD_VALORI_PERSONALIZZATI);
+            V7.ImpiantoZona iz = doc.DatiV7.Struttura.GetImpiantiZona().Single();
+            // The type built here: the shipped TipiSPDImpiantoV7 table stops at code 5.
+            iz.TipoSPDImpianto = new Applicazione.Common.Tipologia { Codice = V7.ImpiantoZona.SPD_VALORI_PERSONALIZZATI };
+            iz.PSPD_PC = 0.1; iz.PSPD_PM = 0.2; iz.PSPD_PW = 0.3; iz.PSPD_PZ = 0.4;
+            soluzione.UpdateStruttura();
+            V7.ImpiantoZona izSol = soluzione.Struttura.GetImpiantiZona().Single();
+            Assert.Same(iz.TipoSPDImpianto, izSol.TipoSPDImpianto);
+            Assert.Equal(new[] { 0.1, 0.2, 0.3, 0.4 }, new[] { izSol.PSPD_PC, izSol.PSPD_PM, izSol.PSPD_PW, izSol.PSPD_PZ });
         }
 
         [Fact]
