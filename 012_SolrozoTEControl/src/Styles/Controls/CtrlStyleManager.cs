@@ -82,14 +82,13 @@ namespace Solrozo.TEControl.Styles.Controls
                 if (StyleManager.StyleGroupCorrente.ArchivioOrigine == Common.StyleGroup.EnumArchiviOrigine.DOCUMENTO)
                 {
                     btnTxtFont.Enabled = true;
-                    cmbGruppoStili.Properties.Buttons[1].Enabled = false;
                 }
                 else
                 {
                     btnTxtFont.Enabled = false;
-                    // Delete removes only user-archive groups (EliminaStile).
-                    cmbGruppoStili.Properties.Buttons[1].Enabled = StyleManager.StyleGroupCorrente.ArchivioOrigine == Common.StyleGroup.EnumArchiviOrigine.UTENTE;
                 }
+                // Delete removes only user-archive groups (EliminaStile).
+                cmbGruppoStili.Properties.Buttons[1].Enabled = StyleManager.StyleGroupCorrente.ArchivioOrigine == Common.StyleGroup.EnumArchiviOrigine.UTENTE;
             }
         }
 
