@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Applicazione;
 using Applicazione.Biz;
@@ -30,8 +29,7 @@ namespace Program.Tests
 
         public PagineV7Tests() : base("pagine7")
         {
-            typeof(DataStoreManager).GetMethod("LoadComuni", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { Path.Combine(Bin, "..", "007_Applicazione", "data", "archivi", "AsysCEI.sol", "DatiComuni.xml") });
+            CaricaComuni();
             RegistryManager.LoadTecnico(tecnicoPrima);
         }
 

@@ -128,8 +128,7 @@ namespace Program.Tests
             Assert.NotNull(ProdisFixture.Url);
             string utente = "con-" + Guid.NewGuid().ToString("N");
             ProdisFixture.GiveCredit(utente, 2);
-            typeof(DataStoreManager).GetMethod("LoadComuni", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { Path.Combine(Bin, "..", "007_Applicazione", "data", "archivi", "AsysCEI.sol", "DatiComuni.xml") });
+            CaricaComuni();
             List<ProdisData> archivio = DataStoreManager.ArchivioUtente.ListaConsultazioni;
 
             ConUtente(utente, "pw", () =>

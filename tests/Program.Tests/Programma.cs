@@ -37,6 +37,11 @@ namespace Program.Tests
             return r;
         }
 
+        /// <summary>Loads the municipalities of the program's own data, as its start does.</summary>
+        internal static void CaricaComuni() =>
+            typeof(Applicazione.Biz.DataStoreManager).GetMethod("LoadComuni", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { Path.Combine(Bin, "..", "007_Applicazione", "data", "archivi", "AsysCEI.sol", "DatiComuni.xml") });
+
         /// <summary>Every control inside the given one, at any depth.</summary>
         internal static IEnumerable<Control> Tutti(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tutti(x)));
     }

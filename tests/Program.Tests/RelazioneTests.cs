@@ -100,8 +100,7 @@ namespace Program.Tests
             Assert.Equal(Solrozo.Stampa.RTF.RTFComposerBase.CheckField("Spd", true), casella.ToString());
 
             // The print municipality is written for its own placeholder, not for the page count.
-            typeof(DataStoreManager).GetMethod("LoadComuni", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { Path.Combine(Bin, "..", "007_Applicazione", "data", "archivi", "AsysCEI.sol", "DatiComuni.xml") });
+            CaricaComuni();
             doc.DatiV7.DatiStampeDocumenti.Stampe[0].CodiceComuneDiStampa = DataStoreManager.Comuni.First(c => c.Nome == "Roma").Id;
             string luogo = Manager(doc).ElaboraRTF(new StringBuilder(@"{\rtf1\ansi Luogo: $NomeComuneStampa$\par Pagine: $NumeroPagine$\par}"));
             Assert.Contains("Luogo: Roma", luogo);
