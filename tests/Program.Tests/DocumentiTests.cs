@@ -172,6 +172,16 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void EstimateEntryAddedToALoadedXpweFileGetsAnIdOfItsOwn()
+        {
+            string file = Path.Combine(cartella, "computo.xpwe");
+            File.WriteAllText(file, "<Doc><Misurazioni><VociComputo><V id=\"1\"><IDEP>1</IDEP></V><V id=\"2\"><IDEP>2</IDEP></V></VociComputo></Misurazioni></Doc>");
+            var xpwe = new Solrozo.Base.XPWE.XPWEDataManager();
+            Assert.True(xpwe.LoadDocument(file));
+            Assert.Equal("3", xpwe.AddVoceComputo(new Solrozo.Base.XPWE.VoceComputo()).Id);
+        }
+
         private static string LeggiXml(string efu)
         {
             using (var zip = System.IO.Compression.ZipFile.OpenRead(efu))

@@ -550,9 +550,9 @@ namespace Solrozo.Base.XPWE
 
         public VoceComputo AddVoceComputo(VoceComputo voceComputo)
         {
-            // This id comes from the in-memory count, so 3 entries give "4". It is independent of
-            // GetNewIdVC, which reads the XML, and it is formatted with DcfCulture.
-            voceComputo.Id = (vociComputo.Count + 1).ToString(BaseDCFManager.DcfCulture);
+            // This id comes from the entries in the XML, so those of a loaded file count too and 3
+            // entries give "4". It is formatted with DcfCulture.
+            voceComputo.Id = ((nodoPweVociComputo?.ChildNodes.Count ?? 0) + 1).ToString(BaseDCFManager.DcfCulture);
             bool ret = false;
 
             if (nodoPweVociComputo != null)
