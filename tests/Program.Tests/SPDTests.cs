@@ -173,6 +173,26 @@ namespace Program.Tests
                     pagina.Commit();
                 }
                 Assert.Equal(20.0, installazione.SPDArchivio.CorrenteNominaleIn);
+
+                // The SPD data page (CtrlDatiSPD) edits a copy whose lines are its own: a line dropped
+                // there and rolled back stays in the document, and Commit keeps the document's line.
+                using (var pagina = new Applicazione.SPD.UserControls.V7.CtrlDatiSPD())
+                {
+                    pagina.SetData(doc, s.DatiSPD, false);
+                    var copia = Campo<V7.DatiSPD>(pagina, "datiSPDClone");
+                    Assert.Same(copia, copia.Linee.Single().DatiSPD);
+                    copia.RemoveLinea(linea.IdLinea);
+                    Assert.Same(linea, s.DatiSPD.Linee.Single());
+                    pagina.Rollback();
+                    pagina.Commit();
+                }
+                Assert.Same(linea, s.DatiSPD.Linee.Single());
+                var v6 = new Applicazione.SPD.Common.V6.DatiSPD();
+                v6.Linee.Add(new Applicazione.SPD.Common.V6.DatiSPDLinea(v6) { IdLinea = "a" });
+                var v6Copia = new Applicazione.SPD.Common.V6.DatiSPD();
+                v6Copia.Copy(v6);
+                v6Copia.RemoveLinea("a");
+                Assert.Single(v6.Linee);
             }
             finally
             {

@@ -434,9 +434,19 @@ namespace Applicazione.SPD.Common.V6
 			lunghezzaCalata = datiSPD.lunghezzaCalata;
 			distanza = datiSPD.distanza;
 			kcDistanza = datiSPD.kcDistanza;
-			// The line list is shared by reference, not cloned, and its entries keep the parent
-			// they were created with.
-			linee = datiSPD.linee;
+			// Lines are matched by IdLinea: existing ones are updated in place so references held
+			// elsewhere stay valid, new ones are created owned by this object, missing ones removed.
+			foreach (DatiSPDLinea lineaSource in datiSPD.linee)
+			{
+				DatiSPDLinea datiSPDLinea = linee.Find((DatiSPDLinea item) => item.IdLinea == lineaSource.IdLinea);
+				if (datiSPDLinea == null)
+				{
+					datiSPDLinea = new DatiSPDLinea(this);
+					linee.Add(datiSPDLinea);
+				}
+				datiSPDLinea.Copy(lineaSource);
+			}
+			linee.RemoveAll((DatiSPDLinea item) => !datiSPD.linee.Exists((DatiSPDLinea x) => x.IdLinea == item.IdLinea));
 		}
 
 		internal void Save(XmlNode xmlNode)

@@ -406,7 +406,19 @@ namespace Applicazione.SPD.Common.V7
             this.distanza = datiSPD.distanza;
             this.kcDistanza = datiSPD.kcDistanza;
             this.numConduttori = datiSPD.numConduttori;
-            this.linee = datiSPD.linee;
+            // Lines are matched by IdLinea: existing ones are updated in place so references held
+            // elsewhere stay valid, new ones are created owned by this object, missing ones removed.
+            foreach (DatiSPDLinea lineaSource in datiSPD.linee)
+            {
+                DatiSPDLinea datiSPDLinea = this.linee.Find(item => item.IdLinea == lineaSource.IdLinea);
+                if (datiSPDLinea == null)
+                {
+                    datiSPDLinea = new DatiSPDLinea(this);
+                    this.linee.Add(datiSPDLinea);
+                }
+                datiSPDLinea.Copy(lineaSource);
+            }
+            this.linee.RemoveAll(item => !datiSPD.linee.Exists(x => x.IdLinea == item.IdLinea));
             this.isLineeManuale = datiSPD.isLineeManuale;
             this.numLineeManuale = datiSPD.numLineeManuale;
 
