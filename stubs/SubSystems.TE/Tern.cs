@@ -18,6 +18,7 @@ namespace SubSystems.TE
 		public const int SEARCHREPLACE_NORMAL = 0;
 		public const int SEARCHREPLACE_CASE = 1;
 		public const int SEARCHREPLACE_WORD = 2;
+		public const int SEARCHREPLACE_UP = 4;
 
 		private readonly List<Font> fonts = new List<Font>();
 		private readonly List<string> pictures = new List<string>();
@@ -305,7 +306,8 @@ namespace SubSystems.TE
 
 		/// <summary>
 		/// With a search text: finds it from start (to end when end > start), selects it and returns its
-		/// offset, -1 when absent. With an empty search text: replaces the characters start..end.
+		/// offset, -1 when absent; with SEARCHREPLACE_UP it finds the last one ending by start instead.
+		/// With an empty search text: replaces the characters start..end.
 		/// </summary>
 		public int TerSearchReplace2(string search, string replace, int flags = SEARCHREPLACE_NORMAL, int start = 0, int end = -1)
 		{
@@ -319,9 +321,10 @@ namespace SubSystems.TE
 			}
 			StringComparison cmp = (flags & SEARCHREPLACE_CASE) != 0 ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
 			int limit = end > start ? Math.Min(end + 1, text.Length) : text.Length;
-			for (int pos = Math.Max(0, start); pos <= limit - search.Length; pos++)
+			bool up = (flags & SEARCHREPLACE_UP) != 0;
+			for (int pos = up ? Math.Min(start, text.Length) - search.Length : Math.Max(0, start); up ? pos >= 0 : pos <= limit - search.Length; pos += up ? -1 : 1)
 			{
-				pos = text.IndexOf(search, pos, limit - pos, cmp);
+				pos = up ? text.LastIndexOf(search, pos + search.Length - 1, pos + search.Length, cmp) : text.IndexOf(search, pos, limit - pos, cmp);
 				if (pos < 0) break;
 				bool whole = (flags & SEARCHREPLACE_WORD) == 0
 					|| ((pos == 0 || !char.IsLetterOrDigit(text[pos - 1]))

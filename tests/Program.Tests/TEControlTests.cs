@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Solrozo.TEControl;
 using Xunit;
+using static Program.Tests.Programma;
 
 namespace Program.Tests
 {
@@ -59,6 +60,24 @@ namespace Program.Tests
                 Assert.True(ed.TextEditor.SelectionFont.Bold);
             }
             File.Delete(file);
+        }
+
+        [Fact]
+        public void PreviousFindsTheMatchBeforeTheCaret()
+        {
+            using (var f = new Form())
+            {
+                var ed = new CtrlRibbonTextEditor { Dock = DockStyle.Fill };
+                var trova = new Solrozo.TEControl.Controls.CtrlTrova();
+                f.Controls.Add(ed);
+                f.Show();
+                trova.SetTern(ed.TextEditor);
+                ed.TextEditor.Text = "abc uno abc due abc";
+                ed.TextEditor.TerSetCaretPos(8);
+                Campo<DevExpress.XtraEditors.TextEdit>(trova, "txtTrova").Text = "abc";
+                Chiama(trova, "Precedente");
+                Assert.Equal(0, ed.TextEditor.TerGetCaretPos());
+            }
         }
     }
 }

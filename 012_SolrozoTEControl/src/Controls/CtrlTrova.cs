@@ -138,7 +138,7 @@ namespace Solrozo.TEControl.Controls
             if (txtTrova.Text.Length == 0)
                 return;
             string Trova = txtTrova.Text;
-            int riservato = Tern.SEARCHREPLACE_NORMAL;
+            int riservato = Tern.SEARCHREPLACE_NORMAL | Tern.SEARCHREPLACE_UP;
             if (chkMaiuscoleMinuscole.Checked)
                 riservato |= Tern.SEARCHREPLACE_CASE;
             if (chkSoloParoleIntere.Checked)
@@ -150,7 +150,7 @@ namespace Solrozo.TEControl.Controls
                 if (MessageBox.Show(Stringhe.TestoNonTrovatoFine, Stringhe.TrovaPrecedente, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // A Yes answer wraps to the end of the buffer and retries.
-                    bool ret = tern.TerSetCaretPos(tern.GetTerBuffer().Length);
+                    bool ret = tern.TerSetCaretPos(tern.TextLength);
                     Precedente();
                 }
             }
