@@ -682,13 +682,13 @@ namespace SolFSExtractor.FileSystem
 
                 while(result == true)
                 {
-                    // Attributes are compared for equality, so only entries whose attributes are
-                    // exactly faFile or exactly faDirectory are exported.
-                    if(_searchRec.Attributes == (uint)StorageAttributes.faFile)
+                    // Attributes are flags: an entry is a file or a folder whatever other flags it
+                    // carries.
+                    if((_searchRec.Attributes & (uint)(StorageAttributes.faFile | StorageAttributes.faDirectory)) == (uint)StorageAttributes.faFile)
                     {
                         ExportFile(_searchRec.FullName, String.Format("{0}/{1}", destinationPath, _searchRec.FileName));
                     }
-                    else if(_searchRec.Attributes == (uint)StorageAttributes.faDirectory)
+                    else if((_searchRec.Attributes & (uint)StorageAttributes.faDirectory) != 0)
                     {
                         //Create the folder on Disk
                         ExportFolder(_searchRec.FullName, String.Format("{0}/{1}", destinationPath, _searchRec.FileName));
@@ -733,11 +733,11 @@ namespace SolFSExtractor.FileSystem
 
                 while (result == true)
                 {
-                    if (_searchRec.Attributes == (uint)StorageAttributes.faFile)
+                    if ((_searchRec.Attributes & (uint)(StorageAttributes.faFile | StorageAttributes.faDirectory)) == (uint)StorageAttributes.faFile)
                     {
                         ExportFile(_searchRec.FullName, destinationFolderOnDiskFullPath + this.storage.PathSeparator + _searchRec.FileName);
                     }
-                    else if (_searchRec.Attributes == (uint)StorageAttributes.faDirectory)
+                    else if ((_searchRec.Attributes & (uint)StorageAttributes.faDirectory) != 0)
                     {
                         ExportFolder(_searchRec.FullName, String.Format("{0}/{1}", destinationFolderOnDiskFullPath, _searchRec.FileName));
                     }

@@ -620,13 +620,13 @@ namespace Solrozo.Base.FileSystem
                 string searchPattern = this.storage.PathSeparator.ToString() + "*";
                 for (bool found = this.storage.FindFirst(searchPattern, 0xFF, ref search); found; found = this.storage.FindNext(ref search))
                 {
-                    // Only entries whose attributes equal exactly one of these two values are
-                    // exported. Any other attribute combination is skipped.
-                    if (search.Attributes == 0x20)
+                    // Attributes are flags: an entry is a file (0x20) or a folder (0x10) whatever
+                    // other flags it carries.
+                    if ((search.Attributes & 0x30) == 0x20)
                     {//file
                         this.ExportFile(search.FullName, "" + destinationPath + "\\" + search.FileName + "");
                     }
-                    else if (search.Attributes == 0x10)
+                    else if ((search.Attributes & 0x10) != 0)
                     {//folder
                         this.ExportFolder(search.FullName, "" + destinationPath + "\\" + search.FileName + "");
                     }
@@ -658,13 +658,13 @@ namespace Solrozo.Base.FileSystem
                 storageFolderFullPath = storageFolderFullPath + this.storage.PathSeparator.ToString() + "*";
                 for (bool found = this.storage.FindFirst(storageFolderFullPath, 0xFF, ref search); found; found = this.storage.FindNext(ref search))
                 {
-                    if (search.Attributes == 0x20)
+                    if ((search.Attributes & 0x30) == 0x20)
                     {//file
                         // The disk path for files is joined with the storage separator, while the
                         // disk path for subfolders is joined with "\".
                         this.ExportFile(search.FullName, destinationFolderOnDiskFullPath + this.storage.PathSeparator.ToString() + search.FileName + "");
                     }
-                    else if (search.Attributes == 0x10)
+                    else if ((search.Attributes & 0x10) != 0)
                     {//folder
                         this.ExportFolder(search.FullName, "" + destinationFolderOnDiskFullPath + "\\" + search.FileName + "");
                     }
