@@ -549,8 +549,12 @@ namespace Applicazione.Common.V6
 			get
 			{
 				// Uses the smaller of PSPD and the line's PEB. Example: PLD 1, CLD 1, PTU 0.01,
-				// PSPD 0.03, PEB 0.05 gives 0.0003. Linea is dereferenced without a check here.
-				if (PSPD < linea.PEB)
+				// PSPD 0.03, PEB 0.05 gives 0.0003. No line gives 0, as in PW and PZ.
+				if (linea == null)
+				{
+					return 0;
+				}
+				else if (PSPD < linea.PEB)
 				{
 					// This branch choice must stay in step with PU_Formula, otherwise the report
 					// shows different factors from the value.
@@ -571,7 +575,7 @@ namespace Applicazione.Common.V6
 		{
 			get
 			{
-				return PLD * linea.CLD * linea.PEB;
+				return linea != null ? PLD * linea.CLD * linea.PEB : 0;
 			}
 		}
 
