@@ -73,6 +73,17 @@ namespace Program.Tests
             z1.Perdite.CalcoloR2 = true; z1.Perdite.CalcoloR3 = true;
             Assert.Contains(string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, V6.Struttura.RischioTollerabileR2.ToRtf()), s.R2.First().LegendaValoriR2);
             Assert.Contains(string.Format(ResFormule.LegendaTollerabile, ResSigle.SiglaRT1, V6.Struttura.RischioTollerabileR3.ToRtf()), s.R3.First().LegendaValoriR3);
+
+            // The automatic cabling measure for a plant over its damage frequency takes its levels
+            // from the cabling catalogue.
+            impianto.FrequenzaDannoTollerabile = 0;
+            Applicazione.Biz.V6.FulminiTipologie.Initialise();
+            typeof(Applicazione.Biz.V6.MiglioriaManager).GetMethod("AssegnaMiglioriaFrequenzaDannoCablaggio", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(new Applicazione.Biz.V6.MiglioriaManager(doc.DatiV6.MiglioriePriority, soluzione), new object[] { soluzione.Struttura.Impianti[0] });
+            Assert.Equal(FulminiTipologie.TipiCablaggio.Last().Descrizione, soluzione.Struttura.Impianti[0].CablaggioInterno.Descrizione);
+            // A plant with no line has PU = PV = 0, as its PW and PZ.
+            V6.Impianto senzaLinea = s.AggiungiImpianto();
+            Assert.Equal(new[] { 0.0, 0.0, 0.0, 0.0 }, new[] { senzaLinea.PU, senzaLinea.PV, senzaLinea.PW, senzaLinea.PZ });
         }
 
         [Fact]

@@ -489,10 +489,7 @@ namespace Applicazione.Biz.V6
             {
                 codiceMiglioreCablaggio = Math.Max(imp.CablaggioInterno.Codice, codiceMiglioreCablaggio);
             }
-            // The cabling levels come from the plant SPD type catalogue,
-            // FulminiTipologie.TipiSPDImpianto, even though they are compared against
-            // CablaggioInterno codes.
-            var listaTipologie = FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice >= codiceMiglioreCablaggio);
+            var listaTipologie = FulminiTipologie.TipiCablaggio.FindAll(x => x.Codice >= codiceMiglioreCablaggio);
             for (int i = 0; i < listaTipologie.Count && !verifica; i++)
             {
                 AddMiglioriaCablaggio(zona, listaTipologie[i]);
@@ -505,7 +502,7 @@ namespace Applicazione.Biz.V6
         {
             bool verifica = false;
             int codiceMiglioreCablaggio = impianto.CablaggioInterno.Codice;
-            var listaTipologie = FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice >= codiceMiglioreCablaggio);
+            var listaTipologie = FulminiTipologie.TipiCablaggio.FindAll(x => x.Codice >= codiceMiglioreCablaggio);
             for (int i = 0; i < listaTipologie.Count && !verifica; i++)
             {
                 (soluzione.AddMiglioriaImpianto(impianto, Miglioria.TipiMiglioria.IMPIANTO_CABLAGGIOINTERNO) as MiglioriaImpiantoCablaggioInterno).Cablaggio = listaTipologie[i];
@@ -856,9 +853,9 @@ namespace Applicazione.Biz.V6
                 {
                     codiceMiglioreCablaggio = Math.Max(imp.CablaggioInterno.Codice, codiceMiglioreCablaggio);
                 }
-                // As in AssegnaMiglioriaCablaggio, the next cabling level is taken from the plant
-                // SPD type catalogue.
-                var listaSPD = FulminiTipologie.TipiSPDImpianto.FindAll(x => x.Codice > codiceMiglioreCablaggio);
+                // As in AssegnaMiglioriaCablaggio, the next cabling level is taken from the cabling
+                // catalogue.
+                var listaSPD = FulminiTipologie.TipiCablaggio.FindAll(x => x.Codice > codiceMiglioreCablaggio);
                 if (listaSPD.Count > 0)
                     AddMiglioriaCablaggio(zonaRischio.Zona, listaSPD[0]);
                 migliorato = listaSPD.Count > 0;
