@@ -435,8 +435,9 @@ namespace Solrozo.Geometry
             double xu;
             double yu;
             double zu;
-            // Exact comparisons with no tolerance. On every axis that varies, the parameter must
-            // lie in [0,1] and be equal across axes. Constant axes must match p1 exactly.
+            // On every axis that varies, the parameter must lie in [0,1] and be equal across axes
+            // (within the Compare tolerance when all three vary, exactly otherwise). Constant axes
+            // must match p1 exactly.
             if (p1.x != p2.x)
             {
                 if (p1.y != p2.y)
@@ -451,7 +452,7 @@ namespace Solrozo.Geometry
                             yu <= 1.0 &&
                             zu >= 0.0 &&
                             zu <= 1.0 &&
-                            xu == yu && yu == zu)
+                            Compare.Equal(xu, yu) && Compare.Equal(yu, zu))
                             return true;
                     }
                     else

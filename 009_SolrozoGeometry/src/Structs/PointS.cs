@@ -209,7 +209,7 @@ namespace Solrozo.Geometry.Structs
                if (p1.z != p2.z) //Caso di segmento angolato
                {
                   // Each axis gives its own parameter along the segment. The point lies on it only
-                  // when all three match exactly and fall in [0, 1], with no tolerance.
+                  // when all three fall in [0, 1] and match within the Compare tolerance.
                   double tx = (x - p1.x) / (p2.x - p1.x);
                   double ty = (y - p1.y) / (p2.y - p1.y);
                   double tz = (z - p1.z) / (p2.z - p1.z);
@@ -220,7 +220,7 @@ namespace Solrozo.Geometry.Structs
                      {
                         if ((tz >= 0.0) && (tz <= 1.0))
                         {
-                           if ((tx == ty) && (ty == tz))
+                           if (Compare.Equal(tx, ty) && Compare.Equal(ty, tz))
                            {
                               return true;
                            }
