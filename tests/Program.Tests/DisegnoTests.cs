@@ -284,6 +284,16 @@ namespace Program.Tests
                 VectorDraw.Professional.Constants.VdConstFill.VdConstFillNormal, new vdColor(Color.Red), 40, 20);
             Assert.Equal(20, cerchio.VertexList.Count);
             Assert.Equal(10 * 900 * Math.Sin(Math.PI / 10), Math.Abs(cerchio.Area()), 6);
+
+            // an arc from 90° round to 0° sweeps three quarters of the circle, closed by its chord
+            vdPolyline arco = UtilityDrawer.DrawArcAsPolylineNew(vd, new gPoint(0, 0), 10, new gPoint(0, 10), new gPoint(10, 0), null,
+                VectorDraw.Professional.Constants.VdConstFill.VdConstFillNormal, new vdColor(Color.Red), 40);
+            Assert.InRange(Math.Abs(arco.Area()), 284, 286);
+            // the ground projection of a circle drawn as a circle is that circle
+            var tondo = new vdCircle { Center = new gPoint(3, 4, 7), Radius = 10 };
+            tondo.SetUnRegisterDocument(vd);
+            tondo.XProperties.Add("UrlTetto").PropValue = "tondo";
+            Assert.InRange(Math.Abs(UtilityDrawer.GroundProjection(vd, tondo).Area()), 314, 315);
         }
     }
 }

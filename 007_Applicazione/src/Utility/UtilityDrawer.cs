@@ -399,11 +399,11 @@ namespace Applicazione.Utility
 			double startAngleDegrees = center.GetAngle(startP);
 			double endAngleDegrees = center.GetAngle(endP);
 
-			// Both angles are shifted by a full turn on either branch, which leaves their
+			// A start past the end moves the end on by a full turn, so the arc runs from the start
+			// up to the end across 0°. Otherwise both shift by a full turn, which leaves their
 			// difference the same.
 			if (startAngleDegrees > endAngleDegrees)
 			{
-				startAngleDegrees += 360;
 				endAngleDegrees += 360;
 			}
 			else
@@ -693,10 +693,10 @@ namespace Applicazione.Utility
 			Vertexes vertici = new Vertexes();
 
 			double start = 0;
-			double angolo = 360;
+			double angolo = 1;
 			gPoint centerCircle = new gPoint(c.Center.x, c.Center.y, 0);
 			
-			for (int i = 0; i < 2; i += 1)
+			for (int i = 0; i < 360; i += 1)
 			{
 				Vertex vertice = new Vertex(centerCircle.Polar(start, c.Radius));
 				
