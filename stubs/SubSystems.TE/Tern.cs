@@ -265,6 +265,9 @@ namespace SubSystems.TE
 		public bool TerSetCaretPos(int position)
 		{
 			if (position < 0 || position > TextLength) return false;
+			// the old selection is dropped first: mono's Select moves the start before the length,
+			// and a selection then running past the end throws in the selection event's font query
+			SelectionLength = 0;
 			Select(position, 0);
 			return true;
 		}
